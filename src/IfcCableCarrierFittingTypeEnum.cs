@@ -1,0 +1,16 @@
+namespace com.solnero.ifctoolbox.ifc {
+	/// <summary>
+	/// Enum wrapper for cable carrier fitting kinds; value is held as a Java enum constant.
+	/// </summary>
+	[global::IKVM.Attributes.Implements(new string[] {
+		"com.solnero.step.core.CloneableObject", 
+		"com.solnero.step.core.RootInterface"
+	})]
+	[global::IKVM.Attributes.SourceFile("SourceFile")]
+	public interface IfcCableCarrierFittingTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface {
+		void setValue(object obj);
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+		void setValue(string str);
+	}
+}

@@ -1,0 +1,673 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+	using System.Runtime.CompilerServices;
+
+	using global::com.solnero.step.core;
+	using global::ikvm.@internal;
+	using global::java.lang;
+	using global::java.util;
+	using Modifiers = global::IKVM.Attributes.Modifiers;
+
+	public partial interface IfcCurveBoundedPlane
+	{
+
+		[global::IKVM.Attributes.InnerClass((string)null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
+		[global::IKVM.Attributes.Implements(new string[]
+		{
+			"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4",
+			"com.solnero.ifctoolbox.ifc.IfcBoundedSurface$Ifc4",
+			"com.solnero.ifctoolbox.ifc.IfcCurveBoundedPlane"
+		})]
+		[global::IKVM.Attributes.SourceFile("SourceFile")]
+		public interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcBoundedSurface.Ifc4, IfcBoundedSurface, IfcSurface.Ifc4, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcSurface, IfcSurfaceOrFaceSurface.Ifc4, IfcSurfaceOrFaceSurface, IfcCurveBoundedPlane
+		{
+
+			new IfcPlane.Ifc4 getBasisSurface();
+
+			void setBasisSurface(IfcPlane ip);
+
+			[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc4;>;")]
+			SET getInnerBoundaries();
+
+			[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcCurve;>;)V")]
+			void setInnerBoundaries(SET @set);
+
+			void addInnerBoundaries(IfcCurve ic);
+
+			[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcCurve;>;)V")]
+			void addAllInnerBoundaries(Collection c);
+
+			void clearInnerBoundaries();
+
+			void removeInnerBoundaries(IfcCurve ic);
+
+			[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcCurve;>;)V")]
+			void removeAllInnerBoundaries(Collection c);
+
+			new IfcCurve.Ifc4 getOuterBoundary();
+
+			void setOuterBoundary(IfcCurve ic);
+
+			[global::IKVM.Attributes.InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
+			[global::IKVM.Attributes.Implements(new string[]
+			{
+				"com.solnero.ifctoolbox.ifc.IfcCurveBoundedPlane$Ifc4"
+			})]
+			[global::IKVM.Attributes.SourceFile("SourceFile")]
+			public class Instance : InternalAccessClass, IfcCurveBoundedPlane.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcBoundedSurface.Ifc4, IfcBoundedSurface, IfcSurface.Ifc4, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcSurface, IfcSurfaceOrFaceSurface.Ifc4, IfcSurfaceOrFaceSurface, IfcCurveBoundedPlane
+			{
+
+				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
+				private ArrayList cloneReferences;
+
+				[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
+				private HashSet changeListeners;
+
+				private int stepLineNumber;
+
+				protected internal IfcPlane.Ifc4 BasisSurface;
+
+				protected internal IfcCurve.Ifc4 OuterBoundary;
+
+				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc4;>;")]
+				protected internal SET InnerBoundaries;
+
+				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
+				protected internal SET LayerAssignment_Inverse;
+
+				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
+				protected internal SET StyledByItem_Inverse;
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					162,
+					126,
+					136
+				})]
+				public Instance()
+				{
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					105,
+					136,
+					122,
+					39,
+					168
+				})]
+				protected internal virtual void fireChangeEvent()
+				{
+					if (this.changeListeners != null)
+					{
+						Iterator iterator = this.changeListeners.iterator();
+						while (iterator.hasNext())
+						{
+							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+						}
+					}
+				}
+
+				public virtual IfcPlane.Ifc4 getBasisSurface()
+				{
+					return this.BasisSurface;
+				}
+
+				public virtual IfcCurve.Ifc4 getOuterBoundary()
+				{
+					return this.OuterBoundary;
+				}
+
+				public override int getStepLineNumber()
+				{
+					return this.stepLineNumber;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					157,
+					108,
+					104
+				})]
+				public virtual void setBasisSurface(IfcPlane ip)
+				{
+					this.BasisSurface = (IfcPlane.Ifc4)ip;
+					this.fireChangeEvent();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcCurve;>;)V")]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					205,
+					99,
+					147,
+					103,
+					104
+				})]
+				public virtual void setInnerBoundaries(SET @set)
+				{
+					if (@set != null)
+					{
+						this.InnerBoundaries = CollectionUtils.checkType(@set, ClassLiteral<IfcCurve.Ifc4>.Value);
+					}
+					else
+					{
+						this.InnerBoundaries = null;
+					}
+					this.fireChangeEvent();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					180,
+					108,
+					104
+				})]
+				public virtual void setOuterBoundary(IfcCurve ic)
+				{
+					this.OuterBoundary = (IfcCurve.Ifc4)ic;
+					this.fireChangeEvent();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPlane;Lcom/solnero/ifctoolbox/ifc/IfcCurve;Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcCurve;>;)V")]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					162,
+					138,
+					136,
+					103,
+					103,
+					105
+				})]
+				public Instance(IfcPlane ip, IfcCurve ic, SET @set)
+				{
+					this.setBasisSurface(ip);
+					this.setOuterBoundary(ic);
+					this.setInnerBoundaries(@set);
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					162,
+					152,
+					136,
+					108,
+					108,
+					140
+				})]
+				public Instance(IfcCurveBoundedPlane.Ifc4 icbpi)
+				{
+					this.BasisSurface = icbpi.getBasisSurface();
+					this.OuterBoundary = icbpi.getOuterBoundary();
+					this.InnerBoundaries = icbpi.getInnerBoundaries();
+				}
+
+				[global::IKVM.Attributes.Signature("(Lcom/solnero/ifctoolbox/ifc/IfcPlane$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc4;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc4;>;)V")]
+				public virtual void setParameters(IfcPlane.Ifc4 ipi, IfcCurve.Ifc4 ici, SET @set)
+				{
+					this.BasisSurface = ipi;
+					this.OuterBoundary = ici;
+					this.InnerBoundaries = @set;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					162,
+					180,
+					114,
+					114,
+					146
+				})]
+				internal sealed override void a(ArrayList parameters)
+				{
+					this.BasisSurface = (IfcPlane.Ifc4)parameters.get(0);
+					this.OuterBoundary = (IfcCurve.Ifc4)parameters.get(1);
+					this.InnerBoundaries = (SET)parameters.get(2);
+				}
+
+				internal sealed override void a()
+				{
+					this.changeListeners = null;
+					this.cloneReferences = null;
+					this.BasisSurface = null;
+					this.OuterBoundary = null;
+					this.InnerBoundaries = null;
+					this.LayerAssignment_Inverse = null;
+					this.StyledByItem_Inverse = null;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					162,
+					206,
+					109,
+					109,
+					109,
+					141
+				})]
+				internal sealed override void a(string attributeName, object value)
+				{
+					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
+					{
+						this.LayerAssignment_Inverse = (SET)value;
+					}
+					else
+					{
+						if (String.instancehelper_equals(attributeName, "StyledByItem"))
+						{
+							this.StyledByItem_Inverse = (SET)value;
+							return;
+						}
+						string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
+						throw new RuntimeException(text);
+					}
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					162,
+					219,
+					109,
+					103,
+					109,
+					103
+				})]
+				internal sealed override object a(string attributeName)
+				{
+					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
+					{
+						return this.LayerAssignment_Inverse;
+					}
+					if (String.instancehelper_equals(attributeName, "StyledByItem"))
+					{
+						return this.StyledByItem_Inverse;
+					}
+					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
+					throw new RuntimeException(text);
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					162,
+					231,
+					109,
+					98,
+					109,
+					98
+				})]
+				internal sealed override bool b(string attributeName)
+				{
+					return String.instancehelper_equals(attributeName, "LayerAssignment") || String.instancehelper_equals(attributeName, "StyledByItem");
+				}
+
+				[global::IKVM.Attributes.LineNumberTable((ushort)873)]
+				internal sealed override string[] b()
+				{
+					return new string[]
+					{
+						"IfcPlane",
+						"IfcCurve",
+						"SET<IfcCurve>"
+					};
+				}
+
+				[global::IKVM.Attributes.LineNumberTable((ushort)881)]
+				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
+				internal sealed override global::java.lang.Class[] c()
+				{
+					return new global::java.lang.Class[]
+					{
+						ClassLiteral<IfcPlane.Ifc4.Instance>.Value,
+						ClassLiteral<IfcCurve>.Value,
+						ClassLiteral<SET>.Value
+					};
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					7,
+					127,
+					11,
+					140,
+					104,
+					159,
+					15,
+					140,
+					104,
+					159,
+					15,
+					140,
+					104,
+					159,
+					5,
+					108,
+					108
+				})]
+				public override string getStepLine()
+				{
+					string text = String.instancehelper_concat(String.newhelper(new StringBuilder("#").append(this.stepLineNumber).append("= ").toString()), "IFCCURVEBOUNDEDPLANE(");
+					if (this.BasisSurface != null)
+					{
+						text = String.instancehelper_concat(text, new StringBuilder().append(((RootInterface)this.BasisSurface).getStepParameter(false)).append(",").toString());
+					}
+					else
+					{
+						text = String.instancehelper_concat(text, "$,");
+					}
+					if (this.OuterBoundary != null)
+					{
+						text = String.instancehelper_concat(text, new StringBuilder().append(((RootInterface)this.OuterBoundary).getStepParameter(false)).append(",").toString());
+					}
+					else
+					{
+						text = String.instancehelper_concat(text, "$,");
+					}
+					if (this.InnerBoundaries != null)
+					{
+						text = String.instancehelper_concat(text, new StringBuilder().append(((RootInterface)this.InnerBoundaries).getStepParameter(false)).toString());
+					}
+					else
+					{
+						text = String.instancehelper_concat(text, "$");
+					}
+					return String.instancehelper_concat(text, ");");
+				}
+
+				internal sealed override void a(int lineNumber)
+				{
+					this.stepLineNumber = lineNumber;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable((ushort)931)]
+				public override string getStepParameter(bool b)
+				{
+					return new StringBuilder("#").append(this.stepLineNumber).toString();
+				}
+
+				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
+				internal sealed override ArrayList d()
+				{
+					return this.cloneReferences;
+				}
+
+				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
+				internal sealed override void b(ArrayList references)
+				{
+					this.cloneReferences = references;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					74,
+					104,
+					113,
+					109
+				})]
+				public override void addObjectChangeListener(ObjectChangeListener ocl)
+				{
+					if (this.changeListeners == null)
+					{
+						this.changeListeners = new HashSet(1, 1f);
+					}
+					this.changeListeners.add(ocl);
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					84,
+					136,
+					109,
+					109,
+					135
+				})]
+				public override void removeObjectChangeListener(ObjectChangeListener ocl)
+				{
+					if (this.changeListeners != null)
+					{
+						this.changeListeners.remove(ocl);
+						if (this.changeListeners.isEmpty())
+						{
+							this.changeListeners = null;
+						}
+					}
+				}
+
+				public override void removeAllObjectChangeListeners()
+				{
+					this.changeListeners = null;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					115,
+					102,
+					104,
+					118,
+					104,
+					118,
+					104,
+					118
+				})]
+				public override object clone()
+				{
+					IfcCurveBoundedPlane.Ifc4.Instance instance = new IfcCurveBoundedPlane.Ifc4.Instance();
+					if (this.BasisSurface != null)
+					{
+						((IfcCurveBoundedPlane.Ifc4)instance).setBasisSurface((IfcPlane)((CloneableObject)this.BasisSurface).clone());
+					}
+					if (this.OuterBoundary != null)
+					{
+						((IfcCurveBoundedPlane.Ifc4)instance).setOuterBoundary((IfcCurve)((CloneableObject)this.OuterBoundary).clone());
+					}
+					if (this.InnerBoundaries != null)
+					{
+						((IfcCurveBoundedPlane.Ifc4)instance).setInnerBoundaries((SET)this.InnerBoundaries.clone());
+					}
+					return instance;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable((ushort)1009)]
+				public override string toString()
+				{
+					return new StringBuilder("IfcCurveBoundedPlane(#").append(this.getStepLineNumber()).append(")")
+						.toString();
+				}
+
+				public override string getClassName()
+				{
+					return "IfcCurveBoundedPlane";
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc4;>;")]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					192,
+					104,
+					110
+				})]
+				public virtual SET getInnerBoundaries()
+				{
+					if (this.InnerBoundaries != null)
+					{
+						return new SET((ArrayList)this.InnerBoundaries);
+					}
+					return null;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					220,
+					104,
+					107,
+					114,
+					104
+				})]
+				public virtual void addInnerBoundaries(IfcCurve ic)
+				{
+					if (this.InnerBoundaries == null)
+					{
+						this.InnerBoundaries = new SET();
+					}
+					this.InnerBoundaries.add((CloneableObject)(IfcCurve.Ifc4)ic);
+					this.fireChangeEvent();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcCurve;>;)V")]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					235,
+					104,
+					107,
+					108,
+					109,
+					104
+				})]
+				public virtual void addAllInnerBoundaries(Collection c)
+				{
+					if (this.InnerBoundaries == null)
+					{
+						this.InnerBoundaries = new SET();
+					}
+					CollectionUtils.checkType(c, ClassLiteral<IfcCurve.Ifc4>.Value);
+					this.InnerBoundaries.addAll(c);
+					this.fireChangeEvent();
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					163,
+					249,
+					136,
+					107,
+					136
+				})]
+				public virtual void clearInnerBoundaries()
+				{
+					if (this.InnerBoundaries != null)
+					{
+						this.InnerBoundaries.clear();
+						this.fireChangeEvent();
+					}
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					164,
+					8,
+					136,
+					109,
+					136
+				})]
+				public virtual void removeInnerBoundaries(IfcCurve ic)
+				{
+					if (this.InnerBoundaries != null)
+					{
+						this.InnerBoundaries.remove(ic);
+						this.fireChangeEvent();
+					}
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcCurve;>;)V")]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					164,
+					23,
+					136,
+					109,
+					136
+				})]
+				public virtual void removeAllInnerBoundaries(Collection c)
+				{
+					if (this.InnerBoundaries != null)
+					{
+						this.InnerBoundaries.removeAll(c);
+						this.fireChangeEvent();
+					}
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					164,
+					37,
+					104,
+					110
+				})]
+				public virtual SET getLayerAssignment_Inverse()
+				{
+					if (this.LayerAssignment_Inverse != null)
+					{
+						return new SET((ArrayList)this.LayerAssignment_Inverse);
+					}
+					return null;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
+				[global::IKVM.Attributes.LineNumberTable(new byte[]
+				{
+					164,
+					49,
+					104,
+					110
+				})]
+				public virtual SET getStyledByItem_Inverse()
+				{
+					if (this.StyledByItem_Inverse != null)
+					{
+						return new SET((ArrayList)this.StyledByItem_Inverse);
+					}
+					return null;
+				}
+
+				[global::IKVM.Attributes.HideFromJava]
+				IfcPlane IfcCurveBoundedPlane.getBasisSurface()
+				{
+					return this.getBasisSurface();
+				}
+
+				[global::IKVM.Attributes.HideFromJava]
+				IfcCurve IfcCurveBoundedPlane.getOuterBoundary()
+				{
+					return this.getOuterBoundary();
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,96 @@
+using IKVM.Attributes;
+using java.lang;
+using java.util;
+using com.solnero.step.core;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Type-level contract for flow segments, laid out like the other flow types.
+	/// </summary>
+	[Implements(new string[] { "com.solnero.step.core.ClassInterface", "com.solnero.step.core.CloneableObject" })]
+	[SourceFile("SourceFile")]
+	public interface IfcFlowSegmentType : ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface
+	{
+		IfcText getDescription();
+
+		void setDescription(IfcText it);
+
+		IfcLabel getElementType();
+
+		void setElementType(IfcLabel il);
+
+		IfcGloballyUniqueId getGlobalId();
+
+		void setGlobalId(IfcGloballyUniqueId igui);
+
+		
+		// Raw SET at the C# level; the element type is kept in the Signature attribute.
+		[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;")]
+		SET getHasPropertySets();
+
+		
+		// Replaces the collection outright, unlike the in-place add and remove members.
+		[Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
+		void setHasPropertySets(SET set);
+
+		void addHasPropertySets(IfcPropertySetDefinition ipsd);
+
+		
+		[Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
+		void addAllHasPropertySets(Collection c);
+
+		void clearHasPropertySets();
+
+		void removeHasPropertySets(IfcPropertySetDefinition ipsd);
+
+		
+		[Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
+		void removeAllHasPropertySets(Collection c);
+
+		IfcLabel getName();
+
+		void setName(IfcLabel il);
+
+		IfcOwnerHistory getOwnerHistory();
+
+		void setOwnerHistory(IfcOwnerHistory ioh);
+
+		
+		// LIST keeps the order of representation maps.
+		[Signature("()Lcom/solnero/step/core/LIST<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;")]
+		LIST getRepresentationMaps();
+
+		
+		[Signature("(Lcom/solnero/step/core/LIST<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;)V")]
+		void setRepresentationMaps(LIST list);
+
+		void addRepresentationMaps(IfcRepresentationMap irm);
+
+		
+		[Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;)V")]
+		void addAllRepresentationMaps(Collection c);
+
+		void clearRepresentationMaps();
+
+		void removeRepresentationMaps(IfcRepresentationMap irm);
+
+		
+		[Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;)V")]
+		void removeAllRepresentationMaps(Collection c);
+
+		// Tag is an IfcLabel on type objects, not an IfcIdentifier.
+		IfcLabel getTag();
+
+		void setTag(IfcLabel il);
+
+		
+		// Only assignment and association inverses exist on type objects.
+		[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns;>;")]
+		SET getHasAssignments_Inverse();
+
+		
+		[Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates;>;")]
+		SET getHasAssociations_Inverse();
+	}
+}

@@ -1,0 +1,552 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	[Implements(new string[]
+	{
+		"com.solnero.step.core.CloneableObject",
+		"com.solnero.step.core.RootInterface"
+	})]
+	[SourceFile("SourceFile")]
+	public partial interface IfcLaborResourceTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	{
+		[Implements(new string[]
+		{
+			"com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum",
+			"com.solnero.step.core.RootInterface",
+			"com.solnero.step.core.TypeInterface"
+		})]
+		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
+		[SourceFile("SourceFile")]
+		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
+		{
+			[LineNumberTable(new byte[]
+			{
+				28,
+				102,
+				108
+			})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override object clone()
+			{
+				// The copy holds the same constant, not a copy of it. Enum constants are shared
+				// singletons, so clone and original compare equal by reference on their value.
+				com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4 ifc = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4();
+				ifc.setValue(this.value);
+				return ifc;
+			}
+
+			// A value built this way has no constant until setValue is called. Until then toString
+			// returns "null" and getStepParameter cannot be used.
+			[LineNumberTable(new byte[]
+			{
+				159,
+				189,
+				136
+			})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Ifc4()
+			{
+			}
+
+			// May return null if no constant has been set yet.
+			public virtual IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal getValue()
+			{
+				return this.value;
+			}
+
+			[LineNumberTable(new byte[]
+			{
+				23,
+				108
+			})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override void setValue(string str)
+			{
+				// valueOf matches the exact constant name, case included, such as "PLUMBING". An
+				// unknown name or a lower-case spelling makes Enum.valueOf throw, and the old
+				// value is left untouched because the assignment never happens.
+				this.value = IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.valueOf(str);
+			}
+
+			[LineNumberTable(new byte[]
+			{
+				1,
+				136,
+				103
+			})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Ifc4(IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal ilrteiilrte) : this()
+			{
+				// Stores the given constant directly. Null is accepted and leaves the value unset
+				// until it is set again.
+				this.value = ilrteiilrte;
+			}
+
+			[LineNumberTable(new byte[]
+			{
+				6,
+				136,
+				105
+			})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Ifc4(string str) : this()
+			{
+				// Goes through setValue, so the same exact-name rule applies, and a bad name
+				// throws from the constructor.
+				this.setValue(str);
+			}
+
+			[LineNumberTable(new byte[]
+			{
+				18,
+				108
+			})]
+			public virtual void setValue(object obj)
+			{
+				// The cast throws if obj is not one of the nested constants, so only values of
+				// that enumeration can be stored here. A null obj passes the cast and leaves the
+				// value unset.
+				this.value = (IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal)obj;
+			}
+
+			[LineNumberTable(85)]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override string toString()
+			{
+				// This is the one place that tolerates an unset value: it returns the text "null"
+				// instead of throwing. getStepParameter has no such guard.
+				bool flag = this.value == null;
+				string result;
+				if (flag)
+				{
+					result = "null";
+				}
+				else
+				{
+					result = this.value.toString();
+				}
+				return result;
+			}
+
+			public override string getClassName()
+			{
+				// Returns the schema type name in mixed case. getStepParameter writes it in upper
+				// case as the exchange format expects, so this string is not used when writing.
+				return "IfcLaborResourceTypeEnum";
+			}
+
+			[LineNumberTable(new byte[]
+			{
+				159,
+				119,
+				162,
+				127,
+				21
+			})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override string getStepParameter(bool b)
+			{
+				// The flag arrives as a bool and is carried through an int and back again. Only
+				// true or false reaches the branch, so the choice of output form depends on
+				// nothing else.
+				int num = b ? 1 : 0;
+				bool flag = num != 0;
+				string result;
+				if (flag)
+				{
+					// With the flag set, the value is wrapped in its type name, giving for example
+					// IFCLABORRESOURCETYPEENUM(.ROOFING.). The dots around the constant name are
+					// how the exchange format marks an enumeration value. The value must be set
+					// before this is called, because toString() is invoked on it directly with no
+					// null check.
+					result = java.lang.String.newhelper(new java.lang.StringBuilder("IFCLABORRESOURCETYPEENUM(.").append(this.value.toString()).append(".)").toString());
+				}
+				else
+				{
+					// Without the flag, only the dotted constant is written, for example
+					// .ROOFING., as it appears when the attribute sits inside an entity's
+					// parameter list.
+					result = new java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
+				}
+				return result;
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[LineNumberTable((ushort)1)]
+			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			{
+				// Returns the same constant as the typed getValue, widened to java.lang.Enum.
+				return this.getValue();
+			}
+
+			[HideFromJava]
+			public static implicit operator java.lang.Cloneable(IfcLaborResourceTypeEnum.Ifc4 ifc4)
+			{
+				java.lang.Cloneable result;
+				// Lets this type be passed where a java.lang.Cloneable is expected, by wrapping
+				// the reference rather than converting it.
+				result.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				return result;
+			}
+
+			[HideFromJava]
+			java.lang.Enum com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.getValue()
+			{
+				// The interface getValue returns the value through the more general java.lang.Enum
+				// type, so callers that know only the interface can still reach the constant.
+				return this.__nb129fa9544914a1db8f5f131();
+			}
+
+			[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
+			[SourceFile("SourceFile")]
+			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcLaborResourceTypeEnum$Ifc4$IfcLaborResourceTypeEnum_internal;>;")]
+			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+			[Serializable]
+			public sealed partial class IfcLaborResourceTypeEnum_internal : java.lang.Enum
+			{
+				/// <summary>
+				/// The constants of the enumeration. Every field, property and array entry refers
+				/// to one of 21 shared instances, so comparing by reference is enough.
+				/// </summary>
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[SpecialName]
+				public static void esc()
+				{
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[LineNumberTable((ushort)20)]
+				private IfcLaborResourceTypeEnum_internal(string b, int c) : base(b, c)
+				{
+					// Keeps the instance reachable until the base constructor has finished
+					// registering its name and ordinal.
+					GC.KeepAlive(this);
+				}
+
+				[LineNumberTable(new byte[]
+				{
+					159,
+					164,
+					112,
+					112,
+					112,
+					112,
+					112,
+					112,
+					112,
+					112,
+					112,
+					113,
+					113,
+					113,
+					113,
+					113,
+					113,
+					113,
+					113,
+					113,
+					113,
+					113,
+					241,
+					42
+				})]
+				static IfcLaborResourceTypeEnum_internal()
+				{
+					// Each constant gets its name and its ordinal. The name is what valueOf
+					// accepts and what toString writes into the exchange file, so renaming a
+					// constant changes the file format. USERDEFINED and NOTDEFINED come last, at
+					// 19 and 20.
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erh = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("ADMINISTRATION", 0);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eri = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("CARPENTRY", 1);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erj = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("CLEANING", 2);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erk = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("CONCRETE", 3);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erl = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("DRYWALL", 4);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erm = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("ELECTRIC", 5);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ern = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("FINISHING", 6);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ero = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("FLOORING", 7);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erp = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("GENERAL", 8);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erq = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("HVAC", 9);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.err = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("LANDSCAPING", 10);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ers = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("MASONRY", 11);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ert = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("PAINTING", 12);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eru = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("PAVING", 13);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erv = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("PLUMBING", 14);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erw = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("ROOFING", 15);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erx = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("SITEGRADING", 16);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ery = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("STEELWORK", 17);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erz = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("SURVEYING", 18);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esa = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("USERDEFINED", 19);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esb = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("NOTDEFINED", 20);
+					// The order of this array must follow the ordinals given above, 0 through 20,
+					// because values() copies it as is and ordinal-based lookups depend on that
+					// order.
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.a = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal[]
+					{
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erh,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eri,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erj,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erk,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erl,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erm,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ern,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ero,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erp,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erq,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.err,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ers,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ert,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eru,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erv,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erw,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erx,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ery,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erz,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esa,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esb
+					};
+				}
+
+				/// <summary>
+				/// Returns the constants in ordinal order, from ADMINISTRATION at 0 to NOTDEFINED
+				/// at 20.
+				/// </summary>
+				[LineNumberTable((ushort)1)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal[] values()
+				{
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal[] array = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal[21];
+					// The caller gets a fresh array of 21 entries. Writing into it cannot reorder
+					// or replace the shared table that backs the constants. The count 21 must
+					// match the number of constants created in the static constructor.
+					ByteCodeHelper.arraycopy_fast(com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.a, 0, array, 0, 21);
+					return array;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[LineNumberTable((ushort)1)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal valueOf(string str)
+				{
+					// Looks up a constant by exact name through the Java enum machinery. An
+					// unknown name throws rather than returning null.
+					return (com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal>.Value, str);
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal ADMINISTRATION
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erh;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal CARPENTRY
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eri;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal CLEANING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erj;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal CONCRETE
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erk;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal DRYWALL
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erl;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal ELECTRIC
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erm;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal FINISHING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ern;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal FLOORING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ero;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal GENERAL
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erp;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal HVAC
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erq;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal LANDSCAPING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.err;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal MASONRY
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ers;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal PAINTING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ert;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal PAVING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eru;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal PLUMBING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erv;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal ROOFING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erw;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal SITEGRADING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erx;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal STEELWORK
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ery;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal SURVEYING
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erz;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal USERDEFINED
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esa;
+					}
+				}
+
+				[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
+				public static com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal NOTDEFINED
+				{
+					[HideFromJava]
+					get
+					{
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esb;
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,1031 @@
+using IKVM.Attributes;
+
+using System.Runtime.CompilerServices;
+
+using s = com.solnero.step.core;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+public partial interface IfcLampType
+{
+[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
+[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcFlowTerminalType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcLampType" })]
+[SourceFile("SourceFile")]
+public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.Ifc4, com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcDistributionElementType, com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcElementType, com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcProductSelect, com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcTypeObject, com.solnero.ifctoolbox.ifc.IfcTypeProduct, com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, com.solnero.ifctoolbox.ifc.IfcFlowTerminalType, com.solnero.ifctoolbox.ifc.IfcLampType {
+    void setPredefinedType(IfcLampTypeEnum ilte);
+    [InnerClass(null, Modifiers.Public | Modifiers.Static)]
+    [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLampType$Ifc4" })]
+    [SourceFile("SourceFile")]
+    public partial class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcLampType.Ifc4 {
+
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
+
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 OwnerHistory;
+
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
+
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
+
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 ApplicableOccurrence;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET HasPropertySets;
+        [Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.LIST RepresentationMaps;
+
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
+
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET Nests_Inverse;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET IsNestedBy_Inverse;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDeclares$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET HasContext_Inverse;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAggregates$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET IsDecomposedBy_Inverse;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAggregates$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET Decomposes_Inverse;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET Types_Inverse;
+        [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
+
+        protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+        [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
+
+        private global::java.util.ArrayList cloneableObjects;
+        [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
+
+        private global::java.util.HashSet changeListeners;
+        private int stepLineNumber;
+        [LineNumberTable(new byte[] { 164, 114, 136 })]
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Instance()
+        : base() {
+        }
+
+        [LineNumberTable(new byte[] { 166, 150, 131, 146, 146,
+            149, 188 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void linkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
+            if ((propertySet != null) && ((InternalAccessClass)propertySet).b("DefinesType")) {
+                if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+                    ((InternalAccessClass)propertySet).a("DefinesType", new s.SET());
+                ((s.SET)((InternalAccessClass)propertySet).a("DefinesType")).add((s.CloneableObject)this);
+            }
+        }
+
+        [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
+        [LineNumberTable(new byte[] { 166, 165, 131, 149, 7,
+            232, 69 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void linkAllDefinesType(global::java.util.Collection propertySets) {
+            if (propertySets != null)
+                for (global::java.util.Iterator iterator = propertySets.iterator(); iterator.hasNext(); linkDefinesType((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)iterator.next()))
+                    ;
+        }
+
+        [LineNumberTable(new byte[] { 166, 177, 131, 146, 146,
+            220 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void unlinkDefinesType(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet) {
+            if ((propertySet != null) && ((InternalAccessClass)propertySet).b("DefinesType") && (((InternalAccessClass)propertySet).a("DefinesType") != null))
+                ((s.SET)((InternalAccessClass)propertySet).a("DefinesType")).remove(this);
+        }
+
+        [Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;)V")]
+        [LineNumberTable(new byte[] { 166, 191, 131, 149, 7,
+            232, 69 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void unlinkAllDefinesType(global::java.util.Collection propertySets) {
+            if (propertySets != null)
+                for (global::java.util.Iterator iterator = propertySets.iterator(); iterator.hasNext(); unlinkDefinesType((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)iterator.next()))
+                    ;
+        }
+
+        [LineNumberTable(new byte[] { 165, 71, 139, 154, 146,
+            146, 149, 252, 56, 235,
+            76 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void linkPropertySets() {
+            if (HasPropertySets != null) {
+                for (global::java.util.Iterator iterator = HasPropertySets.iterator(); iterator.hasNext(); ) {
+                    global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
+                    if (((InternalAccessClass)(propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType")) {
+                        if (((InternalAccessClass)propertySet).a("DefinesType") == null)
+                            ((InternalAccessClass)propertySet).a("DefinesType", new s.SET());
+                        ((s.SET)((InternalAccessClass)propertySet).a("DefinesType")).add((s.CloneableObject)this);
+                    }
+                }
+            }
+        }
+
+        [LineNumberTable(new byte[] { 165, 241, 136, 122, 39,
+            168 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        protected internal virtual void fireChangeEvent() {
+            if (changeListeners != null) {
+                for (global::java.util.Iterator iterator = changeListeners.iterator(); iterator.hasNext();)
+                    ((s.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+            }
+        }
+
+        public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 getDescription() {
+            return Description;
+        }
+
+        public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getElementType() {
+            return ElementType;
+        }
+
+        public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 getGlobalId() {
+            return GlobalId;
+        }
+
+        public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getName() {
+            return Name;
+        }
+
+        public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 getOwnerHistory() {
+            return OwnerHistory;
+        }
+
+        public virtual global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum.Ifc4 getPredefinedType() {
+            return PredefinedType;
+        }
+
+        public override int getStepLineNumber() {
+            return stepLineNumber;
+        }
+
+        public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getTag() {
+            return Tag;
+        }
+
+        [LineNumberTable(new byte[] { 166, 143, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setApplicableOccurrence(global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii) {
+            ApplicableOccurrence = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)ii;
+            fireChangeEvent();
+        }
+
+        [LineNumberTable(new byte[] { 166, 120, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it) {
+            Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)it;
+            fireChangeEvent();
+        }
+
+        [LineNumberTable(new byte[] { 167, 199, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setElementType(global::com.solnero.ifctoolbox.ifc.IfcLabel il) {
+            ElementType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+            fireChangeEvent();
+        }
+
+        [LineNumberTable(new byte[] { 166, 51, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui) {
+            GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)igui;
+            fireChangeEvent();
+        }
+
+        [Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
+        [LineNumberTable(new byte[] { 166, 221, 108, 99, 147,
+            103, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setHasPropertySets(global::com.solnero.step.core.SET @set) {
+            unlinkAllDefinesType(HasPropertySets);
+            if (@set != null)
+                HasPropertySets = global::com.solnero.step.core.CollectionUtils.checkType(@set, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4>.Value);
+            else
+                HasPropertySets = null;
+            linkAllDefinesType(HasPropertySets);
+            fireChangeEvent();
+        }
+
+        [LineNumberTable(new byte[] { 166, 97, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il) {
+            Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+            fireChangeEvent();
+        }
+
+        [LineNumberTable(new byte[] { 166, 74, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh) {
+            OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)ioh;
+            fireChangeEvent();
+        }
+
+        [LineNumberTable(new byte[] { 167, 222, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum ilte) {
+            PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum.Ifc4)ilte;
+            fireChangeEvent();
+        }
+
+        [Signature("(Lcom/solnero/step/core/LIST<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;)V")]
+        [LineNumberTable(new byte[] { 167, 76, 99, 147, 103,
+            104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setRepresentationMaps(global::com.solnero.step.core.LIST list) {
+            if (list != null)
+                RepresentationMaps = global::com.solnero.step.core.CollectionUtils.checkType(list, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap.Ifc4>.Value);
+            else
+                RepresentationMaps = null;
+            fireChangeEvent();
+        }
+
+        [LineNumberTable(new byte[] { 167, 176, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setTag(global::com.solnero.ifctoolbox.ifc.IfcLabel il) {
+            Tag = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+            fireChangeEvent();
+        }
+
+        [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory;Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lcom/solnero/ifctoolbox/ifc/IfcText;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier;Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;Lcom/solnero/step/core/LIST<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lcom/solnero/ifctoolbox/ifc/IfcLampTypeEnum;)V")]
+        [LineNumberTable(new byte[] { 164, 133, 136, 103, 103,
+            103, 104, 104, 104, 104,
+            104, 104, 106 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il1, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii, global::com.solnero.step.core.SET @set, global::com.solnero.step.core.LIST list, global::com.solnero.ifctoolbox.ifc.IfcLabel il2, global::com.solnero.ifctoolbox.ifc.IfcLabel il3, global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum ilte)
+        : base() {
+            global::com.solnero.ifctoolbox.ifc.IfcLampType.Ifc4.Instance l = this;
+            l.setGlobalId(igui);
+            l.setOwnerHistory(ioh);
+            l.setName(il1);
+            l.setDescription(it);
+            l.setApplicableOccurrence(ii);
+            l.setHasPropertySets(@set);
+            l.setRepresentationMaps(list);
+            l.setTag(il2);
+            l.setElementType(il3);
+            l.setPredefinedType(ilte);
+        }
+
+        [LineNumberTable(new byte[] { 164, 154, 136, 108, 108,
+            108, 108, 108, 108, 108,
+            108, 108, 108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Instance(global::com.solnero.ifctoolbox.ifc.IfcLampType.Ifc4 ilti)
+        : base() {
+            global::com.solnero.ifctoolbox.ifc.IfcLampType.Ifc4.Instance l = this;
+            GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)ilti).getGlobalId();
+            OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)ilti).getOwnerHistory();
+            Name = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)ilti).getName();
+            Description = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)ilti).getDescription();
+            ApplicableOccurrence = ((global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4)ilti).getApplicableOccurrence();
+            HasPropertySets = ((global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType)ilti).getHasPropertySets();
+            RepresentationMaps = ((global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType)ilti).getRepresentationMaps();
+            Tag = ((global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4)ilti).getTag();
+            ElementType = ((global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4)ilti).getElementType();
+            PredefinedType = ilti.getPredefinedType();
+            l.linkPropertySets();
+        }
+
+        [Signature("(Lcom/solnero/ifctoolbox/ifc/IfcGloballyUniqueId$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcOwnerHistory$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier$Ifc4;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap$Ifc4;>;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc4;Lcom/solnero/ifctoolbox/ifc/IfcLampTypeEnum$Ifc4;)V")]
+        [LineNumberTable(new byte[] { 164, 184, 103, 103, 103,
+            104, 104, 104, 104, 104,
+            104, 104, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili1, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 iti, global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 iii, global::com.solnero.step.core.SET @set, global::com.solnero.step.core.LIST list, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili2, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili3, global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum.Ifc4 iltei) {
+            GlobalId = iguii;
+            OwnerHistory = iohi;
+            Name = ili1;
+            Description = iti;
+            ApplicableOccurrence = iii;
+            HasPropertySets = @set;
+            RepresentationMaps = list;
+            Tag = ili2;
+            ElementType = ili3;
+            PredefinedType = iltei;
+            linkPropertySets();
+        }
+
+        [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
+        [LineNumberTable(new byte[] { 164, 203, 114, 114, 114,
+            114, 114, 114, 114, 114,
+            114, 115, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        sealed internal override void a(global::java.util.ArrayList values) {
+            GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)values.get(0);
+            OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)values.get(1);
+            Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)values.get(2);
+            Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)values.get(3);
+            ApplicableOccurrence = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)values.get(4);
+            HasPropertySets = (global::com.solnero.step.core.SET)values.get(5);
+            RepresentationMaps = (global::com.solnero.step.core.LIST)values.get(6);
+            Tag = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)values.get(7);
+            ElementType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)values.get(8);
+            PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum.Ifc4)values.get(9);
+            linkPropertySets();
+        }
+
+        sealed internal override void a() {
+            changeListeners = null;
+            cloneableObjects = null;
+            GlobalId = null;
+            OwnerHistory = null;
+            Name = null;
+            Description = null;
+            ApplicableOccurrence = null;
+            HasPropertySets = null;
+            RepresentationMaps = null;
+            Tag = null;
+            ElementType = null;
+            PredefinedType = null;
+            HasAssignments_Inverse = null;
+            Nests_Inverse = null;
+            IsNestedBy_Inverse = null;
+            HasContext_Inverse = null;
+            IsDecomposedBy_Inverse = null;
+            Decomposes_Inverse = null;
+            HasAssociations_Inverse = null;
+            Types_Inverse = null;
+            ReferencedBy_Inverse = null;
+        }
+
+        [LineNumberTable(new byte[] { 164, 250, 109, 109, 109,
+            109, 109, 109, 109, 109,
+            109, 109, 109, 109, 109,
+            109, 109, 109, 109, 141 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        sealed internal override void a(string attributeName, object value) {
+            if (attributeName == "HasAssignments")
+                HasAssignments_Inverse = (global::com.solnero.step.core.SET)value;
+            else if (attributeName == "Nests")
+                Nests_Inverse = (global::com.solnero.step.core.SET)value;
+            else if (attributeName == "IsNestedBy")
+                IsNestedBy_Inverse = (global::com.solnero.step.core.SET)value;
+            else if (attributeName == "HasContext")
+                HasContext_Inverse = (global::com.solnero.step.core.SET)value;
+            else if (attributeName == "IsDecomposedBy")
+                IsDecomposedBy_Inverse = (global::com.solnero.step.core.SET)value;
+            else if (attributeName == "Decomposes")
+                Decomposes_Inverse = (global::com.solnero.step.core.SET)value;
+            else if (attributeName == "HasAssociations")
+                HasAssociations_Inverse = (global::com.solnero.step.core.SET)value;
+            else if (attributeName == "Types")
+                Types_Inverse = (global::com.solnero.step.core.SET)value;
+            else if (attributeName == "ReferencedBy") {
+                ReferencedBy_Inverse = (global::com.solnero.step.core.SET)value;
+            } else {
+                string message = "Unknown inverse attribute: " + attributeName;
+                throw new global::java.lang.RuntimeException(message);
+            }
+        }
+
+        [LineNumberTable(new byte[] { 165, 21, 109, 103, 109,
+            103, 109, 103, 109, 103,
+            109, 103, 109, 103, 109,
+            103, 109, 103, 109, 103 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        sealed internal override object a(string attributeName) {
+            if (attributeName == "HasAssignments")
+                return HasAssignments_Inverse;
+            if (attributeName == "Nests")
+                return Nests_Inverse;
+            if (attributeName == "IsNestedBy")
+                return IsNestedBy_Inverse;
+            if (attributeName == "HasContext")
+                return HasContext_Inverse;
+            if (attributeName == "IsDecomposedBy")
+                return IsDecomposedBy_Inverse;
+            if (attributeName == "Decomposes")
+                return Decomposes_Inverse;
+            if (attributeName == "HasAssociations")
+                return HasAssociations_Inverse;
+            if (attributeName == "Types")
+                return Types_Inverse;
+            if (attributeName == "ReferencedBy") {
+                return ReferencedBy_Inverse;
+            } else {
+                string message = "Unknown inverse attribute: " + attributeName;
+                throw new global::java.lang.RuntimeException(message);
+            }
+        }
+
+        [LineNumberTable(new byte[] { 165, 47, 109, 98, 109,
+            98, 109, 98, 109, 98,
+            109, 98, 109, 98, 109,
+            98, 109, 98, 109, 98 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        sealed internal override bool b(string attributeName) {
+            if (attributeName == "HasAssignments")
+                return true;
+            if (attributeName == "Nests")
+                return true;
+            if (attributeName == "IsNestedBy")
+                return true;
+            if (attributeName == "HasContext")
+                return true;
+            if (attributeName == "IsDecomposedBy")
+                return true;
+            if (attributeName == "Decomposes")
+                return true;
+            if (attributeName == "HasAssociations")
+                return true;
+            if (attributeName == "Types")
+                return true;
+            return attributeName == "ReferencedBy";
+        }
+
+        [LineNumberTable(1486)]
+        sealed internal override string[] b() {
+            return (new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcLampTypeEnum" });
+        }
+
+        [Signature("()[Ljava/lang/Class<*>;")]
+        [LineNumberTable(1494)]
+        sealed internal override global::java.lang.Class[] c() {
+            return (new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<s.SET>.Value, ikvm.@internal.ClassLiteral<s.LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLampTypeEnum.Ifc4>.Value });
+        }
+
+        [LineNumberTable(new byte[] { 165, 108, 127, 11, 140,
+            104, 159, 15, 140, 104,
+            159, 15, 140, 104, 159,
+            15, 140, 104, 159, 15,
+            140, 104, 159, 15, 140,
+            104, 159, 15, 140, 104,
+            159, 15, 140, 104, 159,
+            15, 140, 104, 159, 15,
+            140, 104, 159, 5, 108,
+            108 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string getStepLine() {
+            string stepLine = new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString() + "IFCLAMPTYPE(";
+            if (GlobalId != null)
+                stepLine = stepLine + ((s.RootInterface)GlobalId).getStepParameter(false) + ",";
+            else
+                stepLine = stepLine + "$,";
+            if (OwnerHistory != null)
+                stepLine = stepLine + ((s.RootInterface)OwnerHistory).getStepParameter(false) + ",";
+            else
+                stepLine = stepLine + "$,";
+            if (Name != null)
+                stepLine = stepLine + ((s.RootInterface)Name).getStepParameter(false) + ",";
+            else
+                stepLine = stepLine + "$,";
+            if (Description != null)
+                stepLine = stepLine + ((s.RootInterface)Description).getStepParameter(false) + ",";
+            else
+                stepLine = stepLine + "$,";
+            if (ApplicableOccurrence != null)
+                stepLine = stepLine + ((s.RootInterface)ApplicableOccurrence).getStepParameter(false) + ",";
+            else
+                stepLine = stepLine + "$,";
+            if (HasPropertySets != null)
+                stepLine = stepLine + ((s.RootInterface)HasPropertySets).getStepParameter(false) + ",";
+            else
+                stepLine = stepLine + "$,";
+            if (RepresentationMaps != null)
+                stepLine = stepLine + ((s.RootInterface)RepresentationMaps).getStepParameter(false) + ",";
+            else
+                stepLine = stepLine + "$,";
+            if (Tag != null)
+                stepLine = stepLine + ((s.RootInterface)Tag).getStepParameter(false) + ",";
+            else
+                stepLine = stepLine + "$,";
+            if (ElementType != null)
+                stepLine = stepLine + ((s.RootInterface)ElementType).getStepParameter(false) + ",";
+            else
+                stepLine = stepLine + "$,";
+            if (PredefinedType != null)
+                stepLine = stepLine + ((s.RootInterface)PredefinedType).getStepParameter(false);
+            else
+                stepLine = stepLine + "$";
+            return stepLine + ");";
+        }
+
+        sealed internal override void a(int lineNumber) {
+            stepLineNumber = lineNumber;
+        }
+
+        [LineNumberTable(1579)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string getStepParameter(bool isSelectType) {
+            return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString();
+        }
+
+        [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
+        sealed internal override global::java.util.ArrayList d() {
+            return cloneableObjects;
+        }
+
+        [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
+        sealed internal override void b(global::java.util.ArrayList objects) {
+            cloneableObjects = objects;
+        }
+
+        [LineNumberTable(new byte[] { 165, 210, 104, 113, 109 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl) {
+            if (changeListeners == null)
+                changeListeners = new global::java.util.HashSet(1, 1f);
+            changeListeners.add(ocl);
+        }
+
+        [LineNumberTable(new byte[] { 165, 220, 136, 109, 109,
+            135 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl) {
+            if (changeListeners != null) {
+                changeListeners.remove(ocl);
+                if (changeListeners.isEmpty())
+                    changeListeners = null;
+            }
+        }
+
+        public override void removeAllObjectChangeListeners() {
+            changeListeners = null;
+        }
+
+        [LineNumberTable(new byte[] { 165, 251, 102, 104, 118,
+            104, 118, 104, 118, 104,
+            118, 104, 118, 104, 118,
+            104, 118, 104, 118, 104,
+            118 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override object clone() {
+            global::com.solnero.ifctoolbox.ifc.IfcLampType.Ifc4.Instance l = new global::com.solnero.ifctoolbox.ifc.IfcLampType.Ifc4.Instance();
+            if (GlobalId != null)
+                l.setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)GlobalId.clone());
+            if (OwnerHistory != null)
+                l.setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((s.CloneableObject)OwnerHistory).clone());
+            if (Name != null)
+                l.setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)Name.clone());
+            if (Description != null)
+                l.setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)Description.clone());
+            if (ApplicableOccurrence != null)
+                l.setApplicableOccurrence((global::com.solnero.ifctoolbox.ifc.IfcIdentifier)ApplicableOccurrence.clone());
+            if (HasPropertySets != null)
+                l.setHasPropertySets((global::com.solnero.step.core.SET)HasPropertySets.clone());
+            if (RepresentationMaps != null)
+                l.setRepresentationMaps((global::com.solnero.step.core.LIST)RepresentationMaps.clone());
+            if (Tag != null)
+                l.setTag((global::com.solnero.ifctoolbox.ifc.IfcLabel)Tag.clone());
+            if (ElementType != null)
+                l.setElementType((global::com.solnero.ifctoolbox.ifc.IfcLabel)ElementType.clone());
+            if (PredefinedType != null)
+                l.setPredefinedType((global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum)PredefinedType.clone());
+            return l;
+        }
+
+        [LineNumberTable(1671)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override string toString() {
+            return new global::java.lang.StringBuilder("IfcLampType(#").append(getStepLineNumber()).append(")").toString();
+        }
+
+        public override string getClassName() {
+            return "IfcLampType";
+        }
+
+        public virtual global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 getApplicableOccurrence() {
+            return ApplicableOccurrence;
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 166, 208, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getHasPropertySets() {
+            return HasPropertySets != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)HasPropertySets) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [LineNumberTable(new byte[] { 166, 238, 104, 107, 114,
+            108, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void addHasPropertySets(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ipsd) {
+            if (HasPropertySets == null)
+                HasPropertySets = new global::com.solnero.step.core.SET();
+            HasPropertySets.add((s.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)ipsd);
+            linkDefinesType((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)ipsd);
+            fireChangeEvent();
+        }
+
+        [Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
+        [LineNumberTable(new byte[] { 166, 254, 104, 107, 108,
+            109, 103, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void addAllHasPropertySets(global::java.util.Collection c) {
+            if (HasPropertySets == null)
+                HasPropertySets = new global::com.solnero.step.core.SET();
+            global::com.solnero.step.core.CollectionUtils.checkType(c, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4>.Value);
+            HasPropertySets.addAll(c);
+            linkAllDefinesType(c);
+            fireChangeEvent();
+        }
+
+        [LineNumberTable(new byte[] { 167, 13, 136, 108, 107,
+            136 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void clearHasPropertySets() {
+            if (HasPropertySets != null) {
+                unlinkAllDefinesType(HasPropertySets);
+                HasPropertySets.clear();
+                fireChangeEvent();
+            }
+        }
+
+        [LineNumberTable(new byte[] { 167, 29, 136, 109, 108,
+            136 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void removeHasPropertySets(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ipsd) {
+            if (HasPropertySets != null) {
+                HasPropertySets.remove((object)ipsd);
+                unlinkDefinesType((global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4)ipsd);
+                fireChangeEvent();
+            }
+        }
+
+        [Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition;>;)V")]
+        [LineNumberTable(new byte[] { 167, 46, 136, 108, 109,
+            103, 136 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void removeAllHasPropertySets(global::java.util.Collection c) {
+            if (HasPropertySets != null) {
+                global::com.solnero.step.core.CollectionUtils.checkType(c, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4>.Value);
+                HasPropertySets.removeAll(c);
+                unlinkAllDefinesType(c);
+                fireChangeEvent();
+            }
+        }
+
+        [Signature("()Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 167, 63, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.LIST getRepresentationMaps() {
+            return RepresentationMaps != null ? new global::com.solnero.step.core.LIST((global::java.util.ArrayList)RepresentationMaps) : (global::com.solnero.step.core.LIST)null;
+        }
+
+        [LineNumberTable(new byte[] { 167, 91, 104, 107, 114,
+            104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void addRepresentationMaps(global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap irm) {
+            if (RepresentationMaps == null)
+                RepresentationMaps = new global::com.solnero.step.core.LIST();
+            RepresentationMaps.add((s.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap.Ifc4)irm);
+            fireChangeEvent();
+        }
+
+        [Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;)V")]
+        [LineNumberTable(new byte[] { 167, 106, 104, 107, 108,
+            109, 104 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void addAllRepresentationMaps(global::java.util.Collection c) {
+            if (RepresentationMaps == null)
+                RepresentationMaps = new global::com.solnero.step.core.LIST();
+            global::com.solnero.step.core.CollectionUtils.checkType(c, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap.Ifc4>.Value);
+            RepresentationMaps.addAll(c);
+            fireChangeEvent();
+        }
+
+        [LineNumberTable(new byte[] { 167, 120, 136, 107, 136 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void clearRepresentationMaps() {
+            if (RepresentationMaps != null) {
+                RepresentationMaps.clear();
+                fireChangeEvent();
+            }
+        }
+
+        [LineNumberTable(new byte[] { 167, 135, 136, 109, 136 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void removeRepresentationMaps(global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap irm) {
+            if (RepresentationMaps != null) {
+                RepresentationMaps.remove((object)irm);
+                fireChangeEvent();
+            }
+        }
+
+        [Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;)V")]
+        [LineNumberTable(new byte[] { 167, 150, 136, 109, 136 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void removeAllRepresentationMaps(global::java.util.Collection c) {
+            if (RepresentationMaps != null) {
+                RepresentationMaps.removeAll(c);
+                fireChangeEvent();
+            }
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 167, 233, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse() {
+            return HasAssignments_Inverse != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)HasAssignments_Inverse) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 167, 245, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getNests_Inverse() {
+            return Nests_Inverse != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)Nests_Inverse) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 168, 1, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getIsNestedBy_Inverse() {
+            return IsNestedBy_Inverse != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)IsNestedBy_Inverse) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDeclares$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 168, 13, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getHasContext_Inverse() {
+            return HasContext_Inverse != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)HasContext_Inverse) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAggregates$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 168, 25, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getIsDecomposedBy_Inverse() {
+            return IsDecomposedBy_Inverse != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)IsDecomposedBy_Inverse) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAggregates$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 168, 37, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getDecomposes_Inverse() {
+            return Decomposes_Inverse != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)Decomposes_Inverse) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 168, 49, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getHasAssociations_Inverse() {
+            return HasAssociations_Inverse != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)HasAssociations_Inverse) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 168, 61, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getTypes_Inverse() {
+            return Types_Inverse != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)Types_Inverse) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
+        [LineNumberTable(new byte[] { 168, 73, 104, 110 })]
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual global::com.solnero.step.core.SET getReferencedBy_Inverse() {
+            return ReferencedBy_Inverse != null ? new global::com.solnero.step.core.SET((global::java.util.ArrayList)ReferencedBy_Inverse) : (global::com.solnero.step.core.SET)null;
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getDescription() {
+            return getDescription();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getElementType() {
+            return getElementType();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getGlobalId() {
+            return getGlobalId();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getName() {
+            return getName();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getOwnerHistory() {
+            return getOwnerHistory();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getTag() {
+            return getTag();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcElementType.getDescription() {
+            return getDescription();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcElementType.getElementType() {
+            return getElementType();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcElementType.getGlobalId() {
+            return getGlobalId();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcElementType.getName() {
+            return getName();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcElementType.getOwnerHistory() {
+            return getOwnerHistory();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcElementType.getTag() {
+            return getTag();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription() {
+            return getDescription();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId() {
+            return getGlobalId();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName() {
+            return getName();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory() {
+            return getOwnerHistory();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() {
+            return getDescription();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() {
+            return getGlobalId();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName() {
+            return getName();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() {
+            return getOwnerHistory();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getDescription() {
+            return getDescription();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getGlobalId() {
+            return getGlobalId();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getName() {
+            return getName();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getOwnerHistory() {
+            return getOwnerHistory();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getDescription() {
+            return getDescription();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getGlobalId() {
+            return getGlobalId();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getName() {
+            return getName();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getOwnerHistory() {
+            return getOwnerHistory();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getTag() {
+            return getTag();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getDescription() {
+            return getDescription();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getElementType() {
+            return getElementType();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getGlobalId() {
+            return getGlobalId();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getName() {
+            return getName();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getOwnerHistory() {
+            return getOwnerHistory();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getTag() {
+            return getTag();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.getDescription() {
+            return getDescription();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.getElementType() {
+            return getElementType();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.getGlobalId() {
+            return getGlobalId();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.getName() {
+            return getName();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.getOwnerHistory() {
+            return getOwnerHistory();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.getTag() {
+            return getTag();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcLampType.getDescription() {
+            return getDescription();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcLampType.getElementType() {
+            return getElementType();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcLampType.getGlobalId() {
+            return getGlobalId();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcLampType.getName() {
+            return getName();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcLampType.getOwnerHistory() {
+            return getOwnerHistory();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum global::com.solnero.ifctoolbox.ifc.IfcLampType.getPredefinedType() {
+            return getPredefinedType();
+        }
+
+        [HideFromJava]
+        global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcLampType.getTag() {
+            return getTag();
+        }
+    }
+}
+}
+}

@@ -1,0 +1,475 @@
+using System;
+using com.solnero.step.core;
+using java.lang;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// <para>ENUM = BEND, CONNECTOR, ENTRY, EXIT, JUNCTION, OBSTRUCTION, TRANSITION, USERDEFINED, NOTDEFINED.</para>
+	/// </summary>
+	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
+	[global::IKVM.Attributes.SourceFile("SourceFile")]
+	public partial interface IfcPipeFittingTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+	{
+		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
+		[global::IKVM.Attributes.SourceFile("SourceFile")]
+		public partial class Ifc2x3 : ENUM, IfcPipeFittingTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 16, 102, 108 })]
+			public override object clone()
+			{
+				global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3 ifc2x3;
+				((global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum) (ifc2x3 = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3())).setValue((object) value);
+				return (object) ifc2x3;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 177, 136 })]
+			public Ifc2x3()
+			{
+			}
+
+			public virtual global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal getValue()
+			{
+				return value;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 11, 108 })]
+			public override void setValue(string str)
+			{
+				value = global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.valueOf(str);
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 181, 136, 103 })]
+			public Ifc2x3(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal ipfteiipfte)
+			{
+				value = ipfteiipfte;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 186, 136, 105 })]
+			public Ifc2x3(string str)
+			{
+				setValue(str);
+			}
+
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 6, 108 })]
+			public virtual void setValue(object obj)
+			{
+				value = (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal)obj;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(73)]
+			public override string toString()
+			{
+				if (value == null)
+				{
+					return "null";
+				}
+				return value.toString();
+			}
+
+			public override string getClassName()
+			{
+				return "IfcPipeFittingTypeEnum";
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 122, 162, 127, 21 })]
+			public override string getStepParameter(bool b)
+			{
+				int num = (b ? 1 : 0);
+				if (num != 0)
+				{
+					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCPIPEFITTINGTYPEENUM(.").append(value.toString())
+						.append(".)")
+						.toString());
+				}
+				return new global::java.lang.StringBuilder(".").append(value.toString())
+					.append(".")
+					.toString();
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3 _this)
+			{
+				return global::java.lang.Cloneable.Cast(_this);
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.getValue()
+			{
+				return getValue();
+			}
+
+			[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcPipeFittingTypeEnum$Ifc2x3$IfcPipeFittingTypeEnum_internal" +
+				";>;")]
+			[global::IKVM.Attributes.SourceFile("SourceFile")]
+			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
+#if !WINDOWS_UWP
+			[global::System.Serializable()]
+#endif
+			public sealed partial class IfcPipeFittingTypeEnum_internal : global::java.lang.Enum
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(20)]
+				private IfcPipeFittingTypeEnum_internal(string _param1, int _param2)
+					: base(_param1, _param2)
+				{
+					global::System.GC.KeepAlive(this);
+				}
+
+				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 164, 112, 
+				112, 112, 112, 112, 112, 112, 
+				112, 240, 54 })]
+				static IfcPipeFittingTypeEnum_internal()
+				{
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftf = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("BEND", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftg = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("CONNECTOR", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fth = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("ENTRY", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fti = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("EXIT", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftj = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("JUNCTION", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftk = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("OBSTRUCTION", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftl = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("TRANSITION", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftm = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("USERDEFINED", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftn = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("NOTDEFINED", 8);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[]
+					{
+						global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftf, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftg, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fth, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fti, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftj, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftk, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftl, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftm, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftn
+					};
+				}
+
+				[global::IKVM.Attributes.LineNumberTable(1)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[] values()
+				{
+					return (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[])(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[])global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.a.Clone();
+				}
+
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(1)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal valueOf(string str)
+				{
+					return (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal)(object)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal>.Value, str);
+				}
+
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal BEND
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftf;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal CONNECTOR
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftg;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal ENTRY
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fth;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal EXIT
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fti;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal JUNCTION
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftj;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal OBSTRUCTION
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftk;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal TRANSITION
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftl;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal USERDEFINED
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftm;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal NOTDEFINED
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftn;
+					}
+				}
+			}
+		}
+
+		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
+		[global::IKVM.Attributes.SourceFile("SourceFile")]
+		public partial class Ifc4 : ENUM, IfcPipeFittingTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 87, 102, 108 })]
+			public override object clone()
+			{
+				global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4 ifc;
+				((global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum) (ifc = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4())).setValue((object) value);
+				return (object) ifc;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 56, 136 })]
+			public Ifc4()
+			{
+			}
+
+			public virtual global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal getValue()
+			{
+				return value;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 82, 108 })]
+			public override void setValue(string str)
+			{
+				value = global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.valueOf(str);
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 60, 136, 103 })]
+			public Ifc4(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal ipfteiipfte)
+			{
+				value = ipfteiipfte;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 65, 136, 105 })]
+			public Ifc4(string str)
+			{
+				setValue(str);
+			}
+
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 77, 108 })]
+			public virtual void setValue(object obj)
+			{
+				value = (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal)obj;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(144)]
+			public override string toString()
+			{
+				if (value == null)
+				{
+					return "null";
+				}
+				return value.toString();
+			}
+
+			public override string getClassName()
+			{
+				return "IfcPipeFittingTypeEnum";
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 104, 130, 127, 21 })]
+			public override string getStepParameter(bool b)
+			{
+				int num = (b ? 1 : 0);
+				if (num != 0)
+				{
+					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCPIPEFITTINGTYPEENUM(.").append(value.toString())
+						.append(".)")
+						.toString());
+				}
+				return new global::java.lang.StringBuilder(".").append(value.toString())
+					.append(".")
+					.toString();
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4 _this)
+			{
+				return global::java.lang.Cloneable.Cast(_this);
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.getValue()
+			{
+				return getValue();
+			}
+
+			[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcPipeFittingTypeEnum$Ifc4$IfcPipeFittingTypeEnum_internal" +
+				";>;")]
+			[global::IKVM.Attributes.SourceFile("SourceFile")]
+			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
+#if !WINDOWS_UWP
+			[global::System.Serializable()]
+#endif
+			public sealed partial class IfcPipeFittingTypeEnum_internal : global::java.lang.Enum
+			{
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(91)]
+				private IfcPipeFittingTypeEnum_internal(string _param1, int _param2)
+					: base(_param1, _param2)
+				{
+					global::System.GC.KeepAlive(this);
+				}
+
+				[global::IKVM.Attributes.LineNumberTable(new byte[] { 43, 112, 112, 112, 112, 112, 112, 112, 
+				112, 240, 54 })]
+				static IfcPipeFittingTypeEnum_internal()
+				{
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftp = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("BEND", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftq = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("CONNECTOR", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftr = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("ENTRY", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.fts = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("EXIT", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftt = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("JUNCTION", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftu = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("OBSTRUCTION", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftv = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("TRANSITION", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftw = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("USERDEFINED", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftx = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("NOTDEFINED", 8);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[]
+					{
+						global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftp, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftq, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftr, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.fts, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftt, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftu, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftv, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftw, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftx
+					};
+				}
+
+				[global::IKVM.Attributes.LineNumberTable(1)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[] values()
+				{
+					return (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[])(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[])global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.a.Clone();
+				}
+
+				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+				[global::IKVM.Attributes.LineNumberTable(1)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal valueOf(string str)
+				{
+					return (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal)(object)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal>.Value, str);
+				}
+
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal BEND
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftp;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal CONNECTOR
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftq;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal ENTRY
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftr;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal EXIT
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.fts;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal JUNCTION
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftt;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal OBSTRUCTION
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftu;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal TRANSITION
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftv;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal USERDEFINED
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftw;
+					}
+				}
+				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
+				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal NOTDEFINED
+				{
+					[global::IKVM.Attributes.HideFromJava]
+					get
+					{
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftx;
+					}
+				}
+			}
+		}
+	}
+}

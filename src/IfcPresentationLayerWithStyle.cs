@@ -1,0 +1,882 @@
+namespace com.solnero.ifctoolbox.ifc;
+
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.ClassInterface","com.solnero.step.core.CloneableObject"})]
+public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface
+{
+	[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem;>;")]
+	global::com.solnero.step.core.SET getAssignedItems();
+
+	[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem;>;)V")]
+	void setAssignedItems(global::com.solnero.step.core.SET @set);
+
+	void addAssignedItems(IfcLayeredItem ili);
+
+	[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem;>;)V")]
+	void addAllAssignedItems(global::java.util.Collection c);
+
+	void clearAssignedItems();
+
+	void removeAssignedItems(IfcLayeredItem ili);
+
+	[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem;>;)V")]
+	void removeAllAssignedItems(global::java.util.Collection c);
+
+	IfcText getDescription();
+
+	void setDescription(IfcText it);
+
+	IfcIdentifier getIdentifier();
+
+	void setIdentifier(IfcIdentifier ii);
+
+	global::com.solnero.step.core.LOGICAL getLayerBlocked();
+
+	void setLayerBlocked(global::com.solnero.step.core.LOGICAL logical);
+
+	global::com.solnero.step.core.LOGICAL getLayerFrozen();
+
+	void setLayerFrozen(global::com.solnero.step.core.LOGICAL logical);
+
+	global::com.solnero.step.core.LOGICAL getLayerOn();
+
+	void setLayerOn(global::com.solnero.step.core.LOGICAL logical);
+
+	IfcLabel getName();
+
+	void setName(IfcLabel il);
+
+	[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract)]
+	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3","com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment$Ifc2x3","com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle"})]
+	public interface Ifc2x3:global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle
+	{
+		global::com.solnero.step.core.LOGICAL getLayerBlocked();
+
+		void setLayerBlocked(global::com.solnero.step.core.LOGICAL logical);
+
+		global::com.solnero.step.core.LOGICAL getLayerFrozen();
+
+		void setLayerFrozen(global::com.solnero.step.core.LOGICAL logical);
+
+		global::com.solnero.step.core.LOGICAL getLayerOn();
+
+		void setLayerOn(global::com.solnero.step.core.LOGICAL logical);
+
+		[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect$Ifc2x3;>;")]
+		global::com.solnero.step.core.SET getLayerStyles();
+
+		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect;>;)V")]
+		void setLayerStyles(global::com.solnero.step.core.SET @set);
+
+		void addLayerStyles(global::com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect ipss);
+
+		[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect;>;)V")]
+		void addAllLayerStyles(global::java.util.Collection c);
+
+		void clearLayerStyles();
+
+		void removeLayerStyles(global::com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect ipss);
+
+		[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect;>;)V")]
+		void removeAllLayerStyles(global::java.util.Collection c);
+
+		[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
+		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+		[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle$Ifc2x3"})]
+		public class Instance:global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle
+		{
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 32, 131, 146, 146, 149, 188})]
+			private void addInverseReference(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3 item)
+			{
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+				{
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+					{
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+					}
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).add(this);
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem$Ifc2x3;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 47, 131, 149, 7, 232, 69})]
+			private void addInverseReferences(global::java.util.Collection items)
+			{
+				if (items != null)
+				{
+					global::java.util.Iterator iterator = items.iterator();
+					while (iterator.hasNext())
+					{
+						global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3 item = (global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3)iterator.next();
+						addInverseReference(item);
+					}
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 59, 131, 146, 146, 220})]
+			private void removeInverseReference(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3 item)
+			{
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") != null)
+				{
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).remove(this);
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Ljava/util/Collection<Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem$Ifc2x3;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 73, 131, 149, 7, 232, 69})]
+			private void removeInverseReferences(global::java.util.Collection items)
+			{
+				if (items != null)
+				{
+					global::java.util.Iterator iterator = items.iterator();
+					while (iterator.hasNext())
+					{
+						global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3 item = (global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3)iterator.next();
+						removeInverseReference(item);
+					}
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 36, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
+			private void initInverseReferences()
+			{
+				if (AssignedItems != null)
+				{
+					global::java.util.Iterator iterator = AssignedItems.iterator();
+					while (iterator.hasNext())
+					{
+						global::com.solnero.ifctoolbox.ifc.IfcLayeredItem item;
+						// Each element is cast to IfcLayeredItem and used at once, so a null
+						// element throws here. addInverseReference skips nulls instead.
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (global::com.solnero.ifctoolbox.ifc.IfcLayeredItem)iterator.next())).b("LayerAssignments"))
+						{
+							// The item's set is created lazily, so the first layer that reaches an
+							// item allocates it. Later layers add to the same set.
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+							{
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+							}
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).add(this);
+						}
+					}
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 196, 136, 122, 39, 168})]
+			protected internal virtual void fireChangeEvent()
+			{
+				if (listeners != null)
+				{
+					global::java.util.Iterator iterator = listeners.iterator();
+					while (iterator.hasNext())
+					{
+						((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+					}
+				}
+			}
+
+			[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
+			private global::java.util.ArrayList stepParameters;
+			[global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
+			private global::java.util.HashSet listeners;
+			protected internal IfcLabel.Ifc2x3 Name;
+			protected internal IfcText.Ifc2x3 Description;
+			[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem$Ifc2x3;>;")]
+			protected internal global::com.solnero.step.core.SET AssignedItems;
+			protected internal IfcIdentifier.Ifc2x3 Identifier;
+			protected internal global::com.solnero.step.core.LOGICAL LayerOn;
+			protected internal global::com.solnero.step.core.LOGICAL LayerFrozen;
+			protected internal global::com.solnero.step.core.LOGICAL LayerBlocked;
+			[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect$Ifc2x3;>;")]
+			protected internal global::com.solnero.step.core.SET LayerStyles;
+			private int stepLineNumber;
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 158, 136})]
+			public Instance()
+			{
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 25, 108, 104})]
+			public virtual void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
+			{
+				Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)it;
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 212, 108, 104})]
+			public virtual void setIdentifier(global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii)
+			{
+				Identifier = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3)ii;
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {163, 25, 103, 104})]
+			public virtual void setLayerBlocked(global::com.solnero.step.core.LOGICAL logical)
+			{
+				LayerBlocked = logical;
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {163, 2, 103, 104})]
+			public virtual void setLayerFrozen(global::com.solnero.step.core.LOGICAL logical)
+			{
+				LayerFrozen = logical;
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 235, 103, 104})]
+			public virtual void setLayerOn(global::com.solnero.step.core.LOGICAL logical)
+			{
+				LayerOn = logical;
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {163, 50, 99, 147, 103, 104})]
+			public virtual void setLayerStyles(global::com.solnero.step.core.SET @set)
+			{
+				// A null style set clears the attribute, and otherwise the type-checked set is
+				// stored. Styles carry no back-references, unlike the assigned items.
+				if (@set != null)
+				{
+					LayerStyles = global::com.solnero.step.core.CollectionUtils.checkType(@set, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect.Ifc2x3>.Value);
+				}
+				else
+				{
+					LayerStyles = null;
+				}
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 2, 108, 104})]
+			public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+			{
+				Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)il;
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Lcom/solnero/ifctoolbox/ifc/IfcLabel;Lcom/solnero/ifctoolbox/ifc/IfcText;Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem;>;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier;Lcom/solnero/step/core/LOGICAL;Lcom/solnero/step/core/LOGICAL;Lcom/solnero/step/core/LOGICAL;Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 175, 136, 103, 103, 103, 104, 104, 104, 104, 106})]
+			public Instance(global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.step.core.SET set1, global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii, global::com.solnero.step.core.LOGICAL logical1, global::com.solnero.step.core.LOGICAL logical2, global::com.solnero.step.core.LOGICAL logical3, global::com.solnero.step.core.SET set2)
+			{
+				setName(il);
+				setDescription(it);
+				setAssignedItems(set1);
+				setIdentifier(ii);
+				setLayerOn(logical1);
+				setLayerFrozen(logical2);
+				setLayerBlocked(logical3);
+				setLayerStyles(set2);
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 194, 136, 108, 108, 108, 108, 108, 108, 108, 108, 104})]
+			public Instance(global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3 iplwsi)
+			{
+				Name = ((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3)iplwsi).getName();
+				Description = ((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3)iplwsi).getDescription();
+				AssignedItems = ((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3)iplwsi).getAssignedItems();
+				Identifier = ((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3)iplwsi).getIdentifier();
+				LayerOn = iplwsi.getLayerOn();
+				LayerFrozen = iplwsi.getLayerFrozen();
+				LayerBlocked = iplwsi.getLayerBlocked();
+				LayerStyles = iplwsi.getLayerStyles();
+				initInverseReferences();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Lcom/solnero/ifctoolbox/ifc/IfcLabel$Ifc2x3;Lcom/solnero/ifctoolbox/ifc/IfcText$Ifc2x3;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem$Ifc2x3;>;Lcom/solnero/ifctoolbox/ifc/IfcIdentifier$Ifc2x3;Lcom/solnero/step/core/LOGICAL;Lcom/solnero/step/core/LOGICAL;Lcom/solnero/step/core/LOGICAL;Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect$Ifc2x3;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 220, 103, 103, 103, 104, 104, 104, 104, 104, 104})]
+			public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 iti, global::com.solnero.step.core.SET set1, global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3 iii, global::com.solnero.step.core.LOGICAL logical1, global::com.solnero.step.core.LOGICAL logical2, global::com.solnero.step.core.LOGICAL logical3, global::com.solnero.step.core.SET set2)
+			{
+				Name = ili;
+				Description = iti;
+				AssignedItems = set1;
+				Identifier = iii;
+				LayerOn = logical1;
+				LayerFrozen = logical2;
+				LayerBlocked = logical3;
+				LayerStyles = set2;
+				initInverseReferences();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 237, 114, 114, 114, 114, 114, 114, 114, 114, 104})]
+			internal sealed override void a(global::java.util.ArrayList parameters)
+			{
+				Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(0);
+				Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)parameters.get(1);
+				AssignedItems = (global::com.solnero.step.core.SET)parameters.get(2);
+				Identifier = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3)parameters.get(3);
+				LayerOn = (global::com.solnero.step.core.LOGICAL)parameters.get(4);
+				LayerFrozen = (global::com.solnero.step.core.LOGICAL)parameters.get(5);
+				LayerBlocked = (global::com.solnero.step.core.LOGICAL)parameters.get(6);
+				LayerStyles = (global::com.solnero.step.core.SET)parameters.get(7);
+				initInverseReferences();
+			}
+
+			// Drops every reference held by this layer, including listeners and parsed parameters.
+			// It does not unlink the back-references that the assigned items hold to this layer.
+			internal sealed override void a()
+			{
+				listeners = null;
+				stepParameters = null;
+				Name = null;
+				Description = null;
+				AssignedItems = null;
+				Identifier = null;
+				LayerOn = null;
+				LayerFrozen = null;
+				LayerBlocked = null;
+				LayerStyles = null;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(384)]
+			internal sealed override void a(string attributeName, object value)
+			{
+				string text = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
+				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+				throw new global::java.lang.RuntimeException(text);
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(392)]
+			internal sealed override object a(string attributeName)
+			{
+				string text = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
+				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+				throw new global::java.lang.RuntimeException(text);
+			}
+
+			internal sealed override bool b(string attributeName)
+			{
+				return false;
+			}
+
+			[global::IKVM.Attributes.LineNumberTableAttribute(427)]
+			internal sealed override string[] b()
+			{
+				return new string[8]
+				{
+					"IfcLabel",
+					"IfcText",
+					"SET<IfcLayeredItem>",
+					"IfcIdentifier",
+					"LOGICAL",
+					"LOGICAL",
+					"LOGICAL",
+					"SET<IfcPresentationStyleSelect>"
+				};
+			}
+
+			[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
+			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)435)]
+			internal sealed override global::java.lang.Class[] c()
+			{
+				return new global::java.lang.Class[8]
+				{
+					global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
+					global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value,
+					global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value,
+					global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value,
+					global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LOGICAL>.Value,
+					global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LOGICAL>.Value,
+					global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LOGICAL>.Value,
+					global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value
+				};
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 73, 127, 11, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 140, 104, 159, 5, 108, 108})]
+			public override string getStepLine()
+			{
+				string text = new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString() + "IFCPRESENTATIONLAYERWITHSTYLE(";
+				if (Name != null)
+				{
+					text = text + ((global::com.solnero.step.core.RootInterface)Name).getStepParameter(b: false) + ",";
+				}
+				else
+				{
+					text += "$,";
+				}
+				if (Description != null)
+				{
+					text = text + ((global::com.solnero.step.core.RootInterface)Description).getStepParameter(b: false) + ",";
+				}
+				else
+				{
+					text += "$,";
+				}
+				if (AssignedItems != null)
+				{
+					// The two set attributes are written with getStepParameter(true), while the
+					// scalar ones use false.
+					text = text + ((global::com.solnero.step.core.RootInterface)AssignedItems).getStepParameter(b: true) + ",";
+				}
+				else
+				{
+					text += "$,";
+				}
+				if (Identifier != null)
+				{
+					text = text + ((global::com.solnero.step.core.RootInterface)Identifier).getStepParameter(b: false) + ",";
+				}
+				else
+				{
+					text += "$,";
+				}
+				if (LayerOn != null)
+				{
+					text = text + ((global::com.solnero.step.core.RootInterface)LayerOn).getStepParameter(b: false) + ",";
+				}
+				else
+				{
+					text += "$,";
+				}
+				if (LayerFrozen != null)
+				{
+					text = text + ((global::com.solnero.step.core.RootInterface)LayerFrozen).getStepParameter(b: false) + ",";
+				}
+				else
+				{
+					text += "$,";
+				}
+				if (LayerBlocked != null)
+				{
+					text = text + ((global::com.solnero.step.core.RootInterface)LayerBlocked).getStepParameter(b: false) + ",";
+				}
+				else
+				{
+					text += "$,";
+				}
+				if (LayerStyles != null)
+				{
+					// This is the last attribute, so no comma follows it.
+					text += ((global::com.solnero.step.core.RootInterface)LayerStyles).getStepParameter(b: true);
+				}
+				else
+				{
+					text += "$";
+				}
+				return text + ");";
+			}
+
+			// Sets the number used by getStepLine, getStepParameter and toString.
+			internal sealed override void a(int lineNumber)
+			{
+				stepLineNumber = lineNumber;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(510)]
+			public override string getStepParameter(bool b)
+			{
+				return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString();
+			}
+
+			[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
+			internal sealed override global::java.util.ArrayList d()
+			{
+				return stepParameters;
+			}
+
+			[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
+			internal sealed override void b(global::java.util.ArrayList parameters)
+			{
+				stepParameters = parameters;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 165, 104, 113, 109})]
+			public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+			{
+				if (listeners == null)
+				{
+					listeners = new global::java.util.HashSet(1, 1f);
+				}
+				listeners.add(ocl);
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 175, 136, 109, 109, 135})]
+			public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+			{
+				if (listeners != null)
+				{
+					listeners.remove(ocl);
+					if (listeners.isEmpty())
+					{
+						listeners = null;
+					}
+				}
+			}
+
+			public override void removeAllObjectChangeListeners()
+			{
+				listeners = null;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 206, 102, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118})]
+			public override object clone()
+			{
+				global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3.Instance();
+				if (Name != null)
+				{
+					((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3)copy).setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)Name.clone());
+				}
+				if (Description != null)
+				{
+					((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3)copy).setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)Description.clone());
+				}
+				if (AssignedItems != null)
+				{
+					((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3)copy).setAssignedItems((global::com.solnero.step.core.SET)AssignedItems.clone());
+				}
+				if (Identifier != null)
+				{
+					((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3)copy).setIdentifier((global::com.solnero.ifctoolbox.ifc.IfcIdentifier)Identifier.clone());
+				}
+				if (LayerOn != null)
+				{
+					((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3)copy).setLayerOn((global::com.solnero.step.core.LOGICAL)LayerOn.clone());
+				}
+				if (LayerFrozen != null)
+				{
+					((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3)copy).setLayerFrozen((global::com.solnero.step.core.LOGICAL)LayerFrozen.clone());
+				}
+				if (LayerBlocked != null)
+				{
+					((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3)copy).setLayerBlocked((global::com.solnero.step.core.LOGICAL)LayerBlocked.clone());
+				}
+				if (LayerStyles != null)
+				{
+					((global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3)copy).setLayerStyles((global::com.solnero.step.core.SET)LayerStyles.clone());
+				}
+				return copy;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)598)]
+			public override string toString()
+			{
+				// Uses getStepLineNumber, which is 0 until a line number has been assigned through
+				// a(int).
+				return new global::java.lang.StringBuilder("IfcPresentationLayerWithStyle(#").append(getStepLineNumber()).append(")")
+					.toString();
+			}
+
+			public override string getClassName()
+			{
+				return "IfcPresentationLayerWithStyle";
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem$Ifc2x3;>;")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 90, 104, 110})]
+			public virtual global::com.solnero.step.core.SET getAssignedItems()
+			{
+				if (AssignedItems != null)
+				{
+					return new global::com.solnero.step.core.SET(AssignedItems);
+				}
+				return null;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 120, 104, 107, 114, 108, 104})]
+			public virtual void addAssignedItems(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem ili)
+			{
+				if (AssignedItems == null)
+				{
+					AssignedItems = new global::com.solnero.step.core.SET();
+				}
+				AssignedItems.add((global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3)ili);
+				// Keeps the item's back-reference in step with the new member. A null item is
+				// added to the set but gets no back-reference.
+				addInverseReference((global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3)ili);
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 136, 104, 107, 108, 109, 103, 104})]
+			public virtual void addAllAssignedItems(global::java.util.Collection c)
+			{
+				if (AssignedItems == null)
+				{
+					AssignedItems = new global::com.solnero.step.core.SET();
+				}
+				global::com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3>.Value);
+				AssignedItems.addAll(c);
+				addInverseReferences(c);
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 151, 136, 108, 107, 136})]
+			public virtual void clearAssignedItems()
+			{
+				if (AssignedItems != null)
+				{
+					removeInverseReferences(AssignedItems);
+					AssignedItems.clear();
+					fireChangeEvent();
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 167, 136, 109, 108, 136})]
+			public virtual void removeAssignedItems(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem ili)
+			{
+				if (AssignedItems != null)
+				{
+					AssignedItems.remove(ili);
+					removeInverseReference((global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3)ili);
+					fireChangeEvent();
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 184, 136, 108, 109, 103, 136})]
+			public virtual void removeAllAssignedItems(global::java.util.Collection c)
+			{
+				if (AssignedItems != null)
+				{
+					global::com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3>.Value);
+					AssignedItems.removeAll(c);
+					removeInverseReferences(c);
+					fireChangeEvent();
+				}
+			}
+
+			public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 getDescription()
+			{
+				return Description;
+			}
+
+			public virtual global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3 getIdentifier()
+			{
+				return Identifier;
+			}
+
+			public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getName()
+			{
+				return Name;
+			}
+
+			public override int getStepLineNumber()
+			{
+				return stepLineNumber;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcLayeredItem;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 103, 108, 99, 147, 103, 108, 104})]
+			public virtual void setAssignedItems(global::com.solnero.step.core.SET @set)
+			{
+				// removeInverseReferences accepts null, so the first call on a fresh instance is a
+				// no-op.
+				removeInverseReferences(AssignedItems);
+				if (@set != null)
+				{
+					// The checked set returned by checkType is what gets stored, not necessarily
+					// the caller's object. Its elements must be IfcLayeredItem.Ifc2x3.
+					AssignedItems = global::com.solnero.step.core.CollectionUtils.checkType(@set, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc2x3>.Value);
+				}
+				else
+				{
+					AssignedItems = null;
+				}
+				addInverseReferences(AssignedItems);
+				fireChangeEvent();
+			}
+
+			public virtual global::com.solnero.step.core.LOGICAL getLayerOn()
+			{
+				return LayerOn;
+			}
+
+			public virtual global::com.solnero.step.core.LOGICAL getLayerFrozen()
+			{
+				return LayerFrozen;
+			}
+
+			public virtual global::com.solnero.step.core.LOGICAL getLayerBlocked()
+			{
+				return LayerBlocked;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect$Ifc2x3;>;")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {163, 37, 104, 110})]
+			public virtual global::com.solnero.step.core.SET getLayerStyles()
+			{
+				if (LayerStyles != null)
+				{
+					return new global::com.solnero.step.core.SET(LayerStyles);
+				}
+				return null;
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {163, 65, 104, 107, 114, 104})]
+			public virtual void addLayerStyles(global::com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect ipss)
+			{
+				if (LayerStyles == null)
+				{
+					LayerStyles = new global::com.solnero.step.core.SET();
+				}
+				// The cast restricts additions to Ifc2x3 style selects. The set is created on
+				// first use.
+				LayerStyles.add((global::com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect.Ifc2x3)ipss);
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {163, 80, 104, 107, 108, 109, 104})]
+			public virtual void addAllLayerStyles(global::java.util.Collection c)
+			{
+				if (LayerStyles == null)
+				{
+					LayerStyles = new global::com.solnero.step.core.SET();
+				}
+				// The check runs before addAll, so a wrong-typed element leaves the existing
+				// styles unchanged.
+				global::com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect.Ifc2x3>.Value);
+				LayerStyles.addAll(c);
+				fireChangeEvent();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {163, 94, 136, 107, 136})]
+			public virtual void clearLayerStyles()
+			{
+				if (LayerStyles != null)
+				{
+					LayerStyles.clear();
+					fireChangeEvent();
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {163, 109, 136, 109, 136})]
+			public virtual void removeLayerStyles(global::com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect ipss)
+			{
+				if (LayerStyles != null)
+				{
+					LayerStyles.remove(ipss);
+					fireChangeEvent();
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Signature("(Ljava/util/Collection<+Lcom/solnero/ifctoolbox/ifc/IfcPresentationStyleSelect;>;)V")]
+			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {163, 124, 136, 109, 136})]
+			public virtual void removeAllLayerStyles(global::java.util.Collection c)
+			{
+				// Unlike removeAllAssignedItems, this applies no type check to c.
+				if (LayerStyles != null)
+				{
+					LayerStyles.removeAll(c);
+					fireChangeEvent();
+				}
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
+			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
+			[global::System.Runtime.CompilerServices.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
+			{
+				return getName();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
+			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
+			[global::System.Runtime.CompilerServices.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public virtual global::com.solnero.ifctoolbox.ifc.IfcIdentifier getIdentifierBridge()
+			{
+				return getIdentifier();
+			}
+
+			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
+			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
+			[global::System.Runtime.CompilerServices.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
+			{
+				return getDescription();
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3.Instance instance)
+			{
+				global::java.lang.Cloneable result;
+				result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				return result;
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.getDescription()
+			{
+				return getDescriptionBridge();
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			global::com.solnero.ifctoolbox.ifc.IfcIdentifier global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.getIdentifier()
+			{
+				return getIdentifierBridge();
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.getName()
+			{
+				return getNameBridge();
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.getDescription()
+			{
+				return getDescriptionBridge();
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			global::com.solnero.ifctoolbox.ifc.IfcIdentifier global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.getIdentifier()
+			{
+				return getIdentifierBridge();
+			}
+
+			[global::IKVM.Attributes.HideFromJava]
+			global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.getName()
+			{
+				return getNameBridge();
+			}
+		}
+	}
+}

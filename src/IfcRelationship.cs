@@ -1,0 +1,18 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Shared base for the relationship contracts; its per-release views are IfcRelationship.Ifc2x3
+	/// and IfcRelationship.Ifc4.
+	/// </summary>
+	public interface IfcRelationship : com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+	{
+		IfcText getDescription();
+		void setDescription(IfcText it);
+		IfcGloballyUniqueId getGlobalId();
+		void setGlobalId(IfcGloballyUniqueId igui);
+		IfcLabel getName();
+		void setName(IfcLabel il);
+		IfcOwnerHistory getOwnerHistory();
+		void setOwnerHistory(IfcOwnerHistory ioh);
+	}
+}

@@ -1,0 +1,19 @@
+using com.solnero.step.core;
+using IKVM.Attributes;
+using java.lang;
+using System.Runtime.CompilerServices;
+
+namespace com.solnero.ifctoolbox.ifc
+{
+  [SourceFile("SourceFile")]
+  [Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
+  public interface IfcRoofTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+  {
+    void setValue(object obj);
+
+    [Signature("()Ljava/lang/Enum<*>;")]
+    Enum getValue();
+
+    void setValue(string str);
+  }
+}

@@ -1,0 +1,27 @@
+using com.solnero.step.core;
+
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Enumerated wrapper read back as java.lang.Enum. Given a C# null literal, setValue binds to
+	/// the String overload.
+	/// </summary>
+	public interface IfcThermalLoadTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	{
+		/// <remarks>
+		/// no javadoc available
+		/// </remarks>
+		global::java.lang.Enum getValue();
+		
+		/// <remarks>
+		/// no javadoc available
+		/// </remarks>
+		void setValue(global::System.Object obj);
+		
+		/// <remarks>
+		/// no javadoc available
+		/// </remarks>
+		void setValue(global::System.String str);
+	}
+}

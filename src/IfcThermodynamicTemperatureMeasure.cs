@@ -1,0 +1,247 @@
+using com.solnero.ifctoolbox.ifc;
+using com.solnero.step.core;
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Common contract for a thermodynamic temperature value in either schema version.
+	/// </summary>
+	[global::IKVM.Attributes.Implements(new string[]
+    {
+        "com.solnero.step.core.CloneableObject",
+        "com.solnero.step.core.RootInterface"
+    })]
+	[global::IKVM.Attributes.SourceFile("SourceFile")]
+	public interface IfcThermodynamicTemperatureMeasure : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	{
+		// Implementations cast the argument to DOUBLE, so any other type fails with an invalid
+		// cast.
+		void setValue(object obj);
+		double getValue();
+		void setValue(double d);
+		void setValue(com.solnero.step.core.DOUBLE @double);
+		
+		// Version of the value used for Ifc2x3 models. It is a measure value, not a derived
+		// measure value like the thermal measures, and it lacks the Ifc4 selects.
+		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
+		[global::IKVM.Attributes.Implements(new string[]
+    {
+        "com.solnero.ifctoolbox.ifc.IfcMeasureValue$Ifc2x3",
+        "com.solnero.ifctoolbox.ifc.IfcThermodynamicTemperatureMeasure",
+        "com.solnero.step.core.TypeInterface"
+    })]
+		[global::IKVM.Attributes.SourceFile("SourceFile")]
+		public class Ifc2x3 : com.solnero.step.core.DOUBLE, IfcMeasureValue.Ifc2x3, IfcMeasureValue, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, IfcValue.Ifc2x3, IfcValue, IfcThermodynamicTemperatureMeasure, com.solnero.step.core.TypeInterface
+		{
+			// The copy keeps the Ifc2x3 class. The interface call goes to setValue(object), so
+			// base.clone() must give a DOUBLE.
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        159,
+        184,
+        102,
+        108
+    })]
+			public override object clone()
+			{
+				IfcThermodynamicTemperatureMeasure.Ifc2x3 a;
+				((IfcThermodynamicTemperatureMeasure)(a = new IfcThermodynamicTemperatureMeasure.Ifc2x3()))
+				.setValue(base.clone());
+				return a;
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        159,
+        163,
+        136
+    })]
+			public Ifc2x3()
+			{
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        159,
+        167,
+        136,
+        105
+    })]
+			public Ifc2x3(com.solnero.step.core.DOUBLE @double)
+			{
+				IfcThermodynamicTemperatureMeasure.Ifc2x3 a = this;
+				base.setValue(@double);
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        159,
+        172,
+        136,
+        106
+    })]
+			public Ifc2x3(double d)
+			{
+				IfcThermodynamicTemperatureMeasure.Ifc2x3 a = this;
+				base.setValue((double)d);
+			}
+			
+			// Only a DOUBLE is accepted here. Any other object fails at the cast before the base
+			// setter runs.
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        159,
+        179,
+        110
+    })]
+			public virtual void setValue(object obj) => base.setValue((com.solnero.step.core.DOUBLE)obj);
+			
+			// When b is true, the value is wrapped in the type keyword. If the base writes 293.15,
+			// the result is IFCTHERMODYNAMICTEMPERATUREMEASURE(293.15).
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        159,
+        130,
+        98,
+        127,
+        17
+    })]
+			public override string getStepParameter(bool b)
+			{
+				int a = b ? 1 : 0;
+				// The inner call always passes false, so the wrapping happens at most once.
+				return 
+				a != 0 ? 
+				new java.lang.StringBuilder("IFCTHERMODYNAMICTEMPERATUREMEASURE(")
+				.append(base.getStepParameter(false)).append(")")
+				.toString() : 
+				base.getStepParameter(false);
+			}
+			
+			// This is the mixed-case type name, separate from the upper-case keyword used in the
+			// file text.
+			public override string getClassName() => "IfcThermodynamicTemperatureMeasure";
+
+			// Lets an instance be passed where the Java Cloneable wrapper type is expected.
+			[global::IKVM.Attributes.HideFromJava]
+			public static implicit operator java.lang.Cloneable(IfcThermodynamicTemperatureMeasure.Ifc2x3 a)
+			{
+				java.lang.Cloneable b;
+				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return b;
+			}
+		}
+		
+		// Version of the value used for Ifc4 models. It also satisfies the applied-value and
+		// metric-value selects.
+		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
+		[global::IKVM.Attributes.Implements(new string[]
+    {
+        "com.solnero.ifctoolbox.ifc.IfcMeasureValue$Ifc4",
+        "com.solnero.ifctoolbox.ifc.IfcThermodynamicTemperatureMeasure",
+        "com.solnero.step.core.TypeInterface"
+    })]
+		[global::IKVM.Attributes.SourceFile("SourceFile")]
+		public class Ifc4 : com.solnero.step.core.DOUBLE, IfcMeasureValue.Ifc4, IfcMeasureValue, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, IfcValue.Ifc4, IfcAppliedValueSelect.Ifc4, IfcAppliedValueSelect, IfcMetricValueSelect.Ifc4, IfcMetricValueSelect, IfcValue, IfcThermodynamicTemperatureMeasure, com.solnero.step.core.TypeInterface
+		{
+			// The copy stays Ifc4 and needs base.clone() to return a DOUBLE for the
+			// setValue(object) cast.
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        32,
+        102,
+        108
+    })]
+			public override object clone()
+			{
+				IfcThermodynamicTemperatureMeasure.Ifc4 a;
+				((IfcThermodynamicTemperatureMeasure)(a = new IfcThermodynamicTemperatureMeasure.Ifc4()))
+				.setValue(base.clone());
+				return a;
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        11,
+        136
+    })]
+			public Ifc4()
+			{
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        15,
+        136,
+        105
+    })]
+			public Ifc4(com.solnero.step.core.DOUBLE @double)
+			{
+				IfcThermodynamicTemperatureMeasure.Ifc4 a = this;
+				base.setValue(@double);
+			}
+			
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        20,
+        136,
+        106
+    })]
+			public Ifc4(double d)
+			{
+				IfcThermodynamicTemperatureMeasure.Ifc4 a = this;
+				base.setValue((double)d);
+			}
+			
+			// Only a DOUBLE is accepted here. Other objects fail at the cast.
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        27,
+        110
+    })]
+			public virtual void setValue(object obj) => base.setValue((com.solnero.step.core.DOUBLE)obj);
+			
+			// The result is wrapped as IFCTHERMODYNAMICTEMPERATUREMEASURE(value) only when b is
+			// true.
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.LineNumberTable(new byte[]
+    {
+        159,
+        120,
+        98,
+        127,
+        17
+    })]
+			public override string getStepParameter(bool b)
+			{
+				int a = b ? 1 : 0;
+				return 
+				a != 0 ? 
+				new java.lang.StringBuilder("IFCTHERMODYNAMICTEMPERATUREMEASURE(")
+				.append(base.getStepParameter(false)).append(")")
+				.toString() : 
+				base.getStepParameter(false);
+			}
+			
+			public override string getClassName() => "IfcThermodynamicTemperatureMeasure";
+
+			[global::IKVM.Attributes.HideFromJava]
+			public static implicit operator java.lang.Cloneable(IfcThermodynamicTemperatureMeasure.Ifc4 a)
+			{
+				java.lang.Cloneable b;
+				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				return b;
+			}
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using IKVM.Attributes;
+using System;
+
+
+#pragma warning disable 1591
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Enumeration wrapper with the same object and string setters as the other enumeration types
+	/// in this namespace.
+	/// </summary>
+	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
+	[SourceFile("SourceFile")]
+	public interface IfcUnitaryControlElementTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	{
+		void setValue(object obj);
+		[Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+		void setValue(string str);
+	}
+}

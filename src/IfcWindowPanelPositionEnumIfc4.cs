@@ -1,0 +1,6 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+	public partial interface IfcWindowPanelPositionEnum
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using IKVM.Attributes;
+using System;
+
+
+#pragma warning disable 1591
+
+namespace com.solnero.ifctoolbox.ifc
+{
+	/// <summary>
+	/// Window style construction enumeration wrapper using the shared get and set shape.
+	/// </summary>
+	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
+	[SourceFile("SourceFile")]
+	public interface IfcWindowStyleConstructionEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	{
+		void setValue(object obj);
+		[Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+		void setValue(string str);
+	}
+}

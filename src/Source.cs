@@ -1,0 +1,508 @@
+using System;
+using ikvm.@internal;
+using IKVM.Attributes;
+using System.Runtime.CompilerServices;
+namespace com.solnero.ifctoolbox.ifc {
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
+    [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+    public partial interface IfcEngineTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface 
+    {
+        [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+        [global::IKVM.Attributes.InnerClassAttribute(null, Modifiers.Public | Modifiers.Static)]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
+        public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum, com.solnero.step.core.TypeInterface
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 11, 102, 108 })]
+            public override object clone()
+            {
+                // The copy shares the same enum constant, which is fine because constants are
+                // singletons. An instance with no value clones into another instance with no
+                // value.
+                Ifc4 copy;
+                ((com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum)(copy = new com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum.Ifc4())).setValue((object)value);
+                return copy;
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 172, 136 })]
+            public Ifc4()
+            {
+            }
+            public virtual IfcEngineTypeEnum_internal getValue()
+            {
+                return value;
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 6, 108 })]
+            public override void setValue(string str)
+            {
+                // Enum.valueOf matches the exact constant name, so the text must be upper case
+                // with no dots, e.g. "EXTERNALCOMBUSTION" rather than ".EXTERNALCOMBUSTION.". An
+                // unknown name throws, and a null name throws as well. In either case the current
+                // value is not changed.
+                value = IfcEngineTypeEnum_internal.valueOf(str);
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 176, 136, 103 })]
+            public Ifc4(IfcEngineTypeEnum_internal enumValue)
+            {
+                value = enumValue;
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 181, 136, 105 })]
+            public Ifc4(string str)
+            {
+                // The text goes through setValue, so the same name rules and exceptions apply at
+                // construction.
+                setValue(str);
+            }
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 1, 108 })]
+            public virtual void setValue(object obj)
+            {
+                // The cast throws if obj is not an IfcEngineTypeEnum_internal. A null passes the
+                // cast and leaves the instance without a value, so later STEP output fails.
+                value = (IfcEngineTypeEnum_internal)obj;
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(68)]
+            public override global::System.String toString()
+            {
+                // A missing value is shown as the text "null" here, while getStepParameter offers
+                // no such guard.
+                if (value == null)
+                {
+                    return "null";
+                }
+                return value.toString();
+            }
+            public override global::System.String getClassName()
+            {
+                // This name must match the entity type name used in the typed STEP form.
+                return "IfcEngineTypeEnum";
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 123, 130, 127, 21 })]
+            public override global::System.String getStepParameter(bool b)
+            {
+                if (b)
+                {
+                    // With b true the value is wrapped in its type name for a typed parameter,
+                    // e.g. INTERNALCOMBUSTION becomes IFCENGINETYPEENUM(.INTERNALCOMBUSTION.).
+                    // With b false only the dotted enumeration literal .INTERNALCOMBUSTION. is
+                    // written. Both branches call value.toString(), so an instance with no value
+                    // set throws here instead of printing "null" as toString does.
+                    return java.lang.String.newhelper(new java.lang.StringBuilder().append("IFCENGINETYPEENUM(.").append(value.toString()).append(
+                        ".)").toString());
+                }
+                return new java.lang.StringBuilder().append(".").append(value.toString()).append(".").toString();
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(1)]
+            [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public virtual java.lang.Enum getEnumValue()
+            {
+                // This is a bridge that exposes the typed value as java.lang.Enum for generic
+                // callers of the interface.
+                return getValue();
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute]
+            public static implicit operator java.lang.Cloneable(Ifc4 source)
+            {
+                java.lang.Cloneable result;
+                // The implicit conversion wraps the instance in the Cloneable struct so that it
+                // can be passed where java.lang.Cloneable is expected.
+                result.__n419d09ce27d40ccf8a2fb2a7 = source;
+                return result;
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute]
+            java.lang.Enum com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum.getValue()
+            {
+                // This is an explicit interface implementation that routes to the bridge, so both
+                // views return the same constant.
+                return getEnumValue();
+            }
+
+            [global::System.Serializable]
+            [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+            [global::IKVM.Attributes.InnerClassAttribute(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+            [global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcEngineTypeEnum$Ifc4$IfcEngineTypeEnum_internal;>;")]
+            [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
+            public sealed class IfcEngineTypeEnum_internal : java.lang.Enum
+            {
+                private static readonly IfcEngineTypeEnum_internal externalCombustion;
+                private static readonly IfcEngineTypeEnum_internal internalCombustion;
+                private static readonly IfcEngineTypeEnum_internal userDefined;
+                private static readonly IfcEngineTypeEnum_internal notDefined;
+                private static readonly IfcEngineTypeEnum_internal[] allValues;
+
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.SpecialName]
+                public static void triggerClassInit()
+                {
+                }
+
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::IKVM.Attributes.LineNumberTableAttribute(20)]
+                private IfcEngineTypeEnum_internal(string name, int ordinal)
+                    : base(name, ordinal)
+                {
+                    GC.KeepAlive(this);
+                }
+
+                [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+                    {
+                            159, 164, 112, 112, 112, 240, 59
+                    })]
+                static IfcEngineTypeEnum_internal()
+                {
+                    // Each name string doubles as the parse key and the STEP literal, so spelling
+                    // changes break reading existing files.
+                    externalCombustion = new IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal("EXTERNALCOMBUSTION", 0);
+                    internalCombustion = new IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal("INTERNALCOMBUSTION", 1);
+                    userDefined = new IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal("USERDEFINED", 2);
+                    notDefined = new IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal("NOTDEFINED", 3);
+                    // The array order must match the ordinals 0 to 3 given above, because values()
+                    // and ordinal-based comparisons rely on this order.
+                    allValues = new IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal[]
+                    {
+                            externalCombustion,
+                            internalCombustion,
+                            userDefined,
+                            notDefined
+                    };
+                }
+                [global::IKVM.Attributes.LineNumberTableAttribute(1)]
+                public static IfcEngineTypeEnum_internal[] values()
+                {
+                    IfcEngineTypeEnum_internal[] result;
+                    // values() returns a copy, so callers can change the result without changing
+                    // the shared table. The length 4 must be updated if a constant is added.
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal.allValues, 0, result = new IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal[4], 0, 4);
+                    return result;
+                }
+
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::IKVM.Attributes.LineNumberTableAttribute(1)]
+                public static IfcEngineTypeEnum_internal valueOf(string str)
+                {
+                    return (IfcEngineTypeEnum_internal)java.lang.Enum.valueOf(ClassLiteral<IfcEngineTypeEnum_internal>.Value, str);
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEngineTypeEnum_internal EXTERNALCOMBUSTION
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal.externalCombustion;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEngineTypeEnum_internal INTERNALCOMBUSTION
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal.internalCombustion;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEngineTypeEnum_internal USERDEFINED
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal.userDefined;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEngineTypeEnum_internal NOTDEFINED
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEngineTypeEnum.Ifc4.IfcEngineTypeEnum_internal.notDefined;
+                    }
+                }
+            }
+
+        }
+
+    }
+
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
+    [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+    public partial interface IfcEnvironmentalImpactCategoryEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface 
+    {
+        [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+        [global::IKVM.Attributes.InnerClassAttribute(null, Modifiers.Public | Modifiers.Static)]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcEnvironmentalImpactCategoryEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
+        public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcEnvironmentalImpactCategoryEnum, com.solnero.step.core.TypeInterface
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 176, 136 })]
+            public Ifc2x3()
+            {
+            }
+            public virtual IfcEnvironmentalImpactCategoryEnum_internal getValue()
+            {
+                return value;
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 10, 108 })]
+            public override void setValue(string str)
+            {
+                // The lookup is by exact, case-sensitive constant name, such as "MANUFACTURE". An
+                // unknown or null string throws and leaves the previous value in place.
+                value = IfcEnvironmentalImpactCategoryEnum_internal.valueOf(str);
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 180, 136, 103 })]
+            public Ifc2x3(IfcEnvironmentalImpactCategoryEnum_internal enumValue)
+            {
+                value = enumValue;
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 185, 136, 105 })]
+            public Ifc2x3(string str)
+            {
+                // The same exact-name lookup as setValue(string) is used, so an invalid name makes
+                // construction throw.
+                setValue(str);
+            }
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 5, 108 })]
+            public virtual void setValue(object obj)
+            {
+                // Any object other than an IfcEnvironmentalImpactCategoryEnum_internal fails the
+                // cast. A null is accepted and clears the value.
+                value = (IfcEnvironmentalImpactCategoryEnum_internal)obj;
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 15, 102, 108 })]
+            public override object clone()
+            {
+                // This builds a fresh wrapper that holds the same constant, so a later setValue on
+                // either object does not affect the other.
+                Ifc2x3 copy;
+                ((com.solnero.ifctoolbox.ifc.IfcEnvironmentalImpactCategoryEnum)(copy = new com.solnero.ifctoolbox.ifc.IfcEnvironmentalImpactCategoryEnum.Ifc2x3())).setValue((object)value);
+                return copy;
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(72)]
+            public override global::System.String toString()
+            {
+                if (value == null)
+                {
+                    return "null";
+                }
+                return value.toString();
+            }
+            public override global::System.String getClassName()
+            {
+                // This name is the schema type name; the typed prefix in getStepParameter is the
+                // same name in upper case.
+                return "IfcEnvironmentalImpactCategoryEnum";
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 122, 130, 127, 21 })]
+            public override global::System.String getStepParameter(bool b)
+            {
+                if (b)
+                {
+                    // With b true the output is the typed form, e.g.
+                    // IFCENVIRONMENTALIMPACTCATEGORYENUM(.DISPOSAL.); with b false it is just
+                    // .DISPOSAL. Neither branch checks for a null value, unlike toString.
+                    return java.lang.String.newhelper(new java.lang.StringBuilder().append("IFCENVIRONMENTALIMPACTCATEGORYENUM(.").append(
+                        value.toString()).append(".)").toString());
+                }
+                return new java.lang.StringBuilder().append(".").append(value.toString()).append(".").toString();
+            }
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::IKVM.Attributes.LineNumberTableAttribute(1)]
+            [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public virtual java.lang.Enum getEnumValue()
+            {
+                return getValue();
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute]
+            public static implicit operator java.lang.Cloneable(Ifc2x3 source)
+            {
+                java.lang.Cloneable result;
+                result.__n419d09ce27d40ccf8a2fb2a7 = source;
+                return result;
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute]
+            java.lang.Enum com.solnero.ifctoolbox.ifc.IfcEnvironmentalImpactCategoryEnum.getValue()
+            {
+                // The interface view returns the same constant as getValue, through the bridge
+                // method.
+                return getEnumValue();
+            }
+
+            [global::System.Serializable]
+            [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+            [global::IKVM.Attributes.InnerClassAttribute(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+            [global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcEnvironmentalImpactCategoryEnum$Ifc2x3$IfcEnvironmentalImpactCategoryEnum_internal;>;")]
+            [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
+            public sealed class IfcEnvironmentalImpactCategoryEnum_internal : java.lang.Enum
+            {
+                private static readonly IfcEnvironmentalImpactCategoryEnum_internal combinedValue;
+                private static readonly IfcEnvironmentalImpactCategoryEnum_internal disposal;
+                private static readonly IfcEnvironmentalImpactCategoryEnum_internal extraction;
+                private static readonly IfcEnvironmentalImpactCategoryEnum_internal installation;
+                private static readonly IfcEnvironmentalImpactCategoryEnum_internal manufacture;
+                private static readonly IfcEnvironmentalImpactCategoryEnum_internal transportation;
+                private static readonly IfcEnvironmentalImpactCategoryEnum_internal userDefined;
+                private static readonly IfcEnvironmentalImpactCategoryEnum_internal notDefined;
+                private static readonly IfcEnvironmentalImpactCategoryEnum_internal[] allValues;
+
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.SpecialName]
+                public static void triggerClassInit()
+                {
+                }
+
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::IKVM.Attributes.LineNumberTableAttribute(20)]
+                private IfcEnvironmentalImpactCategoryEnum_internal(string name, int ordinal)
+                    : base(name, ordinal)
+                {
+                    GC.KeepAlive(this);
+                }
+
+                [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
+                    {
+                            159, 164, 112, 112, 112, 112, 112, 112, 
+                            112, 240, 55
+                    })]
+                static IfcEnvironmentalImpactCategoryEnum_internal()
+                {
+                    // The name passed here is the exact text that valueOf accepts and that appears
+                    // between the dots in STEP output.
+                    combinedValue = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal("COMBINEDVALUE", 0);
+                    disposal = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal("DISPOSAL", 1);
+                    extraction = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal("EXTRACTION", 2);
+                    installation = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal("INSTALLATION", 3);
+                    manufacture = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal("MANUFACTURE", 4);
+                    transportation = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal("TRANSPORTATION", 5);
+                    userDefined = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal("USERDEFINED", 6);
+                    notDefined = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal("NOTDEFINED", 7);
+                    // The order follows ordinals 0 to 7 and is not alphabetical within the spec
+                    // list; keep the two in step when editing.
+                    allValues = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal[]
+                    {
+                            combinedValue,
+                            disposal,
+                            extraction,
+                            installation,
+                            manufacture,
+                            transportation,
+                            userDefined,
+                            notDefined
+                    };
+                }
+                [global::IKVM.Attributes.LineNumberTableAttribute(1)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal[] values()
+                {
+                    IfcEnvironmentalImpactCategoryEnum_internal[] result;
+                    // The fixed length 8 must equal the number of constants. Returning a copy
+                    // keeps allValues unmodifiable for callers.
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal.allValues, 0, result = new IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal[8], 0, 8);
+                    return result;
+                }
+
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::IKVM.Attributes.LineNumberTableAttribute(1)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal valueOf(string str)
+                {
+                    return (IfcEnvironmentalImpactCategoryEnum_internal)java.lang.Enum.valueOf(ClassLiteral<IfcEnvironmentalImpactCategoryEnum_internal>.Value, str);
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal COMBINEDVALUE
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal.combinedValue;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal DISPOSAL
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal.disposal;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal EXTRACTION
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal.extraction;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal INSTALLATION
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal.installation;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal MANUFACTURE
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal.manufacture;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal TRANSPORTATION
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal.transportation;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal USERDEFINED
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal.userDefined;
+                    }
+                }
+
+                [global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+                public static IfcEnvironmentalImpactCategoryEnum_internal NOTDEFINED
+                {
+                    [HideFromJava]
+                    get
+                    {
+                        return IfcEnvironmentalImpactCategoryEnum.Ifc2x3.IfcEnvironmentalImpactCategoryEnum_internal.notDefined;
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,616 @@
+namespace com.solnero.ifctoolbox.ifc
+{
+	using global::System;
+	using global::System.Collections;
+	using global::System.Collections.Generic;
+	using global::System.ComponentModel;
+	using global::System.Diagnostics;
+	using global::System.Runtime.CompilerServices;
+	using global::IKVM.Attributes;
+	using global::IKVM.Runtime;
+	using global::ikvm.@internal;
+	using global::com.solnero.step.core;
+	
+	
+	[Implements(new string[]{"com.solnero.step.core.CloneableObject","com.solnero.step.core.RootInterface"})]
+	[SourceFile("SourceFile")]
+	public partial interface IfcMechanicalFastenerTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	{
+		[SourceFile("SourceFile")]
+		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcMechanicalFastenerTypeEnum","com.solnero.step.core.RootInterface","com.solnero.step.core.TypeInterface"})]
+		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
+		public partial class Ifc4 : ENUM, IfcMechanicalFastenerTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
+		{
+			[LineNumberTable(new byte[]{19, 102, 108})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override object clone()
+			{
+				// Enum constants are single shared instances, so the copy points to the same
+				// constant. Only the wrapper object is new, and changing the copy's value later
+				// does not affect this instance.
+				IfcMechanicalFastenerTypeEnum.Ifc4 ifcMechanicalFastenerTypeEnum__Ifc4;
+				((IfcMechanicalFastenerTypeEnum)(ifcMechanicalFastenerTypeEnum__Ifc4 = new IfcMechanicalFastenerTypeEnum.Ifc4())).setValue((object)this.value);
+				return ifcMechanicalFastenerTypeEnum__Ifc4;
+			}
+
+			[LineNumberTable(new byte[]{159, 180, 136})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Ifc4()
+			{
+			}
+
+			public virtual IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal getValue()
+			{
+				return this.value;
+			}
+
+			[LineNumberTable(new byte[]{14, 108})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override void setValue(string str)
+			{
+				// This parses the bare constant name, without the surrounding dots used in the
+				// exchange format. Passing ".BOLT." fails, while "BOLT" succeeds. A failed parse
+				// throws and leaves the current value unchanged.
+				this.value = IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.valueOf(str);
+			}
+
+			[LineNumberTable(new byte[]{159, 184, 136, 103})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Ifc4(IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal internalValue)
+			{
+				this.value = internalValue;
+			}
+
+			[LineNumberTable(new byte[]{159, 189, 136, 105})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Ifc4(string str)
+			{
+				// This goes through setValue(string), so an unrecognised name makes the
+				// constructor throw rather than build an empty instance.
+				this.setValue(str);
+			}
+
+			[LineNumberTable(new byte[]{9, 108})]
+			public virtual void setValue(object obj)
+			{
+				// The cast accepts only this type's own constant or null. Anything else, including
+				// a constant from another enumeration, throws InvalidCastException.
+				this.value = (IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal)obj;
+			}
+
+			[LineNumberTable(76)]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override string toString()
+			{
+				// An instance made with the no-argument constructor has no value until one is set.
+				// This check makes that case display as "null" instead of throwing.
+				if ((object)this.value == null)
+				{
+					return "null";
+				}
+				return this.value.toString();
+			}
+
+			public override string getClassName()
+			{
+				// This name is the one used for display and lookup. It is spelled in mixed case,
+				// while the exchange-file keyword in getStepParameter is all upper case.
+				return "IfcMechanicalFastenerTypeEnum";
+			}
+
+			[LineNumberTable(new byte[]{159, 121, 130, 127, 21})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override string getStepParameter(bool withTypeName)
+			{
+				// The flag is turned into an int and tested against zero. The result is the same
+				// as branching on the bool directly.
+				int i = withTypeName
+					? 1
+					: 0;
+				if (i != 0)
+				{
+					// This returns the typed form used where the exchange format needs the type
+					// named explicitly. BOLT becomes "IFCMECHANICALFASTENERTYPEENUM(.BOLT.)". The
+					// value must already be set, because it is dereferenced without the null check
+					// that toString() has.
+					return java.lang.String.newhelper(new java.lang.StringBuilder().append("IFCMECHANICALFASTENERTYPEENUM(.").append(this.value.toString()).append(".)").toString());
+				}
+				// This returns the bare enumeration literal with the dots the exchange format
+				// requires around it. NAIL becomes ".NAIL.".
+				return new java.lang.StringBuilder().append(".").append(this.value.toString()).append(".").toString();
+			}
+
+			// This bridge returns the value as the untyped java.lang.Enum, so the interface method
+			// below can hand it out without knowing the concrete constant type.
+			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			[LineNumberTable(1)]
+			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			{
+				return this.getValue();
+			}
+
+			// This conversion lets an instance be passed where java.lang.Cloneable is expected. It
+			// wraps the same object and does not copy it.
+			[HideFromJava]
+			public static implicit operator java.lang.Cloneable(IfcMechanicalFastenerTypeEnum.Ifc4 ifc4)
+			{
+				java.lang.Cloneable cloneable;
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				return cloneable;
+			}
+
+			// This is the explicit interface implementation. Callers holding only
+			// IfcMechanicalFastenerTypeEnum get the value through the bridge above.
+			[HideFromJava]
+			java.lang.Enum IfcMechanicalFastenerTypeEnum.getValue()
+			{
+				return this.__nb129fa9544914a1db8f5f131();
+			}
+
+			[SourceFile("SourceFile")]
+			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcMechanicalFastenerTypeEnum$Ifc4$IfcMechanicalFastenerTypeEnum_internal;>;")]
+			[Serializable]
+			[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Super | Modifiers.Enum)]
+			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+			public sealed partial class IfcMechanicalFastenerTypeEnum_internal : java.lang.Enum
+			{
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[SpecialName]
+				public static void fea()
+				{
+				}
+
+				[LineNumberTable(new byte[]{159, 164, 112, 112, 112, 112, 112, 112, 112, 112, 112, 113, 113, 241, 51})]
+				static IfcMechanicalFastenerTypeEnum_internal()
+				{
+					// Each constant's ordinal is its position in this list, and the array built
+					// below keeps the same order, so values() and ordinal comparisons follow it.
+					// Inserting a constant in the middle shifts every later ordinal, and the new
+					// constant must also be added to the array.
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdo = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("ANCHORBOLT", 0);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdp = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("BOLT", 1);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdq = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("DOWEL", 2);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdr = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("NAIL", 3);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fds = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("NAILPLATE", 4);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdt = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("RIVET", 5);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdu = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("SCREW", 6);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdv = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("SHEARCONNECTOR", 7);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdw = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("STAPLE", 8);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdx = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("STUDSHEARCONNECTOR", 9);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdy = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("USERDEFINED", 10);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdz = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("NOTDEFINED", 11);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.a = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal[]
+					{
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdo, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdp, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdq, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdr, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fds, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdt, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdu, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdv, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdw, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdx, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdy, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdz
+					};
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[LineNumberTable(20)]
+				private IfcMechanicalFastenerTypeEnum_internal(string name, int ordinal) : base(name, ordinal)
+				{
+					// The private constructor runs only from the static initializer, once per
+					// constant. No other instances can exist, so comparing constants by reference
+					// is reliable.
+					GC.KeepAlive(this);
+				}
+
+				[LineNumberTable(1)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal[] values()
+				{
+					// The length 12 must match the number of constants declared above. A fresh
+					// copy is returned so callers cannot reorder or overwrite the shared array.
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal[] array = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal[12];
+					ByteCodeHelper.arraycopy_fast(IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.a, 0, array, 0, 12);
+					return array;
+				}
+
+				[LineNumberTable(1)]
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal valueOf(string str)
+				{
+					// The match is exact and case-sensitive against the constant names, for
+					// example "BOLT". An unknown name makes java.lang.Enum.valueOf throw
+					// IllegalArgumentException, and a null name throws NullPointerException.
+					return (IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal)java.lang.Enum.valueOf(ClassLiteral<IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal>.Value, str);
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal ANCHORBOLT
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdo;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal BOLT
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdp;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal DOWEL
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdq;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal NAIL
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdr;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal NAILPLATE
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fds;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal RIVET
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdt;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal SCREW
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdu;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal SHEARCONNECTOR
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdv;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal STAPLE
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdw;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal STUDSHEARCONNECTOR
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdx;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal USERDEFINED
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdy;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal NOTDEFINED
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdz;
+					}
+				}
+			}
+		}
+	}
+
+	[SourceFile("SourceFile")]
+	[Implements(new string[]{"com.solnero.step.core.CloneableObject","com.solnero.step.core.RootInterface"})]
+	public partial interface IfcMedicalDeviceTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	{
+		[SourceFile("SourceFile")]
+		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcMedicalDeviceTypeEnum","com.solnero.step.core.RootInterface","com.solnero.step.core.TypeInterface"})]
+		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
+		public partial class Ifc4 : ENUM, IfcMedicalDeviceTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[LineNumberTable(new byte[]{14, 102, 108})]
+			public override object clone()
+			{
+				// The copy shares the same constant as the original, and only the wrapper object
+				// is new.
+				IfcMedicalDeviceTypeEnum.Ifc4 ifcMedicalDeviceTypeEnum__Ifc4;
+				((IfcMedicalDeviceTypeEnum)(ifcMedicalDeviceTypeEnum__Ifc4 = new IfcMedicalDeviceTypeEnum.Ifc4())).setValue((object)this.value);
+				return ifcMedicalDeviceTypeEnum__Ifc4;
+			}
+
+			[LineNumberTable(new byte[]{159, 175, 136})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Ifc4()
+			{
+			}
+
+			public virtual IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal getValue()
+			{
+				return this.value;
+			}
+
+			[LineNumberTable(new byte[]{9, 108})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override void setValue(string str)
+			{
+				// This parses the bare constant name without dots. An unrecognised name throws and
+				// leaves the current value unchanged.
+				this.value = IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.valueOf(str);
+			}
+
+			[LineNumberTable(new byte[]{159, 179, 136, 103})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Ifc4(IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal internalValue)
+			{
+				this.value = internalValue;
+			}
+
+			[LineNumberTable(new byte[]{159, 184, 136, 105})]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public Ifc4(string str)
+			{
+				// An unrecognised name makes this constructor throw.
+				this.setValue(str);
+			}
+
+			[LineNumberTable(new byte[]{4, 108})]
+			public virtual void setValue(object obj)
+			{
+				// The cast accepts only this type's own constant or null, and any other object
+				// throws InvalidCastException.
+				this.value = (IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal)obj;
+			}
+
+			[LineNumberTable(71)]
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public override string toString()
+			{
+				// An instance from the no-argument constructor displays as "null" until a value is
+				// set.
+				if ((object)this.value == null)
+				{
+					return "null";
+				}
+				return this.value.toString();
+			}
+
+			public override string getClassName()
+			{
+				return "IfcMedicalDeviceTypeEnum";
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[LineNumberTable(new byte[]{159, 122, 98, 127, 21})]
+			public override string getStepParameter(bool withTypeName)
+			{
+				int i = withTypeName
+					? 1
+					: 0;
+				if (i != 0)
+				{
+					// This returns the typed form. VACUUMSTATION becomes
+					// "IFCMEDICALDEVICETYPEENUM(.VACUUMSTATION.)". The value must already be set
+					// before this is called.
+					return java.lang.String.newhelper(new java.lang.StringBuilder().append("IFCMEDICALDEVICETYPEENUM(.").append(this.value.toString()).append(".)").toString());
+				}
+				// This returns the bare literal, so AIRSTATION becomes ".AIRSTATION.".
+				return new java.lang.StringBuilder().append(".").append(this.value.toString()).append(".").toString();
+			}
+
+			// This bridge exposes the value as java.lang.Enum for the interface method below.
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[LineNumberTable(1)]
+			[EditorBrowsable(EditorBrowsableState.Never)]
+			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
+			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			{
+				return this.getValue();
+			}
+
+			[HideFromJava]
+			public static implicit operator java.lang.Cloneable(IfcMedicalDeviceTypeEnum.Ifc4 ifc4)
+			{
+				java.lang.Cloneable cloneable;
+				cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				return cloneable;
+			}
+
+			[HideFromJava]
+			java.lang.Enum IfcMedicalDeviceTypeEnum.getValue()
+			{
+				return this.__nb129fa9544914a1db8f5f131();
+			}
+
+			[Serializable]
+			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+			[SourceFile("SourceFile")]
+			[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Super | Modifiers.Enum)]
+			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcMedicalDeviceTypeEnum$Ifc4$IfcMedicalDeviceTypeEnum_internal;>;")]
+			public sealed partial class IfcMedicalDeviceTypeEnum_internal : java.lang.Enum
+			{
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[SpecialName]
+				public static void feu()
+				{
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[LineNumberTable(20)]
+				private IfcMedicalDeviceTypeEnum_internal(string name, int ordinal) : base(name, ordinal)
+				{
+					// This constructor runs only for the seven constants in the static
+					// initializer, so each constant exists exactly once.
+					GC.KeepAlive(this);
+				}
+
+				[LineNumberTable(new byte[]{159, 164, 112, 112, 112, 112, 112, 112, 240, 56})]
+				static IfcMedicalDeviceTypeEnum_internal()
+				{
+					// Each constant's ordinal is its position in this list, and the array built
+					// below keeps the same order. USERDEFINED and NOTDEFINED stay last, as in the
+					// fastener list.
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fen = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("AIRSTATION", 0);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feo = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("FEEDAIRUNIT", 1);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fep = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("OXYGENGENERATOR", 2);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feq = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("OXYGENPLANT", 3);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fer = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("VACUUMSTATION", 4);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fes = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("USERDEFINED", 5);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fet = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("NOTDEFINED", 6);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.a = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal[]
+					{
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fen, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feo, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fep, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feq, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fer, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fes, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fet
+					};
+				}
+
+				[LineNumberTable(1)]
+				public static IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal[] values()
+				{
+					// The length 7 must match the number of constants declared above. A fresh copy
+					// is returned so the shared array stays unchanged.
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal[] array = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal[7];
+					ByteCodeHelper.arraycopy_fast(IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.a, 0, array, 0, 7);
+					return array;
+				}
+
+				[MethodImpl(MethodImplOptions.NoInlining)]
+				[LineNumberTable(1)]
+				public static IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal valueOf(string str)
+				{
+					// The match is exact and case-sensitive, for example "OXYGENPLANT". An unknown
+					// name throws IllegalArgumentException, and a null name throws
+					// NullPointerException.
+					return (IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal)java.lang.Enum.valueOf(ClassLiteral<IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal>.Value, str);
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal AIRSTATION
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fen;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal FEEDAIRUNIT
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feo;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal OXYGENGENERATOR
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fep;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal OXYGENPLANT
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feq;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal VACUUMSTATION
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fer;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal USERDEFINED
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fes;
+					}
+				}
+
+				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+				public static IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal NOTDEFINED
+				{
+					[HideFromJava]
+					get
+					{
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fet;
+					}
+				}
+			}
+		}
+	}
+}
