@@ -87,4 +87,77 @@ namespace com.solnero.step.demo
 			}
 		}
 	}
+
+	/// <summary>
+	/// A frame with two editable combo boxes: a GUID in its usual 36-character form and its
+	/// 22-character IFC form. A value entered in one box fills the other; input that cannot be
+	/// converted shows "### wrong input ###".
+	/// </summary>
+	[global::System.Serializable]
+	[global::IKVM.Attributes.SourceFile("SourceFile")]
+	public class GuidCompressionDemo : global::javax.swing.JFrame
+	{
+		private const long serialVersionUID = 1L;
+
+		private global::javax.swing.JComboBox compressedGuidComboBox;
+
+		private global::javax.swing.JComboBox uncompressedGuidComboBox;
+
+		private global::java.awt.@event.ItemListener compressedGuidListener;
+
+		private global::java.awt.@event.ItemListener uncompressedGuidListener;
+
+		public GuidCompressionDemo()
+			: base("GUID Compression Demo")
+		{
+			setDefaultCloseOperation(global::javax.swing.JFrame.EXIT_ON_CLOSE);
+			setLayout(new global::java.awt.GridLayout(2, 2));
+			string guid = global::System.Guid.NewGuid().ToString();
+			uncompressedGuidComboBox = new global::javax.swing.JComboBox();
+			uncompressedGuidComboBox.setEditable(true);
+			uncompressedGuidComboBox.setSelectedItem(guid);
+			compressedGuidComboBox = new global::javax.swing.JComboBox();
+			compressedGuidComboBox.setEditable(true);
+			compressedGuidComboBox.setSelectedItem(global::com.solnero.step.guidcompressor.GuidCompressor.compressGuidString(guid));
+			add(new global::javax.swing.JLabel("GUID (uncompressed)"));
+			add(uncompressedGuidComboBox);
+			add(new global::javax.swing.JLabel("IFC GUID (compressed)"));
+			add(compressedGuidComboBox);
+			// Each listener removes the other box's listener while it writes there, so the two
+			// boxes do not fill each other in a loop.
+			uncompressedGuidListener = new sa(this);
+			compressedGuidListener = new sb(this);
+			uncompressedGuidComboBox.addItemListener(uncompressedGuidListener);
+			compressedGuidComboBox.addItemListener(compressedGuidListener);
+			setSize(600, 100);
+			setVisible(true);
+		}
+
+		internal static global::javax.swing.JComboBox a(GuidCompressionDemo demo)
+		{
+			return demo.compressedGuidComboBox;
+		}
+
+		internal static global::java.awt.@event.ItemListener b(GuidCompressionDemo demo)
+		{
+			return demo.compressedGuidListener;
+		}
+
+		internal static global::javax.swing.JComboBox c(GuidCompressionDemo demo)
+		{
+			return demo.uncompressedGuidComboBox;
+		}
+
+		internal static global::java.awt.@event.ItemListener d(GuidCompressionDemo demo)
+		{
+			return demo.uncompressedGuidListener;
+		}
+
+		[global::IKVM.Attributes.Throws(new string[] { "java.lang.Exception" })]
+		public static void main(string[] strarr)
+		{
+			global::javax.swing.UIManager.setLookAndFeel(global::javax.swing.UIManager.getSystemLookAndFeelClassName());
+			new GuidCompressionDemo();
+		}
+	}
 }
