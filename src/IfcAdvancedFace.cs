@@ -2,7 +2,6 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	using CloneableObject = com.solnero.step.core.CloneableObject;
 	using CollectionUtils = com.solnero.step.core.CollectionUtils;
-	using InternalAccessClass = com.solnero.step.core.InternalAccessClass;
 	using ObjectChangeListener = com.solnero.step.core.ObjectChangeListener;
 	using RootInterface = com.solnero.step.core.RootInterface;
 	using SET = com.solnero.step.core.SET;

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using ikvm.runtime;
 using com.solnero.step.core;
-using com.solnero.step.core.visitor;
 
 namespace com.solnero.ifctoolbox.ifc
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.ObjectModel;
 using com.solnero.step.core;
-using com.solnero.step.core.join;
 using ikvm.runtime;
 using ikvm.@internal;
 using ikvm.lang;

@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			[global::IKVM.Attributes.ImplementsAttribute(new string[] {
                 "com.solnero.ifctoolbox.ifc.IfcApprovalPropertyRelationship$Ifc2x3"})]
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-			public class Instance : global::com.solnero.step.core.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcApprovalPropertyRelationship.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcApprovalPropertyRelationship
+			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcApprovalPropertyRelationship.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcApprovalPropertyRelationship
 			{
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList referenceList;

@@ -28,7 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 "com.solnero.ifctoolbox.ifc.IfcCrewResourceType$Ifc4"
             })]
-            public partial class Instance : global::com.solnero.step.core.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcCrewResourceType.Ifc4, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcConstructionResourceType.Ifc4, IfcConstructionResourceType, IfcTypeResource.Ifc4, IfcResourceSelect.Ifc4, IfcResourceSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeResource, IfcCrewResourceType
+            public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcCrewResourceType.Ifc4, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcConstructionResourceType.Ifc4, IfcConstructionResourceType, IfcTypeResource.Ifc4, IfcResourceSelect.Ifc4, IfcResourceSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeResource, IfcCrewResourceType
             {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneList;
@@ -117,16 +117,16 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Only property sets that report a DefinesType inverse attribute get a
                     // back-link. For any other object, nothing happens and no exception is thrown.
-                    if (f != null && ((global::com.solnero.step.core.InternalAccessClass)f).b("DefinesType"))
+                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).b("DefinesType"))
                     {
                         // The inverse set on the property set is created lazily. The first type
                         // that links to it allocates the SET, and later types add to that same
                         // set.
-                        if (((global::com.solnero.step.core.InternalAccessClass)f).a("DefinesType") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType") == null)
                         {
-                            ((global::com.solnero.step.core.InternalAccessClass)f).a("DefinesType", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.step.core.InternalAccessClass)f).a("DefinesType")).add(
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType")).add(
                         this);
                     }
                 }
@@ -170,9 +170,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Removal needs the attribute to be known and its set to exist. A property set
                     // that was never linked is skipped, so removing it does nothing.
-                    if (f != null && ((global::com.solnero.step.core.InternalAccessClass)f).b("DefinesType") && ((global::com.solnero.step.core.InternalAccessClass)f).a("DefinesType") != null)
+                    if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType") != null)
                     {
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.step.core.InternalAccessClass)f).a("DefinesType")).remove(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)f).a("DefinesType")).remove(this);
                     }
                 }
 
@@ -227,13 +227,13 @@ namespace com.solnero.ifctoolbox.ifc
                             // Each element is cast while iterating. An element that is not a
                             // property set definition fails here with a cast exception, and
                             // property sets before it stay linked.
-                            if (((global::com.solnero.step.core.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
+                            if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(ifcPropertySetDefinition = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition)iterator.next())).b("DefinesType"))
                             {
-                                if (((global::com.solnero.step.core.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
+                                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType") == null)
                                 {
-                                    ((global::com.solnero.step.core.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new global::com.solnero.step.core.SET());
+                                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType", new global::com.solnero.step.core.SET());
                                 }
-                                ((global::com.solnero.step.core.SET)((global::com.solnero.step.core.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(
+                                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)ifcPropertySetDefinition).a("DefinesType")).add(
                                 this);
                             }
                         }

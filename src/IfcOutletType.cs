@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.IfcOutletType$Ifc2x3"})]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             [global::IKVM.Attributes.InnerClassAttribute((string) null, (global::IKVM.Attributes.Modifiers) 9)]
-            public partial class Instance : global::InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcOutletType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType, global::com.solnero.ifctoolbox.ifc.IfcOutletType
+            public partial class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcOutletType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType, global::com.solnero.ifctoolbox.ifc.IfcOutletType
             {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList parameterObjects;
@@ -119,11 +119,11 @@ namespace com.solnero.ifctoolbox.ifc
                     // Only targets that report a "DefinesType" inverse get a back-link. Other
                     // targets are skipped silently. The inverse set is created on first use
                     // because a new target starts with it null.
-                    if (((f != null) && ((global::InternalAccessClass) ((global::InternalAccessClass) f)).b("DefinesType")))
+                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).b("DefinesType")))
                     {
-                        if (((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType") == null)
-                            ((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType", (object) new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET) ((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+                        if (((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType") == null)
+                            ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType", (object) new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
                     }
                 }
 
@@ -152,8 +152,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The target's inverse set is left in place even when this removal empties it.
                     // A null target, or one without a "DefinesType" set, is ignored.
-                    if (((f != null) && ((global::InternalAccessClass) ((global::InternalAccessClass) f)).b("DefinesType")) && ((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType") != null)
-                        ((com.solnero.step.core.SET) ((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType")).remove((object) this);
+                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).b("DefinesType")) && ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType") != null)
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType")).remove((object) this);
                 }
 
 
@@ -188,11 +188,11 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition;
-                            if (((global::InternalAccessClass) ((global::InternalAccessClass) (ifcPropertySetDefinition = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) ((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())))).b("DefinesType"))
+                            if (((InternalAccessClass) ((InternalAccessClass) (ifcPropertySetDefinition = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) ((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())))).b("DefinesType"))
                             {
-                                if (((global::InternalAccessClass) ((global::InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType") == null)
-                                    ((global::InternalAccessClass) ((global::InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType", (object) new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET) ((global::InternalAccessClass) ((global::InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+                                if (((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType") == null)
+                                    ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType", (object) new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
                             }
                         }
                     }
@@ -1176,7 +1176,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.InnerClassAttribute((string) null, (global::IKVM.Attributes.Modifiers) 9)]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             [global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.IfcOutletType$Ifc4"})]
-            public partial class Instance : global::InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcOutletType.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType, global::com.solnero.ifctoolbox.ifc.IfcOutletType
+            public partial class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcOutletType.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType, global::com.solnero.ifctoolbox.ifc.IfcElementType.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcElementType, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, global::com.solnero.ifctoolbox.ifc.IfcFlowTerminalType, global::com.solnero.ifctoolbox.ifc.IfcOutletType
             {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList parameterObjects;
@@ -1231,11 +1231,11 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // This mirrors the other schema version. Only targets that report a
                     // "DefinesType" inverse are linked, and the set is created on first use.
-                    if (((f != null) && ((global::InternalAccessClass) ((global::InternalAccessClass) f)).b("DefinesType")))
+                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).b("DefinesType")))
                     {
-                        if (((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType") == null)
-                            ((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType", (object) new com.solnero.step.core.SET());
-                        ((com.solnero.step.core.SET) ((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+                        if (((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType") == null)
+                            ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType", (object) new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
                     }
                 }
 
@@ -1262,8 +1262,8 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{166, 177, 131, 146, 146, 220})]
                 private void removeDefinesTypeInverse(com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 f)
                 {
-                    if (((f != null) && ((global::InternalAccessClass) ((global::InternalAccessClass) f)).b("DefinesType")) && ((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType") != null)
-                        ((com.solnero.step.core.SET) ((global::InternalAccessClass) ((global::InternalAccessClass) f)).a("DefinesType")).remove((object) this);
+                    if (((f != null) && ((InternalAccessClass) ((InternalAccessClass) f)).b("DefinesType")) && ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType") != null)
+                        ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) f)).a("DefinesType")).remove((object) this);
                 }
 
 
@@ -1297,11 +1297,11 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition ifcPropertySetDefinition;
-                            if (((global::InternalAccessClass) ((global::InternalAccessClass) (ifcPropertySetDefinition = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) ((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())))).b("DefinesType"))
+                            if (((InternalAccessClass) ((InternalAccessClass) (ifcPropertySetDefinition = (com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) ((com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())))).b("DefinesType"))
                             {
-                                if (((global::InternalAccessClass) ((global::InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType") == null)
-                                    ((global::InternalAccessClass) ((global::InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType", (object) new com.solnero.step.core.SET());
-                                ((com.solnero.step.core.SET) ((global::InternalAccessClass) ((global::InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
+                                if (((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType") == null)
+                                    ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType", (object) new com.solnero.step.core.SET());
+                                ((com.solnero.step.core.SET) ((InternalAccessClass) ((InternalAccessClass) ifcPropertySetDefinition)).a("DefinesType")).add((com.solnero.step.core.CloneableObject) this);
                             }
                         }
                     }

@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			
-			public class Instance : global::com.solnero.step.runtime.cs.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment
+			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment
 			
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -130,15 +130,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Items whose b("LayerAssignments") is false carry no back-reference slot, so
 					// they are silently skipped rather than failing in a(...).
-					if (item != null && ((global::com.solnero.step.runtime.cs.InternalAccessClass)item).b("LayerAssignments"))
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
 					{
 						// The inverse set is created lazily on the item, so the first layer that
 						// claims an item allocates it; later layers only add to it.
-						if (((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignments") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
 						{
-							((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignments")).@add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@add(this);
 					}
 				}
 				
@@ -168,9 +168,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// All three checks are needed: a null item, an item without the slot, or an
 					// item whose slot was never filled must be left untouched instead of throwing.
-					if (item != null && ((global::com.solnero.step.runtime.cs.InternalAccessClass)item).b("LayerAssignments") && ((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignments") != null)
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignments")).@remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@remove(this);
 					}
 				}
 				
@@ -210,13 +210,13 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcLayeredItem item;
 							// The loop casts to the version-neutral IfcLayeredItem, unlike
 							// addLayerAssignment, so no version check happens here.
-							if (((global::com.solnero.step.runtime.cs.InternalAccessClass)(item = (IfcLayeredItem) iterator.next())).b("LayerAssignments"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (IfcLayeredItem) iterator.next())).b("LayerAssignments"))
 							{
-								if (((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignments") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
 								{
-									((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignments")).@add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@add(this);
 							}
 						}
 					}
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			
-			public class Instance : global::com.solnero.step.runtime.cs.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment
+			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment.Ifc4, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerAssignment
 			
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -822,13 +822,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// This schema uses the singular attribute name "LayerAssignment"; the Ifc2x3
 					// class uses "LayerAssignments", so the two names must not be swapped when
 					// copying code between versions.
-					if (item != null && ((global::com.solnero.step.runtime.cs.InternalAccessClass)item).b("LayerAssignment"))
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignment"))
 					{
-						if (((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignment") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") == null)
 						{
-							((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignment")).@add(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).@add(this);
 					}
 				}
 				
@@ -856,9 +856,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void removeLayerAssignment(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc4 item)
 				{
-					if (item != null && ((global::com.solnero.step.runtime.cs.InternalAccessClass)item).b("LayerAssignment") && ((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignment") != null)
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignment") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignment")).@remove(this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).@remove(this);
 					}
 				}
 				
@@ -893,13 +893,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcLayeredItem item;
-							if (((global::com.solnero.step.runtime.cs.InternalAccessClass)(item = (IfcLayeredItem) iterator.next())).b("LayerAssignment"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(item = (IfcLayeredItem) iterator.next())).b("LayerAssignment"))
 							{
-								if (((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignment") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") == null)
 								{
-									((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.step.runtime.cs.InternalAccessClass)item).a("LayerAssignment")).@add(this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).@add(this);
 							}
 						}
 					}

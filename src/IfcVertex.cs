@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 namespace com.solnero.ifctoolbox.ifc
 {
 	using global::com.solnero.step.core;
-	using global::com.solnero.step.core.variable.logical;
 	using global::java.lang;
 	using global::java.util;
 
