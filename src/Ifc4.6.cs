@@ -1,6 +1,6 @@
 namespace com.solnero.ifctoolbox.ifc
 {
-	public interface IfcOpeningElementTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcOpeningElementTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		global::java.lang.Enum getValue();
 

@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc{
 /// </summary>
 [Implements(new string[]{"com.solnero.step.core.CloneableObject","com.solnero.step.core.RootInterface"})]
 [SourceFile("SourceFile")]
-public interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 {
     // Returns the held constant typed only as Enum, so callers can read it without knowing the
     // schema version. It is null when no kind has been set.

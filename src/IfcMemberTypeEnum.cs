@@ -4,14 +4,9 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.Implements(new string[] {
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"})]
-	public interface IfcMemberTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcMemberTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
-
-		// Keeps the Java generic return type Enum<?>; .NET callers see only the raw
-		// java.lang.Enum.
-		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
-		global::java.lang.Enum getValue();
 
 		void setValue(string str);
 	}

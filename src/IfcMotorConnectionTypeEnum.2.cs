@@ -19,7 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcMotorConnectionTypeEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcMotorConnectionTypeEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
 	{
 		global::java.lang.Enum getValue();
 

@@ -4,12 +4,8 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.Implements(new string[] {
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"})]
-	public interface IfcMotorConnectionTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcMotorConnectionTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
-		void setValue(object obj);
-
-		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
-		global::java.lang.Enum getValue();
 
 		// A compile-time string binds to this overload; a string held in an object variable
 		// reaches setValue(object).

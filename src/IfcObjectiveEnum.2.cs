@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcObjectiveEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcObjectiveEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcObjectiveEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]

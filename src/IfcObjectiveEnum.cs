@@ -4,7 +4,7 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.Implements(new string[] {
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"})]
-	public interface IfcObjectiveEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcObjectiveEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 

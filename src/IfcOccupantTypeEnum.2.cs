@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc {
 	/// </summary>
 	[Implements(new string[] {"com.solnero.step.core.CloneableObject","com.solnero.step.core.RootInterface"})]
 	[SourceFile("SourceFile")]
-    public interface IfcOccupantTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface {
+    public partial interface IfcOccupantTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface {
 
 		// Returns null while no role has been set.
 		Enum getValue();

@@ -8,12 +8,8 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.Implements(new string[] {
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"})]
-	public interface IfcOccupantTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcOccupantTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
-		void setValue(object obj);
-
-		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
-		global::java.lang.Enum getValue();
 
 		void setValue(string str);
 	}

@@ -3,7 +3,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// <summary>
 	/// Enumerated value holder; the value can be set from an enum object or from its text form.
 	/// </summary>
-	public interface IfcProjectOrderRecordTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcProjectOrderRecordTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 		[IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]

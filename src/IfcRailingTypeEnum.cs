@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcRailingTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+	public partial interface IfcRailingTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
 		void setValue(object obj);
 

@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// <summary>
 	/// The common view over both editions; getValue returns the role only as a java.lang.Enum.
 	/// </summary>
-	public interface IfcReinforcingBarRoleEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcReinforcingBarRoleEnum : CloneableObject, global::java.lang.Cloneable.__Interface, RootInterface
 	{
 		global::java.lang.Enum getValue();
 

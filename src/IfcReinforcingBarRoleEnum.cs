@@ -10,14 +10,8 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcReinforcingBarRoleEnum : CloneableObject, Cloneable.__Interface, RootInterface
+	public partial interface IfcReinforcingBarRoleEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
-		void setValue(object obj);
-
-		// Java callers see this return type as Enum<?>, while the .NET signature shows only the
-		// raw Enum.
-		[Signature("()Ljava/lang/Enum<*>;")]
-		java.lang.Enum getValue();
 
 		void setValue(string str);
 	}

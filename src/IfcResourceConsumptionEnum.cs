@@ -11,14 +11,8 @@ namespace com.solnero.ifctoolbox.ifc
   /// </summary>
   [SourceFile("SourceFile")]
   [Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
-  public interface IfcResourceConsumptionEnum : CloneableObject, Cloneable.__Interface, RootInterface
+  public partial interface IfcResourceConsumptionEnum : CloneableObject, Cloneable.__Interface, RootInterface
   {
-    void setValue(object obj);
-
-    // The Signature attribute keeps the Java generic return type Enum<?>, so callers must cast to
-    // the concrete enum.
-    [Signature("()Ljava/lang/Enum<*>;")]
-    Enum getValue();
 
     void setValue(string str);
   }

@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
   [SourceFile("SourceFile")]
   [Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
-  public interface IfcRoleEnum : CloneableObject, Cloneable.__Interface, RootInterface
+  public partial interface IfcRoleEnum : CloneableObject, Cloneable.__Interface, RootInterface
   {
     void setValue(object obj);
 

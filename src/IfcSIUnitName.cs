@@ -5,7 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// <summary>
 	/// Enumeration wrapper for SI unit names, set from an object or a string.
 	/// </summary>
-	public interface IfcSIUnitName : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcSIUnitName : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 		java.lang.Enum getValue();

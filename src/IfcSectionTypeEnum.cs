@@ -5,7 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// <summary>
 	/// Enumeration wrapper for section types, set from an object or a string.
 	/// </summary>
-	public interface IfcSectionTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcSectionTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 		java.lang.Enum getValue();

@@ -5,7 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcSequenceEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcSequenceEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 		

@@ -2,7 +2,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcServiceLifeTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcServiceLifeTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 		

@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcStairFlightTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcStairFlightTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		void  setValue(object obj);
 		[Signature("()Ljava/lang/Enum<*>;")]

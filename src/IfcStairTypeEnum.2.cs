@@ -18,7 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFileAttribute("SourceFile")]
-	public interface IfcStairTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcStairTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		// Returns the edition's own constant typed as a plain enum, or null when unset.
 		java.lang.Enum getValue();

@@ -2,14 +2,8 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	public interface IfcStairTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcStairTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
-		// A string argument binds to setValue(string), not this overload; cast to object to reach
-		// it.
-		void setValue(object obj);
-
-		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
-		global::java.lang.Enum getValue();
 
 		void setValue(string str);
 	}

@@ -5,7 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-	public interface IfcStructuralCurveTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcStructuralCurveTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		// Exposes the wrapped constant without tying callers to a schema-specific enum type.
 		global::java.lang.Enum getValue();

@@ -11,11 +11,9 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcStructuralCurveTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcStructuralCurveTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		void  setValue(object obj);
-		[Signature("()Ljava/lang/Enum<*>;")]
-		Enum getValue();
 		void  setValue(string str);
 	}
 }

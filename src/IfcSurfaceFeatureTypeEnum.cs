@@ -12,7 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcSurfaceFeatureTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, 
+	public partial interface IfcSurfaceFeatureTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, 
 		com.solnero.step.core.RootInterface
 	{
 		// Wrapper around one enumeration constant. The value stays null until a constructor or

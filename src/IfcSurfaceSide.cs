@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Each schema version gets its own nested class, so a value from one version cannot be
 	/// assigned to the other without conversion by name.
 	/// </summary>
-	public interface IfcSurfaceSide : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcSurfaceSide : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		public class Ifc2x3 : com.solnero.step.core.ENUM, IfcSurfaceSide, com.solnero.step.core.TypeInterface
 		{

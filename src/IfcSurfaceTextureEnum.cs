@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// <summary>
 	/// Two schema versions are nested here, but only the older one is defined in this file.
 	/// </summary>
-	public interface IfcSurfaceTextureEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcSurfaceTextureEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		public class Ifc2x3 : com.solnero.step.core.ENUM, IfcSurfaceTextureEnum, com.solnero.step.core.TypeInterface
 		{

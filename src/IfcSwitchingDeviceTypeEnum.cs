@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Enumerated value wrapper that is read back as a java.lang.Enum. Of the two setters, a
 	/// literal null binds to the String overload in C#, because it is the more specific type.
 	/// </summary>
-	public interface IfcSwitchingDeviceTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcSwitchingDeviceTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		/// <remarks>
 		/// no javadoc available

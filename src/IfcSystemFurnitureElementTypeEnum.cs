@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Enumerated wrapper read back as java.lang.Enum. Either setter can set the value; a C# null
 	/// literal resolves to the String overload, not the Object one.
 	/// </summary>
-	public interface IfcSystemFurnitureElementTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcSystemFurnitureElementTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		/// <remarks>
 		/// no javadoc available

@@ -12,7 +12,6 @@ using java.io;
 using java.lang;
 using java.util;
 
-[assembly: AssemblyVersion("0.0.0.0")]
 namespace com.solnero.ifctoolbox.ifc
 {
   [Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]

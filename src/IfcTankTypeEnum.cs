@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.CloneableObject", 
         "com.solnero.step.core.RootInterface" })]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcTankTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+    public partial interface IfcTankTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
         void setValue(object obj);
         

@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Enumerated wrapper read back as java.lang.Enum. The String and Object overloads both set it;
 	/// a null literal picks the String overload.
 	/// </summary>
-	public interface IfcTaskDurationEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcTaskDurationEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		/// <remarks>
 		/// no javadoc available

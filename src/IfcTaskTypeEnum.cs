@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Enumerated wrapper read back as java.lang.Enum. Passing a null literal to setValue binds to
 	/// the String overload in C#.
 	/// </summary>
-	public interface IfcTaskTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcTaskTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		/// <remarks>
 		/// no javadoc available

@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Enumerated wrapper read back as java.lang.Enum. Of the two setValue overloads, a C# null
 	/// literal binds to the String one.
 	/// </summary>
-	public interface IfcTendonAnchorTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcTendonAnchorTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		/// <remarks>
 		/// no javadoc available

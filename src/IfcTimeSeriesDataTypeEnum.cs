@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// attribute on IfcTimeSeries. A C# null literal passed to setValue binds to the String
 	/// overload.
 	/// </summary>
-	public interface IfcTimeSeriesDataTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
+	public partial interface IfcTimeSeriesDataTypeEnum : global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface
 	{
 		/// <remarks>
 		/// no javadoc available

@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 	[Implements(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	[SourceFile("SourceFile")]
-	public interface IfcTimeSeriesScheduleTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcTimeSeriesScheduleTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcTimeSeriesScheduleTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]

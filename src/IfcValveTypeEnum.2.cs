@@ -14,7 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Common interface for both schema versions. Callers read and write the value as an untyped
 	/// enum or object, and each version checks the concrete type itself.
 	/// </summary>
-	public interface IfcValveTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcValveTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		java.lang.Enum getValue();
 

@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcWindowPanelPositionEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcWindowPanelPositionEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		[IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
 		global::java.lang.Enum getValue();

@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
     [Implements(new string[]{"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [SourceFile("SourceFile")]
     
-    public interface IfcWindowStyleOperationEnum : CloneableObject
+    public partial interface IfcWindowStyleOperationEnum : CloneableObject
     {
         [ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.IfcWindowStyleOperationEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
         [InnerClass(null, Modifiers.Public | Modifiers.Static)]

@@ -5,7 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcWindowTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcWindowTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		// Wildcard return type; getDeclaringClass() on the result shows which concrete enum is
 		// held.

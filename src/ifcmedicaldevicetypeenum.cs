@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc {
 /// </summary>
 [Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 [SourceFile("SourceFile")]
-public interface IfcMedicalDeviceTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
+public partial interface IfcMedicalDeviceTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
 {
 	void setValue(object obj);
 	

@@ -7,12 +7,9 @@ namespace com.solnero.ifctoolbox.ifc {
 /// </summary>
 [Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 [SourceFile("SourceFile")]
-public interface IfcOpeningElementTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
+public partial interface IfcOpeningElementTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
 {
 	void setValue(object obj);
-	
-	[Signature("()Ljava/lang/Enum<*>;")]
-	java.lang.Enum getValue();
 	
 	// Sets the value from a constant name rather than an enum object.
 	void setValue(string str);

@@ -15,7 +15,7 @@ namespace com
                 /// </summary>
                 [global::IKVM.Attributes.SourceFile("SourceFile")]
                 [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-                public interface IfcStructuralSurfaceMemberTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+                public partial interface IfcStructuralSurfaceMemberTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
                 {
                     // Takes any object; the type it accepts depends on the implementation.
                     void setValue(object obj);

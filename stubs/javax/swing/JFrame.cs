@@ -1,7 +1,7 @@
 // Stand-in for javax.swing.JFrame (Java class library): a Windows Forms Form with an optional menu strip.
 namespace javax.swing
 {
-	public class JFrame : java.awt.Frame, WindowConstants
+	public class JFrame : java.awt.Frame
 	{
 		public const int EXIT_ON_CLOSE = 3;
 
