@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using ikvm.@internal;
-using ikvm.lang;
 using Object = System.Object;
 
 namespace com.solnero.ifctoolbox.ifc

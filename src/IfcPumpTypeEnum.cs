@@ -5,7 +5,6 @@ using com.solnero.step.core;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
-using ikvm.lang;
 using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc

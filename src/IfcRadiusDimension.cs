@@ -3,7 +3,6 @@ namespace com.solnero.ifctoolbox.ifc
     using System;
     using System.Collections.Generic;
     using IKVM.Attributes;
-    using IKVM.Internal;
     using IKVM.Runtime;
     using ikvm.@internal;
     using System.Runtime.CompilerServices;
@@ -12,7 +11,6 @@ namespace com.solnero.ifctoolbox.ifc
     using java.io;
     using java.lang;
     using java.lang.reflect;
-    using java.security;
     using java.util;
     using com.solnero.ifctoolbox.ifc;
     using com.solnero.step.core;

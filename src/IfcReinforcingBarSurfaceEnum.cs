@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using com.solnero.step.core;
-using com.solnero.step.reflection;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;

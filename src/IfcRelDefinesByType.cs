@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using com.solnero.step.core;
 using ikvm.@internal;
-using ikvm.lang;
 using java.lang;
 using java.util;
 

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using com.solnero.ifctoolbox;
 using com.solnero.step.core;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;

@@ -1,5 +1,4 @@
 using com.solnero.step.core;
-using com.solnero.step.io;
 using ikvm.@internal;
 using IKVM.Attributes;
 using java.lang;

@@ -1,7 +1,6 @@
 using ikvm.@internal;
 using java.io;
 using java.lang;
-using java.lang.annotation;
 using java.util;
 
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using ikvm.@internal;
 using ikvm.runtime;
 using java.lang;
-using java.lang.annotation;
 using java.util;
 using System;
 using System.Runtime.CompilerServices;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using com.solnero.step.core;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;

@@ -1,10 +1,8 @@
-using com.solnero.ifctoolbox.step.core;
 using com.solnero.step.core;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
 using java.lang;
-using java.lang.invoke;
 using java.util;
 using System;
 using System.ComponentModel;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
 using ikvm.runtime;
-using ikvm.lang;
 using System.ComponentModel;
 using IKVM.Attributes;
 using com.solnero.step.core;

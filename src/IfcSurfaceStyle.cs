@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using System.Runtime.CompilerServices;
 

@@ -1,6 +1,5 @@
 using com.solnero.ifctoolbox.ifc;
 using com.solnero.step.core;
-using com.solnero.step.ifc.earlyBinding;
 using ikvm.@internal;
 using IKVM.Attributes;
 using java;

@@ -1,5 +1,4 @@
 using System;
-using ikvm.lang;
 using java.lang;
 using java.util;
 using com.solnero.step.core;

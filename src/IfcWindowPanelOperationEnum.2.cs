@@ -1,6 +1,5 @@
 using System;
 using ikvm.@internal;
-using ikvm.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {

@@ -6,7 +6,6 @@ namespace com.solnero.ifctoolbox.ifc
 	using global::System.Runtime.CompilerServices;
 	using global::java.io;
 	using global::java.lang;
-	using global::java.security;
 	using global::java.util;
 	using global::com.solnero.step.core;
 	using global::ikvm.@internal;
