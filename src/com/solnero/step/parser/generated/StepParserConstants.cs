@@ -1,4 +1,3 @@
-using com.solnero.ifctoolbox.ifc;
 using com.solnero.step.core;
 
 using java.lang;
@@ -8,62 +7,67 @@ namespace com.solnero.step.parser.generated
 {
 	public interface StepParserConstants
 	{
-		const int EOF = 0;
-		const int SPACE = 1;
-		const int CARRIAGE_RETURN = 3;
-		const int COMMENT_START = 5;
-		const int EOL = 6;
-		const int END_COMMENT = 7;
-		const int ANYLETTER = 8;
-		const int LPAREN = 9;
-		const int RPAREN = 10;
-		const int LBRACE = 11;
-		const int RBRACE = 12;
-		const int LBRACKET = 13;
-		const int RBRACKET = 14;
-		const int SEMICOLON = 15;
-		const int COLON = 16;
-		const int COMMA = 17;
-		const int DOT = 18;
-		const int EQ = 19;
-		const int DOLLAR = 20;
-		const int STAR = 21;
-		const int SLASH = 22;
-		const int ENDSCOPE = 23;
-		const int USER_DEFINED_KEYWORD = 24;
-		const int STANDARD_KEYWORD = 25;
-		const int SIGN = 26;
-		const int INTEGER = 27;
-		const int REAL = 28;
-		const int NON_Q_CHAR = 29;
-		const int STRING = 30;
-		const int ENTITY_INSTANCE_NAME = 31;
-		const int ENUMERATION = 32;
-		const int HEX = 33;
-		const int BINARY = 34;
-		const int DIGIT = 35;
-		const int LOWER = 36;
-		const int UPPER = 37;
-		const int SPECIAL = 38;
-		const int REVERSE_SOLIDUS = 39;
-		const int APOSTROPHE = 40;
-		const int CHARACTER = 41;
-		const int CONTROL_DIRECTIVE = 42;
-		const int PAGE = 43;
-		const int ALPHABET = 44;
-		const int EXTENDED2 = 45;
-		const int EXTENDED4 = 46;
-		const int END_EXTENDED = 47;
-		const int ARBITRARY = 48;
-		const int HEX_ONE = 49;
-		const int HEX_TWO = 50;
-		const int HEX_FOUR = 51;
-		const int DEFAULT = 0;
-		const int WITHIN_COMMENT = 1;
-		static readonly string[] tokenImage = new string[] { "<EOF>", "<SPACE>", "\"\\n\"", "<CARRIAGE_RETURN>", "\"\\r\"", "\"\\\\*\"", "<EOL>", "<END_COMMENT>", "<ANYLETTER>", 
+		// Interface constants are kept in a nested class, as the target runtime allows no
+		// static members in interfaces.
+		public static class __Fields
+		{
+		public const int EOF = 0;
+		public const int SPACE = 1;
+		public const int CARRIAGE_RETURN = 3;
+		public const int COMMENT_START = 5;
+		public const int EOL = 6;
+		public const int END_COMMENT = 7;
+		public const int ANYLETTER = 8;
+		public const int LPAREN = 9;
+		public const int RPAREN = 10;
+		public const int LBRACE = 11;
+		public const int RBRACE = 12;
+		public const int LBRACKET = 13;
+		public const int RBRACKET = 14;
+		public const int SEMICOLON = 15;
+		public const int COLON = 16;
+		public const int COMMA = 17;
+		public const int DOT = 18;
+		public const int EQ = 19;
+		public const int DOLLAR = 20;
+		public const int STAR = 21;
+		public const int SLASH = 22;
+		public const int ENDSCOPE = 23;
+		public const int USER_DEFINED_KEYWORD = 24;
+		public const int STANDARD_KEYWORD = 25;
+		public const int SIGN = 26;
+		public const int INTEGER = 27;
+		public const int REAL = 28;
+		public const int NON_Q_CHAR = 29;
+		public const int STRING = 30;
+		public const int ENTITY_INSTANCE_NAME = 31;
+		public const int ENUMERATION = 32;
+		public const int HEX = 33;
+		public const int BINARY = 34;
+		public const int DIGIT = 35;
+		public const int LOWER = 36;
+		public const int UPPER = 37;
+		public const int SPECIAL = 38;
+		public const int REVERSE_SOLIDUS = 39;
+		public const int APOSTROPHE = 40;
+		public const int CHARACTER = 41;
+		public const int CONTROL_DIRECTIVE = 42;
+		public const int PAGE = 43;
+		public const int ALPHABET = 44;
+		public const int EXTENDED2 = 45;
+		public const int EXTENDED4 = 46;
+		public const int END_EXTENDED = 47;
+		public const int ARBITRARY = 48;
+		public const int HEX_ONE = 49;
+		public const int HEX_TWO = 50;
+		public const int HEX_FOUR = 51;
+		public const int DEFAULT = 0;
+		public const int WITHIN_COMMENT = 1;
+		public static readonly string[] tokenImage = new string[] { "<EOF>", "<SPACE>", "\"\\n\"", "<CARRIAGE_RETURN>", "\"\\r\"", "\"\\\\*\"", "<EOL>", "<END_COMMENT>", "<ANYLETTER>", 
 			"\"(\"", "\")\"", "\"{\"", "\"}\"", "\"[\"", "\"]\"", "\";\"", "\":\"", "\",\"", "\".\"", "\"=\"", "\"$\"", "\"*\"", "\"/\"", "<ENDSCOPE>", "<USER_DEFINED_KEYWORD>", 
 			"<STANDARD_KEYWORD>", "<SIGN>", "<INTEGER>", "<REAL>", "<NON_Q_CHAR>", "<STRING>", "<ENTITY_INSTANCE_NAME>", "<ENUMERATION>", "<HEX>", 
 			"<BINARY>", "<DIGIT>", "<LOWER>", "<UPPER>", "<SPECIAL>", "\"\\\\\"", "\"\\\'\"", "<CHARACTER>", "<CONTROL_DIRECTIVE>", "\"\\f\"", "<ALPHABET>", 
 			"<EXTENDED2>", "<EXTENDED4>", "<END_EXTENDED>", "<ARBITRARY>", "<HEX_ONE>", "<HEX_TWO>", "<HEX_FOUR>" };
+		}
 	}
 }

@@ -1,0 +1,59 @@
+namespace com.solnero.step.header
+{
+	/// <summary>
+	/// The parser's way into the header entities File_Description, File_Name and File_Schema:
+	/// it reaches their internal members, which are not part of their public methods.
+	/// </summary>
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
+		"com.solnero.step.parser.InternalAccessInterface"})]
+	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+	public class InternalAccess : global::java.lang.Object, global::com.solnero.step.parser.InternalAccessInterface
+	{
+		public InternalAccess()
+		{
+		}
+
+		// Sets the attribute fields from the typed parameters, in attribute order.
+		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/parser/InternalAccessClassInterface;Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
+		public virtual void initialize(global::com.solnero.step.parser.InternalAccessClassInterface iaci, global::java.util.ArrayList al)
+		{
+			((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).setParameterList(al);
+		}
+
+		public virtual string[] getNonInverseAttributeTypes(global::com.solnero.step.parser.InternalAccessClassInterface iaci)
+		{
+			return ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).getParameterTypes();
+		}
+
+		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/parser/InternalAccessClassInterface;)[Ljava/lang/Class<*>;")]
+		public virtual global::java.lang.Class[] getNonInverseAttributeClasses(global::com.solnero.step.parser.InternalAccessClassInterface iaci)
+		{
+			return ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).getAttributeTypes();
+		}
+
+		public virtual void setStepLineNumber(global::com.solnero.step.parser.InternalAccessClassInterface iaci, int i)
+		{
+			((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).setStepLineNumber(i);
+		}
+
+		// Keeps the raw parameters the parser read for the instance until it is initialized;
+		// null drops them.
+		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/parser/InternalAccessClassInterface;Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
+		public virtual void setStepParameter(global::com.solnero.step.parser.InternalAccessClassInterface iaci, global::java.util.ArrayList al)
+		{
+			((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).setList(al);
+		}
+
+		[global::IKVM.Attributes.Signature("(Lcom/solnero/step/parser/InternalAccessClassInterface;)Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
+		public virtual global::java.util.ArrayList getStepParameter(global::com.solnero.step.parser.InternalAccessClassInterface iaci)
+		{
+			return ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).getList();
+		}
+
+		// Clears the entity's attributes and listeners.
+		public virtual void destruct(global::com.solnero.step.parser.InternalAccessClassInterface iaci)
+		{
+			((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)iaci).reset();
+		}
+	}
+}
