@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcMaterialDefinition.Ifc4, IfcMaterialDefinition, IfcMaterialSelect.Ifc4, IfcMaterialSelect, IfcObjectReferenceSelect.Ifc4, IfcObjectReferenceSelect, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcMaterialProfileSet
+			public class Instance : InternalAccessClass, IfcMaterialProfileSet.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcMaterialDefinition.Ifc4, IfcMaterialDefinition, IfcMaterialSelect.Ifc4, IfcMaterialSelect, IfcObjectReferenceSelect.Ifc4, IfcObjectReferenceSelect, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcMaterialProfileSet
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
 					108,
 					104
 				})]
-				public Instance(Ifc4 ifcMaterialProfileSet)
+				public Instance(IfcMaterialProfileSet.Ifc4 ifcMaterialProfileSet)
 				{
 					// The getters of the source are used, so the profile list stored here is the
 					// fresh copy getMaterialProfiles returns, not the source's own list. The

@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 			[SourceFile("SourceFile")]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcOrderAction$Ifc2x3" })]
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, RootInterface, CloneableObject, Cloneable.__Interface, IfcOrderAction, IfcTask.Ifc2x3, IfcProcess.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProcess, IfcTask
+			public class Instance : InternalAccessClass, IfcOrderAction.Ifc2x3, ClassInterface_Ifc2x3, RootInterface, CloneableObject, Cloneable.__Interface, IfcOrderAction, IfcTask.Ifc2x3, IfcProcess.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProcess, IfcTask
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterObjects;
@@ -350,7 +350,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 160, 208, 136, 108, 108, 108, 108, 108, 108, 108, 108, 108, 108, 140 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public Instance(Ifc2x3 ioai)
+				public Instance(IfcOrderAction.Ifc2x3 ioai)
 				{
 					// Copies the references, not clones of them, so the two objects share
 					// attribute values. Unlike the other constructor, no change events are fired,

@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				"com.solnero.ifctoolbox.ifc.IfcPileType$Ifc4"
 			})]
-			public partial class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, RootInterface, IfcTypeObject, IfcTypeProduct, IfcPileType
+			public partial class Instance : InternalAccessClass, IfcPileType.Ifc4, ClassInterface_Ifc4, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, RootInterface, IfcTypeObject, IfcTypeProduct, IfcPileType
 			{
 				// Objects gathered for cloning are kept here; this class only stores and returns
 				// the list through internalGetCos and internalSetCos and never reads it.
@@ -577,7 +577,7 @@ namespace com.solnero.ifctoolbox.ifc
 					108, 104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public Instance(Ifc4 ipti)
+				public Instance(IfcPileType.Ifc4 ipti)
 				{
 					GlobalId = ((IfcRoot.Ifc4)ipti).getGlobalId();
 					OwnerHistory = ((IfcRoot.Ifc4)ipti).getOwnerHistory();

@@ -20,7 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// Plane in the older schema. It holds only the placement attribute; the inverse sets
 			/// and the listener set are null until something assigns them.
 			/// </summary>
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, base_Cloneable.__Interface, IfcElementarySurface.Ifc2x3, IfcElementarySurface, IfcSurface.Ifc2x3, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc2x3, IfcGeometricSetSelect, IfcSurface, IfcSurfaceOrFaceSurface.Ifc2x3, IfcSurfaceOrFaceSurface, IfcPlane
+			public class Instance : InternalAccessClass, IfcPlane.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, base_Cloneable.__Interface, IfcElementarySurface.Ifc2x3, IfcElementarySurface, IfcSurface.Ifc2x3, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc2x3, IfcGeometricSetSelect, IfcSurface, IfcSurfaceOrFaceSurface.Ifc2x3, IfcSurfaceOrFaceSurface, IfcPlane
 			{
 				private ArrayList parameterObjects;
 
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		public interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, base_Cloneable.__Interface, IfcElementarySurface.Ifc4, IfcElementarySurface, IfcSurface.Ifc4, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcSurface, IfcSurfaceOrFaceSurface.Ifc4, IfcSurfaceOrFaceSurface, IfcPlane
 		{
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, base_Cloneable.__Interface, IfcElementarySurface.Ifc4, IfcElementarySurface, IfcSurface.Ifc4, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcSurface, IfcSurfaceOrFaceSurface.Ifc4, IfcSurfaceOrFaceSurface, IfcPlane
+			public class Instance : InternalAccessClass, IfcPlane.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, base_Cloneable.__Interface, IfcElementarySurface.Ifc4, IfcElementarySurface, IfcSurface.Ifc4, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcSurface, IfcSurfaceOrFaceSurface.Ifc4, IfcSurfaceOrFaceSurface, IfcPlane
 			{
 				private ArrayList parameterObjects;
 

@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcLoop.Ifc2x3, IfcLoop, IfcTopologicalRepresentationItem.Ifc2x3, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem
+			public class Instance : InternalAccessClass, IfcPolyLoop.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcLoop.Ifc2x3, IfcLoop, IfcTopologicalRepresentationItem.Ifc2x3, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem
 			{
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 					136,
 					140
 				})]
-				public Instance(Ifc2x3 ipli)
+				public Instance(IfcPolyLoop.Ifc2x3 ipli)
 				{
 					// Takes the other loop's getPolygon result directly, with no type check and no
 					// event.
@@ -666,7 +666,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				"com.solnero.ifctoolbox.ifc.IfcPolyLoop$Ifc4"
 			})]
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcLoop.Ifc4, IfcLoop, IfcTopologicalRepresentationItem.Ifc4, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem
+			public class Instance : InternalAccessClass, IfcPolyLoop.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcLoop.Ifc4, IfcLoop, IfcTopologicalRepresentationItem.Ifc4, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem
 			{
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
@@ -757,7 +757,7 @@ namespace com.solnero.ifctoolbox.ifc
 					140
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public Instance(Ifc4 ipli)
+				public Instance(IfcPolyLoop.Ifc4 ipli)
 				{
 					// Assigns without checkType and without an event.
 					this.Polygon = ipli.getPolygon();

@@ -1115,7 +1115,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Lets an Instance be passed where the Cloneable value type is expected by
                 // wrapping the reference.
                 [HideFromJavaAttribute]
-                public static implicit operator Cloneable(Ifc4.Instance value)
+                public static implicit operator Cloneable(IfcProjectLibrary.Ifc4.Instance value)
                 {
                     Cloneable result;
                     result.__n419d09ce27d40ccf8a2fb2a7 = value;

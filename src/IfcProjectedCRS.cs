@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcProjectedCRS$Ifc4"
 			})]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcCoordinateReferenceSystem.Ifc4, IfcCoordinateReferenceSystem, IfcCoordinateReferenceSystemSelect.Ifc4, IfcCoordinateReferenceSystemSelect, IfcProjectedCRS
+			public class Instance : InternalAccessClass, IfcProjectedCRS.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcCoordinateReferenceSystem.Ifc4, IfcCoordinateReferenceSystem, IfcCoordinateReferenceSystemSelect.Ifc4, IfcCoordinateReferenceSystemSelect, IfcProjectedCRS
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cloneableObjects;

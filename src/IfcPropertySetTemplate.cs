@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 					108, 108, 108, 108, 108,
 					104
 				})]
-				public Instance(Ifc4 ipsti)
+				public Instance(IfcPropertySetTemplate.Ifc4 ipsti)
 				{
 					// The copy takes the source's values directly rather than through the setters,
 					// so no change events fire.

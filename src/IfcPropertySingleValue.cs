@@ -553,7 +553,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 		IfcUnit.Ifc4 getUnit();
 		void setUnit(IfcUnit iu);
 
-		public class Instance : InternalAccessClass, Ifc4
+		public class Instance : InternalAccessClass, IfcPropertySingleValue.Ifc4
 		{
 			private java.util.ArrayList parameters; //<CloneableObject>
 			private java.util.HashSet ModelObjectChangeListeners; //<ObjectChangeListener>

@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcPropertyTableValue$Ifc2x3"
 			})]
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-			public new class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, IfcPropertyTableValue, IfcSimpleProperty.Ifc2x3, IfcProperty.Ifc2x3, IfcProperty, IfcSimpleProperty
+			public new class Instance : InternalAccessClass, IfcPropertyTableValue.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, IfcPropertyTableValue, IfcSimpleProperty.Ifc2x3, IfcProperty.Ifc2x3, IfcProperty, IfcSimpleProperty
 			{
 				// Set by the reader before a(ArrayList) fills the typed fields.
 				private ArrayList rawParameters;
@@ -849,7 +849,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcPropertyTableValue$Ifc4"
 			})]
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-			public new partial class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, IfcPropertyTableValue, IfcSimpleProperty.Ifc4, IfcProperty.Ifc4, IfcProperty, IfcPropertyAbstraction.Ifc4, IfcPropertyAbstraction, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcSimpleProperty
+			public new partial class Instance : InternalAccessClass, IfcPropertyTableValue.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, IfcPropertyTableValue, IfcSimpleProperty.Ifc4, IfcProperty.Ifc4, IfcProperty, IfcPropertyAbstraction.Ifc4, IfcPropertyAbstraction, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcSimpleProperty
 			{
 				private ArrayList rawParameters;
 				private HashSet listeners;

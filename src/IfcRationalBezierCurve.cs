@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc {
             /// This class provides a Ifc2x3 implementation of the IFC entity
             /// IfcRationalBezierCurve.
             /// </summary>
-            public partial class Instance : InternalAccessClass, Ifc2x3 {
+            public partial class Instance : InternalAccessClass, IfcRationalBezierCurve.Ifc2x3 {
                 private global::java.util.ArrayList old;
                 private global::java.util.HashSet modelObjectListeners;
                 protected internal com.solnero.step.core.INTEGER Degree;

@@ -42,7 +42,7 @@ namespace com.solnero.ifctoolbox.ifc {
             /**
              * Provides full access to all attributes of Object of Java EXPRESS Wrapper
              **/
-            public class Instance : InternalAccessClass, Ifc2x3
+            public class Instance : InternalAccessClass, IfcRelAssignsToActor.Ifc2x3
             {
                 /// <summary>
                 /// Ifc2x3 field order matches the attribute order in the exchange file: index 0 to
@@ -700,7 +700,7 @@ namespace com.solnero.ifctoolbox.ifc {
             /**
              * Provides full access to all attributes of Object of Java EXPRESS Wrapper
              **/
-            public class Instance : InternalAccessClass, Ifc4
+            public class Instance : InternalAccessClass, IfcRelAssignsToActor.Ifc4
             {
                 /// <summary>
                 /// Same field order as the file line, index 0 to 7, shared by a(ArrayList), b(),

@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			[SourceFile("SourceFile")]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelAssociates.Ifc2x3, IfcRelAssociates, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelAssociatesLibrary
+			public class Instance : InternalAccessClass, IfcRelAssociatesLibrary.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelAssociates.Ifc2x3, IfcRelAssociates, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelAssociatesLibrary
 			{
 				#region Fields
 
@@ -1198,7 +1198,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcRelAssociatesLibrary$Ifc4"
 			})]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelAssociates.Ifc4, IfcRelAssociates, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, IfcRelAssociatesLibrary
+			public class Instance : InternalAccessClass, IfcRelAssociatesLibrary.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelAssociates.Ifc4, IfcRelAssociates, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, IfcRelAssociatesLibrary
 			{
 				#region Fields
 

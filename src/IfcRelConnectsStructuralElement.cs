@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralElement$Ifc2x3" })]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnects.Ifc2x3, IfcRelConnects, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelConnectsStructuralElement
+			public class Instance : InternalAccessClass, IfcRelConnectsStructuralElement.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnects.Ifc2x3, IfcRelConnects, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelConnectsStructuralElement
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList stepParameters;

@@ -43,7 +43,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			new void setEndSweptArea(IfcProfileDef ipd);
 			
-			public class Instance : InternalAccessClass, Ifc4
+			public class Instance : InternalAccessClass, IfcRevolvedAreaSolidTapered.Ifc4
 			{
 				
 				private ArrayList ObjectValues = null;

@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setPredefinedType(IfcSensorTypeEnum iste);
 
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcSensorType$Ifc2x3"}), SourceFile("SourceFile"), InnerClass(null, Modifiers.Public | Modifiers.Static)]
-			public partial class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcDistributionControlElementType.Ifc2x3, IfcDistributionControlElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcSensorType
+			public partial class Instance : InternalAccessClass, IfcSensorType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcDistributionControlElementType.Ifc2x3, IfcDistributionControlElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcSensorType
 			{
 				
 				// Kept only for the clone bookkeeping exposed through d() and b(list). It is null

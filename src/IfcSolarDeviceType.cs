@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSolarDeviceType$Ifc4" })]
 			[SourceFile("SourceFile")]
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
-			public partial class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcEnergyConversionDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType, IfcSolarDeviceType
+			public partial class Instance : InternalAccessClass, IfcSolarDeviceType.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcEnergyConversionDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType, IfcSolarDeviceType
 			{
 				// List handed in through _setParent and returned unchanged by _getParent; this
 				// class never reads it otherwise.
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// and the line number are not copied.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 10, 136, 108, 108, 108, 108, 108, 108, 108, 108, 108, 108, 104 })]
-				public Instance(Ifc4 isdti)
+				public Instance(IfcSolarDeviceType.Ifc4 isdti)
 					: this()
 				{
 					GlobalId = ((IfcRoot.Ifc4)isdti).getGlobalId();

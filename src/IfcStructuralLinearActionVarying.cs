@@ -129,7 +129,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             [InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcStructuralLinearActionVarying$Ifc2x3" })]
             [SourceFile("SourceFile")]
-            public partial class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcStructuralLinearAction.Ifc2x3, IfcStructuralAction.Ifc2x3, IfcStructuralAction, IfcStructuralActivity.Ifc2x3, IfcProduct.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProduct, IfcStructuralActivity, IfcStructuralLinearAction, IfcStructuralLinearActionVarying {
+            public partial class Instance : InternalAccessClass, IfcStructuralLinearActionVarying.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcStructuralLinearAction.Ifc2x3, IfcStructuralAction.Ifc2x3, IfcStructuralAction, IfcStructuralActivity.Ifc2x3, IfcProduct.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProduct, IfcStructuralActivity, IfcStructuralLinearAction, IfcStructuralLinearActionVarying {
 
                 // This cache is filled and read only through b(ArrayList) and d(). It is cleared
                 // by a(), and clone does not copy it.

@@ -135,7 +135,7 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
         [InnerClass(null, Modifiers.Public | Modifiers.Static)]
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcStructuralLoadCase$Ifc4" })]
         [SourceFile("SourceFile")]
-        public partial class Instance : InternalAccessClass, Ifc4 {
+        public partial class Instance : InternalAccessClass, IfcStructuralLoadCase.Ifc4 {
             [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
             java.util.ArrayList cloneableObjects;
 

@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcStructuralResultGroup$Ifc2x3"
 			})]
 			[SourceFile("SourceFile")]
-			public partial class Instance : InternalAccessClass, Ifc2x3
+			public partial class Instance : InternalAccessClass, IfcStructuralResultGroup.Ifc2x3
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneList;
@@ -1280,7 +1280,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcStructuralResultGroup$Ifc4"
 			})]
 			[SourceFile("SourceFile")]
-			public partial class Instance : InternalAccessClass, Ifc4
+			public partial class Instance : InternalAccessClass, IfcStructuralResultGroup.Ifc4
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneList;

@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[] {
 				"com.solnero.ifctoolbox.ifc.IfcStyledItem$Ifc2x3"
 			})]
-			public class Instance : InternalAccessClass, Ifc2x3, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcStyledItem, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject
+			public class Instance : InternalAccessClass, IfcStyledItem.Ifc2x3, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcStyledItem, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterList;
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public Instance(Ifc2x3 isii)
+				public Instance(IfcStyledItem.Ifc2x3 isii)
 				{
 					// Fields are assigned directly so no change event fires. getStyles returns a
 					// fresh copy, so the two objects never share a styles set.
@@ -878,7 +878,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcStyledItem$Ifc4"
 			})]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc4, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcStyledItem, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject
+			public class Instance : InternalAccessClass, IfcStyledItem.Ifc4, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcStyledItem, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterList;
@@ -1097,7 +1097,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public Instance(Ifc4 isii)
+				public Instance(IfcStyledItem.Ifc4 isii)
 				{
 					// getStyles returns a copy, so the two objects never share a styles set.
 					this.Item = isii.getItem();

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 			//internal implemenation
-			public class Instance : InternalAccessClass, Ifc2x3
+			public class Instance : InternalAccessClass, IfcSurfaceCurveSweptAreaSolid.Ifc2x3
 			{
 				private java.util.ArrayList attributesList;
 				private java.util.HashSet changeListeners;
@@ -528,7 +528,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 			//internal implemenation
-			public class Instance : InternalAccessClass, Ifc4
+			public class Instance : InternalAccessClass, IfcSurfaceCurveSweptAreaSolid.Ifc4
 			{
 				private java.util.ArrayList attributesList;
 				private java.util.HashSet changeListeners;

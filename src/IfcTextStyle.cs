@@ -40,7 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
       [InnerClass(null, Modifiers.Public | Modifiers.Static)]
       [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTextStyle$Ifc2x3" })]
       [SourceFile("SourceFile")]
-      public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcPresentationStyle.Ifc2x3, IfcPresentationStyle, IfcPresentationStyleSelect.Ifc2x3, IfcPresentationStyleSelect, IfcTextStyle
+      public class Instance : InternalAccessClass, IfcTextStyle.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcPresentationStyle.Ifc2x3, IfcPresentationStyle, IfcPresentationStyleSelect.Ifc2x3, IfcPresentationStyleSelect, IfcTextStyle
       {
         [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
         private ArrayList attributeObjects;
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
       [SourceFile("SourceFile")]
       [InnerClass(null, Modifiers.Public | Modifiers.Static)]
       [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTextStyle$Ifc4" })]
-      public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcPresentationStyle.Ifc4, IfcPresentationStyle, IfcStyleAssignmentSelect.Ifc4, IfcStyleAssignmentSelect, IfcPresentationStyleSelect.Ifc4, IfcPresentationStyleSelect, IfcTextStyle
+      public class Instance : InternalAccessClass, IfcTextStyle.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcPresentationStyle.Ifc4, IfcPresentationStyle, IfcStyleAssignmentSelect.Ifc4, IfcStyleAssignmentSelect, IfcPresentationStyleSelect.Ifc4, IfcPresentationStyleSelect, IfcTextStyle
       {
         [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
         private ArrayList attributeObjects;
