@@ -27,7 +27,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// reads can be filled in on its own without changing objects already loaded.
 			[LineNumberTable(1198)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcHeatExchangerTypeEnum.Ifc2x3();
+			public object a() => new IfcHeatExchangerTypeEnum.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// nothing is passed in here.
 			[LineNumberTable(1201)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcHeatFluxDensityMeasure.Ifc2x3();
+			public object a() => new IfcHeatFluxDensityMeasure.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1204)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcHeatingValueMeasure.Ifc2x3();
+			public object a() => new IfcHeatingValueMeasure.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -87,7 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1207)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcHourInDay.Ifc2x3();
+			public object a() => new IfcHourInDay.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// an object of the wrong shape.
 			[LineNumberTable(2431)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcHumidifierType.Ifc2x3.Instance();
+			public object a() => new IfcHumidifierType.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1210)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcHumidifierTypeEnum.Ifc2x3();
+			public object a() => new IfcHumidifierTypeEnum.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2434)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcHygroscopicMaterialProperties.Ifc2x3.Instance();
+			public object a() => new IfcHygroscopicMaterialProperties.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2437)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcIShapeProfileDef.Ifc2x3.Instance();
+			public object a() => new IfcIShapeProfileDef.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1213)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcIdentifier.Ifc2x3();
+			public object a() => new IfcIdentifier.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1216)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcIlluminanceMeasure.Ifc2x3();
+			public object a() => new IfcIlluminanceMeasure.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2440)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcImageTexture.Ifc2x3.Instance();
+			public object a() => new IfcImageTexture.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1219)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcInductanceMeasure.Ifc2x3();
+			public object a() => new IfcInductanceMeasure.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1222)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcInteger.Ifc2x3();
+			public object a() => new IfcInteger.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1225)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcIntegerCountRateMeasure.Ifc2x3();
+			public object a() => new IfcIntegerCountRateMeasure.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1228)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcInternalOrExternalEnum.Ifc2x3();
+			public object a() => new IfcInternalOrExternalEnum.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2443)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcInventory.Ifc2x3.Instance();
+			public object a() => new IfcInventory.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1231)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcInventoryTypeEnum.Ifc2x3();
+			public object a() => new IfcInventoryTypeEnum.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1234)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcIonConcentrationMeasure.Ifc2x3();
+			public object a() => new IfcIonConcentrationMeasure.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2446)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcIrregularTimeSeries.Ifc2x3.Instance();
+			public object a() => new IfcIrregularTimeSeries.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -399,7 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2449)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcIrregularTimeSeriesValue.Ifc2x3.Instance();
+			public object a() => new IfcIrregularTimeSeriesValue.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -418,7 +418,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1237)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcIsothermalMoistureCapacityMeasure.Ifc2x3();
+			public object a() => new IfcIsothermalMoistureCapacityMeasure.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2452)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcJunctionBoxType.Ifc2x3.Instance();
+			public object a() => new IfcJunctionBoxType.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1240)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcJunctionBoxTypeEnum.Ifc2x3();
+			public object a() => new IfcJunctionBoxTypeEnum.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1243)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcKinematicViscosityMeasure.Ifc2x3();
+			public object a() => new IfcKinematicViscosityMeasure.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2455)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcLShapeProfileDef.Ifc2x3.Instance();
+			public object a() => new IfcLShapeProfileDef.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1246)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcLabel.Ifc2x3();
+			public object a() => new IfcLabel.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2458)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcLaborResource.Ifc2x3.Instance();
+			public object a() => new IfcLaborResource.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -551,7 +551,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2461)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcLampType.Ifc2x3.Instance();
+			public object a() => new IfcLampType.Ifc2x3.Instance();
 		}
 		
 		/// <summary>
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1249)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcLampTypeEnum.Ifc2x3();
+			public object a() => new IfcLampTypeEnum.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -589,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1252)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcLayerSetDirectionEnum.Ifc2x3();
+			public object a() => new IfcLayerSetDirectionEnum.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -608,7 +608,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1255)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcLengthMeasure.Ifc2x3();
+			public object a() => new IfcLengthMeasure.Ifc2x3();
 		}
 		
 		/// <summary>
@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(2464)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual object a() => new IfcLibraryInformation.Ifc2x3.Instance();
+			public object a() => new IfcLibraryInformation.Ifc2x3.Instance();
 		}
 	}
 }

@@ -7,7 +7,6 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[Implements(new string[] { "com.solnero.step.parser.ObjectFactoryInterface" })]
 	[SourceFile("SourceFile")]
-	[Serializable]
 	[Signature("Ljava/util/HashMap<Ljava/lang/String;Lcom/solnero/ifctoolbox/ifc/ObjectFactory_Ifc2x3$c;>;Lcom/solnero/step/parser/ObjectFactoryInterface;")]
 	public partial class ObjectFactory_Ifc2x3 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
 	{

@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2914)]
-			public virtual object a()
+			public object a()
 			{
 				// A fresh object is returned on every call and nothing is cached. Each entity read
 				// from the file must get its own instance, because the reader fills the attributes
@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// must not depend on earlier calls.
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2917)]
-			public virtual object a()
+			public object a()
 			{
 				// The return type is object so that all factories fit one interface. The caller
 				// must cast the result or check its type before it fills in attributes.
@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2920)]
-			public virtual object a()
+			public object a()
 			{
 				// This factory builds the relationship that attaches property sets to objects. A
 				// large model can call it once for each such relationship, so any work added here
@@ -90,7 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2923)]
-			public virtual object a()
+			public object a()
 			{
 				// This factory has the same shape as the one above. Only the type it creates
 				// differs, and the map key it is stored under must name this type and no other.
@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2926)]
-			public virtual object a()
+			public object a()
 			{
 				// If this line created a different type than the key it is registered under, the
 				// reader would silently fill the wrong kind of object. The key and the created
@@ -133,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2929)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRelFlowControlElements.Ifc2x3.Instance();
 			}
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2932)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRelInteractionRequirements.Ifc2x3.Instance();
 			}
@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2935)]
-			public virtual object a()
+			public object a()
 			{
 				// The nested Instance class is the concrete object for the Ifc2x3 schema version.
 				// The reader relies on getting the version-specific class, not the bare type name,
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2938)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRelOccupiesSpaces.Ifc2x3.Instance();
 			}
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2941)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRelOverridesProperties.Ifc2x3.Instance();
 			}
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2944)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRelProjectsElement.Ifc2x3.Instance();
 			}
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2947)]
-			public virtual object a()
+			public object a()
 			{
 				// Instances here are created empty, with every attribute unset. The constructor
 				// must not assume any attribute has a value, because values arrive only after this
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2950)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRelSchedulesCostItems.Ifc2x3.Instance();
 			}
@@ -291,7 +291,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2953)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRelSequence.Ifc2x3.Instance();
 			}
@@ -310,7 +310,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2956)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRelServicesBuildings.Ifc2x3.Instance();
 			}
@@ -329,7 +329,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2959)]
-			public virtual object a()
+			public object a()
 			{
 				// This factory has the same rule as the others. It takes no input, so it cannot
 				// fail on bad data, and any parse error shows up later when the attributes are
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2962)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRelVoidsElement.Ifc2x3.Instance();
 			}
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2965)]
-			public virtual object a()
+			public object a()
 			{
 				// This is the relaxation entity, not a relationship, even though it shares the
 				// name prefix. It still goes through the Instance path like the other entity
@@ -392,7 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2968)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRepresentation.Ifc2x3.Instance();
 			}
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2971)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRepresentationContext.Ifc2x3.Instance();
 			}
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2974)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRepresentationMap.Ifc2x3.Instance();
 			}
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1474)]
-			public virtual object a()
+			public object a()
 			{
 				// Enumeration types are created as the schema-version class itself, without a
 				// nested Instance. The object stays empty until the reader stores the parsed
@@ -474,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2977)]
-			public virtual object a()
+			public object a()
 			{
 				// This one goes back to the Instance path because it is an entity. Entities and
 				// value types (enumerations and measures) are created in two different ways, and a
@@ -496,7 +496,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1477)]
-			public virtual object a()
+			public object a()
 			{
 				// This follows the enumeration pattern. Using Instance here would not resolve,
 				// because value types in this schema have no nested Instance class.
@@ -517,7 +517,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2980)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRibPlateProfileProperties.Ifc2x3.Instance();
 			}
@@ -536,7 +536,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2983)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRightCircularCone.Ifc2x3.Instance();
 			}
@@ -555,7 +555,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2986)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRightCircularCylinder.Ifc2x3.Instance();
 			}
@@ -574,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1480)]
-			public virtual object a()
+			public object a()
 			{
 				// This is an enumeration factory. Its result is filled with a single value read
 				// from the file, not with a list of attributes.
@@ -595,7 +595,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2989)]
-			public virtual object a()
+			public object a()
 			{
 				return (object)new IfcRoof.Ifc2x3.Instance();
 			}
@@ -614,7 +614,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1483)]
-			public virtual object a()
+			public object a()
 			{
 				// This is an enumeration factory like the one above, and it is kept apart from the
 				// roof entity factory before it. The roof entity and its type enumeration are
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1486)]
-			public virtual object a()
+			public object a()
 			{
 				// Measure types are simple values and are created directly from the schema-version
 				// class. The number read from the file is stored into the object after creation,
@@ -658,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1489)]
-			public virtual object a()
+			public object a()
 			{
 				// This is the same measure pattern. Each call gives a separate object, so two
 				// attributes that hold equal values never share one instance, and changing one

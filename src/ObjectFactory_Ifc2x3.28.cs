@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// <summary>
 		/// Stateless creator, so a single shared instance can serve every lookup of this type name.
 		/// </summary>
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -117,7 +117,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -158,7 +158,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -300,7 +300,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -388,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the basic logical type. It sits beside the IFC types so the parser can
 		/// resolve basic values through the same factory.
 		/// </summary>
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// <summary>
 		/// Creator for the basic string type, looked up in the same way as the IFC types.
 		/// </summary>
-		[InnerClass(null, Modifiers.AccStatic)]
+		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// object each call, so a parsed instance never shares state with another. Callers receive
 		/// it as object and must cast it to the type they expect.
 		/// </summary>
-		[InnerClass(null, Modifiers.AccStatic | Modifiers.AccInterface | Modifiers.AccAbstract)]
+		[InnerClass(null, Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
 		[SourceFile("SourceFile")]
 		public interface c
 		{

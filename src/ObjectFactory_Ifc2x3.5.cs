@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
 		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed partial class IfcCenterLineProfileDefCreator : c
+		internal sealed partial class aS : c
 		{
 			// The parser fills in attributes after creation, so every call must return a new,
 			// empty object. A shared or cached instance would let two parsed records overwrite

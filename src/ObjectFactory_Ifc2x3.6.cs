@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
 		[SourceFile("SourceFile")]
-		internal sealed partial class cd : Object, c
+		internal sealed partial class cd : java.lang.Object, c
 		{
 			// The same empty constructor as every other creator, so cd is built the same way as
 			// the rest.

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
-using com.solnero.ifctoolbox.core;
 using com.solnero.step.core;
 using com.solnero.step.parser;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using j2cs;
 using java.io;
 using java.lang;
 using java.util;

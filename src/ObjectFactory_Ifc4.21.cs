@@ -38,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// asked for.
 			[LineNumberTable(1672)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Enumeration, measure and set types are built with their own Ifc4 constructor,
 				// while entity types go through Ifc4.Instance. Keep this split when adding a
@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3166)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Entity types are built through the nested Ifc4.Instance, so the object has the
 				// IFC4 form of the type and not the form of another schema that uses the same
@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1675)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3169)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Entity type, built through Ifc4.Instance. Every call gives an empty object that
 				// the caller fills in.
@@ -124,7 +124,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3172)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Entity type, built through Ifc4.Instance. Every call gives a separate empty
 				// object.
@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3175)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcPropertyEnumeratedValue.Ifc4.Instance();
 			}
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3178)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcPropertyEnumeration.Ifc4.Instance();
 			}
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3181)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcPropertyListValue.Ifc4.Instance();
 			}
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3184)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcPropertyReferenceValue.Ifc4.Instance();
 			}
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3187)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Entity type, built through Ifc4.Instance. Property sets from one file each get
 				// their own object.
@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1678)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// IfcPropertySetDefinitionSet is a set type, not an entity. It uses its own Ifc4
 				// constructor like the enumerations do, and has no Instance.
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3190)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcPropertySetTemplate.Ifc4.Instance();
 			}
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1681)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3193)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Entity type, built through Ifc4.Instance. Each single value read gets its own
 				// object.
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3196)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcPropertyTableValue.Ifc4.Instance();
 			}
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3199)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcProtectiveDevice.Ifc4.Instance();
 			}
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3202)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcProtectiveDeviceTrippingUnit.Ifc4.Instance();
 			}
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3205)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcProtectiveDeviceTrippingUnitType.Ifc4.Instance();
 			}
@@ -400,7 +400,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1684)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3208)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcProtectiveDeviceType.Ifc4.Instance();
 			}
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1687)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3211)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Entity type, built through Ifc4.Instance like the other entity creators.
 				return new IfcProxy.Ifc4.Instance();
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3214)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcPump.Ifc4.Instance();
 			}
@@ -500,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3217)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcPumpType.Ifc4.Instance();
 			}
@@ -519,7 +519,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1690)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3220)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// The quantity entities from here through IfcQuantityWeight each use the
 				// Ifc4.Instance pattern, one creator per type.
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3223)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcQuantityCount.Ifc4.Instance();
 			}
@@ -580,7 +580,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3226)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcQuantityLength.Ifc4.Instance();
 			}
@@ -599,7 +599,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3229)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcQuantityTime.Ifc4.Instance();
 			}
@@ -618,7 +618,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3232)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcQuantityVolume.Ifc4.Instance();
 			}
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(3235)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				return new IfcQuantityWeight.Ifc4.Instance();
 			}
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[LineNumberTable(1693)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public virtual object a()
+			public object a()
 			{
 				// IfcRadioActivityMeasure is a measure type, so it is built with its own Ifc4
 				// constructor and not through Instance.

@@ -1,7 +1,7 @@
 namespace com.solnero.ifctoolbox.ifc {
 	public partial class ObjectFactory_Ifc4 : java.util.HashMap, com.solnero.step.parser.ObjectFactoryInterface {
 		[IKVM.Attributes.SourceFile("SourceFile"), IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" }), IKVM.Attributes.InnerClass((string)null, (IKVM.Attributes.Modifiers)(8))]
-		internal sealed partial class mB : object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed partial class mB : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
 			// mB has no constructor in this file; it is a partial class, so construct it only
 			// through whatever the rest of the class declares.
 			[IKVM.Attributes.LineNumberTable(3394), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -6,6 +6,7 @@ using com.solnero.step.parser;
 using IKVM.Attributes;
 using java.lang;
 using java.util;
+using Object = java.lang.Object;
 
 namespace com.solnero.ifctoolbox.ifc{
 	public partial class ObjectFactory_Ifc4 : HashMap, ObjectFactoryInterface{

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashMap<Ljava/lang/String;Lcom/solnero/ifctoolbox/ifc/ObjectFactory_Ifc2x3$c;>;Lcom" +
 		"/solnero/step/parser/ObjectFactoryInterface;")]
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-	public class ObjectFactory_Ifc4 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
+	public partial class ObjectFactory_Ifc4 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
 	{
 		private const long serialVersionUID = 1L;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
