@@ -2,7 +2,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-	public interface IfcChangeActionEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcChangeActionEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, (global::IKVM.Attributes.Modifiers)9)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcChangeActionEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]

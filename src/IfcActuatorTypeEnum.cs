@@ -5,7 +5,7 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	public interface IfcActuatorTypeEnum : CloneableObject, RootInterface
+	public partial interface IfcActuatorTypeEnum : CloneableObject, RootInterface
 	{
 		new void setValue(object obj);
 		new java.lang.Enum getValue();

@@ -6,7 +6,7 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	public interface IfcAddressTypeEnum : CloneableObject, RootInterface
+	public partial interface IfcAddressTypeEnum : CloneableObject, RootInterface
 	{
 		new void setValue(object obj);
 		new java.lang.Enum getValue();

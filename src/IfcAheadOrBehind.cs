@@ -6,7 +6,7 @@ using java.lang;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	public interface IfcAheadOrBehind : CloneableObject, RootInterface
+	public partial interface IfcAheadOrBehind : CloneableObject, RootInterface
 	{
 		new void setValue(object obj);
 		new java.lang.Enum getValue();

@@ -2,10 +2,8 @@ using com.solnero.step.core;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-  public interface IfcAirTerminalBoxTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+  public partial interface IfcAirTerminalBoxTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
   {
-    java.lang.Enum getValue();
-
     /// <summary>
     /// Wraps one air terminal box type constant for the Ifc2x3 schema. The value is null when
     /// unset.

@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [Implements(new System.String[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcAlarmTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcAlarmTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		void  setValue(System.Object obj);
 		[Signature("()Ljava/lang/Enum<*>;")]

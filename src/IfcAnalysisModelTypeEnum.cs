@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
     [Implements(new System.String[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcAnalysisModelTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcAnalysisModelTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		void  setValue(System.Object obj);
 		// Only the Java-visible signature says Enum<?>; .NET callers get a raw java.lang.Enum and

@@ -6,11 +6,9 @@ namespace com.solnero.ifctoolbox.ifc
 {
     [Implements(new System.String[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcAnalysisTheoryTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcAnalysisTheoryTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		void  setValue(System.Object obj);
-		[Signature("()Ljava/lang/Enum<*>;")]
-		java.lang.Enum getValue();
 		// A value typed as string binds here; a string held in an Object variable goes to
 		// setValue(Object).
 		void  setValue(System.String str);

@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcArithmeticOperatorEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcArithmeticOperatorEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		// Returns the stored constant widened to java.lang.Enum, so callers can read it without
 		// knowing which schema version they hold.

@@ -10,11 +10,8 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [Implements(new System.String[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcArithmeticOperatorEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcArithmeticOperatorEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
-		void  setValue(System.Object obj);
-		[Signature("()Ljava/lang/Enum<*>;")]
-		java.lang.Enum getValue();
 		void  setValue(System.String str);
 	}
 }

@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
     [Implements(new System.String[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcAssemblyPlaceEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcAssemblyPlaceEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		void  setValue(System.Object obj);
 		// getValue returns the raw base Enum, so the concrete constant type is known only at run

@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
     [Implements(new System.String[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcBSplineCurveForm : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcBSplineCurveForm : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		void  setValue(System.Object obj);
 		[Signature("()Ljava/lang/Enum<*>;")]

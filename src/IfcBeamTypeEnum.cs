@@ -3,7 +3,7 @@ using com.solnero.step.core;
 namespace com.solnero.ifctoolbox.ifc
 {
 	/// <summary>Identifies the type of beam represented within the IfcBeamType, i.e. the shape configuration of the beam.</summary>
-	public interface IfcBeamTypeEnum : CloneableObject, RootInterface
+	public partial interface IfcBeamTypeEnum : CloneableObject, RootInterface
 	{
 		/// <see cref="setValue"/>
 		void setValue(object obj);

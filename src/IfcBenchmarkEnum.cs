@@ -3,7 +3,7 @@ using com.solnero.step.core;
 namespace com.solnero.ifctoolbox.ifc
 {
 	/// <summary>Enumeration defining the benchmarks used for the positioning operation. The EQUALTO benchmark should be used if the sequence number is to be used to position the next item when there is no offset.</summary>
-	public interface IfcBenchmarkEnum : CloneableObject, RootInterface
+	public partial interface IfcBenchmarkEnum : CloneableObject, RootInterface
 	{
 		/// <see cref="setValue"/>
 		void setValue(object obj);

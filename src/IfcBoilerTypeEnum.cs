@@ -3,7 +3,7 @@ using com.solnero.step.core;
 namespace com.solnero.ifctoolbox.ifc
 {
 	/// <summary>Identifies the type of boiler represented within the IfcBoilerType, or the specific type/configuration of boiler.</summary>
-	public interface IfcBoilerTypeEnum : CloneableObject, RootInterface
+	public partial interface IfcBoilerTypeEnum : CloneableObject, RootInterface
 	{
 		/// <see cref="setValue"/>
 		void setValue(object obj);

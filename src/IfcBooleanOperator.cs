@@ -3,7 +3,7 @@ using com.solnero.step.core;
 namespace com.solnero.ifctoolbox.ifc
 {
 	/// <summary>Identifies the type of boolean operator used.</summary>
-	public interface IfcBooleanOperator : CloneableObject, RootInterface
+	public partial interface IfcBooleanOperator : CloneableObject, RootInterface
 	{
 		/// <see cref="setValue"/>
 		void setValue(object obj);

@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		"com.solnero.step.core.RootInterface"
 	})]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcBuildingElementPartTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface {
+	public partial interface IfcBuildingElementPartTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface {
 		// Accepts either a Java enum constant or its name through the string overload.
 		void setValue(object obj);
 		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]

@@ -12,7 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	public interface IfcCableCarrierFittingTypeEnum : global::com.solnero.step.core.CloneableObject
+	public partial interface IfcCableCarrierFittingTypeEnum : global::com.solnero.step.core.CloneableObject
 	{
 		// The result is typed as java.lang.Enum so one signature serves both schema versions. Each
 		// class also has a typed getValue that returns its own constant type.

@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		"com.solnero.step.core.RootInterface"
 	})]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcChangeActionEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface {
+	public partial interface IfcChangeActionEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface {
 		void setValue(object obj);
 		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
 		global::java.lang.Enum getValue();

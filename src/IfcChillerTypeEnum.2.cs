@@ -28,7 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFile("SourceFile")]
-	public interface IfcChillerTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcChillerTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		// Returns the stored constant, or null when nothing has been set yet.
 		java.lang.Enum getValue();

@@ -24,7 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFile("SourceFile")]
-	public interface IfcChimneyTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcChimneyTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		// Chimney type value, declared only for the Ifc4 schema. getValue returns null until a
 		// value is set.

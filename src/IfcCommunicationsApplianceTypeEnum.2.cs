@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.CloneableObject", 
         "com.solnero.step.core.RootInterface"})]
     [SourceFile("SourceFile")]
-    public interface IfcCommunicationsApplianceTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+    public partial interface IfcCommunicationsApplianceTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
     {
         // This returns the held constant through the common base enum type, so generic code can
         // read it without knowing the concrete enum.

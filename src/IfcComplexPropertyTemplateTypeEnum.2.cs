@@ -13,10 +13,8 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.CloneableObject", 
         "com.solnero.step.core.RootInterface"})]
     [SourceFile("SourceFile")]
-    public interface IfcComplexPropertyTemplateTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+    public partial interface IfcComplexPropertyTemplateTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
     {
-        Enum getValue();
-
         [InnerClass(null, Modifiers.Public | Modifiers.Static)]
         [Implements(new string[] {
             "com.solnero.ifctoolbox.ifc.IfcComplexPropertyTemplateTypeEnum", 

@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.CloneableObject",
         "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcCompressorTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+    public partial interface IfcCompressorTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
         // Takes the value as an object. Use the string overload when the value comes as text from
         // a parsed file.

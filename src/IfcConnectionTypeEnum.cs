@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.CloneableObject",
         "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcConnectionTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+    public partial interface IfcConnectionTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
         void setValue(object obj);
         // Callers cast this to the concrete enum type. The generic wildcard is lost on the .NET

@@ -18,10 +18,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcConstraintEnum : CloneableObject
+	public partial interface IfcConstraintEnum : CloneableObject
 	{
-		Enum getValue();
-
 		// Constraint-strength value for the IFC2x3 schema. A new instance holds no value until one
 		// is set.
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcConstraintEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]

@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.CloneableObject",
         "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcConstructionProductResourceTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+    public partial interface IfcConstructionProductResourceTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
         void setValue(object obj);
         // Cast the result to the concrete enum type, since only a wildcard enum is declared.

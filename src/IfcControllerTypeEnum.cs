@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc {
     /// Enum holder; the value can be set from an object or a string and is read back as a Java
     /// enum.
     /// </summary>
-    public interface IfcControllerTypeEnum:CloneableObject, RootInterface {
+    public partial interface IfcControllerTypeEnum:CloneableObject, RootInterface {
         void setValue(object obj);
         java.lang.Enum getValue();
         void setValue(string str);

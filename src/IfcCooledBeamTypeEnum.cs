@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc {
     /// <summary>
     /// Enum holder with object and string setters and a Java enum getter.
     /// </summary>
-    public interface IfcCooledBeamTypeEnum:CloneableObject, RootInterface {
+    public partial interface IfcCooledBeamTypeEnum:CloneableObject, RootInterface {
         void setValue(object obj);
         java.lang.Enum getValue();
         void setValue(string str);

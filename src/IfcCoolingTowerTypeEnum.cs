@@ -5,7 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcCoolingTowerTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcCoolingTowerTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		void setValue(Object obj);
 

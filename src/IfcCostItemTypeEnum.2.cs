@@ -1,9 +1,7 @@
 namespace com.solnero.ifctoolbox.ifc
 {
-	public interface IfcCostItemTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcCostItemTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
-		java.lang.Enum getValue();
-
 		public class Ifc4 : com.solnero.step.core.ENUM, IfcCostItemTypeEnum, com.solnero.step.core.TypeInterface
 		{
 			public sealed class IfcCostItemTypeEnum_internal : java.lang.Enum

@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc {
     /// <summary>
     /// Enum holder; set from object or string, read as a Java enum.
     /// </summary>
-    public interface IfcCrewResourceTypeEnum:CloneableObject, RootInterface {
+    public partial interface IfcCrewResourceTypeEnum:CloneableObject, RootInterface {
         void setValue(object obj);
         java.lang.Enum getValue();
         void setValue(string str);

@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
-	public interface IfcDistributionChamberElementTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcDistributionChamberElementTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		// Returns the constant as java.lang.Enum. It can be null when no value has been set.
 		global::java.lang.Enum getValue();

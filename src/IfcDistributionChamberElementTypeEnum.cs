@@ -6,9 +6,7 @@ namespace com.solnero.ifctoolbox.ifc {
     /// <summary>
     /// Enum holder; set from object or string, read as a Java enum.
     /// </summary>
-    public interface IfcDistributionChamberElementTypeEnum:CloneableObject, RootInterface {
-        void setValue(object obj);
-        java.lang.Enum getValue();
+    public partial interface IfcDistributionChamberElementTypeEnum:CloneableObject, RootInterface {
         void setValue(string str);
     }
 }

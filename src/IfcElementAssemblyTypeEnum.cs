@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// or from a string.
     /// </summary>
     [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" }), SourceFile("SourceFile")]
-    public interface IfcElementAssemblyTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+    public partial interface IfcElementAssemblyTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
     {
         void setValue(object obj);
         // The "*" wildcard means any enum type may come back, so callers must check which one

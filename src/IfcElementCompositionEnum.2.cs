@@ -10,9 +10,7 @@ namespace com.solnero.ifctoolbox.ifc {
 /// Common view over both schema variants. getValue is typed as java.lang.Enum, so callers that need
 /// a specific constant must cast to the nested enum of the matching variant.
 /// </summary>
-public interface IfcElementCompositionEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface {
-  java.lang.Enum getValue();
-  void setValue(object obj);
+public partial interface IfcElementCompositionEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface {
 
   public class Ifc2x3 : ENUM, IfcElementCompositionEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface {
     protected IfcElementCompositionEnum_internal value;

@@ -12,7 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[SourceFile("SourceFile")]
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	public interface IfcEvaporativeCoolerTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+	public partial interface IfcEvaporativeCoolerTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
 		// Returns the current code, or null when none has been set.
 		Enum getValue();

@@ -6,12 +6,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 
 	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"}), SourceFile("SourceFile")]
-	public interface IfcEvaporativeCoolerTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcEvaporativeCoolerTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 
 		void setValue(object obj);
-		[Signature("()Ljava/lang/Enum<*>;")]
-		global::java.lang.Enum getValue();
 		// Chosen only for arguments statically typed string; a string held in object goes to
 		// setValue(object).
 		void setValue(string str);

@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Lists the Java interface names this type implements, as seen from the Java side.
 	/// </summary>
 	[Implements(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"}), SourceFile("SourceFile")]
-	public interface IfcFanTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcFanTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 
 		void setValue(object obj);

@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcFilterTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+	public partial interface IfcFilterTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
 		// Accepts any object, so a mismatched value is only caught by the implementation at run
 		// time.

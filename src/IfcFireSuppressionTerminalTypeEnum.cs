@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcFireSuppressionTerminalTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+	public partial interface IfcFireSuppressionTerminalTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
 		// Untyped setter; no compile-time check that the object is a matching constant.
 		void setValue(object obj);

@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	[SourceFile("SourceFile")]
-	public interface IfcFlowInstrumentTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
+	public partial interface IfcFlowInstrumentTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
 		// Untyped setter; a mismatched object is rejected, if at all, by the implementation at run
 		// time.

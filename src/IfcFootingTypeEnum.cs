@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 	/// base list below.
 	/// </summary>
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" }), SourceFile("SourceFile")]
-	public interface IfcFootingTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcFootingTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		// A string-typed argument binds to setValue(string) at compile time, not to this object
 		// overload.

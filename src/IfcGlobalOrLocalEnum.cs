@@ -6,12 +6,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// Wrapper for one enumerated model value; each nested class binds it to one schema version,
 	/// and the two never share a value type.
 	/// </summary>
-	public interface IfcGlobalOrLocalEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
+	public partial interface IfcGlobalOrLocalEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
 	{
-		java.lang.Enum getValue();
-
-		void setValue(object obj);
-
 		/// <summary>
 		/// The schema-version form holds one value of its own nested enum; a value from the other
 		/// version's enum will not cast here.

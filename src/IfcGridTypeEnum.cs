@@ -5,12 +5,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// <summary>
 	/// Grid layout kind; only an Ifc4 form is defined for it.
 	/// </summary>
-	public interface IfcGridTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
+	public partial interface IfcGridTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface
 	{
-		java.lang.Enum getValue();
-
-		void setValue(object obj);
-
 		public class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcGridTypeEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
 			protected com.solnero.ifctoolbox.ifc.IfcGridTypeEnum.Ifc4.IfcGridTypeEnum_internal value;

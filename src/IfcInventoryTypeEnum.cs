@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[SourceFile("SourceFile")]
 	[ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
-	public interface IfcInventoryTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcInventoryTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		[SourceFile("SourceFile")]
 		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcInventoryTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]

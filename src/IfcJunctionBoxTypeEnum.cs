@@ -12,7 +12,7 @@ namespace com.solnero.ifctoolbox.ifc {
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcJunctionBoxTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+    public partial interface IfcJunctionBoxTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
         // Returns the stored constant as a general enum, so callers can read it without knowing
         // which schema version made it.

@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc {
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcKnotType : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+    public partial interface IfcKnotType : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
         // Returns the stored constant as a general enum, whatever the schema version.
         global::java.lang.Enum getValue();

@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [SourceFile("SourceFile")]
-    public interface IfcLampTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+    public partial interface IfcLampTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
     {
         [ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcLampTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         [InnerClass(null, Modifiers.Public | Modifiers.Static)]

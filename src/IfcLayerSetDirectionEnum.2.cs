@@ -22,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.RootInterface"
 	})]
 	[SourceFile("SourceFile")]
-	public interface IfcLayerSetDirectionEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
+	public partial interface IfcLayerSetDirectionEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
 		// Gives the value as a plain java.lang.Enum, so callers can read it without knowing the
 		// version.

@@ -12,11 +12,9 @@ namespace com.solnero.ifctoolbox.ifc
 	using Throws = IKVM.Attributes.ThrowsAttribute;
 
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" }), SourceFile("SourceFile")]
-	public interface IfcLayerSetDirectionEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
+	public partial interface IfcLayerSetDirectionEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
-		[Signature("()Ljava/lang/Enum<*>;")]
-		java.lang.Enum getValue();
 		void setValue(string str);
 	}
 }

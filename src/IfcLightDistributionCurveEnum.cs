@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
     [Implements("com.solnero.step.core.CloneableObject,com.solnero.step.core.RootInterface")]
     [SourceFile("SourceFile")]
-    public interface IfcLightDistributionCurveEnum : CloneableObject, Cloneable.__Interface, RootInterface
+    public partial interface IfcLightDistributionCurveEnum : CloneableObject, Cloneable.__Interface, RootInterface
     {
         [InnerClass((string)null, Modifiers.Static | Modifiers.Public)]
         [Implements(

@@ -8,10 +8,8 @@ namespace com.solnero.ifctoolbox.ifc
 	/// A logical operator value for one of two schema versions, with one nested implementation per
 	/// schema.
 	/// </summary>
-	public interface IfcLogicalOperatorEnum : CloneableObject, RootInterface
+	public partial interface IfcLogicalOperatorEnum : CloneableObject, RootInterface
 	{
-		java.lang.Enum getValue();
-
 		public class Ifc2x3 : ENUM, IfcLogicalOperatorEnum, TypeInterface
 		{
 			/// <summary>

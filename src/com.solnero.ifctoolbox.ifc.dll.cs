@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"})]
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-	public interface IfcWorkControlTypeEnum : global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcWorkControlTypeEnum : global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		// Takes an already typed enum constant; the string overload below resolves one from its
 		// name instead.
@@ -22,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"})]
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-	public interface IfcWorkPlanTypeEnum : global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcWorkPlanTypeEnum : global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		// Same contract as IfcWorkControlTypeEnum: set from an enum constant, or from its name
 		// through the string overload.
@@ -39,7 +39,7 @@ namespace com.solnero.ifctoolbox.ifc
 		"com.solnero.step.core.CloneableObject",
 		"com.solnero.step.core.RootInterface"})]
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-	public interface IfcWorkScheduleTypeEnum : global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+	public partial interface IfcWorkScheduleTypeEnum : global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
 		void setValue(object obj);
 		[global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]

@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcFurnitureTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcFurnitureTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         // Two overloads set the value: one takes an object and the other takes a string form. The
         // accepted inputs and the handling of invalid ones are up to the implementation.
@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcGasTerminalTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcGasTerminalTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcGeographicElementTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcGeographicElementTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcGlobalOrLocalEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcGlobalOrLocalEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcGridTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcGridTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcHeatExchangerTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcHeatExchangerTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcHumidifierTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcHumidifierTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcInventoryTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcInventoryTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -318,11 +318,9 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcJunctionBoxTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcJunctionBoxTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
-        [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
-        global::java.lang.Enum getValue();
         void setValue(string str);
     }
     /// <summary>
@@ -331,7 +329,17 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcKnotType : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcKnotType : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    {
+        void setValue(object obj);
+        void setValue(string str);
+    }
+    /// <summary>
+    /// Enumeration wrapper that follows the shared setValue and getValue contract.
+    /// </summary>
+    [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
+    [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
+    public partial interface IfcLaborResourceTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -343,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcLaborResourceTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcLightDistributionCurveEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -355,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcLightDistributionCurveEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcLightEmissionSourceEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -367,19 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcLightEmissionSourceEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
-    {
-        void setValue(object obj);
-        [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
-        global::java.lang.Enum getValue();
-        void setValue(string str);
-    }
-    /// <summary>
-    /// Enumeration wrapper that follows the shared setValue and getValue contract.
-    /// </summary>
-    [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
-    [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcLightFixtureTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcLightFixtureTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
@@ -450,7 +446,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcLoadGroupTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
+    public partial interface IfcLoadGroupTypeEnum : com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, global::java.lang.Cloneable.__Interface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]

@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
             "com.solnero.step.core.CloneableObject",
             "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcCondenserTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+    public partial interface IfcCondenserTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
     {
         void setValue(object obj);
 
@@ -26,7 +26,7 @@ namespace com.solnero.ifctoolbox.ifc
             "com.solnero.step.core.CloneableObject",
             "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcConstraintEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+    public partial interface IfcConstraintEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
     {
         void setValue(object obj);
 

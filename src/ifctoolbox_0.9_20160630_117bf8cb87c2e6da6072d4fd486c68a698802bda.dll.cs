@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcFlowDirectionEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+    public partial interface IfcFlowDirectionEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
     {
         void setValue(object obj);
         // Java callers see the generic Enum<?> recorded by this attribute, while C# callers get a
@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
     }
     [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
     [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcFlowMeterTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
+    public partial interface IfcFlowMeterTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
     {
         void setValue(object obj);
         [global::IKVM.Attributes.SignatureAttribute("()Ljava/lang/Enum<*>;")]
