@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using com.solnero.ifctoolbox.ifc;
 using com.solnero.step.parser;
 using ikvm.@internal;
-using ikvm.lang;
 using ikvm.runtime;
 using IKVM.Attributes;
 using java.lang;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Security;
 
-using global::ikvm.lang;
 using global::ikvm.@internal;
 
 namespace com.solnero.ifctoolbox.ifc

@@ -554,6 +554,31 @@ namespace com.solnero.ifctoolbox.ifcmodel
         }
 
         /// <summary>
+        /// Collects the classes whose cached sets an instance of the given class belongs in: every
+        /// class with a set in the type cache that the given class is assignable to, that is its
+        /// superclasses and interfaces (IfcRoot for an IfcWall, for example).
+        /// </summary>
+        /// <param name="c">The class of the entity instance that was added or removed.</param>
+        /// <param name="hs">The set the classes are added to.</param>
+        private void allowedStepEntities(Class c, HashSet hs)
+        {
+            HashMap hashMap;
+            if (_typeCache == null || (hashMap = (HashMap)_typeCache.get()) == null)
+            {
+                return;
+            }
+            Iterator iterator = hashMap.keySet().iterator();
+            while (iterator.hasNext())
+            {
+                Class @class = (Class)iterator.next();
+                if (@class.isAssignableFrom(c))
+                {
+                    hs.add(@class);
+                }
+            }
+        }
+
+        /// <summary>
         /// Upates if all listeners about finished activities in the parser/model creation.
         /// Also retrieves releavant informaton from the parser for other end points.
         /// </summary>
@@ -1585,7 +1610,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
         {
             // The same schema check runs first.
             checkAndSetMinimumRequirements();
-            new StepWriter(numberedEntityInstances, file_description, file_name, file_schema).writeZipFile(url);
+            new StepWriter(numberedEntityInstances, file_description, file_name, file_schema).writeStepfile(url);
         }
 
 

@@ -3,7 +3,6 @@ using com.solnero.step.header;
 using com.solnero.step.parser;
 using java.lang;
 using java.util;
-using java.util.regex;
 
 namespace com.solnero.ifctoolbox.ifcmodel
 {

@@ -163,12 +163,13 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // is written out itself.
             SET set;
             (set = new SET()).add(value8);
-            // The SI units are not added to the object list separately; they are reached only
-            // through the unit assignment.
+            // The SI units go into the object list as well, so each is written as an entity of
+            // its own that the unit assignment references.
             SET set2;
             (set2 = new SET()).add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.jni), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.hlz)));
             set2.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.jno), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.hme)));
             set2.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.jnu), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.hmf)));
+            arrayList.addAll(set2);
             IfcUnitAssignment.Ifc2x3.Instance value9 = new IfcUnitAssignment.Ifc2x3.Instance(set2);
             arrayList.add(value9);
             // Each rooted object gets a fresh global id from the model.
