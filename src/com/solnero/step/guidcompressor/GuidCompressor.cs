@@ -45,7 +45,7 @@ namespace com.solnero.step.guidcompressor
 					throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder().append("not a GUID: ").append(guid).toString());
 				}
 				high = (high << 4) | (low >> 60);
-				low = (low << 4) | (ulong)digit;
+				low = (low << 4) | (uint)digit;
 			}
 			char[] result = new char[22];
 			for (int i = 21; i >= 0; i--)
@@ -79,7 +79,7 @@ namespace com.solnero.step.guidcompressor
 					throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder().append("not a compressed GUID: ").append(compressedGuid).toString());
 				}
 				high = (high << 6) | (low >> 58);
-				low = (low << 6) | (ulong)value;
+				low = (low << 6) | (uint)value;
 			}
 			string hex = high.ToString("x16") + low.ToString("x16");
 			return new global::java.lang.StringBuilder().append(hex.Substring(0, 8)).append("-").append(hex.Substring(8, 4)).append("-").append(hex.Substring(12, 4)).append("-").append(hex.Substring(16, 4)).append("-").append(hex.Substring(20, 12)).toString();

@@ -1,0 +1,89 @@
+// Stand-in for javax.swing.JTree (Java class library), drawn as a Windows Forms TreeView; node labels are the nodes' toString.
+namespace javax.swing
+{
+	public class JTree : JComponent
+	{
+		private tree.TreeModel model;
+
+		private readonly System.Collections.Generic.List<@event.TreeSelectionListener> selectionListeners = new System.Collections.Generic.List<@event.TreeSelectionListener>();
+
+		public JTree()
+			: base(new System.Windows.Forms.TreeView())
+		{
+			((System.Windows.Forms.TreeView)control).AfterSelect += (sender, e) =>
+			{
+				@event.TreeSelectionEvent tse = new @event.TreeSelectionEvent(this);
+				foreach (@event.TreeSelectionListener listener in selectionListeners.ToArray())
+				{
+					listener.valueChanged(tse);
+				}
+			};
+		}
+
+		public JTree(tree.TreeModel model)
+			: this()
+		{
+			setModel(model);
+		}
+
+		public virtual tree.TreeModel getModel()
+		{
+			return model;
+		}
+
+		/// <summary>Shows the model's nodes, the root and the first level expanded.</summary>
+		public virtual void setModel(tree.TreeModel model)
+		{
+			this.model = model;
+			onUiThread(() =>
+			{
+				System.Windows.Forms.TreeView view = (System.Windows.Forms.TreeView)control;
+				view.BeginUpdate();
+				view.Nodes.Clear();
+				if (model != null && model.getRoot() is tree.TreeNode root)
+				{
+					System.Windows.Forms.TreeNode rootNode = toViewNode(root);
+					view.Nodes.Add(rootNode);
+					rootNode.Expand();
+				}
+				view.EndUpdate();
+			});
+		}
+
+		private static System.Windows.Forms.TreeNode toViewNode(tree.TreeNode node)
+		{
+			System.Windows.Forms.TreeNode viewNode = new System.Windows.Forms.TreeNode(node.ToString() ?? "") { Tag = node };
+			for (int i = 0; i < node.getChildCount(); i++)
+			{
+				viewNode.Nodes.Add(toViewNode(node.getChildAt(i)));
+			}
+			return viewNode;
+		}
+
+		public virtual object getLastSelectedPathComponent()
+		{
+			System.Windows.Forms.TreeNode selected = ((System.Windows.Forms.TreeView)control).SelectedNode;
+			return selected == null ? null : selected.Tag;
+		}
+
+		public virtual void addTreeSelectionListener(@event.TreeSelectionListener tsl)
+		{
+			selectionListeners.Add(tsl);
+		}
+
+		public override void repaint()
+		{
+			// Labels are taken from the nodes again, since a user object may have been renamed.
+			onUiThread(() => relabel(((System.Windows.Forms.TreeView)control).Nodes));
+		}
+
+		private static void relabel(System.Windows.Forms.TreeNodeCollection nodes)
+		{
+			foreach (System.Windows.Forms.TreeNode viewNode in nodes)
+			{
+				viewNode.Text = viewNode.Tag.ToString() ?? "";
+				relabel(viewNode.Nodes);
+			}
+		}
+	}
+}

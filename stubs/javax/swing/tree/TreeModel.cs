@@ -1,0 +1,8 @@
+// Stand-in for javax.swing.tree.TreeModel (Java class library).
+namespace javax.swing.tree
+{
+	public interface TreeModel
+	{
+		object getRoot();
+	}
+}
