@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Slots 0 to 8 follow the same order as getStepLine and the public constructor.
 				/// Fields are set directly, so reading a file fires no change events.
 				/// </summary>
-				internal sealed override void loadParameters(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.Material = (global::com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc4)parameters.get(0);
 					this.LayerThickness = (global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4)parameters.get(1);
@@ -301,10 +301,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// There are four inverse names, matched exactly and case-sensitively. Any other
-				/// name throws a RuntimeException, whereas isInverseAttribute returns false, so
+				/// name throws a RuntimeException, whereas hasInverse returns false, so
 				/// callers should check with that method first.
 				/// </summary>
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "AssociatedTo"))
 					{
@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(text);
 				}
 
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "AssociatedTo"))
 					{
@@ -348,12 +348,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override ArrayList getCloneableObjects()
+				internal sealed override ArrayList getList()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void setCloneableObjects(ArrayList objects)
+				internal sealed override void setList(ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Like getOffsetValues, this hands out a copy, so the back-reference set can only
-				/// be changed through setInverseAttribute.
+				/// be changed through setInverseValue.
 				/// </summary>
 				public virtual SET getAssociatedTo_Inverse()
 				{
@@ -487,7 +487,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Every reference is dropped so that a removed entity keeps no material, inverses
 				/// or listeners alive. Afterwards getStepLine writes only "$" values.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneableObjects = null;
@@ -514,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// IFCMATERIALLAYERWITHOFFSETS($,$,$,$,$,$,$,$,$);".
 					string str = new StringBuilder().append("#").append(this.stepLineNumber).append("= ").toString() + "IFCMATERIALLAYERWITHOFFSETS(";
 					// Attributes are written in schema order, and a null one is written as "$".
-					// This order must match loadParameters and getParameterClasses, or a file
+					// This order must match setParameterList and getAttributeTypes, or a file
 					// written here will read back with its values shifted.
 					if (this.Material != null)
 					{
@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// names, or an IfcMaterialLayerSet.Ifc4 for ToMaterialLayerSet. Otherwise the cast
 				/// throws. An unknown name throws a RuntimeException.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "AssociatedTo"))
 					{
@@ -641,17 +641,17 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Index i here describes slot i in loadParameters. The first slot names the
+				/// Index i here describes slot i in setParameterList. The first slot names the
 				/// concrete IfcMaterial.Ifc4.Instance class, while the others name interfaces.
 				/// </summary>
-				internal sealed override Class[] getParameterClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[] { ClassLiteral<IfcMaterial.Ifc4.Instance>.Value, ClassLiteral<IfcNonNegativeLengthMeasure.Ifc4>.Value, ClassLiteral<IfcLogical.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcNormalisedRatioMeasure.Ifc4>.Value, ClassLiteral<IfcLayerSetDirectionEnum.Ifc4>.Value, ClassLiteral<LIST>.Value };
 				}
 
-				internal sealed override string[] getParameterTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
-					// These type names are the schema names that go with getParameterClasses, in
+					// These type names are the schema names that go with getAttributeTypes, in
 					// the same order.
 					return new string[] { "IfcMaterial", "IfcNonNegativeLengthMeasure", "IfcLogical", "IfcLabel", "IfcText", "IfcLabel", "IfcNormalisedRatioMeasure", "IfcLayerSetDirectionEnum", "LIST<IfcLengthMeasure>" };
 				}

@@ -177,11 +177,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Indexes 0 to 3 must follow the order given by getAttributeTypeNames. Fields are
+				/// Indexes 0 to 3 must follow the order given by getParameterTypes. Fields are
 				/// assigned directly, so Properties is not type-checked and no listener is
 				/// notified.
 				/// </summary>
-				internal sealed override void setAttributes(global::java.util.ArrayList attributes)
+				internal sealed override void setParameterList(global::java.util.ArrayList attributes)
 				{
 					Name = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)attributes.get(0);
 					Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)attributes.get(1);
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every held reference, including listeners. It leaves the material's
 				/// HasProperties inverse untouched.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneReferences = null;
@@ -207,10 +207,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// HasExternalReferences is the only inverse this type accepts, and any other name
-				/// throws. Callers should ask hasInverseAttribute first, as addToMaterialInverse
+				/// throws. Callers should ask hasInverse first, as addToMaterialInverse
 				/// does for the material.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("HasExternalReferences"))
 					{
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("HasExternalReferences"))
 					{
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("HasExternalReferences"))
 					{
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4]
 					{
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Entries are index-aligned with getAttributeTypeNames. The material slot is the
+				/// Entries are index-aligned with getParameterTypes. The material slot is the
 				/// general IfcMaterialDefinition interface, while the field holds the Ifc4 type.
 				/// </summary>
 				internal sealed override global::java.lang.Class[] getAttributeTypes()
@@ -324,12 +324,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getCloneReferences()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return cloneReferences;
 				}
 
-				internal sealed override void setCloneReferences(global::java.util.ArrayList references)
+				internal sealed override void setList(global::java.util.ArrayList references)
 				{
 					cloneReferences = references;
 				}

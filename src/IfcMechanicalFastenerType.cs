@@ -313,11 +313,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Fills the attributes by position while a file is read. Index 0 to 8 must match
-                /// getTypes, getTypeObjects and the parameter order in getStepLine. No change event
+                /// getParameterTypes, getAttributeTypes and the parameter order in getStepLine. No change event
                 /// is fired. Afterwards the DefinesType back-links of the property sets are
                 /// rebuilt.
                 /// </summary>
-                internal sealed override void setAttributeList(List<CloneableObject> l)
+                internal sealed override void setParameterList(List<CloneableObject> l)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3)l[0];
                     OwnerHistory = (IfcOwnerHistory.Ifc2x3)l[1];
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops listeners, inverse attributes and all links held by this object. Property
                 /// sets that point back here through DefinesType are left untouched.
                 /// </summary>
-                internal sealed override void clearAllAttributes()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     inverseAttributes = null;
@@ -357,9 +357,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Accepts only the five inverse names listed here. Any other name throws a runtime
-                /// exception, so callers should check hasInverseAttribute first.
+                /// exception, so callers should check hasInverse first.
                 /// </summary>
-                internal sealed override void setInverseAttribute(String parName, Object o)
+                internal sealed override void setInverseValue(String parName, Object o)
                 {
                     if (parName.Equals("HasAssignments"))
                     {
@@ -389,7 +389,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the stored set itself, not a copy, so callers can add to it in place. An
                 /// unknown name throws.
                 /// </summary>
-                internal sealed override Object getInverseAttribute(String parName)
+                internal sealed override Object getInverseValue(String parName)
                 {
                     if (parName.Equals("HasAssignments"))
                     {
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns false for unknown names instead of throwing. This makes it the guard for
                 /// the two methods above.
                 /// </summary>
-                internal sealed override bool hasInverseAttribute(String parName)
+                internal sealed override bool hasInverse(String parName)
                 {
                     if (parName.Equals("HasAssignments"))
                     {
@@ -447,11 +447,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Gives the schema type names in the same order as the attribute list and the STEP
                 /// parameters.
                 /// </summary>
-                internal sealed override String[] getTypes()
+                internal sealed override String[] getParameterTypes()
                 {
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel" };
                 }
-                internal sealed override Type[] getTypeObjects()
+                internal sealed override Type[] getAttributeTypes()
                 {
                     return new Type[] { typeof(IfcGloballyUniqueId.Ifc2x3), typeof(IfcOwnerHistory.Ifc2x3.Instance), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(SET<IfcPropertySetDefinition>), typeof(LIST<IfcRepresentationMap>), typeof(IfcLabel.Ifc2x3), typeof(IfcLabel.Ifc2x3) };
                 }
@@ -1239,11 +1239,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Fills the attributes by position while a file is read. Index 0 to 11 follow the
-                /// order of getTypes and of the parameters in getStepLine. Reordering any of the
+                /// order of getParameterTypes and of the parameters in getStepLine. Reordering any of the
                 /// three breaks reading or writing. No listeners are notified here. Afterwards this
                 /// object is added to the DefinesType back-link of each property set in the list.
                 /// </summary>
-                internal sealed override void setAttributeList(List<CloneableObject> l)
+                internal sealed override void setParameterList(List<CloneableObject> l)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)l[0];
                     OwnerHistory = (IfcOwnerHistory.Ifc4)l[1];
@@ -1264,7 +1264,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Drops listeners, inverse attributes and all links held by this object. Property
                 /// sets that point back here through DefinesType are left untouched.
                 /// </summary>
-                internal sealed override void clearAllAttributes()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     inverseAttributes = null;
@@ -1293,9 +1293,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Accepts only the nine inverse names listed here. Any other name throws a runtime
-                /// exception, so callers should check hasInverseAttribute first.
+                /// exception, so callers should check hasInverse first.
                 /// </summary>
-                internal sealed override void setInverseAttribute(String parName, Object o)
+                internal sealed override void setInverseValue(String parName, Object o)
                 {
                     if (parName.Equals("HasAssignments"))
                     {
@@ -1341,7 +1341,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the stored set itself, not a copy, so callers can add to it in place. An
                 /// unknown name throws.
                 /// </summary>
-                internal sealed override Object getInverseAttribute(String parName)
+                internal sealed override Object getInverseValue(String parName)
                 {
                     if (parName.Equals("HasAssignments"))
                     {
@@ -1387,7 +1387,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns false for unknown names instead of throwing. This makes it the guard for
                 /// the two methods above.
                 /// </summary>
-                internal sealed override bool hasInverseAttribute(String parName)
+                internal sealed override bool hasInverse(String parName)
                 {
                     if (parName.Equals("HasAssignments"))
                     {
@@ -1431,11 +1431,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Gives the schema type names in the same order as the attribute list and the STEP
                 /// parameters.
                 /// </summary>
-                internal sealed override String[] getTypes()
+                internal sealed override String[] getParameterTypes()
                 {
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcMechanicalFastenerTypeEnum", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
                 }
-                internal sealed override Type[] getTypeObjects()
+                internal sealed override Type[] getAttributeTypes()
                 {
                     return new Type[] { typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(IfcIdentifier.Ifc4), typeof(SET<IfcPropertySetDefinition>), typeof(LIST<IfcRepresentationMap>), typeof(IfcLabel.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcMechanicalFastenerTypeEnum.Ifc4), typeof(IfcPositiveLengthMeasure.Ifc4), typeof(IfcPositiveLengthMeasure.Ifc4) };
                 }

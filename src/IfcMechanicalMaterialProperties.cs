@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcMechanicalMaterialProperties.Ifc2x3, IfcMaterialProperties.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcMaterialProperties, IfcMechanicalMaterialProperties
 			{
-				// Holds the raw attributes as set through setAttributeList; clone and the copy
+				// Holds the raw attributes as set through setList; clone and the copy
 				// constructor never copy it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList attributeList;
@@ -252,10 +252,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 155, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void initAttributes(ArrayList attributes)
+				internal sealed override void setParameterList(ArrayList attributes)
 				{
-					// Indices 0 to 5 must keep the order used by getAttributeTypeNames,
-					// getAttributeClasses and getStepLine: material, viscosity, Young, shear,
+					// Indices 0 to 5 must keep the order used by getParameterTypes,
+					// getAttributeTypes and getStepLine: material, viscosity, Young, shear,
 					// Poisson, thermal. Fewer than six entries throws IndexOutOfBoundsException,
 					// and a wrongly typed entry throws ClassCastException. No change event is
 					// fired here.
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ThermalExpansionCoefficient = (IfcThermalExpansionCoefficientMeasure.Ifc2x3)attributes.get(5);
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					// Drops the listeners and every reference so the object no longer holds on to
 					// the rest of the model.
@@ -283,30 +283,30 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(298)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This entity declares no inverse attributes, so any name is rejected. Callers
-					// should ask isInverseAttribute first.
+					// should ask hasInverse first.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(306)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Always false, which matches the two methods above that throw for every name.
 					return false;
 				}
 
 				[LineNumberTable(326)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Positions 2 and 3 both name the same type, Young's modulus first and shear
 					// second. Two entries can only be told apart by their index.
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(334)]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					// The first entry is the concrete material class, while the others are the
 					// measure interfaces. Order and length must match the type-name array.
@@ -419,13 +419,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getAttributeList()
+				internal sealed override ArrayList getList()
 				{
 					return attributeList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributeList(ArrayList list)
+				internal sealed override void setList(ArrayList list)
 				{
 					attributeList = list;
 				}

@@ -165,11 +165,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Attributes arrive by position in schema order: curve, distance, flag, direction.
-				/// That order matches getStepLine and getAttributeTypeNames. Reordering any one of
+				/// That order matches getStepLine and getParameterTypes. Reordering any one of
 				/// the three breaks reading or writing. The list needs at least four entries, or
 				/// get throws.
 				/// </summary>
-				internal sealed override void setAttributes(java.util.ArrayList attributes)
+				internal sealed override void setParameterList(java.util.ArrayList attributes)
 				{
 					this.BasisCurve = (global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc2x3)attributes.get(0);
 					this.Distance = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)attributes.get(1);
@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference, including listeners and inverse sets, so the object is
 				/// unusable after this call.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneObjects = null;
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// rather than being ignored, so a spelling that differs from the schema fails
 				/// loudly.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignments"))
 					{
@@ -228,12 +228,12 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return name.Equals("LayerAssignments") || name.Equals("StyledByItem");
 				}
 
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -319,12 +319,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getCloneObjects()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return this.cloneObjects;
 				}
 
-				internal sealed override void setCloneObjects(java.util.ArrayList objects)
+				internal sealed override void setList(java.util.ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}
@@ -578,7 +578,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Positional order must match getStepLine and the type lists. Four entries are
 				/// required.
 				/// </summary>
-				internal sealed override void setAttributes(java.util.ArrayList attributes)
+				internal sealed override void setParameterList(java.util.ArrayList attributes)
 				{
 					this.BasisCurve = (global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc4)attributes.get(0);
 					this.Distance = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)attributes.get(1);
@@ -586,7 +586,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.RefDirection = (global::com.solnero.ifctoolbox.ifc.IfcDirection.Ifc4)attributes.get(3);
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.cloneObjects = null;
@@ -603,7 +603,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Callers must pass the name for the matching schema version, or an exception is
 				/// thrown.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -619,7 +619,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -633,12 +633,12 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return name.Equals("LayerAssignment") || name.Equals("StyledByItem");
 				}
 
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -714,12 +714,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getCloneObjects()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return this.cloneObjects;
 				}
 
-				internal sealed override void setCloneObjects(java.util.ArrayList objects)
+				internal sealed override void setList(java.util.ArrayList objects)
 				{
 					this.cloneObjects = objects;
 				}

@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addOfPersonInverse(IfcAddress.Ifc2x3 address)
 				{
-					// hasInverseAttribute is checked first because getInverseAttribute on this
+					// hasInverse is checked first because getInverseValue on this
 					// model throws for unknown names.
 					if (((address != null) && ((InternalAccessClass)(object)address).hasInverseAttribute("OfPerson")))
 					{
@@ -669,7 +669,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Fills the fields from the parsed attribute list by position: 0 Id, 1 FamilyName,
 				// 2 GivenName, 3 MiddleNames, 4 PrefixTitles, 5 SuffixTitles, 6 Roles, 7
 				// Addresses. The list needs at least eight entries, or get throws. This order must
-				// match getAttributeTypeNames, getAttributeClasses and getStepLine.
+				// match getParameterTypes, getAttributeTypes and getStepLine.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
 					162, 57,
@@ -679,7 +679,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					Id = (IfcIdentifier.Ifc2x3)(object)parameters.get(0);
 					FamilyName = (IfcLabel.Ifc2x3)(object)parameters.get(1);
@@ -694,7 +694,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including the listeners and the EngagedIn inverse. The
 				// back-links held in the addresses' OfPerson sets are left in place.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					objectChangeListeners = null;
 					parameterObjects = null;
@@ -717,7 +717,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (String.instancehelper_equals(name, "EngagedIn"))
 					{
@@ -728,7 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(message);
 				}
 
-				// This getter accepts the same single name as setInverseAttribute and throws for
+				// This getter accepts the same single name as setInverseValue and throws for
 				// any other name.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
@@ -736,7 +736,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "EngagedIn"))
 					{
@@ -753,7 +753,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "EngagedIn");
 				}
@@ -761,7 +761,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Gives one entry per explicit attribute, in exchange-file order, so this array
 				// must stay aligned with initialize and getStepLine.
 				[global::IKVM.Attributes.LineNumberTable((ushort)768)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -780,7 +780,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// checked elsewhere, through CollectionUtils.checkType.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable((ushort)776)]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[]
 					{
@@ -900,13 +900,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getParameterObjects()
+				internal sealed override ArrayList getList()
 				{
 					return parameterObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterObjects(ArrayList objects)
+				internal sealed override void setList(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}
@@ -2109,7 +2109,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					Identification = (IfcIdentifier.Ifc4)(object)parameters.get(0);
 					FamilyName = (IfcLabel.Ifc4)(object)parameters.get(1);
@@ -2122,7 +2122,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initOfPersonInverses();
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					objectChangeListeners = null;
 					parameterObjects = null;
@@ -2144,7 +2144,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (String.instancehelper_equals(name, "EngagedIn"))
 					{
@@ -2161,7 +2161,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "EngagedIn"))
 					{
@@ -2177,13 +2177,13 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return String.instancehelper_equals(name, "EngagedIn");
 				}
 
 				[LineNumberTable((ushort)2079)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -2200,7 +2200,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable((ushort)2087)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[]
 					{
@@ -2314,13 +2314,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getParameterObjects()
+				internal sealed override ArrayList getList()
 				{
 					return parameterObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterObjects(ArrayList objects)
+				internal sealed override void setList(ArrayList objects)
 				{
 					parameterObjects = objects;
 				}

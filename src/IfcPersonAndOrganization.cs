@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				
 				
-				// Filled and read through setAttributeObjects and getAttributeObjects; this class
+				// Filled and read through setList and getList; this class
 				// never inspects it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList attributeObjects;
@@ -97,7 +97,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private void registerInverseReferences()
 				{
 					// The null check and the declared-attribute check come first, because
-					// getInverseAttribute throws for names a class does not declare.
+					// getInverseValue throws for names a class does not declare.
 					if (ThePerson != null && ((InternalAccessClass)ThePerson).hasInverseAttribute("EngagedIn"))
 					{
 						if (((InternalAccessClass)ThePerson).getInverseAttribute("EngagedIn") == null)
@@ -260,12 +260,12 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Fills the fields from parsed values. Index 0 is the person, 1 the organization
-				// and 2 the roles, matching getAttributeTypeNames and getAttributeClasses. Fewer
+				// and 2 the roles, matching getParameterTypes and getAttributeTypes. Fewer
 				// than three values throws.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 138, 114, 114, 114, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void initialize(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
 					ThePerson = (IfcPerson.Ifc2x3)values.get(0);
 					TheOrganization = (IfcOrganization.Ifc2x3)values.get(1);
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Drops all references held by this instance but leaves its entries in the
 				// person's and organization's inverse sets untouched.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					attributeObjects = null;
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity declares no inverse attributes, so every name is rejected.
 				[LineNumberTable(275)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
@@ -295,30 +295,30 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(283)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 				
-				// Always false, which lets callers skip getInverseAttribute and
-				// setInverseAttribute for this type.
-				internal sealed override bool hasInverseAttribute(string name)
+				// Always false, which lets callers skip getInverseValue and
+				// setInverseValue for this type.
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 				
 				// Order must match initialize and getStepLine: person, organization, roles.
 				[LineNumberTable(326)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcPerson", "IfcOrganization", "LIST<IfcActorRole>" };
 				}
 				
-				// Concrete Ifc2x3 classes in the same attribute order as getAttributeTypeNames.
+				// Concrete Ifc2x3 classes in the same attribute order as getParameterTypes.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(334)]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[] { ClassLiteral<IfcPerson.Ifc2x3.Instance>.Value, ClassLiteral<IfcOrganization.Ifc2x3.Instance>.Value, ClassLiteral<LIST>.Value };
 				}
@@ -376,13 +376,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getAttributeObjects()
+				internal sealed override ArrayList getList()
 				{
 					return attributeObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributeObjects(ArrayList objects)
+				internal sealed override void setList(ArrayList objects)
 				{
 					attributeObjects = objects;
 				}
@@ -781,7 +781,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 162, 219, 114, 114, 114, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void initialize(ArrayList values)
+				internal sealed override void setParameterList(ArrayList values)
 				{
 					ThePerson = (IfcPerson.Ifc4)values.get(0);
 					TheOrganization = (IfcOrganization.Ifc4)values.get(1);
@@ -791,7 +791,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Leaves this instance's entries in the person's and organization's inverse sets
 				// untouched.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					attributeObjects = null;
@@ -802,7 +802,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(868)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
@@ -810,26 +810,26 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(876)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 				
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 				
 				[LineNumberTable(919)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcPerson", "IfcOrganization", "LIST<IfcActorRole>" };
 				}
 				
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(927)]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[] { ClassLiteral<IfcPerson.Ifc4.Instance>.Value, ClassLiteral<IfcOrganization.Ifc4.Instance>.Value, ClassLiteral<LIST>.Value };
 				}
@@ -883,13 +883,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getAttributeObjects()
+				internal sealed override ArrayList getList()
 				{
 					return attributeObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributeObjects(ArrayList objects)
+				internal sealed override void setList(ArrayList objects)
 				{
 					attributeObjects = objects;
 				}

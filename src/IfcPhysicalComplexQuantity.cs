@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
             this.initPartOfComplexInverse();
         }
         
-        internal override sealed void initialize(global::java.util.ArrayList parameters)
+        internal override sealed void setParameterList(global::java.util.ArrayList parameters)
         {
             this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(0));
             this.Description = ((global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)parameters.get(1));
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
             this.Discrimination = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(3));
             this.Quality = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(4));
             this.Usage = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(5));
-            // Parameters are read by position 0 to 5 in the same order as getAttributeTypeNames
+            // Parameters are read by position 0 to 5 in the same order as getParameterTypes
             // and the exchange-file line: Name, Description, HasQuantities, Discrimination,
             // Quality, Usage. A list with fewer than six entries fails when it is read, and a
             // wrong element type fails at the cast.
@@ -345,7 +345,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// Only this object's own references are cleared. The quantities in HasQuantities still
         /// hold this complex in their PartOfComplex sets.
         /// </summary>
-        internal override sealed void destruct()
+        internal override sealed void reset()
         {
             this.changeListeners = null;
             this.parameterList = null;
@@ -360,9 +360,9 @@ namespace com.solnero.ifctoolbox.ifc
         
         /// <summary>
         /// PartOfComplex is the only inverse this version stores. Any other name throws rather than
-        /// being ignored, so callers probe with hasInverseAttribute first.
+        /// being ignored, so callers probe with hasInverse first.
         /// </summary>
-        internal override sealed void setInverseAttribute(string name, object value)
+        internal override sealed void setInverseValue(string name, object value)
         {
             if (name.Equals("PartOfComplex"))
             {
@@ -375,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
             }
         }
         
-        internal override sealed object getInverseAttribute(string name)
+        internal override sealed object getInverseValue(string name)
         {
             if (name.Equals("PartOfComplex"))
             {
@@ -390,9 +390,9 @@ namespace com.solnero.ifctoolbox.ifc
         
         /// <summary>
         /// Returns true only for PartOfComplex. It is the guard callers use before
-        /// getInverseAttribute and setInverseAttribute, which throw on other names.
+        /// getInverseValue and setInverseValue, which throw on other names.
         /// </summary>
-        internal override sealed bool hasInverseAttribute(string name)
+        internal override sealed bool hasInverse(string name)
         {
             if (name.Equals("PartOfComplex"))
             {
@@ -401,7 +401,7 @@ namespace com.solnero.ifctoolbox.ifc
             return false;
         }
         
-        internal override sealed string[] getAttributeTypeNames()
+        internal override sealed string[] getParameterTypes()
         {
             return new string[] {
                     "IfcLabel",
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
                     "IfcLabel"};
         }
         
-        internal override sealed global::java.lang.Class[] getAttributeClasses()
+        internal override sealed global::java.lang.Class[] getAttributeTypes()
         {
             return new global::java.lang.Class[] {
                     global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
@@ -499,12 +499,12 @@ namespace com.solnero.ifctoolbox.ifc
             return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
         }
         
-        internal override sealed global::java.util.ArrayList getParameterList()
+        internal override sealed global::java.util.ArrayList getList()
         {
             return this.parameterList;
         }
         
-        internal override sealed void setParameterList(global::java.util.ArrayList list)
+        internal override sealed void setList(global::java.util.ArrayList list)
         {
             this.parameterList = list;
         }
@@ -1002,7 +1002,7 @@ namespace com.solnero.ifctoolbox.ifc
             this.initPartOfComplexInverse();
         }
         
-        internal override sealed void initialize(global::java.util.ArrayList parameters)
+        internal override sealed void setParameterList(global::java.util.ArrayList parameters)
         {
             this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(0));
             this.Description = ((global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)parameters.get(1));
@@ -1010,7 +1010,7 @@ namespace com.solnero.ifctoolbox.ifc
             this.Discrimination = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(3));
             this.Quality = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(4));
             this.Usage = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(5));
-            // Positions 0 to 5 follow the same order as getAttributeTypeNames and the
+            // Positions 0 to 5 follow the same order as getParameterTypes and the
             // exchange-file line.
             this.initPartOfComplexInverse();
         }
@@ -1019,7 +1019,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// Only this object's references are cleared. The members still list this complex in their
         /// PartOfComplex sets.
         /// </summary>
-        internal override sealed void destruct()
+        internal override sealed void reset()
         {
             this.changeListeners = null;
             this.parameterList = null;
@@ -1035,9 +1035,9 @@ namespace com.solnero.ifctoolbox.ifc
         
         /// <summary>
         /// This version stores two inverses. Any other name throws, so callers check
-        /// hasInverseAttribute first.
+        /// hasInverse first.
         /// </summary>
-        internal override sealed void setInverseAttribute(string name, object value)
+        internal override sealed void setInverseValue(string name, object value)
         {
             if (name.Equals("HasExternalReferences"))
             {
@@ -1054,7 +1054,7 @@ namespace com.solnero.ifctoolbox.ifc
             }
         }
         
-        internal override sealed object getInverseAttribute(string name)
+        internal override sealed object getInverseValue(string name)
         {
             if (name.Equals("HasExternalReferences"))
             {
@@ -1074,7 +1074,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// <summary>
         /// Returns true only for HasExternalReferences and PartOfComplex.
         /// </summary>
-        internal override sealed bool hasInverseAttribute(string name)
+        internal override sealed bool hasInverse(string name)
         {
             if (name.Equals("HasExternalReferences"))
             {
@@ -1087,7 +1087,7 @@ namespace com.solnero.ifctoolbox.ifc
             return false;
         }
         
-        internal override sealed string[] getAttributeTypeNames()
+        internal override sealed string[] getParameterTypes()
         {
             return new string[] {
                     "IfcLabel",
@@ -1098,7 +1098,7 @@ namespace com.solnero.ifctoolbox.ifc
                     "IfcLabel"};
         }
         
-        internal override sealed global::java.lang.Class[] getAttributeClasses()
+        internal override sealed global::java.lang.Class[] getAttributeTypes()
         {
             return new global::java.lang.Class[] {
                     global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
@@ -1177,12 +1177,12 @@ namespace com.solnero.ifctoolbox.ifc
             return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
         }
         
-        internal override sealed global::java.util.ArrayList getParameterList()
+        internal override sealed global::java.util.ArrayList getList()
         {
             return this.parameterList;
         }
         
-        internal override sealed void setParameterList(global::java.util.ArrayList list)
+        internal override sealed void setList(global::java.util.ArrayList list)
         {
             this.parameterList = list;
         }

@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public partial class Instance : InternalAccessClass, IfcPileType.Ifc4, ClassInterface_Ifc4, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, RootInterface, IfcTypeObject, IfcTypeProduct, IfcPileType
 			{
 				// Objects gathered for cloning are kept here; this class only stores and returns
-				// the list through internalGetCos and internalSetCos and never reads it.
+				// the list through getList and setList and never reads it.
 				[Modifiers(Modifiers.Private)]
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList _cos;
@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 ElementType;
 
 				// The nine _Inverse sets below are never filled by this class. Other entities
-				// write them by name through setInverse, and each getter hands back a copy.
+				// write them by name through setInverseValue, and each getter hands back a copy.
 				[Modifiers(Modifiers.Protected)]
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal SET HasAssignments_Inverse;
@@ -631,7 +631,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParametersInt(ArrayList f)
+				internal sealed override void setParameterList(ArrayList f)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)f.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)f.get(1);
@@ -648,7 +648,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears every attribute, the listeners and the inverse sets. It fires no event.
 				// It does not touch the "DefinesType" inverses held by the property sets.
-				internal sealed override void nullAttributes()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					_cos = null;
@@ -674,7 +674,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Stores an inverse SET by attribute name. Names are case-sensitive and must match
-				// isExtended. Any other name throws RuntimeException.
+				// hasInverse. Any other name throws RuntimeException.
 				[LineNumberTable(new byte[]
 				{
 					161, 106, 109, 109, 109, 109,
@@ -683,7 +683,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverse(string value, object val)
+				internal sealed override void setInverseValue(string value, object val)
 				{
 					if (String.instancehelper_equals(value, "HasAssignments"))
 					{
@@ -735,8 +735,8 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new RuntimeException(text);
 				}
 
-				// Same names as setInverse. An unknown name throws RuntimeException instead of
-				// returning null, so callers check isExtended first, as definesType does.
+				// Same names as setInverseValue. An unknown name throws RuntimeException instead of
+				// returning null, so callers check hasInverse first, as definesType does.
 				[LineNumberTable(new byte[]
 				{
 					161, 133, 109, 103, 109, 103,
@@ -745,7 +745,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverse(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -798,7 +798,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool isExtended(string val)
+				internal sealed override bool hasInverse(string val)
 				{
 					if (String.instancehelper_equals(val, "HasAssignments"))
 					{
@@ -836,7 +836,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(574)]
-				internal sealed override string[] getInverseNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -855,7 +855,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(582)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getInverseTypes()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[]
 					{
@@ -993,13 +993,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList internalGetCos()
+				internal sealed override ArrayList getList()
 				{
 					return _cos;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void internalSetCos(ArrayList val)
+				internal sealed override void setList(ArrayList val)
 				{
 					_cos = val;
 				}

@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.initInverseReferences();
 				}
 
-				internal sealed override void setAttributes(global::java.util.ArrayList f)
+				internal sealed override void setParameterList(global::java.util.ArrayList f)
 				{
 					// The positions follow the exchange-file attribute order written by
 					// getStepLine: 0 Name, 1 Description, 2 Representations. A value of the wrong
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.initInverseReferences();
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, but leaves the
 					// OfProductRepresentation back-links on the representations untouched.
@@ -256,13 +256,13 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Representations = null;
 				}
 
-				internal sealed override void setInverseAttribute(string f, object g)
+				internal sealed override void setInverseValue(string f, object g)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override object getInverseAttribute(string f)
+				internal sealed override object getInverseValue(string f)
 				{
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(f).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -272,12 +272,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This entity has no inverse attributes of its own, so the get and set overrides
 				/// below always throw.
 				/// </summary>
-				internal sealed override bool inverseAttributeExists(string f)
+				internal sealed override bool hasInverse(string f)
 				{
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcText", "LIST<IfcRepresentation>" };
 				}
@@ -332,12 +332,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getReferencingObjects()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return this.referencingObjects;
 				}
 
-				internal sealed override void setReferencingObjects(global::java.util.ArrayList f)
+				internal sealed override void setList(global::java.util.ArrayList f)
 				{
 					this.referencingObjects = f;
 				}

@@ -178,10 +178,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Reads by position, so the list must hold at least five elements in the order
 				/// material, heat capacity, N20, CO and CO2. This is the same order as
-				/// getAttributeTypeNames, getAttributeClasses and getStepLine. A shorter list or an
+				/// getParameterTypes, getAttributeTypes and getStepLine. A shorter list or an
 				/// element of the wrong type makes the get or the cast throw.
 				/// </summary>
-				internal sealed override void initialize(global::java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(global::java.util.ArrayList arrayList)
 				{
 					this.Material = (com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3)arrayList.get(0);
 					this.SpecificHeatCapacity = (com.solnero.ifctoolbox.ifc.IfcSpecificHeatCapacityMeasure.Ifc2x3)arrayList.get(1);
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// After this, every attribute is null, so getStepLine writes "$" in all five
 				/// places.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -205,13 +205,13 @@ namespace com.solnero.ifctoolbox.ifc
 					this.CO2Content = null;
 				}
 				
-				internal sealed override void setInverseAttribute(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(text);
 				}
 				
-				internal sealed override object getInverseAttribute(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(text);
@@ -221,21 +221,21 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This record type has no inverse attributes. The getter and setter above throw
 				/// for any name, so callers should check here first.
 				/// </summary>
-				internal sealed override bool hasInverseAttribute(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 				
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[5] {"IfcMaterial", "IfcSpecificHeatCapacityMeasure", "IfcPositiveRatioMeasure", "IfcPositiveRatioMeasure", "IfcPositiveRatioMeasure"};
 				}
 				
 				/// <summary>
-				/// Must stay in step with getAttributeTypeNames, entry by entry. The material entry
+				/// Must stay in step with getParameterTypes, entry by entry. The material entry
 				/// names the Instance class, while the others name the Ifc2x3 interfaces.
 				/// </summary>
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[5] {global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcMaterial.Ifc2x3.Instance>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcSpecificHeatCapacityMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3>.Value};
 				}
@@ -286,12 +286,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return (new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber)).toString();
 				}
 				
-				internal sealed override global::java.util.ArrayList getParameterList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return this.parameterList;
 				}
 				
-				internal sealed override void setParameterList(global::java.util.ArrayList arrayList)
+				internal sealed override void setList(global::java.util.ArrayList arrayList)
 				{
 					this.parameterList = arrayList;
 				}

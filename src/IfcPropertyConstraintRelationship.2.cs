@@ -168,7 +168,7 @@ _postChange();
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 [global::IKVM.Attributes.LineNumberTable(new byte[]{160, 171, 114, 114, 114, 114, 104})]
-internal sealed override void setStepParameterFromArray(global::java.util.ArrayList aListParams) {
+internal sealed override void setParameterList(global::java.util.ArrayList aListParams) {
 // Argument order follows getParameterTypes: constraint, properties, name, description. A shorter
 // list throws on get.
 RelatingConstraint = ((global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3)aListParams.get(0));
@@ -180,7 +180,7 @@ _postChange();
 
 // This drops listeners and incoming references as well as attributes. The constraint's back-set
 // still lists this object.
-internal sealed override void resetAllProperties() {
+internal sealed override void reset() {
 changeListeners = null;
 _referencesFromOtherObjects = null;
 RelatingConstraint = null;
@@ -191,7 +191,7 @@ Description = null;
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(310)]
-internal sealed override void setInverseProperty(string attrname, object value) {
+internal sealed override void setInverseValue(string attrname, object value) {
 // This entity declares no inverse attributes, so any name is rejected.
 string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attrname).toString();
 throw new global::java.lang.RuntimeException(message);
@@ -199,25 +199,25 @@ throw new global::java.lang.RuntimeException(message);
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(318)]
-internal sealed override object getInverseProperty(string attrname) {
+internal sealed override object getInverseValue(string attrname) {
 string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attrname).toString();
 throw new global::java.lang.RuntimeException(message);
 }
 
-// This always returns false, which lets callers skip getInverseProperty and its exception.
-internal sealed override bool hasInverseProperty(string attrname) {
+// This always returns false, which lets callers skip getInverseValue and its exception.
+internal sealed override bool hasInverse(string attrname) {
 return false;
 }
 
 [global::IKVM.Attributes.LineNumberTable(350)]
 internal sealed override string[] getParameterTypes() {
-// The order must match setStepParameterFromArray and getStepLine.
+// The order must match setParameterList and getStepLine.
 return new string[]{"IfcConstraint", "SET<IfcProperty>", "IfcLabel", "IfcText"};
 }
 
 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 [global::IKVM.Attributes.LineNumberTable(358)]
-internal sealed override global::java.lang.Class[] getParameterClasses() {
+internal sealed override global::java.lang.Class[] getAttributeTypes() {
 // The properties slot is the raw SET class. The element type is checked separately through
 // CollectionUtils.checkType.
 return new global::java.lang.Class[]{global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcConstraint>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value};
@@ -271,12 +271,12 @@ return new global::java.lang.StringBuilder("#").append(stepLineNumber).toString(
 }
 
 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override global::java.util.ArrayList get_referencesFromOtherObjects() {
+internal sealed override global::java.util.ArrayList getList() {
 return _referencesFromOtherObjects;
 }
 
 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void set_referencesFromOtherObjects(global::java.util.ArrayList arraylist) {
+internal sealed override void setList(global::java.util.ArrayList arraylist) {
 _referencesFromOtherObjects = arraylist;
 }
 

@@ -150,10 +150,10 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				Unit = iui;
 			}
 
-			internal sealed override void fromArrayList(java.util.ArrayList parameter)
+			internal sealed override void setParameterList(java.util.ArrayList parameter)
 			{
 				// Indices 0 to 3 must follow the order Name, Description, NominalValue, Unit, the
-				// same order getStepLine writes and namesOfAttributes lists. A list shorter than
+				// same order getStepLine writes and getParameterTypes lists. A list shorter than
 				// four entries makes get throw, and an element of the wrong type makes the cast
 				// throw.
 				Name = (IfcIdentifier.Ifc2x3)parameter.get(0);
@@ -166,7 +166,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			/// Clears everything except the line number, so a reset object keeps its position in
 			/// the exchange file.
 			/// </summary>
-			internal sealed override void resetClass()
+			internal sealed override void reset()
 			{
 				ModelObjectChangeListeners = null;
 				parameters = null;
@@ -183,7 +183,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			/// The name must exactly match one of the three inverse names (case-sensitive). Any
 			/// other name throws, and so does a null name, because Equals is called on it.
 			/// </summary>
-			internal sealed override void setInverseParameter(string nameOfInverseAttribute, object @object)
+			internal sealed override void setInverseValue(string nameOfInverseAttribute, object @object)
 			{
 				if (nameOfInverseAttribute.Equals("PropertyForDependance"))
 				{
@@ -203,7 +203,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				}
 			}
 
-			internal sealed override object getInverseParameter(string nameOfInverseAttribute)
+			internal sealed override object getInverseValue(string nameOfInverseAttribute)
 			{
 				if (nameOfInverseAttribute.Equals("PropertyForDependance"))
 				{
@@ -225,9 +225,9 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 
 			/// <summary>
 			/// Answers false for an unknown name instead of throwing, so callers can check a name
-			/// here before calling set or getInverseParameter.
+			/// here before calling set or getInverseValue.
 			/// </summary>
-			internal sealed override bool isTherePotentialInverseFeature(string nameOfInverseAttribute)
+			internal sealed override bool hasInverse(string nameOfInverseAttribute)
 			{
 				if (nameOfInverseAttribute.Equals("PropertyForDependance"))
 				{
@@ -248,15 +248,15 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			}
 
 			/// <summary>
-			/// These are the type names of the four attributes, in the same order as fromArrayList
-			/// and typesOfAttributes, not the attribute names.
+			/// These are the type names of the four attributes, in the same order as setParameterList
+			/// and getAttributeTypes, not the attribute names.
 			/// </summary>
-			internal sealed override string[] namesOfAttributes()
+			internal sealed override string[] getParameterTypes()
 			{
 				return new string[] {"IfcIdentifier", "IfcText", "IfcValue", "IfcUnit"};
 			}
 
-			internal sealed override java.lang.Class[] typesOfAttributes()
+			internal sealed override java.lang.Class[] getAttributeTypes()
 			{
 				return new java.lang.Class[] {ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcIdentifier.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcText.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcValue.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcUnit.Ifc2x3).TypeHandle)};
 			}
@@ -315,7 +315,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				return s + ");";
 			}
 
-			internal sealed override void setLine(int line)
+			internal sealed override void setStepLineNumber(int line)
 			{
 				this.line = line;
 			}
@@ -330,12 +330,12 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			return "#" + line;
 		}
 
-			internal sealed override java.util.ArrayList getAttributesExceptInverse()
+			internal sealed override java.util.ArrayList getList()
 			{
 				return parameters;
 			}
 
-			internal sealed override void setAttributesExceptInverse(java.util.ArrayList parameters)
+			internal sealed override void setList(java.util.ArrayList parameters)
 			{
 				this.parameters = parameters;
 			}
@@ -659,7 +659,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				Unit = iui;
 			}
 
-			internal sealed override void fromArrayList(java.util.ArrayList parameter)
+			internal sealed override void setParameterList(java.util.ArrayList parameter)
 			{
 				Name = (IfcIdentifier.Ifc4)parameter.get(0);
 				Description = (IfcText.Ifc4)parameter.get(1);
@@ -667,7 +667,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				Unit = (IfcUnit.Ifc4)parameter.get(3);
 			}
 
-			internal sealed override void resetClass()
+			internal sealed override void reset()
 			{
 				ModelObjectChangeListeners = null;
 				parameters = null;
@@ -686,7 +686,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			/// Knows five inverse names. Any other name, including the Ifc2x3 names if they are
 			/// misspelt, throws a RuntimeException.
 			/// </summary>
-			internal sealed override void setInverseParameter(string nameOfInverseAttribute, object @object)
+			internal sealed override void setInverseValue(string nameOfInverseAttribute, object @object)
 			{
 				if (nameOfInverseAttribute.Equals("HasExternalReferences"))
 				{
@@ -714,7 +714,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				}
 			}
 
-			internal sealed override object getInverseParameter(string nameOfInverseAttribute)
+			internal sealed override object getInverseValue(string nameOfInverseAttribute)
 			{
 				if (nameOfInverseAttribute.Equals("HasExternalReferences"))
 				{
@@ -742,7 +742,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				}
 			}
 
-			internal sealed override bool isTherePotentialInverseFeature(string nameOfInverseAttribute)
+			internal sealed override bool hasInverse(string nameOfInverseAttribute)
 			{
 				if (nameOfInverseAttribute.Equals("HasExternalReferences"))
 				{
@@ -770,12 +770,12 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				}
 			}
 
-			internal sealed override string[] namesOfAttributes()
+			internal sealed override string[] getParameterTypes()
 			{
 				return new string[] {"IfcIdentifier", "IfcText", "IfcValue", "IfcUnit"};
 			}
 
-			internal sealed override java.lang.Class[] typesOfAttributes()
+			internal sealed override java.lang.Class[] getAttributeTypes()
 			{
 				return new java.lang.Class[] {ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcIdentifier.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcText.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcValue.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcUnit.Ifc4).TypeHandle)};
 			}
@@ -827,7 +827,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 				return s + ");";
 			}
 
-			internal sealed override void setLine(int line)
+			internal sealed override void setStepLineNumber(int line)
 			{
 				this.line = line;
 			}
@@ -840,12 +840,12 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			return "#" + line;
 		}
 
-			internal sealed override java.util.ArrayList getAttributesExceptInverse()
+			internal sealed override java.util.ArrayList getList()
 			{
 				return parameters;
 			}
 
-			internal sealed override void setAttributesExceptInverse(java.util.ArrayList parameters)
+			internal sealed override void setList(java.util.ArrayList parameters)
 			{
 				this.parameters = parameters;
 			}

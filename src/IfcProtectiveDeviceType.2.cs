@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 				/// <summary>
 				/// Every setter and every add, remove and clear method calls this. The copy
-				/// constructor, setParameters, setAttributes and destruct assign fields directly
+				/// constructor, setParameters, setParameterList and destruct assign fields directly
 				/// and do not. A listener that adds or removes listeners inside its callback
 				/// modifies the java.util.HashSet during iteration, which can throw
 				/// ConcurrentModificationException. Notification order is unspecified.
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// entries makes get throw IndexOutOfBoundsException, and a wrong type throws
 				/// InvalidCastException. No change event is fired.
 				/// </summary>
-				internal sealed override void setAttributes(ArrayList f) {
+				internal sealed override void setParameterList(ArrayList f) {
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4) f.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4) f.get(1);
 					this.Name = (IfcLabel.Ifc4) f.get(2);
@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// without firing a change event. After this, getStepLine writes $ for all ten
 				/// attributes.
 				/// </summary>
-				internal sealed override void destruct() {
+				internal sealed override void reset() {
 					this.changeListeners = null;
 					this.cloneReferences = null;
 					this.GlobalId = null;
@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Accepts the nine inverse names without the _Inverse suffix. Any other name
 				/// throws RuntimeException. The value must be a SET or null.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string f, object g) {
+				internal sealed override void setInverseValue(string f, object g) {
 					if ( "HasAssignments".Equals(f) ) {
 						this.HasAssignments_Inverse = (SET) g;
 						return;
@@ -379,10 +379,10 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(f2);
 				}
 				/// <summary>
-				/// Throws for unknown names, so callers check isInverseAttribute first, as
+				/// Throws for unknown names, so callers check hasInverse first, as
 				/// linkDefinesType does on the property set.
 				/// </summary>
-				internal sealed override object getInverseAttribute(string f) {
+				internal sealed override object getInverseValue(string f) {
 					if ( "HasAssignments".Equals(f) ) {
 						return this.HasAssignments_Inverse;
 					}
@@ -417,7 +417,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Answers false for unknown names rather than throwing. It accepts the same nine
 				/// names as the getter and setter.
 				/// </summary>
-				internal sealed override bool isInverseAttribute(string f) {
+				internal sealed override bool hasInverse(string f) {
 					if ( "HasAssignments".Equals(f) ) {
 						return true;
 					}
@@ -448,13 +448,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				/// <summary>
-				/// Positions must match setAttributes, getAttributeClasses and getStepLine. In this
+				/// Positions must match setParameterList, getAttributeTypes and getStepLine. In this
 				/// schema, index 4, ApplicableOccurrence, is IfcIdentifier, not IfcLabel.
 				/// </summary>
-				internal sealed override string[] getAttributeTypeNames() {
+				internal sealed override string[] getParameterTypes() {
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcProtectiveDeviceTypeEnum" };
 				}
-				internal sealed override java.lang.Class[] getAttributeClasses() {
+				internal sealed override java.lang.Class[] getAttributeTypes() {
 					return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc4),typeof(IfcOwnerHistory.Ifc4.Instance),typeof(IfcLabel.Ifc4),typeof(IfcText.Ifc4),typeof(IfcIdentifier.Ifc4),typeof(SET),typeof(LIST),typeof(IfcLabel.Ifc4),typeof(IfcLabel.Ifc4),typeof(IfcProtectiveDeviceTypeEnum.Ifc4) };
 				}
 				/// <summary>
@@ -529,10 +529,10 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b) {
 					return "#" + this.stepLineNumber;
 				}
-				internal sealed override ArrayList getCloneReferences() {
+				internal sealed override ArrayList getList() {
 					return this.cloneReferences;
 				}
-				internal sealed override void setCloneReferences(ArrayList f) {
+				internal sealed override void setList(ArrayList f) {
 					this.cloneReferences = f;
 				}
 				/// <summary>
@@ -754,7 +754,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				/// <summary>
-				/// Each inverse getter returns a new SET, or null if setInverseAttribute never set
+				/// Each inverse getter returns a new SET, or null if setInverseValue never set
 				/// that attribute.
 				/// </summary>
 				public virtual SET getHasAssignments_Inverse()

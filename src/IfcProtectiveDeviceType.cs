@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 				/// <summary>
 				/// Every setter and every add, remove and clear method calls this. The copy
-				/// constructor, setParameters, setAttributes and destruct do not, because they
+				/// constructor, setParameters, setParameterList and destruct do not, because they
 				/// assign fields directly. A listener that adds or removes listeners inside its
 				/// callback changes the java.util.HashSet during iteration, which can throw
 				/// ConcurrentModificationException. Notification order is unspecified.
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// IndexOutOfBoundsException, and a value of the wrong type throws
 				/// InvalidCastException. No change event is fired.
 				/// </summary>
-				internal sealed override void setAttributes(ArrayList f) {
+				internal sealed override void setParameterList(ArrayList f) {
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3) f.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3) f.get(1);
 					this.Name = (IfcLabel.Ifc2x3) f.get(2);
@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears every attribute, inverse set, listener and clone reference without firing
 				/// a change event. After this, getStepLine writes $ for all ten attributes.
 				/// </summary>
-				internal sealed override void destruct() {
+				internal sealed override void reset() {
 					this.changeListeners = null;
 					this.cloneReferences = null;
 					this.GlobalId = null;
@@ -360,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Names are given without the _Inverse suffix. Any other name throws
 				/// RuntimeException. The value must be a SET or null, or the cast throws.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string f, object g) {
+				internal sealed override void setInverseValue(string f, object g) {
 					if ( "HasAssignments".Equals(f) ) {
 						this.HasAssignments_Inverse = (SET) g;
 						return;
@@ -385,10 +385,10 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(f2);
 				}
 				/// <summary>
-				/// Throws for names this type lacks, so callers check isInverseAttribute first, as
+				/// Throws for names this type lacks, so callers check hasInverse first, as
 				/// linkDefinesType does on the property set.
 				/// </summary>
-				internal sealed override object getInverseAttribute(string f) {
+				internal sealed override object getInverseValue(string f) {
 					if ( "HasAssignments".Equals(f) ) {
 						return this.HasAssignments_Inverse;
 					}
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Returns false for unknown names instead of throwing. It accepts the same five
 				/// names as the getter and setter.
 				/// </summary>
-				internal sealed override bool isInverseAttribute(string f) {
+				internal sealed override bool hasInverse(string f) {
 					if ( "HasAssignments".Equals(f) ) {
 						return true;
 					}
@@ -430,13 +430,13 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				/// <summary>
-				/// Positions must match setAttributes, getAttributeClasses and getStepLine. Index
+				/// Positions must match setParameterList, getAttributeTypes and getStepLine. Index
 				/// 4, ApplicableOccurrence, is IfcLabel in this schema.
 				/// </summary>
-				internal sealed override string[] getAttributeTypeNames() {
+				internal sealed override string[] getParameterTypes() {
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcProtectiveDeviceTypeEnum" };
 				}
-				internal sealed override java.lang.Class[] getAttributeClasses() {
+				internal sealed override java.lang.Class[] getAttributeTypes() {
 					return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc2x3),typeof(IfcOwnerHistory.Ifc2x3.Instance),typeof(IfcLabel.Ifc2x3),typeof(IfcText.Ifc2x3),typeof(IfcLabel.Ifc2x3),typeof(SET),typeof(LIST),typeof(IfcLabel.Ifc2x3),typeof(IfcLabel.Ifc2x3),typeof(IfcProtectiveDeviceTypeEnum.Ifc2x3) };
 				}
 				/// <summary>
@@ -511,10 +511,10 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b) {
 					return "#" + this.stepLineNumber;
 				}
-				internal sealed override ArrayList getCloneReferences() {
+				internal sealed override ArrayList getList() {
 					return this.cloneReferences;
 				}
-				internal sealed override void setCloneReferences(ArrayList f) {
+				internal sealed override void setList(ArrayList f) {
 					this.cloneReferences = f;
 				}
 				/// <summary>
@@ -737,7 +737,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				/// <summary>
 				/// Returns a new SET or null. Null means the attribute was never set through
-				/// setInverseAttribute.
+				/// setInverseValue.
 				/// </summary>
 				public virtual SET getHasAssignments_Inverse()
 				{

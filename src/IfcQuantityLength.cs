@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// 3 LengthValue). A list with fewer than four entries makes get throw. An entry of
 				/// another schema version fails the cast. No change event is fired.
 				/// </summary>
-				internal override void setAttributesFrom(ArrayList e) // ArrayList<CloneableObject> 
+				internal override void setParameterList(ArrayList e) // ArrayList<CloneableObject> 
 				{
 					Name = (IfcLabel.Ifc2x3)e.get(0);
 					Description = (IfcText.Ifc2x3)e.get(1);
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference held by this object. Afterwards the getters return null
 				/// and listeners are no longer notified.
 				/// </summary>
-				internal override void releaseReferences()
+				internal override void reset()
 				{
 					objectChangeListeners = null;
 					cloneableArguments = null;
@@ -178,9 +178,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// The key must match exactly and is case-sensitive. Any other key throws, while
-				/// isInverseAttribute simply returns false for it.
+				/// hasInverse simply returns false for it.
 				/// </summary>
-				internal override void setInverseAttribute(string key, Object v)
+				internal override void setInverseValue(string key, Object v)
 				{
 					if (key == "PartOfComplex")
 					{
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(msg);
 				}
 
-				internal override Object getInverseAttribute(string key)
+				internal override Object getInverseValue(string key)
 				{
 					if (key == "PartOfComplex")
 					{
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(msg);
 				}
 
-				internal override bool isInverseAttribute(string key)
+				internal override bool hasInverse(string key)
 				{
 					if (key == "PartOfComplex")
 					{
@@ -213,14 +213,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The names line up by position with the indices used in setAttributesFrom.
+				/// The names line up by position with the indices used in setParameterList.
 				/// </summary>
-				internal override string[] listMANDATORYAttributes()
+				internal override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcLengthMeasure" };
 				}
 
-				internal override java.lang.Class[] getMANDATORYAttributeTypes()
+				internal override java.lang.Class[] getAttributeTypes()
 				{
 					// The Unit entry uses the unversioned IfcNamedUnit type, while the other
 					// entries use the versioned types.
@@ -230,7 +230,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Attributes are written in the fixed schema order Name, Description, Unit,
-					// LengthValue, and that order must match setAttributesFrom. A null attribute
+					// LengthValue, and that order must match setParameterList. A null attribute
 					// is written as "$". With line number 12 and every attribute null the result
 					// is "#12= IFCQUANTITYLENGTH($,$,$,$);".
 					String line = "#" + stepLineNumber + "= " + "IFCQUANTITYLENGTH(";
@@ -286,12 +286,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal override ArrayList getCloneableArguments() // ArrayList<CloneableObject> 
+				internal override ArrayList getList() // ArrayList<CloneableObject> 
 				{
 					return cloneableArguments;
 				}
 
-				internal override void setCloneableArguments(ArrayList cloneableArguments) // ArrayList<CloneableObject> 
+				internal override void setList(ArrayList cloneableArguments) // ArrayList<CloneableObject> 
 				{
 					this.cloneableArguments = cloneableArguments;
 				}
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Same as the older schema version plus Formula at index 4, so the list needs at
 				/// least five entries.
 				/// </summary>
-				internal override void setAttributesFrom(ArrayList e) // ArrayList<CloneableObject> 
+				internal override void setParameterList(ArrayList e) // ArrayList<CloneableObject> 
 				{
 					Name = (IfcLabel.Ifc4)e.get(0);
 					Description = (IfcText.Ifc4)e.get(1);
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Formula = (IfcLabel.Ifc4)e.get(4);
 				}
 
-				internal override void releaseReferences()
+				internal override void reset()
 				{
 					objectChangeListeners = null;
 					cloneableArguments = null;
@@ -587,7 +587,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Only "HasExternalReferences" and "PartOfComplex" are accepted, and any other key
 				/// throws.
 				/// </summary>
-				internal override void setInverseAttribute(string key, Object v)
+				internal override void setInverseValue(string key, Object v)
 				{
 					if (key == "HasExternalReferences")
 					{
@@ -604,7 +604,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(msg);
 				}
 
-				internal override Object getInverseAttribute(string key)
+				internal override Object getInverseValue(string key)
 				{
 					if (key == "HasExternalReferences")
 					{
@@ -619,7 +619,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(msg);
 				}
 
-				internal override bool isInverseAttribute(string key)
+				internal override bool hasInverse(string key)
 				{
 					if (key == "HasExternalReferences")
 					{
@@ -633,15 +633,15 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The names line up by position with the indices used in setAttributesFrom, and
+				/// The names line up by position with the indices used in setParameterList, and
 				/// the second "IfcLabel" is the Formula.
 				/// </summary>
-				internal override string[] listMANDATORYAttributes()
+				internal override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcText", "IfcNamedUnit", "IfcLengthMeasure", "IfcLabel" };
 				}
 
-				internal override java.lang.Class[] getMANDATORYAttributeTypes()
+				internal override java.lang.Class[] getAttributeTypes()
 				{
 					// The Unit entry uses the unversioned IfcNamedUnit type, while the other
 					// entries use the versioned types.
@@ -710,12 +710,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal override ArrayList getCloneableArguments() // ArrayList<CloneableObject> 
+				internal override ArrayList getList() // ArrayList<CloneableObject> 
 				{
 					return cloneableArguments;
 				}
 
-				internal override void setCloneableArguments(ArrayList cloneableArguments) // ArrayList<CloneableObject> 
+				internal override void setList(ArrayList cloneableArguments) // ArrayList<CloneableObject> 
 				{
 					this.cloneableArguments = cloneableArguments;
 				}

@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
         void removeWeightsData(global::com.solnero.step.core.DOUBLE @double);
         void removeAllWeightsData(java.util.Collection c);
         /// <summary>
-        /// Inverse attributes are read-only here. Their values come from setInverseAttribute on the
+        /// Inverse attributes are read-only here. Their values come from setInverseValue on the
         /// instance.
         /// </summary>
         global::com.solnero.step.core.SET getLayerAssignment_Inverse();
@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
             public partial class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcRationalBSplineCurveWithKnots.Ifc4
             {
                 /// <summary>
-                /// Only stored and handed back by this class, and cleared by clear().
+                /// Only stored and handed back by this class, and cleared by reset().
                 /// </summary>
                 private java.util.ArrayList stepClsUserObj;
 
@@ -106,7 +106,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.LIST WeightsData;
 
                 /// <summary>
-                /// Filled only through setInverseAttribute. No public setter exists.
+                /// Filled only through setInverseValue. No public setter exists.
                 /// </summary>
                 protected internal global::com.solnero.step.core.SET LayerAssignment_Inverse;
 
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /**
                  * Set all attributes of an entity of this class
                  */
-                internal sealed override void setAll(java.util.ArrayList arrayList)
+                internal sealed override void setParameterList(java.util.ArrayList arrayList)
                 {
                     this.Degree = (global::com.solnero.step.core.INTEGER)arrayList.get(0);
                     this.ControlPointsList = (global::com.solnero.step.core.LIST)arrayList.get(1);
@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// The listener set is dropped before anything else, so clearing notifies no one.
                 /// The step line number is kept.
                 /// </summary>
-                internal sealed override void clear()
+                internal sealed override void reset()
                 {
                     this.objChangeListeners = null;
                     this.stepClsUserObj = null;
@@ -346,9 +346,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Matches only the exact, case-sensitive names "LayerAssignment" and
                 /// "StyledByItem". Any other name throws RuntimeException. Keep this name set the
-                /// same as in getInverseAttribute and isValidInverseAttribute.
+                /// same as in getInverseValue and hasInverse.
                 /// </summary>
-                internal sealed override void setInverseAttribute(string s, object obj)
+                internal sealed override void setInverseValue(string s, object obj)
                 {
                     if (String.instancehelper_equals(s, "LayerAssignment"))
                     {
@@ -366,10 +366,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Uses the same names as setInverseAttribute and throws for any other name, rather
+                /// Uses the same names as setInverseValue and throws for any other name, rather
                 /// than returning null.
                 /// </summary>
-                internal sealed override object getInverseAttribute(string s)
+                internal sealed override object getInverseValue(string s)
                 {
                     if (String.instancehelper_equals(s, "LayerAssignment"))
                     {
@@ -387,17 +387,17 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Names accepted here must be exactly those handled by the two methods above.
                 /// </summary>
-                internal sealed override bool isValidInverseAttribute(string s)
+                internal sealed override bool hasInverse(string s)
                 {
                     return String.instancehelper_equals(s, "LayerAssignment")
                         || String.instancehelper_equals(s, "StyledByItem");
                 }
 
                 /// <summary>
-                /// Index i describes argument i of the full constructor and of setAll. Keep the
+                /// Index i describes argument i of the full constructor and of setParameterList. Keep the
                 /// three in the same order.
                 /// </summary>
-                internal sealed override string[] getArgumentNames()
+                internal sealed override string[] getParameterTypes()
                 {
                     return (new string[] {
             "INTEGER", "LIST<IfcCartesianPoint>", "IfcBSplineCurveForm",
@@ -408,9 +408,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// List attributes appear only as LIST here, and the element types are in
-                /// getArgumentNames. The position order matches the full constructor.
+                /// getParameterTypes. The position order matches the full constructor.
                 /// </summary>
-                internal sealed override java.lang.Class[] constructorTypes()
+                internal sealed override java.lang.Class[] getAttributeTypes()
                 {
                     return (new Class[] {
             ClassLiteral<com.solnero.step.core.INTEGER>.Value,
@@ -431,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Each unset attribute is written as "$", and every attribute but the last is
                 /// followed by a comma. With stepLineNumber 12 and nothing set, the result is "#12=
                 /// IFCRATIONALBSPLINECURVEWITHKNOTS($,$,$,$,$,$,$,$,$);". The order must match
-                /// setAll, getArgumentNames and constructorTypes.
+                /// setParameterList, getParameterTypes and getAttributeTypes.
                 /// </summary>
                 public override string getStepLine()
                 {
@@ -539,12 +539,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new StringBuilder().append("#").append(this.stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList getStepClsUserObj()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return this.stepClsUserObj;
                 }
 
-                internal sealed override void setStepClsUserObj(java.util.ArrayList arrayList)
+                internal sealed override void setList(java.util.ArrayList arrayList)
                 {
                     this.stepClsUserObj = arrayList;
                 }

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRectangularPyramid.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcCsgPrimitive3D.Ifc2x3, IfcBooleanOperand.Ifc2x3, IfcBooleanOperand, IfcCsgPrimitive3D, IfcCsgSelect.Ifc2x3, IfcCsgSelect, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcRectangularPyramid
 			{
 				// Raw parameters handed over through setParameterList. Nothing in this class reads
-				// them back except getParameterList and destruct.
+				// them back except getList and destruct.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList parameterList;
 				// Stays null until the first listener is added, and returns to null when the last
@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 XLength;
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 YLength;
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 Height;
-				// Filled only through setInverseAttribute under the name "LayerAssignments", with
+				// Filled only through setInverseValue under the name "LayerAssignments", with
 				// the trailing s.
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
 				protected internal SET LayerAssignments_Inverse;
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Height = iplmi3;
 				}
 				// Fills the attributes from parsed STEP parameters. Positions 0 to 3 must follow
-				// the order of getAttributeTypeNames and getStepLine. A list with fewer than four
+				// the order of getParameterTypes and getStepLine. A list with fewer than four
 				// entries throws, as does an entry of the wrong type. No change events fire.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void setAttributes(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.Position = (IfcAxis2Placement3D.Ifc2x3)parameters.get(0);
 					this.XLength = (IfcPositiveLengthMeasure.Ifc2x3)parameters.get(1);
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference so the object no longer keeps others alive. The line
 				// number is kept, so a later getStepLine writes "#n=
 				// IFCRECTANGULARPYRAMID($,$,$,$);".
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -296,7 +296,7 @@ namespace com.solnero.ifctoolbox.ifc
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
-				// The name rule is the same as in setInverseAttribute. An unknown name throws a
+				// The name rule is the same as in setInverseValue. An unknown name throws a
 				// RuntimeException rather than returning null, while a known name that was never
 				// set returns null.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignments"))
 					{
@@ -344,10 +344,10 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					return false;
 				}
-				// The four entries must stay in the same order as setAttributes,
-				// getAttributeClasses and getStepLine.
+				// The four entries must stay in the same order as setParameterList,
+				// getAttributeTypes and getStepLine.
 				[global::IKVM.Attributes.LineNumberTable((ushort)280)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -360,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Position is given as the concrete Instance class, and the three lengths as the
 				// 2x3 measure interface.
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;"), global::IKVM.Attributes.LineNumberTable((ushort)288)]
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -451,12 +451,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getParameterList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return this.parameterList;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(global::java.util.ArrayList list)
+				internal sealed override void setList(global::java.util.ArrayList list)
 				{
 					this.parameterList = list;
 				}
@@ -815,7 +815,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.YLength = iplmi2;
 					this.Height = iplmi3;
 				}
-				// Index order 0 to 3 must match getAttributeTypeNames and getStepLine. A shorter
+				// Index order 0 to 3 must match getParameterTypes and getStepLine. A shorter
 				// list or a wrong entry type throws.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
@@ -826,7 +826,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void setAttributes(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.Position = (IfcAxis2Placement3D.Ifc4)parameters.get(0);
 					this.XLength = (IfcPositiveLengthMeasure.Ifc4)parameters.get(1);
@@ -835,7 +835,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				// Clears every reference but keeps the line number, so a later getStepLine writes
 				// only "$" placeholders.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.parameterList = null;
@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -882,7 +882,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "LayerAssignment"))
 					{
@@ -918,7 +918,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 				[global::IKVM.Attributes.LineNumberTable((ushort)749)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -929,7 +929,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;"), global::IKVM.Attributes.LineNumberTable((ushort)757)]
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1015,12 +1015,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getParameterList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return this.parameterList;
 				}
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(global::java.util.ArrayList list)
+				internal sealed override void setList(global::java.util.ArrayList list)
 				{
 					this.parameterList = list;
 				}

@@ -175,10 +175,10 @@ namespace com.solnero.ifctoolbox.ifc
         /// <summary>
         /// Reads the five parsed values by position in STEP attribute order: type identifier,
         /// attribute identifier, instance name, list positions, inner reference. The order must
-        /// match getAttributeTypeNames, getAttributeClasses and getStepLine. No change event is
+        /// match getParameterTypes, getAttributeTypes and getStepLine. No change event is
         /// fired.
         /// </summary>
-        internal sealed override void initialize(java.util.ArrayList parameters)
+        internal sealed override void setParameterList(java.util.ArrayList parameters)
         {
           TypeIdentifier = (IfcIdentifier.Ifc4)parameters.get(0);
           AttributeIdentifier = (IfcIdentifier.Ifc4)parameters.get(1);
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// Drops every reference, including listeners, so the object should not be used after the
         /// model has destroyed it.
         /// </summary>
-        internal sealed override void destruct()
+        internal sealed override void reset()
         {
           changeListeners = null;
           parameterObjects = null;
@@ -202,29 +202,29 @@ namespace com.solnero.ifctoolbox.ifc
           InnerReference = null;
         }
 
-        internal sealed override void setInverseAttribute(string name, object value)
+        internal sealed override void setInverseValue(string name, object value)
         {
           // This entity has no inverse attributes, so every name is rejected here and
-          // hasInverseAttribute always answers false.
+          // hasInverse always answers false.
           throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
         }
 
-        internal sealed override object getInverseAttribute(string name)
+        internal sealed override object getInverseValue(string name)
         {
           throw new java.lang.RuntimeException("Unknown inverse attribute: " + name);
         }
 
-        internal sealed override bool hasInverseAttribute(string name)
+        internal sealed override bool hasInverse(string name)
         {
           return false;
         }
 
-        internal sealed override string[] getAttributeTypeNames()
+        internal sealed override string[] getParameterTypes()
         {
           return new string[] { "IfcIdentifier", "IfcIdentifier", "IfcLabel", "LIST<INTEGER>", "IfcReference" };
         }
 
-        internal sealed override java.lang.Class[] getAttributeClasses()
+        internal sealed override java.lang.Class[] getAttributeTypes()
         {
           return new java.lang.Class[]
           {
@@ -299,12 +299,12 @@ namespace com.solnero.ifctoolbox.ifc
           return "#" + stepLineNumber;
         }
 
-        internal sealed override java.util.ArrayList getParameterObjects()
+        internal sealed override java.util.ArrayList getList()
         {
           return parameterObjects;
         }
 
-        internal sealed override void setParameterObjects(java.util.ArrayList objects)
+        internal sealed override void setList(java.util.ArrayList objects)
         {
           parameterObjects = objects;
         }

@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters arrive by position in schema order: area, grade, surface, depth,
 					// diameter, count. The list must hold at least six entries, and each must be
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 					BarCount = (IfcCountMeasure.Ifc2x3) parameters.get(5);
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					// Releases every reference the object holds, including its listeners. The
 					// object must not be used after this call.
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(311)]
-				internal sealed override void setInverseAttribute(String name, object value)
+				internal sealed override void setInverseValue(String name, object value)
 				{
 					// The Ifc2x3 form has no inverse attributes, so any name is rejected with a
 					// RuntimeException.
@@ -378,20 +378,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(319)]
-				internal sealed override object getInverseAttribute(String name)
+				internal sealed override object getInverseValue(String name)
 				{
 					// The Ifc2x3 form has no inverse attributes, so reading any name throws.
 					String s = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(s);
 				}
 
-				internal sealed override bool isInverseAttribute(String name)
+				internal sealed override bool hasInverse(String name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(339)]
-				internal sealed override String[] getAttributeTypeNames()
+				internal sealed override String[] getParameterTypes()
 				{
 					// Index i here names the type of parameter i in initialize and getStepLine.
 					// The three lists must be kept in the same order.
@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override Class[] getAttributeTypes()
 				{
 					// This is the runtime type for each parameter position, parallel to
-					// getAttributeTypeNames.
+					// getParameterTypes.
 					Class[] array = new Class[6];
 					array[0] = ClassLiteral<IfcAreaMeasure.Ifc2x3>.Value;
 					array[1] = ClassLiteral<IfcLabel.Ifc2x3>.Value;
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
 					String s = String.Concat(new StringBuilder().append("#").append(stepLineNumber).append("= ").toString(), "IFCREINFORCEMENTBARPROPERTIES(");
 					// Each attribute contributes either its own parameter text or "$" for an unset
 					// value, followed by a comma. The order of these blocks must match
-					// getAttributeTypeNames and initialize.
+					// getParameterTypes and initialize.
 					if (TotalCrossSectionArea != null)
 					{
 						s = String.Concat(s, new StringBuilder().append(TotalCrossSectionArea.getStepParameter(false)).append(",").toString());
@@ -533,13 +533,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getReferencedObjects()
+				internal sealed override ArrayList getList()
 				{
 					return referencedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setReferencedObjects(ArrayList objects)
+				internal sealed override void setList(ArrayList objects)
 				{
 					referencedObjects = objects;
 				}
@@ -1001,7 +1001,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					146
 				})]
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Parameters arrive by position in schema order: area, grade, surface, depth,
 					// diameter, count. The list must hold at least six entries, and each must be
@@ -1015,7 +1015,7 @@ namespace com.solnero.ifctoolbox.ifc
 					BarCount = (IfcCountMeasure.Ifc4) parameters.get(5);
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					// Releases every reference the object holds, including the inverse set. The
 					// object must not be used after this call.
@@ -1038,7 +1038,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void setInverseAttribute(String name, object value)
+				internal sealed override void setInverseValue(String name, object value)
 				{
 					// "HasExternalReferences" is the only inverse attribute. The value must be a
 					// SET or the cast throws, and any other name throws a RuntimeException.
@@ -1059,7 +1059,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object getInverseAttribute(String name)
+				internal sealed override object getInverseValue(String name)
 				{
 					// Returns the live set, not a copy, unlike getHasExternalReferences_Inverse.
 					if (name.Equals("HasExternalReferences"))
@@ -1078,7 +1078,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					98
 				})]
-				internal sealed override bool isInverseAttribute(String name)
+				internal sealed override bool hasInverse(String name)
 				{
 					if (name.Equals("HasExternalReferences"))
 					{
@@ -1088,7 +1088,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(891)]
-				internal sealed override String[] getAttributeTypeNames()
+				internal sealed override String[] getParameterTypes()
 				{
 					// Index i here names the type of parameter i in initialize and getStepLine.
 					// The three lists must be kept in the same order.
@@ -1107,7 +1107,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override Class[] getAttributeTypes()
 				{
 					// This is the runtime type for each parameter position, parallel to
-					// getAttributeTypeNames.
+					// getParameterTypes.
 					Class[] array = new Class[6];
 					array[0] = ClassLiteral<IfcAreaMeasure.Ifc4>.Value;
 					array[1] = ClassLiteral<IfcLabel.Ifc4>.Value;
@@ -1227,13 +1227,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getReferencedObjects()
+				internal sealed override ArrayList getList()
 				{
 					return referencedObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setReferencedObjects(ArrayList objects)
+				internal sealed override void setList(ArrayList objects)
 				{
 					referencedObjects = objects;
 				}

@@ -340,11 +340,11 @@ namespace com.solnero.ifctoolbox.ifc{
                 
                 /// <summary>
                 /// The list holds the attributes in file order, indices 0 to 6. That is the same
-                /// order as getNames, getAttributeClasses and getStepLine, and all four must change
+                /// order as getParameterTypes, getAttributeTypes and getStepLine, and all four must change
                 /// together. The set is stored as given, without the element type check that
                 /// setRelatedObjects does.
                 /// </summary>
-                internal sealed override void loadFromList(java.util.ArrayList data)
+                internal sealed override void setParameterList(java.util.ArrayList data)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3) data.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc2x3) data.get(1);
@@ -360,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// Drops the listeners and every attribute. Inverse links on the members and the
                 /// group are left untouched.
                 /// </summary>
-                internal sealed override void clear()
+                internal sealed override void reset()
                 {
                     this._complexReferenceChange = null;
                     this._simpleReferenceChange = null;
@@ -377,13 +377,13 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// Nothing refers back to this relationship through an inverse attribute. Any role
                 /// is therefore unknown, and asking for it throws with the role in the message.
                 /// </summary>
-                internal sealed override void setBackwardLink(string role, object link)
+                internal sealed override void setInverseValue(string role, object link)
                 {
                     string text = new StringBuilder().append("Unknown inverse attribute: ").append(role).toString();
                     throw new RuntimeException(text);
                 }
                 
-                internal sealed override object getBackwardLink(string role)
+                internal sealed override object getInverseValue(string role)
                 {
                     string text = new StringBuilder().append("Unknown inverse attribute: ").append(role).toString();
                     throw new RuntimeException(text);
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// Always false. Code that links inverses checks this first, so it never reaches
                 /// the throwing accessors for this type.
                 /// </summary>
-                internal sealed override bool isBackwardLinked(string role)
+                internal sealed override bool hasInverse(string role)
                 {
                     return false;
                 }
@@ -401,12 +401,12 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// <summary>
                 /// These are type names in attribute order, not attribute names.
                 /// </summary>
-                internal sealed override string[] getNames()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcGroup" };
                 }
                 
-                internal sealed override java.lang.Class[] getAttributeClasses()
+                internal sealed override java.lang.Class[] getAttributeTypes()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcObjectTypeEnum.Ifc2x3>.Value, ClassLiteral<IfcGroup.Ifc2x3.Instance>.Value };
                 }
@@ -442,12 +442,12 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new StringBuilder().append("#").append(_stepLineNumber).toString();
                 }
                 
-                internal sealed override java.util.ArrayList getSimpleValue()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return this._simpleReferenceChange;
                 }
                 
-                internal sealed override void setSimpleValue(java.util.ArrayList list)
+                internal sealed override void setList(java.util.ArrayList list)
                 {
                     this._simpleReferenceChange = list;
                 }
@@ -1012,11 +1012,11 @@ namespace com.solnero.ifctoolbox.ifc{
                 
                 /// <summary>
                 /// The list holds the attributes in file order, indices 0 to 6. That is the same
-                /// order as getNames, getAttributeClasses and getStepLine, and all four must change
+                /// order as getParameterTypes, getAttributeTypes and getStepLine, and all four must change
                 /// together. The set is stored as given, without the element type check that
                 /// setRelatedObjects does.
                 /// </summary>
-                internal sealed override void loadFromList(java.util.ArrayList data)
+                internal sealed override void setParameterList(java.util.ArrayList data)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc4) data.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4) data.get(1);
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// Drops the listeners and every attribute. Inverse links on the members and the
                 /// group are left untouched.
                 /// </summary>
-                internal sealed override void clear()
+                internal sealed override void reset()
                 {
                     this._complexReferenceChange = null;
                     this._simpleReferenceChange = null;
@@ -1049,13 +1049,13 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// Nothing refers back to this relationship through an inverse attribute. Any role
                 /// is therefore unknown, and asking for it throws with the role in the message.
                 /// </summary>
-                internal sealed override void setBackwardLink(string role, object link)
+                internal sealed override void setInverseValue(string role, object link)
                 {
                     string text = new StringBuilder().append("Unknown inverse attribute: ").append(role).toString();
                     throw new RuntimeException(text);
                 }
                 
-                internal sealed override object getBackwardLink(string role)
+                internal sealed override object getInverseValue(string role)
                 {
                     string text = new StringBuilder().append("Unknown inverse attribute: ").append(role).toString();
                     throw new RuntimeException(text);
@@ -1065,7 +1065,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// Always false. Code that links inverses checks this first, so it never reaches
                 /// the throwing accessors for this type.
                 /// </summary>
-                internal sealed override bool isBackwardLinked(string role)
+                internal sealed override bool hasInverse(string role)
                 {
                     return false;
                 }
@@ -1073,12 +1073,12 @@ namespace com.solnero.ifctoolbox.ifc{
                 /// <summary>
                 /// These are type names in attribute order, not attribute names.
                 /// </summary>
-                internal sealed override string[] getNames()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcGroup" };
                 }
                 
-                internal sealed override java.lang.Class[] getAttributeClasses()
+                internal sealed override java.lang.Class[] getAttributeTypes()
                 {
                     return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<IfcObjectTypeEnum.Ifc4>.Value, ClassLiteral<IfcGroup.Ifc4.Instance>.Value };
                 }
@@ -1114,12 +1114,12 @@ namespace com.solnero.ifctoolbox.ifc{
                     return new StringBuilder().append("#").append(_stepLineNumber).toString();
                 }
                 
-                internal sealed override java.util.ArrayList getSimpleValue()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return this._simpleReferenceChange;
                 }
                 
-                internal sealed override void setSimpleValue(java.util.ArrayList list)
+                internal sealed override void setList(java.util.ArrayList list)
                 {
                     this._simpleReferenceChange = list;
                 }

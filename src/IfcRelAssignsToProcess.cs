@@ -53,8 +53,8 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 		{
 			/// <summary>
 			/// Fields are in the same order as the exchange-file attributes. That order is the one
-			/// instancePut reads by index and getStepLine writes, and instanceGetField and
-			/// instanceGetFieldTypes list it too. Reordering any one of these without the others
+			/// setParameterList reads by index and getStepLine writes, and getParameterTypes and
+			/// getAttributeTypes list it too. Reordering any one of these without the others
 			/// shifts every attribute.
 			/// </summary>
 			protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId;
@@ -65,8 +65,8 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			protected internal IfcProcess.Ifc2x3 RelatingProcess;
 			protected internal IfcMeasureWithUnit.Ifc2x3 QuantityInProcess;
 			/// <summary>
-			/// Raw attribute list handed over through instanceSet and returned unchanged by
-			/// instanceGet. This class never reads it.
+			/// Raw attribute list handed over through setList and returned unchanged by
+			/// getList. This class never reads it.
 			/// </summary>
 			private java.util.ArrayList instancePutFields;
 			/// <summary>
@@ -194,7 +194,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 
 			/// <summary>
 			/// Notifies every registered listener with this object after each change made through a
-			/// setter or collection method. Direct field assignment in setParameters, instancePut
+			/// setter or collection method. Direct field assignment in setParameters, setParameterList
 			/// and the copy constructor fires nothing.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -397,7 +397,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// new values.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal sealed override void instancePut(java.util.ArrayList arraylist0) 
+			internal sealed override void setParameterList(java.util.ArrayList arraylist0) 
 			{
 				GlobalId = (IfcGloballyUniqueId.Ifc2x3) arraylist0.get(0);
 				OwnerHistory = (IfcOwnerHistory.Ifc2x3) arraylist0.get(1);
@@ -414,7 +414,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// Drops every attribute, the raw list and all listeners. It does not touch
 			/// back-references held by other objects.
 			/// </summary>
-			internal sealed override void instancePutCleanup() 
+			internal sealed override void reset() 
 			{
 				_listeners = null;
 				instancePutFields = null;
@@ -430,23 +430,23 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			
 			/// <summary>
 			/// This entity has no inverse attributes of its own, so every name is rejected. Callers
-			/// are expected to ask instanceInverseGetSetContains first, and that always answers
+			/// are expected to ask hasInverse first, and that always answers
 			/// false here.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal sealed override void instancePutInverse(string name, object obj) 
+			internal sealed override void setInverseValue(string name, object obj) 
 			{
 				string msg = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 				throw new java.lang.RuntimeException(msg);
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal sealed override object instanceInverseGet(string name) 
+			internal sealed override object getInverseValue(string name) 
 			{
 				string msg = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 				throw new java.lang.RuntimeException(msg);
 			}
-			internal sealed override bool instanceInverseGetSetContains(string name) 
+			internal sealed override bool hasInverse(string name) 
 			{
 				return false;
 			}
@@ -454,17 +454,17 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// <summary>
 			/// Declared attribute type names, one per attribute in file order.
 			/// </summary>
-			internal sealed override System.String[] instanceGetField() 
+			internal sealed override System.String[] getParameterTypes() 
 			{
 				return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcProcess", "IfcMeasureWithUnit" };			
 			}
 			
 			/// <summary>
-			/// Runtime classes matching instanceGetField one-to-one. Some entries name the
+			/// Runtime classes matching getParameterTypes one-to-one. Some entries name the
 			/// interface and others the concrete Instance class, so these two lists have to change
 			/// together.
 			/// </summary>
-			internal sealed override java.lang.Class[] instanceGetFieldTypes() 
+			internal sealed override java.lang.Class[] getAttributeTypes() 
 			{
 				return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc2x3), typeof(IfcOwnerHistory.Ifc2x3.Instance), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(com.solnero.step.core.SET), typeof(IfcObjectTypeEnum.Ifc2x3), typeof(IfcProcess), typeof(IfcMeasureWithUnit.Ifc2x3.Instance) };
 			}
@@ -561,12 +561,12 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			{
 				return new java.lang.StringBuilder("#").append(STEPp21LineNumber).toString();
 			}
-			internal sealed override java.util.ArrayList instanceGet()
+			internal sealed override java.util.ArrayList getList()
 			{
 				return instancePutFields;
 			}
 			
-			internal sealed override void instanceSet(java.util.ArrayList arraylist0)
+			internal sealed override void setList(java.util.ArrayList arraylist0)
 			{
 				instancePutFields = arraylist0;
 			}
@@ -1130,7 +1130,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// IfcProcessSelect.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal sealed override void instancePut(java.util.ArrayList arraylist0) 
+			internal sealed override void setParameterList(java.util.ArrayList arraylist0) 
 			{
 				GlobalId = (IfcGloballyUniqueId.Ifc4) arraylist0.get(0);
 				OwnerHistory = (IfcOwnerHistory.Ifc4) arraylist0.get(1);
@@ -1143,7 +1143,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 				handleInverseAttributeMapping();
 			}
 			
-			internal sealed override void instancePutCleanup() 
+			internal sealed override void reset() 
 			{
 				_listeners = null;
 				instancePutFields = null;
@@ -1161,32 +1161,32 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// No inverse attributes exist on this entity, so any name throws.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal sealed override void instancePutInverse(string name, object obj) 
+			internal sealed override void setInverseValue(string name, object obj) 
 			{
 				string msg = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 				throw new java.lang.RuntimeException(msg);
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal sealed override object instanceInverseGet(string name) 
+			internal sealed override object getInverseValue(string name) 
 			{
 				string msg = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 				throw new java.lang.RuntimeException(msg);
 			}
-			internal sealed override bool instanceInverseGetSetContains(string name) 
+			internal sealed override bool hasInverse(string name) 
 			{
 				return false;
 			}
 			
-			internal sealed override System.String[] instanceGetField() 
+			internal sealed override System.String[] getParameterTypes() 
 			{
 				return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcObjectTypeEnum", "IfcProcessSelect", "IfcMeasureWithUnit" };			
 			}
 			
 			/// <summary>
-			/// Must stay aligned one-to-one with instanceGetField.
+			/// Must stay aligned one-to-one with getParameterTypes.
 			/// </summary>
-			internal sealed override java.lang.Class[] instanceGetFieldTypes() 
+			internal sealed override java.lang.Class[] getAttributeTypes() 
 			{
 				return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(com.solnero.step.core.SET), typeof(IfcObjectTypeEnum.Ifc4), typeof(IfcProcessSelect.Ifc4), typeof(IfcMeasureWithUnit.Ifc4.Instance) };
 			}
@@ -1278,12 +1278,12 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			{
 				return new java.lang.StringBuilder("#").append(STEPp21LineNumber).toString();
 			}
-			internal sealed override java.util.ArrayList instanceGet()
+			internal sealed override java.util.ArrayList getList()
 			{
 				return instancePutFields;
 			}
 			
-			internal sealed override void instanceSet(java.util.ArrayList arraylist0)
+			internal sealed override void setList(java.util.ArrayList arraylist0)
 			{
 				instancePutFields = arraylist0;
 			}

@@ -55,14 +55,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// Ifc2x3 implementation. Every public setter and related-object mutator keeps the
 			// "HasAssociations" back-reference set on each related object in step, then notifies
-			// the change listeners. The bulk loaders (setParameters, setParameterValues and the
+			// the change listeners. The bulk loaders (setParameters, setParameterList and the
 			// copy constructor) write the fields directly, fire no event, and rebuild
 			// back-references through addAssociations.
 			[InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcRelAssociatesClassification$Ifc2x3" })]
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public class Instance : InternalAccessClass, IfcRelAssociatesClassification.Ifc2x3, IfcRelAssociatesClassification, ClassInterface_Ifc2x3, IfcRelAssociates.Ifc2x3, IfcRelAssociates, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface
 			{
-				// Holds whatever list the owner stores through setCloneableAttributes. This class
+				// Holds whatever list the owner stores through setList. This class
 				// only stores and returns it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableAttributes;
@@ -111,8 +111,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void addAssociation(IfcRoot.Ifc2x3 root)
 				{
-					// hasInverseAttribute is checked first because getInverseAttribute and
-					// setInverseAttribute throw for names a class does not declare, as this
+					// hasInverse is checked first because getInverseValue and
+					// setInverseValue throw for names a class does not declare, as this
 					// class's own overrides do.
 					if (root != null && ((InternalAccessClass)root).hasInverseAttribute("HasAssociations"))
 					{
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Loader driven by position. Index 0 to 5 must follow the order of
-				// getParameterNames and getParameterTypes: GlobalId, OwnerHistory, Name,
+				// getParameterTypes and getAttributeTypes: GlobalId, OwnerHistory, Name,
 				// Description, RelatedObjects, RelatingClassification. A wrong type at any index
 				// throws at its cast, leaving the earlier fields already assigned.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[]
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 114, 114, 114, 
 					104
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setParameterValues(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)values.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)values.get(1);
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference held by this object, including listeners. Back-references
 				// that related objects hold to this relationship are left as they are.
-				internal sealed override void _freeRefs()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableAttributes = null;
@@ -428,30 +428,30 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This entity declares no inverse attributes, so any name is rejected. Callers are
-				// expected to ask hasInverseAttribute first, which always answers false.
+				// expected to ask hasInverse first, which always answers false.
 				[LineNumberTable(219), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				[LineNumberTable(227), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool hasInverseAttribute(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				// Type names for the six explicit attributes, in STEP order. The order must match
-				// getParameterTypes and setParameterValues.
+				// getAttributeTypes and setParameterList.
 				[LineNumberTable(262)]
-				internal sealed override string[] getParameterNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Expected runtime classes for the same six positions. Position 1 names the
 				// concrete OwnerHistory Instance class rather than the interface.
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(270)]
-				internal sealed override global::java.lang.Class[] getParameterTypes()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -567,13 +567,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getCloneableAttributes()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return cloneableAttributes;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCloneableAttributes(global::java.util.ArrayList values)
+				internal sealed override void setList(global::java.util.ArrayList values)
 				{
 					cloneableAttributes = values;
 				}
@@ -1251,8 +1251,8 @@ namespace com.solnero.ifctoolbox.ifc
 					addAssociations();
 				}
 
-				// Positional loader. Index 0 to 5 follow the same order as getParameterNames and
-				// getParameterTypes. A bad cast leaves the earlier fields assigned and skips
+				// Positional loader. Index 0 to 5 follow the same order as getParameterTypes and
+				// getAttributeTypes. A bad cast leaves the earlier fields assigned and skips
 				// addAssociations.
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V"), LineNumberTable(new byte[]
 				{
@@ -1260,7 +1260,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114, 114, 114, 114, 
 					104
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setParameterValues(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)values.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)values.get(1);
@@ -1273,7 +1273,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears only this object's own references. The back-references held by the
 				// definitions and by the classification still point here.
-				internal sealed override void _freeRefs()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableAttributes = null;
@@ -1286,29 +1286,29 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This entity declares no inverse attributes, so every name is rejected.
-				// hasInverseAttribute always reports false.
+				// hasInverse always reports false.
 				[LineNumberTable(854), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
 				[LineNumberTable(862), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool hasInverseAttribute(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
-				// Order must agree with getParameterTypes and setParameterValues.
+				// Order must agree with getAttributeTypes and setParameterList.
 				[LineNumberTable(908)]
-				internal sealed override string[] getParameterNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1322,7 +1322,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;"), LineNumberTable(916)]
-				internal sealed override global::java.lang.Class[] getParameterTypes()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -1418,13 +1418,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getCloneableAttributes()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return cloneableAttributes;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCloneableAttributes(global::java.util.ArrayList values)
+				internal sealed override void setList(global::java.util.ArrayList values)
 				{
 					cloneableAttributes = values;
 				}

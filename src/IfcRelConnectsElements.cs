@@ -84,7 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelConnectsElements.Ifc2x3, IfcRelConnects.Ifc2x3, IfcRelConnects, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnectsElements
 			{
 				// Parameter list handed in through setParameterList and returned unchanged by
-				// getParameterList; clearAttributes drops it.
+				// getList; reset drops it.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList arrayList;
 
@@ -515,7 +515,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void initialize(ArrayList arrayList2)
+				internal sealed override void setParameterList(ArrayList arrayList2)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList2.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)arrayList2.get(1);
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference held here, including listeners and the parameter list. The
 				// elements' back-reference sets are not touched.
-				internal sealed override void clearAttributes()
+				internal sealed override void reset()
 				{
 					this.hashSet = null;
 					this.arrayList = null;
@@ -545,7 +545,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity keeps no inverse attributes of its own, so any name is rejected.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)294)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)302)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Always false. Callers that check this first, as linkInverseAttributes does on
 				// elements, never reach the throwing accessors above.
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Same order as the indices read in initialize and the fields written by
 				// getStepLine.
 				[LineNumberTable((ushort)345)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -583,11 +583,11 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Runs parallel to getAttributeTypeNames. The last three entries use the
+				// Runs parallel to getParameterTypes. The last three entries use the
 				// version-neutral interfaces.
 				[LineNumberTable((ushort)353)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[]
 					{
@@ -721,13 +721,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getParameterList()
+				internal sealed override ArrayList getList()
 				{
 					return this.arrayList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(ArrayList arrayList2)
+				internal sealed override void setList(ArrayList arrayList2)
 				{
 					this.arrayList = arrayList2;
 				}
@@ -1076,7 +1076,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelConnectsElements.Ifc4, IfcRelConnects.Ifc4, IfcRelConnects, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnectsElements
 			{
 				// Parameter list handed in through setParameterList and returned unchanged by
-				// getParameterList.
+				// getList.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList arrayList;
 
@@ -1490,7 +1490,7 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void initialize(ArrayList arrayList2)
+				internal sealed override void setParameterList(ArrayList arrayList2)
 				{
 					this.GlobalId = (IfcGloballyUniqueId.Ifc4)arrayList2.get(0);
 					this.OwnerHistory = (IfcOwnerHistory.Ifc4)arrayList2.get(1);
@@ -1504,7 +1504,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference held here. The elements' back-reference sets are left as
 				// they are.
-				internal sealed override void clearAttributes()
+				internal sealed override void reset()
 				{
 					this.hashSet = null;
 					this.arrayList = null;
@@ -1520,7 +1520,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This entity keeps no inverse attributes, so any name is rejected.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)924)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
@@ -1528,20 +1528,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)932)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
 				// Always false, so callers that check first never reach the throwing accessors.
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable((ushort)975)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1557,7 +1557,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)983)]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[]
 					{
@@ -1686,13 +1686,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getParameterList()
+				internal sealed override ArrayList getList()
 				{
 					return this.arrayList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(ArrayList arrayList2)
+				internal sealed override void setList(ArrayList arrayList2)
 				{
 					this.arrayList = arrayList2;
 				}

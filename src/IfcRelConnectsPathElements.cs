@@ -285,9 +285,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         161, 27, 114, 114, 114, 114, 114, 114, 114, 114, 
                         114, 115, 115, 104})]
-                internal sealed override void initialize(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     // The attribute values arrive in file order at fixed positions 0 to 10,
-                    // matching getAttributeTypeNames and getAttributeClasses. Reordering any one
+                    // matching getParameterTypes and getAttributeTypes. Reordering any one
                     // of these three methods breaks reading.
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1));
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // This drops every reference, including listeners and inverse references. It does
                 // not remove this relation from the elements' ConnectedTo or ConnectedFrom sets,
                 // so those entries stay unless cleared elsewhere.
-                internal sealed override void destruct() {
+                internal sealed override void reset() {
                     this._observers = null;
                     this._inverseReferences = null;
                     this.GlobalId = null;
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(436)]
-                internal sealed override void setValue(string attributeName, object value) {
+                internal sealed override void setInverseValue(string attributeName, object value) {
                     // This class declares no inverse attributes, so every name is unknown and the
                     // call always throws.
                     throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
@@ -340,19 +340,19 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(444)]
-                internal sealed override object getValue(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     // This always throws, because the type has no inverse attributes to read.
                     throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
                 }
                 
-                internal sealed override bool containsAttributeName(string attributeName) {
+                internal sealed override bool hasInverse(string attributeName) {
                     // Returning false lets callers such as initReverseReferences skip this object
-                    // before they reach setValue or getValue, which would throw.
+                    // before they reach setInverseValue or getInverseValue, which would throw.
                     return false;
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(487)]
-                internal sealed override string[] getAttributeTypeNames() {
+                internal sealed override string[] getParameterTypes() {
                     // There are eleven entries, one per attribute in file order. The two priority
                     // lists are typed INTEGER here, and the Ifc4 class uses DOUBLE instead.
                     return new string[] {
@@ -371,8 +371,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(495)]
-                internal sealed override global::java.lang.Class[] getAttributeClasses() {
-                    // The indexes match getAttributeTypeNames and initialize. Entry 1 names the
+                internal sealed override global::java.lang.Class[] getAttributeTypes() {
+                    // The indexes match getParameterTypes and initialize. Entry 1 names the
                     // concrete Instance class of the owner history, while the other entries name
                     // interfaces.
                     return new global::java.lang.Class[] {
@@ -835,7 +835,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // The line number stays 0 until this is called, and getStepLine, getStepParameter
                 // and toString all print whatever value is current.
-                internal sealed override void __setIfcLineNumberInternal(int n) {
+                internal sealed override void setStepLineNumber(int n) {
                     this._ifcLineNumber = n;
                 }
                 
@@ -848,12 +848,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList __getInverseReferences_Internal() {
+                internal sealed override global::java.util.ArrayList getList() {
                     return this._inverseReferences;
                 }
                 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void __setInverseReferences_Internal(global::java.util.ArrayList inverseReferences) {
+                internal sealed override void setList(global::java.util.ArrayList inverseReferences) {
                     this._inverseReferences = inverseReferences;
                 }
                 
@@ -1320,9 +1320,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
                         165, 26, 114, 114, 114, 114, 114, 114, 114, 114, 
                         114, 115, 115, 104})]
-                internal sealed override void initialize(global::java.util.ArrayList parameters) {
-                    // Positions 0 to 10 follow the attribute order of getAttributeTypeNames and
-                    // getAttributeClasses, and the file line is written in that same order.
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
+                    // Positions 0 to 10 follow the attribute order of getParameterTypes and
+                    // getAttributeTypes, and the file line is written in that same order.
                     this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0));
                     this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1));
                     this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(2));
@@ -1342,7 +1342,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // All fields and listeners are set to null. The back-link entries in the connected
                 // elements are not touched here.
-                internal sealed override void destruct() {
+                internal sealed override void reset() {
                     this._observers = null;
                     this._inverseReferences = null;
                     this.GlobalId = null;
@@ -1360,26 +1360,26 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(1459)]
-                internal sealed override void setValue(string attributeName, object value) {
+                internal sealed override void setInverseValue(string attributeName, object value) {
                     // No inverse attribute exists on this type, so any name makes this throw.
                     throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
                 }
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(1467)]
-                internal sealed override object getValue(string attributeName) {
+                internal sealed override object getInverseValue(string attributeName) {
                     // Reading any inverse attribute fails, because none is declared.
                     throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
                 }
                 
-                internal sealed override bool containsAttributeName(string attributeName) {
-                    // This is always false, so guarded callers never reach the throwing getValue
-                    // or setValue.
+                internal sealed override bool hasInverse(string attributeName) {
+                    // This is always false, so guarded callers never reach the throwing getInverseValue
+                    // or setInverseValue.
                     return false;
                 }
                 
                 [global::IKVM.Attributes.LineNumberTable(1510)]
-                internal sealed override string[] getAttributeTypeNames() {
+                internal sealed override string[] getParameterTypes() {
                     // These eleven names are in file order. The priority lists are LIST<DOUBLE> in
                     // this schema version.
                     return new string[] {
@@ -1398,8 +1398,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
                 [global::IKVM.Attributes.LineNumberTable(1518)]
-                internal sealed override global::java.lang.Class[] getAttributeClasses() {
-                    // The order matches initialize and getAttributeTypeNames. Entry 1 refers to
+                internal sealed override global::java.lang.Class[] getAttributeTypes() {
+                    // The order matches initialize and getParameterTypes. Entry 1 refers to
                     // the concrete Ifc4 owner history Instance class.
                     return new global::java.lang.Class[] {
                             global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
@@ -1847,7 +1847,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // The number is assigned from outside this class. Until then it is 0, and every
                 // output uses that value.
-                internal sealed override void __setIfcLineNumberInternal(int n) {
+                internal sealed override void setStepLineNumber(int n) {
                     this._ifcLineNumber = n;
                 }
                 
@@ -1860,12 +1860,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override global::java.util.ArrayList __getInverseReferences_Internal() {
+                internal sealed override global::java.util.ArrayList getList() {
                     return this._inverseReferences;
                 }
                 
                 [global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void __setInverseReferences_Internal(global::java.util.ArrayList inverseReferences) {
+                internal sealed override void setList(global::java.util.ArrayList inverseReferences) {
                     this._inverseReferences = inverseReferences;
                 }
                 

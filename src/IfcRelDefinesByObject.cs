@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Concrete IFC4 entity. Each edit made through a public setter or add/remove method
 			// keeps two back-links current: IsDeclaredBy on every related object and Declares on
 			// the relating object. It then notifies the listeners. The bulk loaders (copy
-			// constructor, setParameters, putParameters) assign the fields directly, only add
+			// constructor, setParameters, setParameterList) assign the fields directly, only add
 			// back-links and fire no events.
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new string[] {
@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcRelDefinesByObject.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelDefines.Ifc4, IfcRelDefines, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, IfcRelDefinesByObject
 			{
 				// Opaque cache slot owned by the model. It is stored and returned as-is and
-				// cleared by clearAttributes.
+				// cleared by reset.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList cachedAttributes;
 
@@ -430,14 +430,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Loader entry point. Positions 0..5 follow the attribute order in
-				// getParameterNames and getParameterTypes. The list must hold at least six entries
+				// getParameterTypes and getAttributeTypes. The list must hold at least six entries
 				// with matching types, or get/cast throws.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] {
 					160, 185, 114, 114, 114, 114, 114, 114, 104
 				})]
-				internal sealed override void putParameters(java.util.ArrayList parms)
+				internal sealed override void setParameterList(java.util.ArrayList parms)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parms.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parms.get(1);
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops listeners, the cache and every attribute without touching back-links.
 				// Objects that referenced this instance keep their IsDeclaredBy/Declares entries.
-				internal sealed override void clearAttributes()
+				internal sealed override void reset()
 				{
 					modelChangeListeners = null;
 					cachedAttributes = null;
@@ -463,10 +463,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This entity declares no inverse attributes of its own, so every name is
-				// rejected. This matches hasInverseAttribute returning false.
+				// rejected. This matches hasInverse returning false.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(328)]
-				internal sealed override void setInverseAttribute(string definingAttributeName, object element)
+				internal sealed override void setInverseValue(string definingAttributeName, object element)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(definingAttributeName).toString();
 					Throwable.__n350b49d78442d68bfb57f494();
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(336)]
-				internal sealed override object getInverseAttribute(string inverseName)
+				internal sealed override object getInverseValue(string inverseName)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(inverseName).toString();
 					Throwable.__n350b49d78442d68bfb57f494();
@@ -484,15 +484,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Callers in the add/remove helpers check this first, so they never reach the
 				// throwing accessors for this type.
-				internal sealed override bool hasInverseAttribute(string inverseName)
+				internal sealed override bool hasInverse(string inverseName)
 				{
 					return false;
 				}
 
-				// Index order must stay aligned with putParameters, getParameterTypes and the
+				// Index order must stay aligned with setParameterList, getAttributeTypes and the
 				// field order in getStepLine.
 				[LineNumberTable(382)]
-				internal sealed override string[] getParameterNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[6]
 					{
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(390)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getParameterTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[6]
 					{
@@ -600,13 +600,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getModelCache()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return cachedAttributes;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setModelCache(java.util.ArrayList cached)
+				internal sealed override void setList(java.util.ArrayList cached)
 				{
 					cachedAttributes = cached;
 				}

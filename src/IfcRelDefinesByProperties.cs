@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcRelDefinesByProperties.Ifc2x3
 			{
 				/// <summary>
-				/// Holds the attribute list handed in through setCloneableObjectAttributes; this
+				/// Holds the attribute list handed in through setList; this
 				/// class only stores and returns it.
 				/// </summary>
 				private java.util.ArrayList orderedAttributeValues;
@@ -405,10 +405,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Called by the step parser to set all the attribute values at once.
 				/// </summary>
-				internal sealed override void attributeValues(java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(java.util.ArrayList arraylist)
 				{
 					// The list index is the exchange-file attribute position. Indexes 0 to 5
-					// follow the same order as getAttributeNames and getStepLine.
+					// follow the same order as getParameterTypes and getStepLine.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)arraylist.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)arraylist.get(1);
 					Name = (IfcLabel.Ifc2x3)arraylist.get(2);
@@ -424,7 +424,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops only this object's own references and listeners. Back-link sets held by
 				/// other objects are not touched.
 				/// </summary>
-				internal sealed override void release()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					orderedAttributeValues = null;
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Used only for inverse attribute, do not use.
 				/// </summary>
-				internal sealed override void setInverse(string s, object @object)
+				internal sealed override void setInverseValue(string s, object @object)
 				{
 					// This entity declares no inverse attributes, so any name is rejected.
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Used only for inverse attribute, do not use.
 				/// </summary>
-				internal sealed override object getInverse(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 				}
@@ -465,10 +465,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The attribute names describing this object.
 				/// </summary>
-				internal sealed override string[] getAttributeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Six entries, in file order. They must stay aligned with getAttributeTypes
-					// and with the indexes in attributeValues.
+					// and with the indexes in setParameterList.
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObject>", "IfcPropertySetDefinition" };
 				}
 
@@ -509,12 +509,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber_;
 				}
 
-				internal sealed override java.util.ArrayList getCloneableObjectAttributes()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return orderedAttributeValues;
 				}
 
-				internal sealed override void setCloneableObjectAttributes(java.util.ArrayList arraylist)
+				internal sealed override void setList(java.util.ArrayList arraylist)
 				{
 					orderedAttributeValues = arraylist;
 				}
@@ -1168,9 +1168,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Called by the step parser to set all the attribute values at once.
 				/// </summary>
-				internal sealed override void attributeValues(java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(java.util.ArrayList arraylist)
 				{
-					// The indexes follow the file attribute order used by getAttributeNames and
+					// The indexes follow the file attribute order used by getParameterTypes and
 					// getStepLine.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)arraylist.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)arraylist.get(1);
@@ -1181,7 +1181,7 @@ namespace com.solnero.ifctoolbox.ifc
 					setAllInverses();
 				}
 
-				internal sealed override void release()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					orderedAttributeValues = null;
@@ -1196,7 +1196,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Used only for inverse attribute, do not use.
 				/// </summary>
-				internal sealed override void setInverse(string s, object @object)
+				internal sealed override void setInverseValue(string s, object @object)
 				{
 					// This entity has no inverse attributes of its own, so any name throws.
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
@@ -1205,7 +1205,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Used only for inverse attribute, do not use.
 				/// </summary>
-				internal sealed override object getInverse(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 				}
@@ -1218,9 +1218,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The attribute names describing this object.
 				/// </summary>
-				internal sealed override string[] getAttributeNames()
+				internal sealed override string[] getParameterTypes()
 				{
-					// The order must match getAttributeTypes and the attributeValues indexes.
+					// The order must match getAttributeTypes and the setParameterList indexes.
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObjectDefinition>", "IfcPropertySetDefinitionSelect" };
 				}
 
@@ -1260,12 +1260,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber_;
 				}
 
-				internal sealed override java.util.ArrayList getCloneableObjectAttributes()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return orderedAttributeValues;
 				}
 
-				internal sealed override void setCloneableObjectAttributes(java.util.ArrayList arraylist)
+				internal sealed override void setList(java.util.ArrayList arraylist)
 				{
 					orderedAttributeValues = arraylist;
 				}

@@ -580,11 +580,11 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void initializeAttributes(java.util.ArrayList attributes)
+				internal sealed override void setParameterList(java.util.ArrayList attributes)
 				{
 					// The attribute positions follow the STEP parameter order: 0 GlobalId, 1
 					// OwnerHistory, 2 Name, 3 Description, 4 RelatedControlElements, 5
-					// RelatingFlowElement. listAttributeTypeNames and getStepLine use the same
+					// RelatingFlowElement. getParameterTypes and getStepLine use the same
 					// order.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)attributes.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)attributes.get(1);
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc
 					setInverseParameters();
 				}
 
-				internal sealed override void uninitializeAttributes()
+				internal sealed override void reset()
 				{
 					// Everything is reset, including listeners and parent objects. Back-references
 					// held by other elements are not removed here.
@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(328)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This relationship declares no inverse attributes of its own, so any name is
 					// rejected with a runtime exception.
@@ -624,7 +624,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(336)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// There are no inverse attributes to read, so every lookup throws.
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
@@ -632,7 +632,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// This always returns false, which tells callers this relationship holds no
 					// inverse attributes.
@@ -640,10 +640,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(382)]
-				internal sealed override string[] listAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The six names are in the same order as the positional attributes read by
-					// initializeAttributes.
+					// setParameterList.
 					return new string[]
 					{
 						"IfcGloballyUniqueId",
@@ -657,9 +657,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(390)]
-				internal sealed override java.lang.Class[] listAttributeTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
-					// The entries match the positions in listAttributeTypeNames. Owner history and
+					// The entries match the positions in getParameterTypes. Owner history and
 					// the flow element are given as their concrete Instance classes, and the other
 					// entries as interfaces.
 					return new java.lang.Class[]
@@ -766,7 +766,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void initializeLineNumber(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -781,13 +781,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getParentObjects()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return parentObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParentObjects(java.util.ArrayList objects)
+				internal sealed override void setList(java.util.ArrayList objects)
 				{
 					parentObjects = objects;
 				}
@@ -1704,7 +1704,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				})]
-				internal sealed override void initializeAttributes(java.util.ArrayList attributes)
+				internal sealed override void setParameterList(java.util.ArrayList attributes)
 				{
 					// The positions are 0 GlobalId through 5 RelatingFlowElement, matching the
 					// STEP parameter order.
@@ -1717,7 +1717,7 @@ namespace com.solnero.ifctoolbox.ifc
 					setInverseParameters();
 				}
 
-				internal sealed override void uninitializeAttributes()
+				internal sealed override void reset()
 				{
 					// Listeners and links are reset. Back-references held by other elements
 					// remain.
@@ -1733,7 +1733,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1054)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// No inverse attributes are declared here, so any name throws.
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
@@ -1743,14 +1743,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1062)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// This always returns false, because this relationship holds no inverse
 					// attributes.
@@ -1758,7 +1758,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1108)]
-				internal sealed override string[] listAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1773,7 +1773,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1116)]
-				internal sealed override java.lang.Class[] listAttributeTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[]
 					{
@@ -1876,7 +1876,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal sealed override void initializeLineNumber(int lineNumber)
+				internal sealed override void setStepLineNumber(int lineNumber)
 				{
 					stepLineNumber = lineNumber;
 				}
@@ -1890,13 +1890,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getParentObjects()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return parentObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParentObjects(java.util.ArrayList objects)
+				internal sealed override void setList(java.util.ArrayList objects)
 				{
 					parentObjects = objects;
 				}

@@ -383,12 +383,12 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 160, 215, 114, 114, 114, 114, 114, 114, 114, 114, 114, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void initializeFromParameters(global::java.util.ArrayList executableTokenList)
+				internal sealed override void setParameterList(global::java.util.ArrayList executableTokenList)
 				{
 					// Indices 0 to 8 follow the attribute order of the file line: GlobalId,
 					// OwnerHistory, Name, Description, RelatingElement, RelatedElement,
 					// InterferenceGeometry, InterferenceType, ImpliedOrder. This order must match
-					// getAttributeTypeNames, getAttributeClasses and getStepLine. The list must
+					// getParameterTypes, getAttributeTypes and getStepLine. The list must
 					// hold at least nine entries, or get throws.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)executableTokenList.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)executableTokenList.get(1);
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc
 					registerInverseAttributes();
 				}
 
-				internal sealed override void clearReferences()
+				internal sealed override void reset()
 				{
 					// Drops only this object's own references and listeners. It does not touch the
 					// sets held by the elements.
@@ -422,10 +422,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(364)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string attrName, object attrValue)
+				internal sealed override void setInverseValue(string attrName, object attrValue)
 				{
 					// This type declares no inverse attributes, so any name is rejected. Callers
-					// are expected to check hasInverseAttribute first, which always returns false
+					// are expected to check hasInverse first, which always returns false
 					// here.
 					string msg = new global::java.lang.StringBuilder(100).append("Unknown inverse attribute: ").append(attrName)
 						.toString();
@@ -434,20 +434,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(372)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string attrName)
+				internal sealed override object getInverseValue(string attrName)
 				{
 					string msg = new global::java.lang.StringBuilder(100).append("Unknown inverse attribute: ").append(attrName)
 						.toString();
 					throw new global::java.lang.RuntimeException(msg);
 				}
 
-				internal sealed override bool hasInverseAttribute(string attrName)
+				internal sealed override bool hasInverse(string attrName)
 				{
 					return false;
 				}
 
 				[LineNumberTable(415)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Nine entries in file attribute order. Both element slots have the same type
 					// name.
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(423)]
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[9]
 					{
@@ -586,13 +586,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getStepParameterList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return stepParameterList;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setStepParameterList(global::java.util.ArrayList executableTokenList)
+				internal sealed override void setList(global::java.util.ArrayList executableTokenList)
 				{
 					stepParameterList = executableTokenList;
 				}

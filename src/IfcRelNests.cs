@@ -479,7 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void loadAttributes(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
 					this.GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
 					this.OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)arrayList.get(1);
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all references. No back-reference is removed from the parent or the
 				// children.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneList = null;
@@ -508,14 +508,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(220), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string text, object o)
+				internal sealed override void setInverseValue(string text, object o)
 				{
 					string text2 = new java.lang.StringBuilder("Unknown inverse attribute: ").append(text).ToString();
 					throw new java.lang.RuntimeException(text2);
 				}
 
 				[LineNumberTable(228), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string text2 = new java.lang.StringBuilder("Unknown inverse attribute: ").append(text).ToString();
 					throw new java.lang.RuntimeException(text2);
@@ -523,7 +523,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// This entity has no inverse attributes of its own. The get and set calls above
 				// always throw.
-				internal sealed override bool hasInverseAttribute(string text)
+				internal sealed override bool hasInverse(string text)
 				{
 					return false;
 				}
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// The names follow the STEP attribute order. The last one is SET for the 2x3
 				// schema.
 				[LineNumberTable(274)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -664,13 +664,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getCloneList()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCloneList(java.util.ArrayList arrayList)
+				internal sealed override void setList(java.util.ArrayList arrayList)
 				{
 					this.cloneList = arrayList;
 				}
@@ -1538,7 +1538,7 @@ namespace com.solnero.ifctoolbox.ifc
 					114,
 					104
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void loadAttributes(java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(java.util.ArrayList arrayList)
 				{
 					this.GlobalId = (com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)arrayList.get(0);
 					this.OwnerHistory = (com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)arrayList.get(1);
@@ -1554,7 +1554,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all references without detaching the inverse sets on the parent or the
 				// children.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneList = null;
@@ -1567,22 +1567,22 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(946), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string text, object o)
+				internal sealed override void setInverseValue(string text, object o)
 				{
 					string text2 = new java.lang.StringBuilder("Unknown inverse attribute: ").append(text).ToString();
 					throw new java.lang.RuntimeException(text2);
 				}
 
 				[LineNumberTable(954), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string text)
+				internal sealed override object getInverseValue(string text)
 				{
 					string text2 = new java.lang.StringBuilder("Unknown inverse attribute: ").append(text).ToString();
 					throw new java.lang.RuntimeException(text2);
 				}
 
-				// This entity has no inverse attributes, so getInverseAttribute and
-				// setInverseAttribute always throw.
-				internal sealed override bool hasInverseAttribute(string text)
+				// This entity has no inverse attributes, so getInverseValue and
+				// setInverseValue always throw.
+				internal sealed override bool hasInverse(string text)
 				{
 					return false;
 				}
@@ -1590,7 +1590,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// The names follow the STEP attribute order. The last one is LIST for the 4
 				// schema.
 				[LineNumberTable(1000)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1721,13 +1721,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getCloneList()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return this.cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCloneList(java.util.ArrayList arrayList)
+				internal sealed override void setList(java.util.ArrayList arrayList)
 				{
 					this.cloneList = arrayList;
 				}

@@ -338,11 +338,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Expects exactly seven values in the order of attributeNames: GlobalId,
+				/// Expects exactly seven values in the order of getParameterTypes: GlobalId,
 				/// OwnerHistory, Name, Description, RelatedObjects, RelatingPropertyDefinition,
 				/// OverridingProperties. A shorter list throws on the missing index.
 				/// </summary>
-				internal sealed override void initCopy(java.util.ArrayList objects)
+				internal sealed override void setParameterList(java.util.ArrayList objects)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)objects.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)objects.get(1);
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops listeners and all attribute values without removing this relationship from
 				/// the inverse sets of its former targets.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					objChangeListeners = null;
 					objChanges = null;
@@ -373,31 +373,31 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// This entity declares no inverse attributes, so any name is rejected;
-				/// containsInverse returns false to let callers check first.
+				/// hasInverse returns false to let callers check first.
 				/// </summary>
-				internal sealed override void setInverse(string attribute, object obj)
+				internal sealed override void setInverseValue(string attribute, object obj)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + attribute);
 				}
 
-				internal sealed override object getInverse(string attribute)
+				internal sealed override object getInverseValue(string attribute)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + attribute);
 				}
 
-				internal sealed override bool containsInverse(string attribute)
+				internal sealed override bool hasInverse(string attribute)
 				{
 					return false;
 				}
 
-				internal sealed override string[] attributeNames()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Order and count must match attributeTypes, initCopy and the parameter order
+					// Order and count must match getAttributeTypes, setParameterList and the parameter order
 					// in getStepLine.
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "SET<IfcObject>", "IfcPropertySetDefinition", "SET<IfcProperty>" };
 				}
 
-				internal sealed override java.lang.Class[] attributeTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[]
 					{
@@ -491,12 +491,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getObjChanges()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return objChanges;
 				}
 
-				internal sealed override void setObjChanges(java.util.ArrayList changes)
+				internal sealed override void setList(java.util.ArrayList changes)
 				{
 					objChanges = changes;
 				}

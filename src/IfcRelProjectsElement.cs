@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Writes the back-links from the current RelatingElement and RelatedFeatureElement
 				// to this relation. It only adds links and never removes any, so it suits fields
 				// that were just filled from empty, as in the copy constructor, setParameters and
-				// setAttributes.
+				// setParameterList.
 				private void setOpposites()
 				{
 					if(RelatingElement != null)
@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if(RelatedFeatureElement != null)
 					{
-						// verifyAttribute guards each inverse access, because setInverseAttribute
+						// hasInverse guards each inverse access, because setInverseValue
 						// on an object that does not know the name throws, as this class's own
 						// override shows.
 						if(((InternalAccessClass) RelatedFeatureElement).verifyAttribute("ProjectsElements"))
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Positions 0 to 5 follow the order of the attributes in the file line: GlobalId,
 				// OwnerHistory, Name, Description, RelatingElement, RelatedFeatureElement. The
 				// list must hold at least six entries of these types, or get or the cast throws.
-				internal sealed override void setAttributes(java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(java.util.ArrayList arraylist)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3) arraylist.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3) arraylist.get(1);
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears every field and listener without touching back-links held by the linked
 				// objects, so those objects may still refer to this relation.
-				internal sealed override void resetAttributes()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					list = null;
@@ -306,23 +306,23 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// This entity declares no inverse attributes, so any name is rejected.
-				// verifyAttribute returns false so that callers can check before calling.
-				internal sealed override void setInverseAttribute(string s, object o)
+				// hasInverse returns false so that callers can check before calling.
+				internal sealed override void setInverseValue(string s, object o)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 				}
 
-				internal sealed override object getInverseAttribute(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 				}
 
-				internal sealed override bool verifyAttribute(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					return false;
 				}
 
-				internal sealed override string[] getDerivedAttributeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {
 						"IfcGloballyUniqueId",
@@ -334,9 +334,9 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Listed in the same order as getDerivedAttributeNames and the parameters of
-				// setAttributes. Index i of each array describes the same attribute.
-				internal sealed override java.lang.Class[] getDerivedAttributeTypes()
+				// Listed in the same order as getParameterTypes and the parameters of
+				// setParameterList. Index i of each array describes the same attribute.
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
@@ -407,24 +407,24 @@ namespace com.solnero.ifctoolbox.ifc
 					return s + ");";
 				}
 
-				internal sealed override void setLineNumber(int lineno)
+				internal sealed override void setStepLineNumber(int lineno)
 				{
 					this.lineno = lineno;
 				}
 
 				// When referenced from another line this relation is written only as "#" and its
-				// line number; the flag is ignored. Until setLineNumber is called the number is 0.
+				// line number; the flag is ignored. Until setStepLineNumber is called the number is 0.
 				public override string getStepParameter(bool b)
 				{
 					return "#" + lineno;
 				}
 
-				internal sealed override java.util.ArrayList getParameterList()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return list;
 				}
 
-				internal sealed override void setParameterList(java.util.ArrayList arraylist)
+				internal sealed override void setList(java.util.ArrayList arraylist)
 				{
 					list = arraylist;
 				}
@@ -832,7 +832,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Positions 0 to 5 follow the file-line order. The list needs at least six entries
 				// of the matching types.
-				internal sealed override void setAttributes(java.util.ArrayList arraylist)
+				internal sealed override void setParameterList(java.util.ArrayList arraylist)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4) arraylist.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4) arraylist.get(1);
@@ -844,7 +844,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Back-links held by the linked objects are left in place.
-				internal sealed override void resetAttributes()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					list = null;
@@ -856,22 +856,22 @@ namespace com.solnero.ifctoolbox.ifc
 					RelatedFeatureElement = null;
 				}
 
-				internal sealed override void setInverseAttribute(string s, object o)
+				internal sealed override void setInverseValue(string s, object o)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 				}
 
-				internal sealed override object getInverseAttribute(string s)
+				internal sealed override object getInverseValue(string s)
 				{
 					throw new java.lang.RuntimeException("Unknown inverse attribute: " + s);
 				}
 
-				internal sealed override bool verifyAttribute(string s)
+				internal sealed override bool hasInverse(string s)
 				{
 					return false;
 				}
 
-				internal sealed override string[] getDerivedAttributeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {
 						"IfcGloballyUniqueId",
@@ -883,7 +883,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] getDerivedAttributeTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[] {
 						ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
@@ -951,7 +951,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return s + ");";
 				}
 
-				internal sealed override void setLineNumber(int lineno)
+				internal sealed override void setStepLineNumber(int lineno)
 				{
 					this.lineno = lineno;
 				}
@@ -961,12 +961,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + lineno;
 				}
 
-				internal sealed override java.util.ArrayList getParameterList()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return list;
 				}
 
-				internal sealed override void setParameterList(java.util.ArrayList arraylist)
+				internal sealed override void setList(java.util.ArrayList arraylist)
 				{
 					list = arraylist;
 				}

@@ -331,10 +331,10 @@ namespace com.solnero.ifctoolbox.ifc
 					104
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInternalParameters(ArrayList list)
+				internal sealed override void setParameterList(ArrayList list)
 				{
 					// List positions 0 to 5 must follow the order returned by
-					// InternalParameterNames and InternalParameterTypes; a list with fewer than
+					// getParameterTypes and getAttributeTypes; a list with fewer than
 					// six entries throws, and an entry of the wrong type fails its cast.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)list.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)list.get(1);
@@ -345,7 +345,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverseAttributes();
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					// Only this instance's own references are cleared. The related elements'
 					// HasOpenings and VoidsElements entries are not removed here, so any unlinking
@@ -362,10 +362,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(825)]
-				internal sealed override void setInverseAttributeValue(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This relation declares no inverse attributes of its own, and
-					// hasInverseAttribute returns false for every name, so reaching this point
+					// hasInverse returns false for every name, so reaching this point
 					// means a caller skipped that check.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
@@ -373,28 +373,28 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(833)]
-				internal sealed override object getInverseAttributeValue(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(872)]
-				internal sealed override string[] InternalParameterNames()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Order here defines the attribute positions that setInternalParameters and
+					// Order here defines the attribute positions that setParameterList and
 					// getStepLine rely on; keep all three in step.
 					return new string[6] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcElement", "IfcFeatureElementSubtraction" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(880)]
-				internal sealed override Class[] InternalParameterTypes()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[6]
 					{
@@ -489,13 +489,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getInternalCloneableObjects()
+				internal sealed override ArrayList getList()
 				{
 					return internalCloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setInternalCloneableObjects(ArrayList list)
+				internal sealed override void setList(ArrayList list)
 				{
 					internalCloneableObjects = list;
 				}
@@ -965,9 +965,9 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInternalParameters(ArrayList list)
+				internal sealed override void setParameterList(ArrayList list)
 				{
-					// Positions 0 to 5 follow the order given in InternalParameterNames.
+					// Positions 0 to 5 follow the order given in getParameterTypes.
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)list.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)list.get(1);
 					Name = (IfcLabel.Ifc2x3)list.get(2);
@@ -977,7 +977,7 @@ namespace com.solnero.ifctoolbox.ifc
 					linkInverseAttributes();
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					internalCloneableObjects = null;
@@ -991,7 +991,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(259)]
-				internal sealed override void setInverseAttributeValue(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
@@ -999,26 +999,26 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(267)]
-				internal sealed override object getInverseAttributeValue(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[LineNumberTable(306)]
-				internal sealed override string[] InternalParameterNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[6] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcElement", "IfcFeatureElementSubtraction" };
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(314)]
-				internal sealed override Class[] InternalParameterTypes()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[6]
 					{
@@ -1107,13 +1107,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getInternalCloneableObjects()
+				internal sealed override ArrayList getList()
 				{
 					return internalCloneableObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setInternalCloneableObjects(ArrayList list)
+				internal sealed override void setList(ArrayList list)
 				{
 					internalCloneableObjects = list;
 				}

@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// identifier, type, items. The fields are set directly and no listeners are
 				/// notified.
 				/// </summary>
-				internal override sealed void setFromList(global::java.util.ArrayList l)
+				internal override sealed void setParameterList(global::java.util.ArrayList l)
 				{
 					ContextOfItems = (IfcRepresentationContext.Ifc2x3)l.get(0);
 					RepresentationIdentifier = (IfcLabel.Ifc2x3)l.get(1);
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Resets all state, including listeners and inverse sets, so the object can be
 				/// filled again from a parsed line.
 				/// </summary>
-				internal override sealed void initialize()
+				internal override sealed void reset()
 				{
 					ocls = null;
 					nonItemsAsSETs = null;
@@ -278,10 +278,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Only the three inverse names below are accepted, and any other name throws.
-				/// Callers should check canContainAttributeOfName first, as the context handling
+				/// Callers should check hasInverse first, as the context handling
 				/// above does.
 				/// </summary>
-				internal override sealed void setInverseAttributeValue(string inverseName, object value)
+				internal override sealed void setInverseValue(string inverseName, object value)
 				{
 					if (inverseName.Equals("RepresentationMap"))
 					{
@@ -302,7 +302,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal override sealed object getInverseAttributeValue(string inverseName)
+				internal override sealed object getInverseValue(string inverseName)
 				{
 					if (inverseName.Equals("RepresentationMap"))
 					{
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Answers only for this entity's inverse attributes. Its forward attributes, such
 				/// as Items, are not listed here.
 				/// </summary>
-				internal override sealed bool canContainAttributeOfName(string s)
+				internal override sealed bool hasInverse(string s)
 				{
 					if (s.Equals("RepresentationMap"))
 					{
@@ -341,7 +341,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal override sealed string[] getAttributeTypeNames()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[4] { "IfcRepresentationContext", "IfcLabel", "IfcLabel", "SET<IfcRepresentationItem>" };
 				}
@@ -391,12 +391,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Holds the raw parameter list between parsing and resolution. This class only
 				/// stores it and hands it back.
 				/// </summary>
-				internal override sealed global::java.util.ArrayList getStepPList()
+				internal override sealed global::java.util.ArrayList getList()
 				{
 					return nonItemsAsSETs;
 				}
 
-				internal override sealed void setStepPList(global::java.util.ArrayList l)
+				internal override sealed void setList(global::java.util.ArrayList l)
 				{
 					nonItemsAsSETs = l;
 				}

@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Axis, Angle, EndSweptArea. Each entry is cast to its Ifc4 type, so a wrong type
 				/// throws. Fields are assigned directly, so no listener is notified.
 				/// </summary>
-				internal sealed override void setAttributes(ArrayList list)
+				internal sealed override void setParameterList(ArrayList list)
 				{
 					this.SweptArea = (IfcProfileDef.Ifc4)list.get(0);
 					this.Position = (IfcAxis2Placement3D.Ifc4)list.get(1);
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears every reference, including the listeners. Any later setter then notifies
 				/// no one, and getStepLine writes "$" for every attribute.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.ObjectChangeListeners = null;
 					this.ObjectValues = null;
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Accepts only the two inverse names listed here. Any other name throws a
 				/// RuntimeException instead of being ignored.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -246,9 +246,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Uses the same names as setInverseAttribute and throws for any other name.
+				/// Uses the same names as setInverseValue and throws for any other name.
 				/// </summary>
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Returns true only for LayerAssignment and StyledByItem.
 				/// </summary>
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("LayerAssignment"))
 					{
@@ -278,7 +278,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return true;
 				}
 				
-				internal sealed override string[] getAttributeTypes()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -291,10 +291,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Order matches getAttributeTypes. Angle uses the Ifc4 interface itself, not a
+				/// Order matches getParameterTypes. Angle uses the Ifc4 interface itself, not a
 				/// nested Instance class.
 				/// </summary>
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[]
 					{
@@ -307,8 +307,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Writes the five attributes in the same order as setAttributes and
-				/// getAttributeTypes. An unset attribute is written as "$". Commas separate the
+				/// Writes the five attributes in the same order as setParameterList and
+				/// getParameterTypes. An unset attribute is written as "$". Commas separate the
 				/// values and none follows the last one. For example, with only SweptArea and
 				/// Position set and a line number of 12, the output is "#12=
 				/// IFCREVOLVEDAREASOLIDTAPERED(" followed by their two parameters and ",$,$,$);".
@@ -373,12 +373,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 				
-				internal sealed override ArrayList getObjectValues()
+				internal sealed override ArrayList getList()
 				{
 					return this.ObjectValues;
 				}
 				
-				internal sealed override void setObjectValues(ArrayList aList)
+				internal sealed override void setList(ArrayList aList)
 				{
 					this.ObjectValues = aList;
 				}

@@ -178,8 +178,8 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       }
       /// <summary>
       /// Adds this type to the DefinesType inverse set of one property set, creating that set on
-      /// first use. A null value, or an object whose testInverse rejects DefinesType, is ignored,
-      /// so getInverse is only asked for a role the object reports having.
+      /// first use. A null value, or an object whose hasInverse rejects DefinesType, is ignored,
+      /// so getInverseValue is only asked for a role the object reports having.
       /// </summary>
       private void addDefinesTypeReference(IfcPropertySetDefinition.Ifc4 value) {
         if (value != null && ((InternalAccessClass)(object)value).testInverse("DefinesType")) {
@@ -432,12 +432,12 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       }
 
       /// <summary>
-      /// Index i of properties must hold the attribute at position i of getAttributeNames, from 0
+      /// Index i of properties must hold the attribute at position i of getParameterTypes, from 0
       /// for GlobalId to 9 for PredefinedType. Fields are assigned without setters, so no change
       /// event fires; back-references are registered once at the end. An element of the wrong type
       /// throws on its cast.
       /// </summary>
-      internal sealed override void setValue(java.util.ArrayList properties ) {
+      internal sealed override void setParameterList(java.util.ArrayList properties ) {
         this.GlobalId = (IfcGloballyUniqueId.Ifc4)properties.get(0);
         this.OwnerHistory = (IfcOwnerHistory.Ifc4)properties.get(1);
         this.Name = (IfcLabel.Ifc4)properties.get(2);
@@ -455,7 +455,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       /// Resets listeners, user-defined properties, explicit attributes and inverse sets to null.
       /// The line number is kept, so getStepParameter still yields the same reference afterwards.
       /// </summary>
-      internal sealed override void clear() {
+      internal sealed override void reset() {
         this.modelChangeListeners = null;
         this.userDefinedProperties = null;
         this.GlobalId = null;
@@ -481,9 +481,9 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
 
       /// <summary>
       /// Role names are given without the "_Inverse" suffix. An unknown name throws, unlike
-      /// testInverse, which answers false; callers that are not sure of a role should test first.
+      /// hasInverse, which answers false; callers that are not sure of a role should test first.
       /// </summary>
-      internal sealed override void setInverseFast( String roleName , object objectToBeSet ) {
+      internal sealed override void setInverseValue( String roleName , object objectToBeSet ) {
         if (roleName.Equals("HasAssignments")) {
           this.HasAssignments_Inverse = (SET)objectToBeSet;
           return ;
@@ -526,7 +526,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       /// <summary>
       /// Returns null for a known role that has no inverse set yet; an unknown role throws.
       /// </summary>
-      internal sealed override object getInverse( String roleName ) {
+      internal sealed override object getInverseValue( String roleName ) {
         if (roleName.Equals("HasAssignments")) {
           return this.HasAssignments_Inverse;
         }
@@ -558,10 +558,10 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       }
 
       /// <summary>
-      /// Lists the same nine role names accepted by setInverseFast and getInverse; DefinesType is
+      /// Lists the same nine role names accepted by setInverseValue and getInverseValue; DefinesType is
       /// not among them.
       /// </summary>
-      internal sealed override bool testInverse( String roleName ) {
+      internal sealed override bool hasInverse( String roleName ) {
         if (roleName.Equals("HasAssignments")) {
           return true;
         }
@@ -596,12 +596,12 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       /// Type names of the ten explicit attributes in exchange-file order, parallel to
       /// getAttributeTypes.
       /// </summary>
-      internal sealed override String[] getAttributeNames() {
+      internal sealed override String[] getParameterTypes() {
         return new String[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcRoofTypeEnum"};
       }
 
       /// <summary>
-      /// Must stay in the same order as getAttributeNames and the indexes used by setValue.
+      /// Must stay in the same order as getParameterTypes and the indexes used by setParameterList.
       /// </summary>
       internal sealed override java.lang.Class[] getAttributeTypes() {
         return new java.lang.Class[]{ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcRoofTypeEnum.Ifc4>.Value};
@@ -609,7 +609,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
 
       /// <summary>
       /// Writes the exchange-file line with the ten explicit attributes in the same order as
-      /// setValue and getAttributeNames; a null attribute becomes "$". With line number 12 and
+      /// setParameterList and getParameterTypes; a null attribute becomes "$". With line number 12 and
       /// every attribute null the result is "#12= IFCROOFTYPE($,$,$,$,$,$,$,$,$,$);", which is ten
       /// values and nine commas.
       /// </summary>
@@ -673,7 +673,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       /// The line number starts at 0, so references and step lines written before this call use
       /// "#0".
       /// </summary>
-      internal sealed override void setLineNumber( int value ) {
+      internal sealed override void setStepLineNumber( int value ) {
         this.stepLineNumber = value;
       }
 
@@ -684,15 +684,15 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
         return "#" + this.stepLineNumber;
       }
 
-      internal sealed override java.util.ArrayList getProperties() {
+      internal sealed override java.util.ArrayList getList() {
         return this.userDefinedProperties;
       }
 
       /// <summary>
       /// The list is stored as given, not copied; later changes to it by the caller show through
-      /// getProperties.
+      /// getList.
       /// </summary>
-      internal sealed override void setProperties( java.util.ArrayList properties ) {
+      internal sealed override void setList( java.util.ArrayList properties ) {
         this.userDefinedProperties = properties;
       }
 
@@ -724,7 +724,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       /// Builds the copy through the default constructor and the public setters, so the copy's own
       /// property sets get their DefinesType back-references through setHasPropertySets. Inverse
       /// sets, listeners, user-defined properties and the line number are not carried over, so the
-      /// copy's line number is 0 until setLineNumber is called. Null attributes stay null on the
+      /// copy's line number is 0 until setStepLineNumber is called. Null attributes stay null on the
       /// copy.
       /// </summary>
       public override object clone() {

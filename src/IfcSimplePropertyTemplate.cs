@@ -305,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.AccessState = isei;
                 }
 
-                internal sealed override void setAttributesFromList(global::java.util.ArrayList attributes)
+                internal sealed override void setParameterList(global::java.util.ArrayList attributes)
                 {
                     // Positions 0 to 11 follow the entity's attribute order, which is the same
                     // order getStepLine writes. Reordering either one without the other swaps
@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.AccessState = (IfcStateEnum.Ifc4)attributes.get(11);
                 }
 
-                internal sealed override void destruct()
+                internal sealed override void reset()
                 {
                     // Releases every reference this object holds, including listeners and inverse
                     // sets. Afterwards the getters return null and getStepLine writes "$" for
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
                     this.PartOfPsetTemplate_Inverse = null;
                 }
 
-                internal sealed override void setInverseAttribute(string name, object value)
+                internal sealed override void setInverseValue(string name, object value)
                 {
                     // Names are matched exactly and case-sensitively, without the "_Inverse"
                     // suffix the fields use. The value must be a SET or the cast throws.
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override object getInverseAttribute(string name)
+                internal sealed override object getInverseValue(string name)
                 {
                     if (String.Equals(name, "HasContext"))
                     {
@@ -400,12 +400,12 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.PartOfPsetTemplate_Inverse;
                     }
                     // Reading an unknown inverse name throws, so callers that are not sure of a
-                    // name should ask isInverseAttribute first.
+                    // name should ask hasInverse first.
                     string message = new StringBuilder().Append("Unknown inverse attribute: ").Append(name).ToString();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
-                internal sealed override bool isInverseAttribute(string name)
+                internal sealed override bool hasInverse(string name)
                 {
                     if (String.Equals(name, "HasContext"))
                     {
@@ -428,9 +428,9 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal sealed override string[] getAttributeTypeNames()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // Type names listed in attribute order, matching getAttributeClasses position
+                    // Type names listed in attribute order, matching getAttributeTypes position
                     // by position. Some type names repeat, for example IfcLabel and IfcUnit, so
                     // positions must not be looked up by name.
                     return new string[] {
@@ -449,11 +449,11 @@ namespace com.solnero.ifctoolbox.ifc
                     };
                 }
 
-                internal sealed override global::java.lang.Class[] getAttributeClasses()
+                internal sealed override global::java.lang.Class[] getAttributeTypes()
                 {
                     // Classes listed in attribute order. OwnerHistory and Enumerators map to their
                     // Instance classes, while the others map to Ifc4 interfaces. The array length
-                    // must stay at twelve to match setAttributesFromList.
+                    // must stay at twelve to match setParameterList.
                     return new global::java.lang.Class[] {
                         global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
                         global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -474,8 +474,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Builds one STEP data line such as "#12=
                     // IFCSIMPLEPROPERTYTEMPLATE('guid',#5,'Name',$,...,$);". The twelve parameters
-                    // must stay in the same order as setAttributesFromList and
-                    // getAttributeTypeNames, because a reader maps them by position. Each null
+                    // must stay in the same order as setParameterList and
+                    // getParameterTypes, because a reader maps them by position. Each null
                     // attribute is written as "$", and the closing ");" is added only once, after
                     // the last parameter.
                     StringBuilder stepLine = new StringBuilder().Append("#").Append(this.stepLineNumber).Append("= ").Append("IFCSIMPLEPROPERTYTEMPLATE(");
@@ -512,17 +512,17 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// This list is filled and read only through setParameterList and getParameterList,
+                /// This list is filled and read only through setParameterList and getList,
                 /// and destruct sets it back to null.
                 /// </summary>
                 private global::java.util.ArrayList parameterList;
 
-                internal sealed override global::java.util.ArrayList getParameterList()
+                internal sealed override global::java.util.ArrayList getList()
                 {
                     return this.parameterList;
                 }
 
-                internal sealed override void setParameterList(global::java.util.ArrayList parameters)
+                internal sealed override void setList(global::java.util.ArrayList parameters)
                 {
                     this.parameterList = parameters;
                 }

@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 			public partial class Instance : InternalAccessClass, IfcSolarDeviceType.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcEnergyConversionDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType, IfcSolarDeviceType
 			{
-				// List handed in through _setParent and returned unchanged by _getParent; this
+				// List handed in through setList and returned unchanged by getList; this
 				// class never reads it otherwise.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList _parent;
@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.HashSet _ocll;
 
 				// Number written as "#n" in getStepLine and getStepParameter. It is set only
-				// through _setStepLineNumber and stays 0 until then; clone does not copy it.
+				// through setStepLineNumber and stays 0 until then; clone does not copy it.
 				private int _stepLineNumber;
 
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId;
@@ -524,13 +524,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Positional setter used by the step core. Index 0 is GlobalId and index 9 is
-				// PredefinedType, the same order as getStepLine and _getAttributeTypeName. A list
+				// PredefinedType, the same order as getStepLine and getParameterTypes. A list
 				// shorter than ten entries or a wrong element type makes the get or the cast
 				// throw.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 161, 59, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104 })]
-				internal override sealed void _setParameters(global::java.util.ArrayList arrayList)
+				internal override sealed void setParameterList(global::java.util.ArrayList arrayList)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)(object)arrayList.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)(object)arrayList.get(1);
@@ -547,7 +547,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Drops every reference, including listeners, the parent list and all inverse
 				// sets. Property set back-links are not touched and the line number is kept.
-				internal override sealed void _clear()
+				internal override sealed void reset()
 				{
 					_ocll = null;
 					_parent = null;
@@ -574,10 +574,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Stores an inverse set by its schema name. The names are matched exactly and are
 				// case sensitive. An unknown name throws a RuntimeException, so callers ask
-				// _hasInverseAttribute first, as _fillIn_DefinesType does.
+				// hasInverse first, as _fillIn_DefinesType does.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 106, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal override sealed void _setInverseSingleAttribute(string str, object obj)
+				internal override sealed void setInverseValue(string str, object obj)
 				{
 					if (global::java.lang.String.instancehelper_equals(str, "HasAssignments"))
 					{
@@ -633,7 +633,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// always means a known but empty inverse.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 133, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal override sealed object _getInverseSingleAttribute(string str)
+				internal override sealed object getInverseValue(string str)
 				{
 					if (global::java.lang.String.instancehelper_equals(str, "HasAssignments"))
 					{
@@ -679,7 +679,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// "DefinesType", gives false instead of throwing.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 161, 159, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal override sealed bool _hasInverseAttribute(string str)
+				internal override sealed bool hasInverse(string str)
 				{
 					if (global::java.lang.String.instancehelper_equals(str, "HasAssignments"))
 					{
@@ -721,9 +721,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Schema type names of the ten attributes in step order. Keep this in step with
-				// _getAttributeImplClass and _setParameters.
+				// getAttributeTypes and setParameterList.
 				[LineNumberTable((ushort)574)]
-				internal override sealed string[] _getAttributeTypeName()
+				internal override sealed string[] getParameterTypes()
 				{
 					return new string[10] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcSolarDeviceTypeEnum" };
 				}
@@ -732,7 +732,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// the concrete Instance class rather than the interface.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable((ushort)582)]
-				internal override sealed global::java.lang.Class[] _getAttributeImplClass()
+				internal override sealed global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[10]
 					{
@@ -842,7 +842,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return text + ");";
 				}
 
-				internal override sealed void _setStepLineNumber(int n)
+				internal override sealed void setStepLineNumber(int n)
 				{
 					_stepLineNumber = n;
 				}
@@ -857,13 +857,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal override sealed global::java.util.ArrayList _getParent()
+				internal override sealed global::java.util.ArrayList getList()
 				{
 					return _parent;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal override sealed void _setParent(global::java.util.ArrayList arrayList)
+				internal override sealed void setList(global::java.util.ArrayList arrayList)
 				{
 					_parent = arrayList;
 				}
@@ -1141,7 +1141,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Each inverse getter returns a new SET built from the stored inverse, or null
 				// when nothing has been linked. Those sets are filled from the other side through
-				// _setInverseSingleAttribute.
+				// setInverseValue.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				[LineNumberTable(new byte[] { 164, 89, 104, 110 })]

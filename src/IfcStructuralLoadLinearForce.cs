@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Set all attribute values from a list in attribute order.
                 /// </summary>
-                internal sealed override void ifc100_setAttributeValues(java.util.ArrayList values)
+                internal sealed override void setParameterList(java.util.ArrayList values)
                 {
                     // The indices 0 to 6 follow the attribute order of the entity and must agree
                     // with getStepLine and both type arrays. The list needs at least seven
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Release all listeners, references and attribute values.
                 /// </summary>
-                internal sealed override void ifc100_destruct()
+                internal sealed override void reset()
                 {
                     // After this call every attribute is null, so getStepLine would write "$" for
                     // all seven parameters. Listeners are dropped without being notified.
@@ -300,7 +300,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Set the value of an inverse attribute.
                 /// </summary>
-                internal sealed override void ifc100_setInverseAttributeValue(string attribute, object val)
+                internal sealed override void setInverseValue(string attribute, object val)
                 {
                     // This entity declares no inverse attributes, so every name is unknown and
                     // this always throws.
@@ -310,7 +310,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Get the value of an inverse attribute by name.
                 /// </summary>
-                internal sealed override object ifc100_getInverseAttributeValue(string attribute)
+                internal sealed override object getInverseValue(string attribute)
                 {
                     // This always throws for the same reason: no inverse attribute exists on this
                     // entity.
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Whether the entity has an inverse attribute of that name.
                 /// </summary>
-                internal sealed override bool ifc100_hasInverseAttribute(string attribute)
+                internal sealed override bool hasInverse(string attribute)
                 {
                     // This always returns false, which matches the two methods above that always
                     // throw.
@@ -330,9 +330,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Get the attribute type names in attribute order.
                 /// </summary>
-                internal sealed override string[] ifc100_getAttributeTypeNames()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // The seven names follow the order used by ifc100_setAttributeValues and
+                    // The seven names follow the order used by setParameterList and
                     // getStepLine: the name first, then the three forces, then the three moments.
                     return new string[] { "IfcLabel", "IfcLinearForceMeasure", "IfcLinearForceMeasure", "IfcLinearForceMeasure", "IfcLinearMomentMeasure", "IfcLinearMomentMeasure", "IfcLinearMomentMeasure" };
                 }
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Get the attribute types in attribute order.
                 /// </summary>
-                internal sealed override java.lang.Class[] ifc100_getAttributeTypes()
+                internal sealed override java.lang.Class[] getAttributeTypes()
                 {
                     // The classes are the 2x3 variants, in the same order as the names above. A
                     // reader would produce a value of exactly this type for each slot.
@@ -364,7 +364,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The line is assembled as "#id= IFCSTRUCTURALLOADLINEARFORCE(" plus seven
                     // comma-separated parameters and ");". The parameter order must match
-                    // ifc100_setAttributeValues and ifc100_getAttributeTypeNames, or a written
+                    // setParameterList and getParameterTypes, or a written
                     // file reads back with values in the wrong slots. For example, stepId 42 with
                     // every attribute null gives "#42=
                     // IFCSTRUCTURALLOADLINEARFORCE($,$,$,$,$,$,$);".
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// The STEP line number.
                 /// </summary>
-                internal sealed override void ifc100_setStepLineNumber(int num)
+                internal sealed override void setStepLineNumber(int num)
                 {
                     this.stepId = num;
                 }
@@ -449,14 +449,14 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // When another entity refers to this one, only the "#id" reference is written,
                     // never the inline attributes. The flag is ignored. Before
-                    // ifc100_setStepLineNumber is called the id is 0, so the reference is "#0".
+                    // setStepLineNumber is called the id is 0, so the reference is "#0".
                     return "#" + stepId;
                 }
 
                 /// <summary>
                 /// Method getInverseReferencesFrom.
                 /// </summary>
-                internal sealed override java.util.ArrayList ifc100_getInverseReferencesFrom()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return this.inverseReferencesFrom;
                 }
@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Method setInverseReferencesFrom.
                 /// </summary>
-                internal sealed override void ifc100_setInverseReferencesFrom(java.util.ArrayList al)
+                internal sealed override void setList(java.util.ArrayList al)
                 {
                     this.inverseReferencesFrom = al;
                 }
@@ -866,7 +866,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Set all attribute values from a list in attribute order.
                 /// </summary>
-                internal sealed override void ifc100_setAttributeValues(java.util.ArrayList values)
+                internal sealed override void setParameterList(java.util.ArrayList values)
                 {
                     // The slot order must match getStepLine and both type arrays, and the list
                     // must hold at least seven entries. No change events fire.
@@ -882,7 +882,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Release all listeners, references and attribute values.
                 /// </summary>
-                internal sealed override void ifc100_destruct()
+                internal sealed override void reset()
                 {
                     // All fields become null, so a later getStepLine writes seven "$" parameters.
                     objectChangeListeners = null;
@@ -899,7 +899,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Set the value of an inverse attribute.
                 /// </summary>
-                internal sealed override void ifc100_setInverseAttributeValue(string attribute, object val)
+                internal sealed override void setInverseValue(string attribute, object val)
                 {
                     // No inverse attribute is declared for this entity, so any name is rejected.
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + attribute);
@@ -908,7 +908,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Get the value of an inverse attribute by name.
                 /// </summary>
-                internal sealed override object ifc100_getInverseAttributeValue(string attribute)
+                internal sealed override object getInverseValue(string attribute)
                 {
                     throw new java.lang.RuntimeException("Unknown inverse attribute: " + attribute);
                 }
@@ -916,7 +916,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Whether the entity has an inverse attribute of that name.
                 /// </summary>
-                internal sealed override bool ifc100_hasInverseAttribute(string attribute)
+                internal sealed override bool hasInverse(string attribute)
                 {
                     // This is always false, which is consistent with the throwing get and set
                     // above.
@@ -926,7 +926,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Get the attribute type names in attribute order.
                 /// </summary>
-                internal sealed override string[] ifc100_getAttributeTypeNames()
+                internal sealed override string[] getParameterTypes()
                 {
                     // The order of the names is Name, then three forces, then three moments, the
                     // same as the value list and the written line.
@@ -936,7 +936,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Get the attribute types in attribute order.
                 /// </summary>
-                internal sealed override java.lang.Class[] ifc100_getAttributeTypes()
+                internal sealed override java.lang.Class[] getAttributeTypes()
                 {
                     return new java.lang.Class[] {
                         typeof(IfcLabel.Ifc4),
@@ -1027,7 +1027,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// The STEP line number.
                 /// </summary>
-                internal sealed override void ifc100_setStepLineNumber(int num)
+                internal sealed override void setStepLineNumber(int num)
                 {
                     this.stepId = num;
                 }
@@ -1045,7 +1045,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Method getInverseReferencesFrom.
                 /// </summary>
-                internal sealed override java.util.ArrayList ifc100_getInverseReferencesFrom()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return this.inverseReferencesFrom;
                 }
@@ -1053,7 +1053,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Method setInverseReferencesFrom.
                 /// </summary>
-                internal sealed override void ifc100_setInverseReferencesFrom(java.util.ArrayList al)
+                internal sealed override void setList(java.util.ArrayList al)
                 {
                     this.inverseReferencesFrom = al;
                 }

@@ -232,10 +232,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 143, 114, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void initialize(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// The positions 0 to 7 are fixed and must match the column order of
-					// getStepLine and getAttributeTypeNames. A list shorter than eight entries
+					// getStepLine and getParameterTypes. A list shorter than eight entries
 					// fails in get, and an entry of another schema's type fails the cast. Nothing
 					// here notifies listeners.
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(0);
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this instance holds, including the listeners. The step
 				// line number is kept. Getters return null afterwards and the written line shows
 				// "$" for every attribute.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)290)]
-				internal sealed override void setInverseAttribute(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -275,19 +275,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)298)]
-				internal sealed override object getInverseAttribute(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool hasInverseAttribute(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)318)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// The order and count here must stay in step with initialize,
 					// getAttributeTypes and the written line: one label, three lengths, three
@@ -300,7 +300,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					// Index for index, these are the Ifc2x3 counterparts of the names in
-					// getAttributeTypeNames.
+					// getParameterTypes.
 					global::java.lang.Class[] types = new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurvatureMeasure.Ifc2x3>.Value };
 					return types;
 				}
@@ -310,7 +310,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Builds the exchange-file line in the same positional order that initialize
-					// reads and getAttributeTypeNames lists: Name, DisplacementX, Y, Z, RX, RY,
+					// reads and getParameterTypes lists: Name, DisplacementX, Y, Z, RX, RY,
 					// RZ, Distortion. With line number 12 and every attribute null, the result is
 					// "#12= IFCSTRUCTURALLOADSINGLEDISPLACEMENTDISTORTION($,$,$,$,$,$,$,$);".
 					string stepString = new java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").
@@ -391,12 +391,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getCloneableObjects()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void setCloneableObjects(global::java.util.ArrayList objects)
+				internal sealed override void setList(global::java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}
@@ -778,10 +778,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 184, 114, 114, 114, 114, 114, 114, 114, 146 })]
-				internal sealed override void initialize(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Positions 0 to 7 follow the same order as getStepLine and
-					// getAttributeTypeNames. A shorter list or an entry of the wrong schema type
+					// getParameterTypes. A shorter list or an entry of the wrong schema type
 					// makes this throw. No change event is fired.
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(0);
 					this.DisplacementX = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)parameters.get(1);
@@ -795,7 +795,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all references, including listeners and the cloneable-object list. The
 				// step line number stays as it was.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneableObjects = null;
@@ -811,7 +811,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)843)]
-				internal sealed override void setInverseAttribute(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -819,19 +819,19 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)851)]
-				internal sealed override object getInverseAttribute(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool hasInverseAttribute(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort)871)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Must stay in the same order and count as initialize, getAttributeTypes and
 					// getStepLine.
@@ -843,7 +843,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					// Each entry is the Ifc4 type for the name at the same index in
-					// getAttributeTypeNames.
+					// getParameterTypes.
 					global::java.lang.Class[] types = new global::java.lang.Class[] { ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4>.Value, ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcCurvatureMeasure.Ifc4>.Value };
 					return types;
 				}
@@ -853,7 +853,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// Same layout as the Ifc2x3 writer. Attribute order must match initialize and
-					// getAttributeTypeNames. With line number 12 and nothing set, it gives "#12=
+					// getParameterTypes. With line number 12 and nothing set, it gives "#12=
 					// IFCSTRUCTURALLOADSINGLEDISPLACEMENTDISTORTION($,$,$,$,$,$,$,$);".
 					string stepString = new java.lang.StringBuilder("#").append(this.stepLineNumber).append("= ").
 					        toString() +
@@ -931,12 +931,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(this.stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getCloneableObjects()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return this.cloneableObjects;
 				}
 
-				internal sealed override void setCloneableObjects(global::java.util.ArrayList objects)
+				internal sealed override void setList(global::java.util.ArrayList objects)
 				{
 					this.cloneableObjects = objects;
 				}

@@ -171,10 +171,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Index 0 is the name and indexes 1 to 3 are DeltaTConstant, DeltaTY and DeltaTZ,
-				/// the same order as getAttributeTypes. The list must hold at least four entries of
+				/// the same order as getParameterTypes. The list must hold at least four entries of
 				/// the Ifc2x3 types, or the get or the cast fails. No change event fires.
 				/// </summary>
-				internal sealed override void setCloneableAttributes(global::java.util.ArrayList arralist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arralist)
 				{
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)arralist.get(0);
 					this.DeltaTConstant = (global::com.solnero.ifctoolbox.ifc.IfcThermodynamicTemperatureMeasure.Ifc2x3)arralist.get(1);
@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears listeners, the clone list and all attributes, leaving the stepLineNumber
 				/// as it is.
 				/// </summary>
-				internal sealed override void nullCloneableAttributes()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableArrayList = null;
@@ -200,30 +200,30 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This entity has no inverse attributes, so every name is rejected with a
 				/// RuntimeException.
 				/// </summary>
-				internal sealed override void setInverse(string attributeName, object attributeValue)
+				internal sealed override void setInverseValue(string attributeName, object attributeValue)
 				{
 					throw new RuntimeException(new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
-				internal sealed override object getInverse(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new RuntimeException(new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
 				/// <summary>
-				/// Always false, consistent with getInverse and setInverse throwing for every name.
+				/// Always false, consistent with getInverseValue and setInverseValue throwing for every name.
 				/// </summary>
 				internal sealed override bool hasInverse(string attributeName)
 				{
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypes()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4] { "IfcLabel", "IfcThermodynamicTemperatureMeasure", "IfcThermodynamicTemperatureMeasure", "IfcThermodynamicTemperatureMeasure" };
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// and only the last attribute has no trailing comma. For example, with
 				/// stepLineNumber 12 and nothing set the result is "#12=
 				/// IFCSTRUCTURALLOADTEMPERATURE($,$,$,$);". The attribute order must stay the same
-				/// as in getAttributeTypes and setCloneableAttributes.
+				/// as in getParameterTypes and setParameterList.
 				/// </summary>
 				public override string getStepLine()
 				{
@@ -294,12 +294,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getCloneableArrayList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return cloneableArrayList;
 				}
 
-				internal sealed override void setCloneableArrayList(global::java.util.ArrayList al)
+				internal sealed override void setList(global::java.util.ArrayList al)
 				{
 					cloneableArrayList = al;
 				}
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// <summary>
 			/// Same behaviour as the Ifc2x3 instance, but every attribute must be of the Ifc4 type.
 			/// A value from the other schema version fails the casts in the setters and in
-			/// setCloneableAttributes.
+			/// setParameterList.
 			/// </summary>
 			public class Instance : InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcStructuralLoadTemperature.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcStructuralLoadStatic.Ifc4, IfcStructuralLoadOrResult.Ifc4, IfcStructuralLoad.Ifc4, IfcStructuralLoad, IfcStructuralLoadOrResult, IfcStructuralLoadStatic, global::com.solnero.ifctoolbox.ifc.IfcStructuralLoadTemperature
 			{
@@ -547,7 +547,7 @@ namespace com.solnero.ifctoolbox.ifc
 					DeltaTZ = ittmi3;
 				}
 
-				internal sealed override void setCloneableAttributes(global::java.util.ArrayList arralist)
+				internal sealed override void setParameterList(global::java.util.ArrayList arralist)
 				{
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)arralist.get(0);
 					this.DeltaTConstant = (global::com.solnero.ifctoolbox.ifc.IfcThermodynamicTemperatureMeasure.Ifc4)arralist.get(1);
@@ -555,7 +555,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.DeltaTZ = (global::com.solnero.ifctoolbox.ifc.IfcThermodynamicTemperatureMeasure.Ifc4)arralist.get(3);
 				}
 
-				internal sealed override void nullCloneableAttributes()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableArrayList = null;
@@ -565,12 +565,12 @@ namespace com.solnero.ifctoolbox.ifc
 					DeltaTZ = null;
 				}
 
-				internal sealed override void setInverse(string attributeName, object attributeValue)
+				internal sealed override void setInverseValue(string attributeName, object attributeValue)
 				{
 					throw new RuntimeException(new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 
-				internal sealed override object getInverse(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					throw new RuntimeException(new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString());
 				}
@@ -580,12 +580,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypes()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[4] { "IfcLabel", "IfcThermodynamicTemperatureMeasure", "IfcThermodynamicTemperatureMeasure", "IfcThermodynamicTemperatureMeasure" };
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[4]
 					{
@@ -649,12 +649,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override global::java.util.ArrayList getCloneableArrayList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return cloneableArrayList;
 				}
 
-				internal sealed override void setCloneableArrayList(global::java.util.ArrayList al)
+				internal sealed override void setList(global::java.util.ArrayList al)
 				{
 					cloneableArrayList = al;
 				}

@@ -192,7 +192,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		private void updateInverses() {
 		InternalAccessClass placement = (InternalAccessClass) ObjectPlacement;
 		if( (placement!=null)&&(placement.keepsInverses("PlacesObject"))) {
-		// getInverse hands back the linked record's own set, so the add below changes that record
+		// getInverseValue hands back the linked record's own set, so the add below changes that record
 		// in place. A missing set is created first so the add has a target.
 		if ((placement.getInverse("PlacesObject")==null)) {
 		placement.setInverse("PlacesObject", new SET());
@@ -407,7 +407,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// throws. Fields are set directly, so no change events fire; updateInverses then registers
 		/// the back-references.
 		/// </summary>
-		internal override void initialize(ArrayList parameters) {
+		internal override void setParameterList(ArrayList parameters) {
 			GlobalId = ((IfcGloballyUniqueId.Ifc2x3) parameters.get(0));
 			OwnerHistory = ((IfcOwnerHistory.Ifc2x3) parameters.get(1));
 			Name = ((IfcLabel.Ifc2x3) parameters.get(2));
@@ -427,7 +427,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// sets. Entries for this record in the linked records' back-reference sets are not touched
 		/// here.
 		/// </summary>
-		internal override void destruct() {
+		internal override void reset() {
 			objectChangeListeners = null;
 			externalIdList = null;
 			GlobalId = null;
@@ -455,7 +455,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// AssignedToStructuralItem holds one relationship rather than a SET, so its value must be
 		/// an IfcRelConnectsStructuralActivity.Ifc2x3.
 		/// </summary>
-		internal override void setInverse(String name, object value) {
+		internal override void setInverseValue(String name, object value) {
 			if (string.Equals(name , ("HasAssignments"))) {
 			HasAssignments_Inverse = ((SET) value);
 			}
@@ -486,9 +486,9 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// <summary>
 		/// Returns the stored set itself, not a copy, so a caller that adds to the result changes
 		/// this record. The public get..._Inverse methods return copies instead. An unknown name
-		/// throws, unlike in keepsInverses.
+		/// throws, unlike in hasInverse.
 		/// </summary>
-		internal override object getInverse(String name) {
+		internal override object getInverseValue(String name) {
 			if (string.Equals(name , ("HasAssignments"))) {
 			return HasAssignments_Inverse;
 			}
@@ -518,9 +518,9 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 
 		/// <summary>
 		/// Answers false for an unknown name instead of throwing, so callers test this before
-		/// calling getInverse or setInverse.
+		/// calling getInverseValue or setInverseValue.
 		/// </summary>
-		internal override bool keepsInverses(String name) {
+		internal override bool hasInverse(String name) {
 			if (string.Equals(name , ("HasAssignments"))) {
 			return true;
 			}
@@ -551,7 +551,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// Entry i names the type of attribute i as read by initialize and written by getStepLine.
 		/// Keep all three in the same order, with eleven entries.
 		/// </summary>
-		internal override String[] getAttributeTypeNames() {
+		internal override String[] getParameterTypes() {
 			string[] names = new string[11];
 		    names[0]="IfcGloballyUniqueId";
 		    names[1]="IfcOwnerHistory";
@@ -568,7 +568,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		}
 
 		/// <summary>
-		/// Same order and length as getAttributeTypeNames.
+		/// Same order and length as getParameterTypes.
 		/// </summary>
 		internal override java.lang.Class[] getAttributeTypes() {
 			java.lang.Class[] classes = new java.lang.Class[11];
@@ -687,11 +687,11 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 			return ("#"+ (stepLineNumber));
 		}
 
-		internal override ArrayList getExternalIdList() {
+		internal override ArrayList getList() {
 			return externalIdList;
 		}
 
-		internal override void setExternalIdList(ArrayList list) {
+		internal override void setList(ArrayList list) {
 			externalIdList = list;
 		}
 
@@ -1358,7 +1358,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// Ten entries, index 0 to 9, in the order written by getStepLine. Same rules as the other
 		/// version: direct assignment, no change events, back-references added afterwards.
 		/// </summary>
-		internal override void initialize(ArrayList parameters) {
+		internal override void setParameterList(ArrayList parameters) {
 			GlobalId = ((IfcGloballyUniqueId.Ifc4) parameters.get(0));
 			OwnerHistory = ((IfcOwnerHistory.Ifc4) parameters.get(1));
 			Name = ((IfcLabel.Ifc4) parameters.get(2));
@@ -1375,7 +1375,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// <summary>
 		/// Same as the other version: only this record's own references are cleared.
 		/// </summary>
-		internal override void destruct() {
+		internal override void reset() {
 			objectChangeListeners = null;
 			externalIdList = null;
 			GlobalId = null;
@@ -1403,7 +1403,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 			AssignedToStructuralItem_Inverse = null;
 		}
 
-		internal override void setInverse(String name, object value) {
+		internal override void setInverseValue(String name, object value) {
 			if (string.Equals(name , ("HasAssignments"))) {
 			HasAssignments_Inverse = ((SET) value);
 			}
@@ -1450,7 +1450,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 			}
 		}
 
-		internal override object getInverse(String name) {
+		internal override object getInverseValue(String name) {
 			if (string.Equals(name , ("HasAssignments"))) {
 			return HasAssignments_Inverse;
 			}
@@ -1496,7 +1496,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 			}
 		}
 
-		internal override bool keepsInverses(String name) {
+		internal override bool hasInverse(String name) {
 			if (string.Equals(name , ("HasAssignments"))) {
 			return true;
 			}
@@ -1544,7 +1544,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// <summary>
 		/// Ten entries, in the same order as initialize and getStepLine.
 		/// </summary>
-		internal override String[] getAttributeTypeNames() {
+		internal override String[] getParameterTypes() {
 			string[] names = new string[10];
 		    names[0]="IfcGloballyUniqueId";
 		    names[1]="IfcOwnerHistory";
@@ -1560,7 +1560,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		}
 
 		/// <summary>
-		/// Same order and length as getAttributeTypeNames, ten entries.
+		/// Same order and length as getParameterTypes, ten entries.
 		/// </summary>
 		internal override java.lang.Class[] getAttributeTypes() {
 			java.lang.Class[] classes = new java.lang.Class[10];
@@ -1665,11 +1665,11 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 			return ("#"+ (stepLineNumber));
 		}
 
-		internal override ArrayList getExternalIdList() {
+		internal override ArrayList getList() {
 			return externalIdList;
 		}
 
-		internal override void setExternalIdList(ArrayList list) {
+		internal override void setList(ArrayList list) {
 			externalIdList = list;
 		}
 

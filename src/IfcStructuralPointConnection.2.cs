@@ -287,7 +287,7 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			/// Reads the parsed attributes by position, 0 through 8, with ConditionCoordinateSystem
 			/// last. The list must hold at least nine entries of matching Ifc4 types or null.
 			/// </summary>
-			internal sealed override void initialize(global::java.util.ArrayList parameters){
+			internal sealed override void setParameterList(global::java.util.ArrayList parameters){
 			  this.GlobalId=(IfcGloballyUniqueId.Ifc4)parameters.get(0);
 			  this.OwnerHistory=(IfcOwnerHistory.Ifc4)parameters.get(1);
 			  this.Name=(IfcLabel.Ifc4)parameters.get(2);
@@ -306,7 +306,7 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			/// Clears all fields, including the fourteen inverse sets, but does not remove this
 			/// node from other objects' inverse sets.
 			/// </summary>
-			internal sealed override void free(){
+			internal sealed override void reset(){
 			  this.changelisteners=null;
 			  this.owner=null;
 			  this.GlobalId=null;
@@ -338,9 +338,9 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			#region  inverses
 			/// <summary>
 			/// Accepts exactly the fourteen Ifc4 inverse names and throws on any other, which is
-			/// why callers check isSetInverse first.
+			/// why callers check hasInverse first.
 			/// </summary>
-			internal sealed override void setInverse(string attribut, object value){
+			internal sealed override void setInverseValue(string attribut, object value){
 			        if(attribut.Equals("HasAssignments")){
 			            this.HasAssignments_Inverse=(SET)value;
 			            return;
@@ -399,7 +399,7 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			        }
 			        throw new global::java.lang.RuntimeException("Unknown inverse attribute: "+attribut);
 			}
-			internal sealed override object getInverse (string attribut){
+			internal sealed override object getInverseValue (string attribut){
 			        if(attribut.Equals("HasAssignments"))return this.HasAssignments_Inverse;
 			        if(attribut.Equals("Nests"))return this.Nests_Inverse;
 			        if(attribut.Equals("IsNestedBy"))return this.IsNestedBy_Inverse;
@@ -418,9 +418,9 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			}
 			/// <summary>
 			/// Returns false for unknown names instead of throwing, so the lookup can be tested
-			/// before getInverse or setInverse.
+			/// before getInverseValue or setInverseValue.
 			/// </summary>
-			internal sealed override bool isSetInverse (string attribut){
+			internal sealed override bool hasInverse (string attribut){
 			        if(attribut.Equals("HasAssignments"))return true;
 			        if(attribut.Equals("Nests"))return true;
 			        if(attribut.Equals("IsNestedBy"))return true;
@@ -441,10 +441,10 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			#endregion inverses
 
 			#region stepLine
-			internal sealed override string[] getAttributeTypeNames(){
+			internal sealed override string[] getParameterTypes(){
 			  return new string[]{"IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcLabel","IfcObjectPlacement","IfcProductRepresentation","IfcBoundaryCondition","IfcAxis2Placement3D"};
 			}
-			internal sealed override global::java.lang.Class[] getAttributeClasses(){
+			internal sealed override global::java.lang.Class[] getAttributeTypes(){
 			  return new global::java.lang.Class[]{
 			    global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcGloballyUniqueId.Ifc4).TypeHandle),
 			    global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcOwnerHistory.Ifc4.Instance).TypeHandle),
@@ -501,10 +501,10 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			  var v = "#"+this.lineNumber;
 			  return  v;
 			}
-			internal sealed override global::java.util.ArrayList getOwner(){
+			internal sealed override global::java.util.ArrayList getList(){
 			  return this.owner;
 			}
-			internal sealed override void setOwner(global::java.util.ArrayList list){
+			internal sealed override void setList(global::java.util.ArrayList list){
 			  this.owner=list;
 			}
 				#endregion stepLine

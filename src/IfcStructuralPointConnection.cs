@@ -80,7 +80,7 @@ public partial interface IfcStructuralPointConnection
 			/// </summary>
 			private void derive(){
 // A placement whose type does not declare PlacesObject is skipped rather than failing in
-// setInverse, which throws on unknown names.
+// setInverseValue, which throws on unknown names.
 if( ObjectPlacement != null && 
 ((InternalAccessClass)ObjectPlacement).isSetInverse("PlacesObject") ){
 if( ((InternalAccessClass)ObjectPlacement).getInverse("PlacesObject") == null ) {
@@ -300,7 +300,7 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			/// AppliedCondition, in the order getStepLine writes them. The list needs at least
 			/// eight entries, and each entry must be null or castable to the matching Ifc2x3 type.
 			/// </summary>
-			internal sealed override void initialize(global::java.util.ArrayList parameters){
+			internal sealed override void setParameterList(global::java.util.ArrayList parameters){
 			  this.GlobalId=(IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 			  this.OwnerHistory=(IfcOwnerHistory.Ifc2x3)parameters.get(1);
 			  this.Name=(IfcLabel.Ifc2x3)parameters.get(2);
@@ -319,7 +319,7 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			/// removed from the inverse sets of its placement or representation, so those may still
 			/// list it.
 			/// </summary>
-			internal sealed override void free(){
+			internal sealed override void reset(){
 			  this.changelisteners=null;
 			  this.owner=null;
 			  this.GlobalId=null;
@@ -344,10 +344,10 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			#region  inverses
 			/// <summary>
 			/// Dispatches by inverse attribute name. Exactly the eight names below are accepted;
-			/// any other name throws, so callers test isSetInverse first. The value must be a SET
+			/// any other name throws, so callers test hasInverse first. The value must be a SET
 			/// or null.
 			/// </summary>
-			internal sealed override void setInverse(string attribut, object value){
+			internal sealed override void setInverseValue(string attribut, object value){
 			        if(attribut.Equals("HasAssignments")){
 			            this.HasAssignments_Inverse=(SET)value;
 			            return;
@@ -382,7 +382,7 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			        }
 			        throw new global::java.lang.RuntimeException("Unknown inverse attribute: "+attribut);
 			}
-			internal sealed override object getInverse (string attribut){
+			internal sealed override object getInverseValue (string attribut){
 			        if(attribut.Equals("HasAssignments"))return this.HasAssignments_Inverse;
 			        if(attribut.Equals("IsDecomposedBy"))return this.IsDecomposedBy_Inverse;
 			        if(attribut.Equals("Decomposes"))return this.Decomposes_Inverse;
@@ -395,9 +395,9 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			}
 			/// <summary>
 			/// Reports whether a name is a known inverse. It returns false instead of throwing,
-			/// which is why derive and the setters query it before getInverse and setInverse.
+			/// which is why derive and the setters query it before getInverseValue and setInverseValue.
 			/// </summary>
-			internal sealed override bool isSetInverse (string attribut){
+			internal sealed override bool hasInverse (string attribut){
 			        if(attribut.Equals("HasAssignments"))return true;
 			        if(attribut.Equals("IsDecomposedBy"))return true;
 			        if(attribut.Equals("Decomposes"))return true;
@@ -416,10 +416,10 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			/// Type names in attribute order, eight entries matching the positions used by
 			/// initialize and getStepLine.
 			/// </summary>
-			internal sealed override string[] getAttributeTypeNames(){
+			internal sealed override string[] getParameterTypes(){
 			  return new string[]{"IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcLabel","IfcObjectPlacement","IfcProductRepresentation","IfcBoundaryCondition"};
 			}
-			internal sealed override global::java.lang.Class[] getAttributeClasses(){
+			internal sealed override global::java.lang.Class[] getAttributeTypes(){
 			  return new global::java.lang.Class[]{
 			    global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcGloballyUniqueId.Ifc2x3).TypeHandle),
 			    global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcOwnerHistory.Ifc2x3.Instance).TypeHandle),
@@ -477,10 +477,10 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			  var v = "#"+this.lineNumber;
 			  return  v;
 			}
-			internal sealed override global::java.util.ArrayList getOwner(){
+			internal sealed override global::java.util.ArrayList getList(){
 			  return this.owner;
 			}
-			internal sealed override void setOwner(global::java.util.ArrayList list){
+			internal sealed override void setList(global::java.util.ArrayList list){
 			  this.owner=list;
 			}
 				#endregion stepLine

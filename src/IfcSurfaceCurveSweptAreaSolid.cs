@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private java.util.ArrayList attributesList;
 				private java.util.HashSet changeListeners;
 				/// <summary>
-				/// Stays 0 until setstepLineNumber runs, and both the written line and the
+				/// Stays 0 until setStepLineNumber runs, and both the written line and the
 				/// references use it.
 				/// </summary>
 				private int ifcLineNumber;
@@ -198,11 +198,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Indexes 0 to 5 follow the same order as getDirectarray and the exchange line.
+				/// Indexes 0 to 5 follow the same order as getParameterTypes and the exchange line.
 				/// The list must hold at least six entries of the matching types, or the get or the
 				/// cast throws. No change event is raised.
 				/// </summary>
-				internal sealed override void setAttributes(java.util.ArrayList attr) {
+				internal sealed override void setParameterList(java.util.ArrayList attr) {
 					// copy instance attributes
 					SweptArea = (IfcProfileDef.Ifc2x3) attr.get(0);
 					Position = (IfcAxis2Placement3D.Ifc2x3) attr.get(1);
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears listeners, the stored attribute list, all six attributes and both inverse
 				/// sets. The line number is kept.
 				/// </summary>
-				internal sealed override void resetAttributes() {
+				internal sealed override void reset() {
 					changeListeners = null;
 					attributesList = null;
 					SweptArea = null;
@@ -230,8 +230,8 @@ namespace com.solnero.ifctoolbox.ifc
 					StyledByItem_Inverse = null;
 				}
 
-				// the 'setParameterForAttribute' and 'getParameterForAttribute' methods are used to copy inverse attribute sets
-				internal sealed override void setParameterForAttribute(string name, object attr) {
+				// the 'setInverseValue' and 'getInverseValue' methods are used to copy inverse attribute sets
+				internal sealed override void setInverseValue(string name, object attr) {
 
 					// Names are matched exactly and case-sensitively, and any other name throws.
 					// In this schema the layer key is "LayerAssignments", plural.
@@ -244,9 +244,9 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				internal sealed override object getParameterForAttribute(string name) {
+				internal sealed override object getInverseValue(string name) {
 
-					// Uses the same two names as setParameterForAttribute. An unknown name throws
+					// Uses the same two names as setInverseValue. An unknown name throws
 					// instead of returning null.
 					if (name.Equals("LayerAssignments")) {
 						return LayerAssignments_Inverse;
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// To check if instance has inverse set
-				internal sealed override bool isInverseAttributeSet(string name) {
+				internal sealed override bool hasInverse(string name) {
 
 					// Answers whether the name is one of this class's inverse attributes, not
 					// whether a set has been stored for it.
@@ -272,9 +272,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				//To get directs		
-				internal sealed override string[] getDirectarray() {
+				internal sealed override string[] getParameterTypes() {
 					// Six type names in attribute order. The two parameter values take positions 3
-					// and 4, matching setAttributes.
+					// and 4, matching setParameterList.
 					return new string[]{
 					"IfcProfileDef",
 					"IfcAxis2Placement3D",
@@ -284,8 +284,8 @@ namespace com.solnero.ifctoolbox.ifc
 					"IfcSurface"};}
 
 				//To get class
-				internal sealed override java.lang.Class[] getClassarray() {
-					// Entries line up by index with getDirectarray and setAttributes.
+				internal sealed override java.lang.Class[] getAttributeTypes() {
+					// Entries line up by index with getParameterTypes and setParameterList.
 					return new java.lang.Class[]{
 							typeof(com.solnero.ifctoolbox.ifc.IfcProfileDef),
 							typeof(com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc2x3.Instance),
@@ -354,7 +354,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return StepLine + ");";
 				}
 				
-				internal sealed override void setstepLineNumber(int stepLineNumber) {
+				internal sealed override void setStepLineNumber(int stepLineNumber) {
 					this.ifcLineNumber = stepLineNumber;
 				}
 
@@ -366,11 +366,11 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.ifcLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getAttributes() {
+				internal sealed override java.util.ArrayList getList() {
 					return this.attributesList;
 				}
 
-				internal sealed override void setAttributes2(java.util.ArrayList attr) {
+				internal sealed override void setList(java.util.ArrayList attr) {
 					this.attributesList = attr;
 				}
 
@@ -533,7 +533,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private java.util.ArrayList attributesList;
 				private java.util.HashSet changeListeners;
 				/// <summary>
-				/// Stays 0 until setstepLineNumber runs, and both the written line and the
+				/// Stays 0 until setStepLineNumber runs, and both the written line and the
 				/// references use it.
 				/// </summary>
 				private int ifcLineNumber;
@@ -664,11 +664,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Indexes 0 to 5 follow the same order as getDirectarray and the exchange line.
+				/// Indexes 0 to 5 follow the same order as getParameterTypes and the exchange line.
 				/// The list must hold at least six entries of the matching types, or the get or the
 				/// cast throws. No change event is raised.
 				/// </summary>
-				internal sealed override void setAttributes(java.util.ArrayList attr) {
+				internal sealed override void setParameterList(java.util.ArrayList attr) {
 					// copy instance attributes
 					SweptArea = (IfcProfileDef.Ifc4) attr.get(0);
 					Position = (IfcAxis2Placement3D.Ifc4) attr.get(1);
@@ -683,7 +683,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Clears listeners, the stored attribute list, all six attributes and both inverse
 				/// sets. The line number is kept.
 				/// </summary>
-				internal sealed override void resetAttributes() {
+				internal sealed override void reset() {
 					changeListeners = null;
 					attributesList = null;
 					SweptArea = null;
@@ -696,8 +696,8 @@ namespace com.solnero.ifctoolbox.ifc
 					StyledByItem_Inverse = null;
 				}
 
-				// the 'setParameterForAttribute' and 'getParameterForAttribute' methods are used to copy inverse attribute sets
-				internal sealed override void setParameterForAttribute(string name, object attr) {
+				// the 'setInverseValue' and 'getInverseValue' methods are used to copy inverse attribute sets
+				internal sealed override void setInverseValue(string name, object attr) {
 
 					// In this schema the layer key is "LayerAssignment", singular, and it differs
 					// from the Ifc2x3 key. Any other name throws.
@@ -710,9 +710,9 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				internal sealed override object getParameterForAttribute(string name) {
+				internal sealed override object getInverseValue(string name) {
 
-					// Uses the same two names as setParameterForAttribute. An unknown name throws
+					// Uses the same two names as setInverseValue. An unknown name throws
 					// instead of returning null.
 					if (name.Equals("LayerAssignment")) {
 						return LayerAssignment_Inverse;
@@ -724,7 +724,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// To check if instance has inverse set
-				internal sealed override bool isInverseAttributeSet(string name) {
+				internal sealed override bool hasInverse(string name) {
 
 					// Answers whether the name is one of this class's inverse attributes, not
 					// whether a set has been stored for it.
@@ -738,9 +738,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				//To get directs		
-				internal sealed override string[] getDirectarray() {
+				internal sealed override string[] getParameterTypes() {
 					// Six type names in attribute order. The two parameter values take positions 3
-					// and 4, matching setAttributes.
+					// and 4, matching setParameterList.
 					return new string[]{
 					"IfcProfileDef",
 					"IfcAxis2Placement3D",
@@ -750,8 +750,8 @@ namespace com.solnero.ifctoolbox.ifc
 					"IfcSurface"};}
 
 				//To get class
-				internal sealed override java.lang.Class[] getClassarray() {
-					// Entries line up by index with getDirectarray and setAttributes.
+				internal sealed override java.lang.Class[] getAttributeTypes() {
+					// Entries line up by index with getParameterTypes and setParameterList.
 					return new java.lang.Class[]{
 							typeof(com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc4.Instance),
 							typeof(com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc4.Instance),
@@ -817,7 +817,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return StepLine + ");";
 				}
 				
-				internal sealed override void setstepLineNumber(int stepLineNumber) {
+				internal sealed override void setStepLineNumber(int stepLineNumber) {
 					this.ifcLineNumber = stepLineNumber;
 				}
 
@@ -826,11 +826,11 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + this.ifcLineNumber;
 				}
 
-				internal sealed override java.util.ArrayList getAttributes() {
+				internal sealed override java.util.ArrayList getList() {
 					return this.attributesList;
 				}
 
-				internal sealed override void setAttributes2(java.util.ArrayList attr) {
+				internal sealed override void setList(java.util.ArrayList attr) {
 					this.attributesList = attr;
 				}
 

@@ -141,9 +141,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [LineNumberTable(new byte[] {
                         87, 114, 146})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void setParametersFromList(ArrayList arrayList) {
+                internal sealed override void setParameterList(ArrayList arrayList) {
                     // The list must hold Name at index 0 and StyleOfSymbol at index 1, the same
-                    // order as getAttributeTypeNames and getAttributeTypes. A shorter list throws,
+                    // order as getParameterTypes and getAttributeTypes. A shorter list throws,
                     // and a wrong element type fails the cast.
                     this.Name = (IfcLabel.Ifc2x3)arrayList.get(0);
                     this.StyleOfSymbol = (IfcSymbolStyleSelect.Ifc2x3)arrayList.get(1);
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // This releases every reference the object holds. The object is not meant to be
                 // used after destruct.
-                internal sealed override void destruct() {
+                internal sealed override void reset() {
                     this.changeListeners = null;
                     this.stepParameters = null;
                     this.Name = null;
@@ -160,28 +160,28 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [LineNumberTable(158)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override void setInverseAttribute(string text, object obj) {
+                internal sealed override void setInverseValue(string text, object obj) {
                     // This entity has no inverse attributes, so every name is rejected, which
-                    // matches isInverseAttribute always returning false.
+                    // matches hasInverse always returning false.
                     string text2 = new StringBuilder("Unknown inverse attribute: ").append(text).toString();
                     throw new RuntimeException(text2);
                 }
                 
                 [LineNumberTable(166)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                internal sealed override object getInverseAttribute(string str) {
+                internal sealed override object getInverseValue(string str) {
                     string text = new StringBuilder("Unknown inverse attribute: ").append(str).toString();
                     throw new RuntimeException(text);
                 }
                 
-                internal sealed override bool isInverseAttribute(string str) {
+                internal sealed override bool hasInverse(string str) {
                     return false;
                 }
                 
                 [LineNumberTable(186)]
-                internal sealed override string[] getAttributeTypeNames() {
+                internal sealed override string[] getParameterTypes() {
                     // The names and order here must match getAttributeTypes and the indices read
-                    // in setParametersFromList.
+                    // in setParameterList.
                     return new string[] {
                             "IfcLabel", 
                             "IfcSymbolStyleSelect"};
@@ -234,12 +234,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override ArrayList getStepParameters() {
+                internal sealed override ArrayList getList() {
                     return this.stepParameters;
                 }
                 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setStepParameters(ArrayList arrayList) {
+                internal sealed override void setList(ArrayList arrayList) {
                     this.stepParameters = arrayList;
                 }
                 

@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// type or schema version fails on its cast. Fields are assigned directly, so
                 /// listeners are not notified while a file is loaded.
                 /// </summary>
-                internal sealed override void initialize(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     TextIndent = (global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc2x3)parameters.get(0);
                     TextAlign = (global::com.solnero.ifctoolbox.ifc.IfcTextAlignment.Ifc2x3)parameters.get(1);
                     TextDecoration = (global::com.solnero.ifctoolbox.ifc.IfcTextDecoration.Ifc2x3)parameters.get(2);
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// parameters. After this, getStepLine writes "$" for all seven attributes and
                 /// setters notify nobody.
                 /// </summary>
-                internal sealed override void destruct() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     stepParameters = null;
                     TextIndent = null;
@@ -197,39 +197,39 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 /// <summary>
                 /// This entity has no inverse attributes. Any name is rejected with a
-                /// RuntimeException that names it, so callers should test hasInverseAttribute
+                /// RuntimeException that names it, so callers should test hasInverse
                 /// first.
                 /// </summary>
-                internal sealed override void setInverseAttribute(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
-                internal sealed override object getInverseAttribute(string name) {
+                internal sealed override object getInverseValue(string name) {
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
-                internal sealed override bool hasInverseAttribute(string name) {
+                internal sealed override bool hasInverse(string name) {
                     return false;
                 }
                 /// <summary>
                 /// Schema type names of the seven attributes in file order. Index i here must
-                /// describe the same attribute as index i in getAttributeClasses and initialize.
+                /// describe the same attribute as index i in getAttributeTypes and initialize.
                 /// </summary>
-                internal sealed override string[] getAttributeTypeNames() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] { "IfcSizeSelect", "IfcTextAlignment", "IfcTextDecoration", "IfcSizeSelect", "IfcSizeSelect", "IfcTextTransformation", "IfcSizeSelect" };
                 }
                 /// <summary>
-                /// Runtime classes matching getAttributeTypeNames entry by entry. They are the
+                /// Runtime classes matching getParameterTypes entry by entry. They are the
                 /// Ifc2x3 variants, which the parameters handed to initialize must satisfy.
                 /// </summary>
-                internal sealed override java.lang.Class[] getAttributeClasses() {
+                internal sealed override java.lang.Class[] getAttributeTypes() {
                     return new java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextAlignment.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextDecoration.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextTransformation.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc2x3>.Value };
                 }
                 /// <summary>
                 /// Writes the entity as one exchange-file line in fixed attribute order:
                 /// TextIndent, TextAlign, TextDecoration, LetterSpacing, WordSpacing,
                 /// TextTransform, LineHeight. This order must match initialize and
-                /// getAttributeTypeNames, or files written here will not read back into the right
+                /// getParameterTypes, or files written here will not read back into the right
                 /// fields. A null attribute is written as "$". With stepLineNumber 12 and every
                 /// attribute null, the result is "#12= IFCTEXTSTYLETEXTMODEL($,$,$,$,$,$,$);".
                 /// </summary>
@@ -295,10 +295,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 public override string getStepParameter(bool isSelectType) {
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
-                internal sealed override global::java.util.ArrayList getStepParameters() {
+                internal sealed override global::java.util.ArrayList getList() {
                     return stepParameters;
                 }
-                internal sealed override void setStepParameters(global::java.util.ArrayList parameters) {
+                internal sealed override void setList(global::java.util.ArrayList parameters) {
                     stepParameters = parameters;
                 }
                 /// <summary>
@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Positions 0 to 6 must hold Ifc4 attribute types in file order. A wrong type or a
                 /// short list throws, and no change events fire.
                 /// </summary>
-                internal sealed override void initialize(global::java.util.ArrayList parameters) {
+                internal sealed override void setParameterList(global::java.util.ArrayList parameters) {
                     TextIndent = (global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4)parameters.get(0);
                     TextAlign = (global::com.solnero.ifctoolbox.ifc.IfcTextAlignment.Ifc4)parameters.get(1);
                     TextDecoration = (global::com.solnero.ifctoolbox.ifc.IfcTextDecoration.Ifc4)parameters.get(2);
@@ -548,7 +548,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     TextTransform = (global::com.solnero.ifctoolbox.ifc.IfcTextTransformation.Ifc4)parameters.get(5);
                     LineHeight = (global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4)parameters.get(6);
                 }
-                internal sealed override void destruct() {
+                internal sealed override void reset() {
                     changeListeners = null;
                     stepParameters = null;
                     TextIndent = null;
@@ -562,24 +562,24 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// No inverse attributes exist for this entity; every name throws.
                 /// </summary>
-                internal sealed override void setInverseAttribute(string name, object value) {
+                internal sealed override void setInverseValue(string name, object value) {
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
-                internal sealed override object getInverseAttribute(string name) {
+                internal sealed override object getInverseValue(string name) {
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
                     throw new global::java.lang.RuntimeException(message);
                 }
-                internal sealed override bool hasInverseAttribute(string name) {
+                internal sealed override bool hasInverse(string name) {
                     return false;
                 }
                 /// <summary>
-                /// Index order must agree with getAttributeClasses, initialize and getStepLine.
+                /// Index order must agree with getAttributeTypes, initialize and getStepLine.
                 /// </summary>
-                internal sealed override string[] getAttributeTypeNames() {
+                internal sealed override string[] getParameterTypes() {
                     return new string[] { "IfcSizeSelect", "IfcTextAlignment", "IfcTextDecoration", "IfcSizeSelect", "IfcSizeSelect", "IfcTextTransformation", "IfcSizeSelect" };
                 }
-                internal sealed override java.lang.Class[] getAttributeClasses() {
+                internal sealed override java.lang.Class[] getAttributeTypes() {
                     return new java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextAlignment.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextDecoration.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcTextTransformation.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSizeSelect.Ifc4>.Value };
                 }
                 /// <summary>
@@ -643,10 +643,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 public override string getStepParameter(bool isSelectType) {
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
-                internal sealed override global::java.util.ArrayList getStepParameters() {
+                internal sealed override global::java.util.ArrayList getList() {
                     return stepParameters;
                 }
-                internal sealed override void setStepParameters(global::java.util.ArrayList parameters) {
+                internal sealed override void setList(global::java.util.ArrayList parameters) {
                     stepParameters = parameters;
                 }
                 /// <summary>

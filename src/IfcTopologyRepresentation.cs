@@ -220,11 +220,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Fills the fields from a parsed parameter list, whose order must match
-				/// getAttributeTypeNames: context, identifier, type, items. Fields are assigned
+				/// getParameterTypes: context, identifier, type, items. Fields are assigned
 				/// directly, so listeners are not notified and the items are not type-checked. The
 				/// context reverse link is still set.
 				/// </summary>
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					ContextOfItems = (IfcRepresentationContext.Ifc2x3)parameters.get(0);
 					RepresentationIdentifier = (IfcLabel.Ifc2x3)parameters.get(1);
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference, including the listeners. The context's reverse set is not
 				/// touched here.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -253,10 +253,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Only these four reverse links are stored on this type. Any other name throws, so
-				/// callers check hasInverseAttribute first, as addToContextInverse does on the
+				/// callers check hasInverse first, as addToContextInverse does on the
 				/// context.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if ("RepresentationMap" == name)
 					{
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(text);
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if ("RepresentationMap" == name)
 					{
@@ -305,10 +305,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Must accept exactly the names handled by setInverseAttribute and
-				/// getInverseAttribute. A name added to one of them needs adding to all three.
+				/// Must accept exactly the names handled by setInverseValue and
+				/// getInverseValue. A name added to one of them needs adding to all three.
 				/// </summary>
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return "RepresentationMap" == name || "LayerAssignments" == name || "OfProductRepresentation" == name || "OfShapeAspect" == name;
 				}
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The order here is the order of the parameters in the file record and in
 				/// initialize.
 				/// </summary>
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[]
 					{
@@ -397,12 +397,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override ArrayList getParameterList()
+				internal sealed override ArrayList getList()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void setParameterList(ArrayList list)
+				internal sealed override void setList(ArrayList list)
 				{
 					parameterList = list;
 				}
@@ -815,11 +815,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Fills the fields from a parsed parameter list, whose order must match
-				/// getAttributeTypeNames: context, identifier, type, items. Fields are assigned
+				/// getParameterTypes: context, identifier, type, items. Fields are assigned
 				/// directly, so listeners are not notified and the items are not type-checked. The
 				/// context reverse link is still set.
 				/// </summary>
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					ContextOfItems = (IfcRepresentationContext.Ifc4)parameters.get(0);
 					RepresentationIdentifier = (IfcLabel.Ifc4)parameters.get(1);
@@ -832,7 +832,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference, including the listeners. The context's reverse set is not
 				/// touched here.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -848,10 +848,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Only these four reverse links are stored on this type. Any other name throws, so
-				/// callers check hasInverseAttribute first, as addToContextInverse does on the
+				/// callers check hasInverse first, as addToContextInverse does on the
 				/// context.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if ("RepresentationMap" == name)
 					{
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(text);
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if ("RepresentationMap" == name)
 					{
@@ -900,10 +900,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Must accept exactly the names handled by setInverseAttribute and
-				/// getInverseAttribute. A name added to one of them needs adding to all three.
+				/// Must accept exactly the names handled by setInverseValue and
+				/// getInverseValue. A name added to one of them needs adding to all three.
 				/// </summary>
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return "RepresentationMap" == name || "LayerAssignments" == name || "OfProductRepresentation" == name || "OfShapeAspect" == name;
 				}
@@ -912,7 +912,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The order here is the order of the parameters in the file record and in
 				/// initialize.
 				/// </summary>
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -923,7 +923,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[]
 					{
@@ -992,12 +992,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override ArrayList getParameterList()
+				internal sealed override ArrayList getList()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void setParameterList(ArrayList list)
+				internal sealed override void setList(ArrayList list)
 				{
 					parameterList = list;
 				}

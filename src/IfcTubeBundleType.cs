@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (propertySetDefinition != null)
                     {
-                        // isInverseAttribute is checked first, because get/setInverseAttribute on
+                        // hasInverse is checked first, because get/setInverseValue on
                         // the shown classes throw a RuntimeException for names they do not know.
                         if (((InternalAccessClass)propertySetDefinition).isInverseAttribute("DefinesType"))
                         {
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// getAttributeTypes; an entry of the wrong type throws InvalidCastException. The
                 /// list must hold at least ten entries, or get throws.
                 /// </summary>
-                internal sealed override void initialize(java.util.ArrayList list)
+                internal sealed override void setParameterList(java.util.ArrayList list)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc2x3)list.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc2x3)list.get(1);
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc
                     Description = (IfcText.Ifc2x3)list.get(3);
                     ApplicableOccurrence = (IfcLabel.Ifc2x3)list.get(4);
                     // Index 5 is the SET and index 6 the LIST, matching positions 5 and 6 of
-                    // getAttributeTypeNames.
+                    // getParameterTypes.
                     HasPropertySets = (com.solnero.step.core.SET)list.get(5);
                     RepresentationMaps = (com.solnero.step.core.LIST)list.get(6);
                     Tag = (IfcLabel.Ifc2x3)list.get(7);
@@ -409,7 +409,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// The DefinesType links on the property set definitions are not removed here, so
                 /// they still refer to this instance.
                 /// </summary>
-                internal sealed override void destruct()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     parameterObjects = null;
@@ -433,9 +433,9 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Stores an inverse set under its attribute name. Matching is exact and
                 /// case-sensitive. Any name outside the five listed throws, so callers test
-                /// isInverseAttribute first.
+                /// hasInverse first.
                 /// </summary>
-                internal sealed override void setInverseAttribute(string str, object obj)
+                internal sealed override void setInverseValue(string str, object obj)
                 {
                     if (str.Equals("HasAssignments"))
                     {
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// change it in place. This is how the DefinesType helpers add to other objects.
                 /// Unknown names throw.
                 /// </summary>
-                internal sealed override object getInverseAttribute(string str)
+                internal sealed override object getInverseValue(string str)
                 {
                     if (str.Equals("HasAssignments"))
                     {
@@ -497,10 +497,10 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Lists the inverse names this edition accepts. get/setInverseAttribute accept
+                /// Lists the inverse names this edition accepts. get/setInverseValue accept
                 /// exactly this set of names, and any other name gives false here.
                 /// </summary>
-                internal sealed override bool isInverseAttribute(string str)
+                internal sealed override bool hasInverse(string str)
                 {
                     if (str.Equals("HasAssignments"))
                     {
@@ -529,13 +529,13 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Schema type names in attribute order. Index i here describes index i in
                 /// initialize, getAttributeTypes and the fields of getStepLine.
                 /// </summary>
-                internal sealed override string[] getAttributeTypeNames()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcTubeBundleTypeEnum" };
                 }
 
                 /// <summary>
-                /// Runtime classes in the same positional order as getAttributeTypeNames. Owner
+                /// Runtime classes in the same positional order as getParameterTypes. Owner
                 /// history is given as its concrete Instance class, while the other entries are
                 /// interfaces.
                 /// </summary>
@@ -684,12 +684,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList getParameterObjects()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return parameterObjects;
                 }
 
-                internal sealed override void setParameterObjects(java.util.ArrayList list)
+                internal sealed override void setList(java.util.ArrayList list)
                 {
                     parameterObjects = list;
                 }
@@ -980,7 +980,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Each inverse getter returns a copy of the inverse set, or null when nothing is
-                /// linked yet. getInverseAttribute returns the set itself.
+                /// linked yet. getInverseValue returns the set itself.
                 /// </summary>
                 public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
                 {
@@ -1312,9 +1312,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (propertySetDefinition != null)
                     {
-                        // isInverseAttribute is checked first so that a definition without a
+                        // hasInverse is checked first so that a definition without a
                         // DefinesType inverse is skipped instead of throwing from
-                        // getInverseAttribute.
+                        // getInverseValue.
                         if (((InternalAccessClass)propertySetDefinition).isInverseAttribute("DefinesType"))
                         {
                             if (((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType") == null)
@@ -1590,7 +1590,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// The same positional contract as the Ifc2x3 form, except that index 4 is an
                 /// IfcIdentifier.Ifc4 rather than an IfcLabel.
                 /// </summary>
-                internal sealed override void initialize(java.util.ArrayList list)
+                internal sealed override void setParameterList(java.util.ArrayList list)
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc4)list.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4)list.get(1);
@@ -1611,7 +1611,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Clears all fields and listeners. Other objects' inverse sets that contain this
                 /// instance are not touched.
                 /// </summary>
-                internal sealed override void destruct()
+                internal sealed override void reset()
                 {
                     changeListeners = null;
                     parameterObjects = null;
@@ -1640,7 +1640,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// The Ifc4 edition knows nine inverse names. Names that exist only in Ifc2x3, such
                 /// as ObjectTypeOf, throw here.
                 /// </summary>
-                internal sealed override void setInverseAttribute(string str, object obj)
+                internal sealed override void setInverseValue(string str, object obj)
                 {
                     if (str.Equals("HasAssignments"))
                     {
@@ -1688,7 +1688,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns the live inverse set, or null when none has been set. An unknown name
                 /// throws a RuntimeException.
                 /// </summary>
-                internal sealed override object getInverseAttribute(string str)
+                internal sealed override object getInverseValue(string str)
                 {
                     if (str.Equals("HasAssignments"))
                     {
@@ -1734,9 +1734,9 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// The nine Ifc4 inverse names. This list must match the branches of
-                /// get/setInverseAttribute, or callers that check it first will hit the throw.
+                /// get/setInverseValue, or callers that check it first will hit the throw.
                 /// </summary>
-                internal sealed override bool isInverseAttribute(string str)
+                internal sealed override bool hasInverse(string str)
                 {
                     if (str.Equals("HasAssignments"))
                     {
@@ -1781,7 +1781,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Position 4 reads IfcIdentifier here, matching the Ifc4 ApplicableOccurrence
                 /// field.
                 /// </summary>
-                internal sealed override string[] getAttributeTypeNames()
+                internal sealed override string[] getParameterTypes()
                 {
                     return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcTubeBundleTypeEnum" };
                 }
@@ -1925,12 +1925,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return new java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
                 }
 
-                internal sealed override java.util.ArrayList getParameterObjects()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return parameterObjects;
                 }
 
-                internal sealed override void setParameterObjects(java.util.ArrayList list)
+                internal sealed override void setList(java.util.ArrayList list)
                 {
                     parameterObjects = list;
                 }
@@ -2187,7 +2187,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Returns a copy, or null when unset. Use getInverseAttribute to get the set that
+                /// Returns a copy, or null when unset. Use getInverseValue to get the set that
                 /// is actually stored.
                 /// </summary>
                 public virtual com.solnero.step.core.SET getHasAssignments_Inverse()

@@ -93,28 +93,28 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(216)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Order must match getAttributeClasses and setAttributes, with the first
+					// Order must match getAttributeTypes and setParameterList, with the first
 					// repeat factor first.
 					return new string[] { "IfcVector", "IfcVector" };
 				}
                  
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(224)]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[] { ClassLiteral<IfcVector.Ifc2x3.Instance>.Value, ClassLiteral<IfcVector.Ifc2x3.Instance>.Value };
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getInstanceInSets()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return instance_in_sets;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setInstanceInSets(java.util.ArrayList sets)
+				internal sealed override void setList(java.util.ArrayList sets)
 				{
 					instance_in_sets = sets;
 				}
@@ -167,10 +167,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
                     101, 114, 146})]
-				internal sealed override void setAttributes(java.util.ArrayList attributes)
+				internal sealed override void setParameterList(java.util.ArrayList attributes)
 				{
-					// The indices must follow the order of getAttributeTypeNames,
-					// getAttributeClasses and getStepLine. Fewer than two entries throws from get,
+					// The indices must follow the order of getParameterTypes,
+					// getAttributeTypes and getStepLine. Fewer than two entries throws from get,
 					// and an entry of another type fails the cast. No change event is fired here.
 					RepeatFactor = (IfcVector.Ifc2x3)attributes.get(0);
 					SecondRepeatFactor = (IfcVector.Ifc2x3)attributes.get(1);
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Releases every reference, including listeners and inverse links. The object
 				// should not be used afterwards.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					instance_in_sets = null;
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
                     125, 109, 109, 109, 141})]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// Names are matched exactly and without the "_Inverse" suffix. An unknown name
 					// throws rather than being ignored.
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
                     160, 74, 109, 103, 109, 103})]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored set itself, not a copy as the public getters do.
 					if (name.Equals("LayerAssignments"))
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
                     160, 86, 109, 98, 109, 98})]
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("LayerAssignments"))
 					{

@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Valve type for the Ifc2x3 edition. Every setter casts its argument to the Ifc2x3
 				/// type, so a value of the other edition throws. The *_Inverse sets are filled from
-				/// outside through setInverseAttribute.
+				/// outside through setInverseValue.
 				/// </summary>
 				private java.util.ArrayList attributesList;
 				private java.util.HashSet objectChangeListeners;
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return PredefinedType;
 				}
 				/// <summary>
-				/// This is 0 until setLineNumber assigns a number.
+				/// This is 0 until setStepLineNumber assigns a number.
 				/// </summary>
 				public override int getStepLineNumber()
 				{
@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// held now gain this object as a back-link.
 					addSelfToNewDefinedType();
 				}
-				internal sealed override void  setAttributes0(java.util.ArrayList attributes)
+				internal sealed override void  setParameterList(java.util.ArrayList attributes)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3) attributes.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3) attributes.get(1);
@@ -350,11 +350,11 @@ namespace com.solnero.ifctoolbox.ifc
 					ElementType = (IfcLabel.Ifc2x3) attributes.get(8);
 					PredefinedType = (IfcValveTypeEnum.Ifc2x3) attributes.get(9);
 					// Positions 0 to 9 follow the file order of IFCVALVETYPE and must stay in step
-					// with getAttributeNames, getParameterTypes and getStepLine. An element of the
+					// with getParameterTypes, getAttributeTypes and getStepLine. An element of the
 					// wrong type fails at its cast.
 					addSelfToNewDefinedType();
 				}
-				internal sealed override void  nullifyAttributes()
+				internal sealed override void  reset()
 				{
 					
 					// Listeners are dropped along with every attribute and inverse set, so no
@@ -378,10 +378,10 @@ namespace com.solnero.ifctoolbox.ifc
 					HasAssociations_Inverse = null;
 					ObjectTypeOf_Inverse = null;
 				}
-				internal sealed override void  setInverseAttribute(System.String name, System.Object value)
+				internal sealed override void  setInverseValue(System.String name, System.Object value)
 				{
 					// Names match exactly and case-sensitively. Any name outside these five
-					// throws, so callers unsure of a name test it with hasInverseAttribute first.
+					// throws, so callers unsure of a name test it with hasInverse first.
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
 						HasAssignments_Inverse = (SET) value;
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 						throw new java.lang.RuntimeException(s);
 					}
 				}
-				internal sealed override System.Object getInverseAttribute(System.String name)
+				internal sealed override System.Object getInverseValue(System.String name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -441,7 +441,7 @@ namespace com.solnero.ifctoolbox.ifc
 						throw new java.lang.RuntimeException(s);
 					}
 				}
-				internal sealed override System.Boolean hasInverseAttribute(System.String name)
+				internal sealed override System.Boolean hasInverse(System.String name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -468,16 +468,16 @@ namespace com.solnero.ifctoolbox.ifc
 						return false;
 					}
 				}
-				internal sealed override System.String[] getAttributeNames()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					// These are the declared types of the ten attributes in file order, not their
 					// names. Position 4 is IfcLabel in this edition.
 					return new System.String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcValveTypeEnum" };
 				}
-				internal sealed override java.lang.Class[] getParameterTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
-					// Each position must match the same position in getAttributeNames and
-					// setAttributes0.
+					// Each position must match the same position in getParameterTypes and
+					// setParameterList.
 					return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcValveTypeEnum.Ifc2x3>.Value };
 				}
 				public override System.String getStepLine()
@@ -528,7 +528,7 @@ namespace com.solnero.ifctoolbox.ifc
 						s = System.String.Concat(s, "$");
 					return System.String.Concat(s, ");");
 				}
-				internal sealed override void  setLineNumber(System.Int32 number)
+				internal sealed override void  setStepLineNumber(System.Int32 number)
 				{
 					lineNumber = number;
 				}
@@ -537,11 +537,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// Other entities refer to this one by its line number alone, e.g. "#12".
 					return new System.Text.StringBuilder().Append("#").Append(lineNumber).ToString();
 				}
-				internal sealed override java.util.ArrayList getAttributesList()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return attributesList;
 				}
-				internal sealed override void  setAttributeList(java.util.ArrayList attributes)
+				internal sealed override void  setList(java.util.ArrayList attributes)
 				{
 					attributesList = attributes;
 				}
@@ -1303,7 +1303,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// new ones gain the back-link.
 					addSelfToNewDefinedType();
 				}
-				internal sealed override void  setAttributes0(java.util.ArrayList attributes)
+				internal sealed override void  setParameterList(java.util.ArrayList attributes)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4) attributes.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4) attributes.get(1);
@@ -1315,11 +1315,11 @@ namespace com.solnero.ifctoolbox.ifc
 					Tag = (IfcLabel.Ifc4) attributes.get(7);
 					ElementType = (IfcLabel.Ifc4) attributes.get(8);
 					PredefinedType = (IfcValveTypeEnum.Ifc4) attributes.get(9);
-					// Positions 0 to 9 must stay in step with getAttributeNames, getParameterTypes
+					// Positions 0 to 9 must stay in step with getParameterTypes, getAttributeTypes
 					// and getStepLine.
 					addSelfToNewDefinedType();
 				}
-				internal sealed override void  nullifyAttributes()
+				internal sealed override void  reset()
 				{
 					
 					// No events fire after this, and lineNumber is kept.
@@ -1345,7 +1345,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Types_Inverse = null;
 					ReferencedBy_Inverse = null;
 				}
-				internal sealed override void  setInverseAttribute(System.String name, System.Object value)
+				internal sealed override void  setInverseValue(System.String name, System.Object value)
 				{
 					// Exact, case-sensitive match against nine names; anything else throws.
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
@@ -1399,7 +1399,7 @@ namespace com.solnero.ifctoolbox.ifc
 						throw new java.lang.RuntimeException(s);
 					}
 				}
-				internal sealed override System.Object getInverseAttribute(System.String name)
+				internal sealed override System.Object getInverseValue(System.String name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1443,7 +1443,7 @@ namespace com.solnero.ifctoolbox.ifc
 						throw new java.lang.RuntimeException(s);
 					}
 				}
-				internal sealed override System.Boolean hasInverseAttribute(System.String name)
+				internal sealed override System.Boolean hasInverse(System.String name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1486,12 +1486,12 @@ namespace com.solnero.ifctoolbox.ifc
 						return false;
 					}
 				}
-				internal sealed override System.String[] getAttributeNames()
+				internal sealed override System.String[] getParameterTypes()
 				{
 					// Position 4 is IfcIdentifier in this edition, where Ifc2x3 has IfcLabel.
 					return new System.String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcValveTypeEnum" };
 				}
-				internal sealed override java.lang.Class[] getParameterTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[] { ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<SET>.Value, ClassLiteral<LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcValveTypeEnum.Ifc4>.Value };
 				}
@@ -1543,7 +1543,7 @@ namespace com.solnero.ifctoolbox.ifc
 						s = System.String.Concat(s, "$");
 					return System.String.Concat(s, ");");
 				}
-				internal sealed override void  setLineNumber(System.Int32 number)
+				internal sealed override void  setStepLineNumber(System.Int32 number)
 				{
 					lineNumber = number;
 				}
@@ -1551,11 +1551,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new System.Text.StringBuilder().Append("#").Append(lineNumber).ToString();
 				}
-				internal sealed override java.util.ArrayList getAttributesList()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return attributesList;
 				}
-				internal sealed override void  setAttributeList(java.util.ArrayList attributes)
+				internal sealed override void  setList(java.util.ArrayList attributes)
 				{
 					attributesList = attributes;
 				}

@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 173, 114, 146 })]
-				internal sealed override void initAttributes(ArrayList attributes)
+				internal sealed override void setParameterList(ArrayList attributes)
 				{
 					// Attribute positions follow the record layout: index 0 is the vertex list and
 					// index 1 is the point list. The list must hold at least two entries.
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
 					TexturePoints = (LIST)attributes.get(1);
 				}
 
-				internal sealed override void clearReferences()
+				internal sealed override void reset()
 				{
 					// Drops every reference this object holds, including its listeners, so no
 					// change events fire afterwards.
@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(308)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This record type has no inverse attributes, so any name is rejected with an
 					// exception.
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(316)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string str = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(str);
@@ -224,21 +224,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Always false, in line with the two inverse-attribute methods above that reject
 				// every name.
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(336)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
-					// Names match the attribute order used by initAttributes and getStepLine.
+					// Names match the attribute order used by setParameterList and getStepLine.
 					return new string[2] { "LIST<IfcTextureVertex>", "LIST<IfcCartesianPoint>" };
 				}
 
 				[global::IKVM.Attributes.Signature("()[Ljava/lang/Class<*>;")]
 				[global::IKVM.Attributes.LineNumberTable(344)]
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[2] { ClassLiteral<LIST>.Value, ClassLiteral<LIST>.Value };
 				}
@@ -277,13 +277,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getCloneableObjects()
+				internal sealed override ArrayList getList()
 				{
 					return cloneableObjects;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCloneableObjects(ArrayList objects)
+				internal sealed override void setList(ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -142,14 +142,14 @@ namespace com.solnero.ifctoolbox.ifc
 					75, 146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void resolveExternalReferences(ArrayList references)
+				internal sealed override void setParameterList(ArrayList references)
 				{
 					LoopVertex = (IfcVertex.Ifc2x3)references.get(0);
 				}
 
 				// Drops every reference, including listeners and reverse links. The step line
 				// number is kept.
-				internal sealed override void clearAllAttributes()
+				internal sealed override void reset()
 				{
 					objectChangeListeners = null;
 					externalStreamReferences = null;
@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 					97, 109, 109, 109, 141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string attributeName, object newAttributeValue)
+				internal sealed override void setInverseValue(string attributeName, object newAttributeValue)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					110, 109, 103, 109, 103
 				})]
-				internal sealed override object getInverseAttribute(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 					122, 109, 98, 109, 98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool inverseAttributeExists(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(188)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -268,13 +268,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getExternalStreamReferences()
+				internal sealed override ArrayList getList()
 				{
 					return externalStreamReferences;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setExternalStreamReferences(ArrayList sersrvoilavcoav)
+				internal sealed override void setList(ArrayList sersrvoilavcoav)
 				{
 					externalStreamReferences = sersrvoilavcoav;
 				}
@@ -498,12 +498,12 @@ namespace com.solnero.ifctoolbox.ifc
 					161, 84, 146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void resolveExternalReferences(ArrayList references)
+				internal sealed override void setParameterList(ArrayList references)
 				{
 					LoopVertex = (IfcVertex.Ifc4)references.get(0);
 				}
 
-				internal sealed override void clearAllAttributes()
+				internal sealed override void reset()
 				{
 					objectChangeListeners = null;
 					externalStreamReferences = null;
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string attributeName, object newAttributeValue)
+				internal sealed override void setInverseValue(string attributeName, object newAttributeValue)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -560,7 +560,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool inverseAttributeExists(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
@@ -574,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(517)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -625,13 +625,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getExternalStreamReferences()
+				internal sealed override ArrayList getList()
 				{
 					return externalStreamReferences;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setExternalStreamReferences(ArrayList sersrvoilavcoav)
+				internal sealed override void setList(ArrayList sersrvoilavcoav)
 				{
 					externalStreamReferences = sersrvoilavcoav;
 				}
