@@ -596,6 +596,8 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // map of entity numbers and stays intact after the parser is destructed a few lines
             // below.
             numberedEntityInstances = new TreeMap((Map)parser.getEntityInstanceNameMap());
+            // The cached type sets hold the old content, so they are dropped with it.
+            clearTypeSetCache();
             file_description = parser.getFile_Description();
             file_name = parser.getFile_Name();
             // All three header parts are taken from the parsed file and replace whatever the model
