@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcAdvancedBrepWithVoids$Ifc4" })]
             [SourceFile("SourceFile")]
-            public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcAdvancedBrep.Ifc4, IfcAdvancedBrep, IfcManifoldSolidBrep.Ifc4, IfcManifoldSolidBrep, IfcSolidModel.Ifc4, IfcBooleanOperand.Ifc4, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcSolidModel, IfcSolidOrShell.Ifc4, IfcSolidOrShell, IfcAdvancedBrepWithVoids
+            public class Instance : InternalAccessClass, IfcAdvancedBrepWithVoids.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcAdvancedBrep.Ifc4, IfcAdvancedBrep, IfcManifoldSolidBrep.Ifc4, IfcManifoldSolidBrep, IfcSolidModel.Ifc4, IfcBooleanOperand.Ifc4, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcSolidModel, IfcSolidOrShell.Ifc4, IfcSolidOrShell, IfcAdvancedBrepWithVoids
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList stepParameters;
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 81, 136, 108, 140 })]
-                public Instance(Ifc4 iabwvi)
+                public Instance(IfcAdvancedBrepWithVoids.Ifc4 iabwvi)
                 {
                     // The copy constructor shares the other object's shell and takes whatever
                     // getVoids returns, which is a fresh SET but holding the same shell objects.
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                     if (Voids != null)
                     {
-                        ((Ifc4)instance).setVoids((SET)Voids.clone());
+                        ((IfcAdvancedBrepWithVoids.Ifc4)instance).setVoids((SET)Voids.clone());
                     }
                     return instance;
                 }

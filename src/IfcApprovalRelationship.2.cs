@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			new void setRelatingApproval(IfcApproval ia);
 
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcApprovalRelationship, IfcResourceLevelRelationship.Ifc4, IfcResourceLevelRelationship
+			public class Instance : InternalAccessClass, IfcApprovalRelationship.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcApprovalRelationship, IfcResourceLevelRelationship.Ifc4, IfcResourceLevelRelationship
 			{
 				private ArrayList inverseReferencesFrom;
 

@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.IfcAudioVisualApplianceType$Ifc4"})]
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			#pragma warning disable 1591
-			public partial class Instance : InternalAccessClass, Ifc4
+			public partial class Instance : InternalAccessClass, IfcAudioVisualApplianceType.Ifc4
 			{
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList parameterObjects;
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
-				public Instance(Ifc4 iavati)
+				public Instance(IfcAudioVisualApplianceType.Ifc4 iavati)
 				{
 					GlobalId = ((IfcGloballyUniqueId.Ifc4) ((IfcRoot.Ifc4) iavati).getGlobalId());
 					OwnerHistory = ((IfcOwnerHistory.Ifc4) ((IfcRoot.Ifc4) iavati).getOwnerHistory());

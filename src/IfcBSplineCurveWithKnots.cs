@@ -148,7 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcBSplineCurveWithKnots$Ifc4" })]
 			[SourceFile("SourceFile")]
-			public partial class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcBSplineCurve.Ifc4, IfcBSplineCurve, IfcBoundedCurve.Ifc4, IfcBoundedCurve, IfcCurve.Ifc4, IfcCurve, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcCurveOrEdgeCurve.Ifc4, IfcCurveOrEdgeCurve, IfcBSplineCurveWithKnots
+			public partial class Instance : InternalAccessClass, IfcBSplineCurveWithKnots.Ifc4, ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcBSplineCurve.Ifc4, IfcBSplineCurve, IfcBoundedCurve.Ifc4, IfcBoundedCurve, IfcCurve.Ifc4, IfcCurve, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcCurveOrEdgeCurve.Ifc4, IfcCurveOrEdgeCurve, IfcBSplineCurveWithKnots
 			{
 			[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 			private ArrayList cachedAttributes;

@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc {
       [InnerClassAttribute((string)null, IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static)]
       [ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.IfcBoilerType$Ifc2x3"})]
       [SourceFileAttribute("SourceFile")]
-      public partial class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, 
+      public partial class Instance : InternalAccessClass, IfcBoilerType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, 
           java.lang.Cloneable.__Interface, IfcBoilerType, IfcEnergyConversionDeviceType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType {
         // Raw parsed parameters, held through b(list) and d(); null until set.
         [IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -1163,7 +1163,7 @@ namespace com.solnero.ifctoolbox.ifc {
       [InnerClassAttribute((string)null, IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static)]
       [ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.IfcBoilerType$Ifc4"})]
       [SourceFileAttribute("SourceFile")]
-      public partial class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, 
+      public partial class Instance : InternalAccessClass, IfcBoilerType.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, 
           java.lang.Cloneable.__Interface, IfcBoilerType, IfcEnergyConversionDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType {
         [IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
         private java.util.ArrayList rawParameters;

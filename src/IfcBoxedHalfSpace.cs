@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcBoxedHalfSpace$Ifc2x3"
 			})]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, IfcBoxedHalfSpace, IfcHalfSpaceSolid.Ifc2x3, IfcBooleanOperand.Ifc2x3, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcHalfSpaceSolid, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+			public class Instance : InternalAccessClass, IfcBoxedHalfSpace.Ifc2x3, ClassInterface_Ifc2x3, IfcBoxedHalfSpace, IfcHalfSpaceSolid.Ifc2x3, IfcBooleanOperand.Ifc2x3, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcHalfSpaceSolid, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			{
 				private ArrayList cloneableObjects;
 
@@ -619,7 +619,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcBoxedHalfSpace$Ifc4"
 			})]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, IfcBoxedHalfSpace, IfcHalfSpaceSolid.Ifc4, IfcBooleanOperand.Ifc4, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcHalfSpaceSolid, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
+			public class Instance : InternalAccessClass, IfcBoxedHalfSpace.Ifc4, ClassInterface_Ifc4, IfcBoxedHalfSpace, IfcHalfSpaceSolid.Ifc4, IfcBooleanOperand.Ifc4, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcHalfSpaceSolid, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			{
 				private ArrayList cloneableObjects;
 

@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcCShapeProfileDef$Ifc2x3"})]
 			[SourceFile("SourceFile")]
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
-			public class Instance : InternalAccessClass, Ifc2x3
+			public class Instance : InternalAccessClass, IfcCShapeProfileDef.Ifc2x3
 			{
 
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{160, 155, 136, 108, 108, 108, 108, 108, 108, 108, 
 					108, 140})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public Instance(Ifc2x3 icspdi)
+				public Instance(IfcCShapeProfileDef.Ifc2x3 icspdi)
 				{
 					this.ProfileType = ((IfcProfileDef.Ifc2x3)icspdi).getProfileType();
 					this.ProfileName = ((IfcProfileDef.Ifc2x3)icspdi).getProfileName();
@@ -503,27 +503,27 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (this.Depth != null)
 					{
-						((Ifc2x3)clonedClass).setDepth((IfcPositiveLengthMeasure.Ifc2x3)this.Depth.clone());
+						((IfcCShapeProfileDef.Ifc2x3)clonedClass).setDepth((IfcPositiveLengthMeasure.Ifc2x3)this.Depth.clone());
 					}
 					if (this.Width != null)
 					{
-						((Ifc2x3)clonedClass).setWidth((IfcPositiveLengthMeasure.Ifc2x3)this.Width.clone());
+						((IfcCShapeProfileDef.Ifc2x3)clonedClass).setWidth((IfcPositiveLengthMeasure.Ifc2x3)this.Width.clone());
 					}
 					if (this.WallThickness != null)
 					{
-						((Ifc2x3)clonedClass).setWallThickness((IfcPositiveLengthMeasure.Ifc2x3)this.WallThickness.clone());
+						((IfcCShapeProfileDef.Ifc2x3)clonedClass).setWallThickness((IfcPositiveLengthMeasure.Ifc2x3)this.WallThickness.clone());
 					}
 					if (this.Girth != null)
 					{
-						((Ifc2x3)clonedClass).setGirth((IfcPositiveLengthMeasure.Ifc2x3)this.Girth.clone());
+						((IfcCShapeProfileDef.Ifc2x3)clonedClass).setGirth((IfcPositiveLengthMeasure.Ifc2x3)this.Girth.clone());
 					}
 					if (this.InternalFilletRadius != null)
 					{
-						((Ifc2x3)clonedClass).setInternalFilletRadius((IfcPositiveLengthMeasure.Ifc2x3)this.InternalFilletRadius.clone());
+						((IfcCShapeProfileDef.Ifc2x3)clonedClass).setInternalFilletRadius((IfcPositiveLengthMeasure.Ifc2x3)this.InternalFilletRadius.clone());
 					}
 					if (this.CentreOfGravityInX != null)
 					{
-						((Ifc2x3)clonedClass).setCentreOfGravityInX((IfcPositiveLengthMeasure.Ifc2x3)this.CentreOfGravityInX.clone());
+						((IfcCShapeProfileDef.Ifc2x3)clonedClass).setCentreOfGravityInX((IfcPositiveLengthMeasure.Ifc2x3)this.CentreOfGravityInX.clone());
 					}
 					return clonedClass;
 				}
@@ -669,7 +669,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcCShapeProfileDef$Ifc4"})]
 			[SourceFile("SourceFile")]
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
-			public class Instance : InternalAccessClass, Ifc4
+			public class Instance : InternalAccessClass, IfcCShapeProfileDef.Ifc4
 			{
 
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{163, 29, 136, 108, 108, 108, 108, 108, 108, 108, 
 					140})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public Instance(Ifc4 icspdi)
+				public Instance(IfcCShapeProfileDef.Ifc4 icspdi)
 				{
 					this.ProfileType = ((IfcProfileDef.Ifc4)icspdi).getProfileType();
 					this.ProfileName = ((IfcProfileDef.Ifc4)icspdi).getProfileName();
@@ -1114,23 +1114,23 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (this.Depth != null)
 					{
-						((Ifc4)clonedClass).setDepth((IfcPositiveLengthMeasure.Ifc4)this.Depth.clone());
+						((IfcCShapeProfileDef.Ifc4)clonedClass).setDepth((IfcPositiveLengthMeasure.Ifc4)this.Depth.clone());
 					}
 					if (this.Width != null)
 					{
-						((Ifc4)clonedClass).setWidth((IfcPositiveLengthMeasure.Ifc4)this.Width.clone());
+						((IfcCShapeProfileDef.Ifc4)clonedClass).setWidth((IfcPositiveLengthMeasure.Ifc4)this.Width.clone());
 					}
 					if (this.WallThickness != null)
 					{
-						((Ifc4)clonedClass).setWallThickness((IfcPositiveLengthMeasure.Ifc4)this.WallThickness.clone());
+						((IfcCShapeProfileDef.Ifc4)clonedClass).setWallThickness((IfcPositiveLengthMeasure.Ifc4)this.WallThickness.clone());
 					}
 					if (this.Girth != null)
 					{
-						((Ifc4)clonedClass).setGirth((IfcPositiveLengthMeasure.Ifc4)this.Girth.clone());
+						((IfcCShapeProfileDef.Ifc4)clonedClass).setGirth((IfcPositiveLengthMeasure.Ifc4)this.Girth.clone());
 					}
 					if (this.InternalFilletRadius != null)
 					{
-						((Ifc4)clonedClass).setInternalFilletRadius((IfcNonNegativeLengthMeasure.Ifc4)this.InternalFilletRadius.clone());
+						((IfcCShapeProfileDef.Ifc4)clonedClass).setInternalFilletRadius((IfcNonNegativeLengthMeasure.Ifc4)this.InternalFilletRadius.clone());
 					}
 					return clonedClass;
 				}

@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcCartesianTransformationOperator2D$Ifc2x3"
 			})]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcCartesianTransformationOperator.Ifc2x3, IfcCartesianTransformationOperator, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcCartesianTransformationOperator2D
+			public class Instance : InternalAccessClass, IfcCartesianTransformationOperator2D.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcCartesianTransformationOperator.Ifc2x3, IfcCartesianTransformationOperator, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcCartesianTransformationOperator2D
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -545,7 +545,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The copy is deep for the four attributes: each is cloned, not shared. The
 					// step line number, listeners and inverse sets are not copied, so the clone
 					// starts with number 0 and no listeners.
-					Ifc2x3.Instance instance = new Ifc2x3.Instance();
+					IfcCartesianTransformationOperator2D.Ifc2x3.Instance instance = new IfcCartesianTransformationOperator2D.Ifc2x3.Instance();
 					if (this.Axis1 != null)
 					{
 						((IfcCartesianTransformationOperator.Ifc2x3)instance).setAxis1((IfcDirection)((CloneableObject)this.Axis1).clone());
@@ -680,7 +680,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcCartesianTransformationOperator2D$Ifc4"
 			})]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcCartesianTransformationOperator.Ifc4, IfcCartesianTransformationOperator, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcCartesianTransformationOperator2D
+			public class Instance : InternalAccessClass, IfcCartesianTransformationOperator2D.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcCartesianTransformationOperator.Ifc4, IfcCartesianTransformationOperator, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcCartesianTransformationOperator2D
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -1160,7 +1160,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Deep copy of the four attributes only. The step line number, change
 					// listeners and inverse sets stay at their defaults on the new instance.
-					Ifc4.Instance instance = new Ifc4.Instance();
+					IfcCartesianTransformationOperator2D.Ifc4.Instance instance = new IfcCartesianTransformationOperator2D.Ifc4.Instance();
 					if (this.Axis1 != null)
 					{
 						((IfcCartesianTransformationOperator.Ifc4)instance).setAxis1((IfcDirection)((CloneableObject)this.Axis1).clone());

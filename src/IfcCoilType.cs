@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc {
             })]
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-            public partial class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3 {
+            public partial class Instance : InternalAccessClass, IfcCoilType.Ifc2x3, ClassInterface_Ifc2x3 {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList clonedObjects;
 
@@ -1357,7 +1357,7 @@ namespace com.solnero.ifctoolbox.ifc {
             })]
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-            public partial class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4 {
+            public partial class Instance : InternalAccessClass, IfcCoilType.Ifc4, ClassInterface_Ifc4 {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList clonedObjects;
 

@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcColourRgbList$Ifc4" })]
             [SourceFile("SourceFile")]
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
-            public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface,
+            public class Instance : InternalAccessClass, IfcColourRgbList.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface,
                                     CloneableObject, Cloneable.__Interface, IfcColourRgbList, IfcPresentationItem.Ifc4,
                                     IfcPresentationItem {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [LineNumberTable(new byte[] {
                     114, 136, 140
                 })]
-                public Instance(Ifc4 icrli) {
+                public Instance(IfcColourRgbList.Ifc4 icrli) {
                     // This copy constructor skips the type checks and fires no event. Listeners
                     // and the line number are not carried over.
                     ColourList = icrli.getColourList();

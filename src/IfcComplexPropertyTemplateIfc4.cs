@@ -25,7 +25,7 @@ namespace com.solnero.ifctoolbox.ifc {
 	        new void setUsageName(IfcLabel il);
 
             #region Nested type: Instance
-            public partial class Instance: InternalAccessClass, Ifc4
+            public partial class Instance: InternalAccessClass, IfcComplexPropertyTemplate.Ifc4
             {
                 private   ArrayList/*<? extends CloneableObject>*/ currentAttribute = null;
                 private HS changeListeners = null;

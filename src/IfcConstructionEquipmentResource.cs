@@ -49,7 +49,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 	[Implements(new string[]{
 		"com.solnero.ifctoolbox.ifc.IfcConstructionEquipmentResource$Ifc2x3" })]
 		[SourceFileAttribute("SourceFile")]
-		public partial class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstructionEquipmentResource, IfcConstructionResource.Ifc2x3, IfcConstructionResource, IfcResource.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcResource
+		public partial class Instance : InternalAccessClass, IfcConstructionEquipmentResource.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstructionEquipmentResource, IfcConstructionResource.Ifc2x3, IfcConstructionResource, IfcResource.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcResource
 	{
 		// This holds parameter objects handed over with b(ArrayList), and it is cleared by a(). It
 		// is not used when writing the step line.
@@ -815,7 +815,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 	[Implements(new string[]{
 		"com.solnero.ifctoolbox.ifc.IfcConstructionEquipmentResource$Ifc4" })]
 		[SourceFileAttribute("SourceFile")]
-		public partial class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstructionEquipmentResource, IfcConstructionResource.Ifc4, IfcConstructionResource, IfcResource.Ifc4, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcResource, IfcResourceSelect.Ifc4, IfcResourceSelect
+		public partial class Instance : InternalAccessClass, IfcConstructionEquipmentResource.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstructionEquipmentResource, IfcConstructionResource.Ifc4, IfcConstructionResource, IfcResource.Ifc4, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcResource, IfcResourceSelect.Ifc4, IfcResourceSelect
 	{
 		[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 		private ArrayList parameterObjects;

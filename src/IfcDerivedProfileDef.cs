@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			new IfcProfileDef.Ifc2x3 getParentProfile();
 			new void setParentProfile(IfcProfileDef ipd);
-			public partial class Instance : InternalAccessClass, Ifc2x3
+			public partial class Instance : InternalAccessClass, IfcDerivedProfileDef.Ifc2x3
 			{
 
 				public Instance() { }
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			new IfcProfileDef.Ifc4 getParentProfile();
 			new void setParentProfile(IfcProfileDef ipd);
-			public partial class Instance : InternalAccessClass, Ifc4
+			public partial class Instance : InternalAccessClass, IfcDerivedProfileDef.Ifc4
 			{
 
 				private ArrayList cloneableObjects;

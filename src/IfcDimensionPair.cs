@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The empty constructor is used so the setters below link the copies; null
 					// attributes are simply left unset.
-					Ifc2x3.Instance instance = new Ifc2x3.Instance();
+					IfcDimensionPair.Ifc2x3.Instance instance = new IfcDimensionPair.Ifc2x3.Instance();
 					if (Name != null)
 					{
 						((IfcDimensionPair) instance).setName((IfcLabel) Name.clone());

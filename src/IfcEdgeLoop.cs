@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("IfcEdgeLoop.java")]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcEdgeLoop$Ifc2x3" })]
-			public class Instance : InternalAccessClass, Cloneable.__Interface, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, IfcEdgeLoop, IfcLoop.Ifc2x3, IfcLoop, IfcTopologicalRepresentationItem.Ifc2x3, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem
+			public class Instance : InternalAccessClass, Cloneable.__Interface, IfcEdgeLoop.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, IfcEdgeLoop, IfcLoop.Ifc2x3, IfcLoop, IfcTopologicalRepresentationItem.Ifc2x3, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterList;
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("IfcEdgeLoop.java")]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcEdgeLoop$Ifc4" })]
-			public class Instance : InternalAccessClass, Cloneable.__Interface, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, IfcEdgeLoop, IfcLoop.Ifc4, IfcLoop, IfcTopologicalRepresentationItem.Ifc4, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem
+			public class Instance : InternalAccessClass, Cloneable.__Interface, IfcEdgeLoop.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, IfcEdgeLoop, IfcLoop.Ifc4, IfcLoop, IfcTopologicalRepresentationItem.Ifc4, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterList;

@@ -1676,7 +1676,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 
                 [global::IKVM.Attributes.HideFromJava]
-                public static implicit operator global::java.lang.Cloneable(Ifc4.Instance instance)
+                public static implicit operator global::java.lang.Cloneable(IfcElectricDistributionBoardType.Ifc4.Instance instance)
                 {
                     global::java.lang.Cloneable cloneable;
                     cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;

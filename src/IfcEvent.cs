@@ -116,7 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcEvent$Ifc4"})]
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-            public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, Ifc4
+            public partial class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, IfcEvent.Ifc4
             {
                 // Holds whatever list is handed to b(ArrayList) and is returned unchanged by d().
                 // It is cleared by a() and is not copied by clone.

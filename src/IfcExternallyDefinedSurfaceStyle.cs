@@ -39,7 +39,7 @@ namespace com.solnero.ifctoolbox.ifc
                 "com.solnero.ifctoolbox.ifc.IfcExternallyDefinedSurfaceStyle$Ifc2x3"
             })]
             [SourceFile("SourceFile")]
-            public class Instance : InternalAccessClass, IfcExternalReference.Ifc2x3, IfcLightDistributionDataSourceSelect.Ifc2x3, Ifc2x3, IfcObjectReferenceSelect.Ifc2x3, IfcExternallyDefinedSurfaceStyle, IfcSurfaceStyleElementSelect.Ifc2x3, Cloneable.__Interface {
+            public class Instance : InternalAccessClass, IfcExternalReference.Ifc2x3, IfcLightDistributionDataSourceSelect.Ifc2x3, IfcExternallyDefinedSurfaceStyle.Ifc2x3, IfcObjectReferenceSelect.Ifc2x3, IfcExternallyDefinedSurfaceStyle, IfcSurfaceStyleElementSelect.Ifc2x3, Cloneable.__Interface {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList parameterList;
 
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
                 "com.solnero.ifctoolbox.ifc.IfcExternallyDefinedSurfaceStyle$Ifc4"
             })]
             [SourceFile("SourceFile")]
-            public class Instance : InternalAccessClass, IfcExternalReference.Ifc4, IfcLightDistributionDataSourceSelect.Ifc4, Ifc4, IfcObjectReferenceSelect.Ifc4, IfcResourceObjectSelect.Ifc4, IfcExternallyDefinedSurfaceStyle, IfcSurfaceStyleElementSelect.Ifc4, Cloneable.__Interface {
+            public class Instance : InternalAccessClass, IfcExternalReference.Ifc4, IfcLightDistributionDataSourceSelect.Ifc4, IfcExternallyDefinedSurfaceStyle.Ifc4, IfcObjectReferenceSelect.Ifc4, IfcResourceObjectSelect.Ifc4, IfcExternallyDefinedSurfaceStyle, IfcSurfaceStyleElementSelect.Ifc4, Cloneable.__Interface {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private ArrayList parameterList;
 

@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcExtrudedAreaSolid$Ifc2x3" })]
 			[SourceFile("SourceFile")]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcExtrudedAreaSolid, IfcSweptAreaSolid.Ifc2x3, IfcSolidModel.Ifc2x3, IfcBooleanOperand.Ifc2x3, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcSolidModel, IfcSweptAreaSolid
+			public class Instance : InternalAccessClass, IfcExtrudedAreaSolid.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcExtrudedAreaSolid, IfcSweptAreaSolid.Ifc2x3, IfcSolidModel.Ifc2x3, IfcBooleanOperand.Ifc2x3, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcSolidModel, IfcSweptAreaSolid
 			{
 				[SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -695,7 +695,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			[Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcExtrudedAreaSolid$Ifc4" })]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcExtrudedAreaSolid, IfcSweptAreaSolid.Ifc4, IfcSolidModel.Ifc4, IfcBooleanOperand.Ifc4, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcSolidModel, IfcSolidOrShell.Ifc4, IfcSolidOrShell, IfcSweptAreaSolid
+			public class Instance : InternalAccessClass, IfcExtrudedAreaSolid.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcExtrudedAreaSolid, IfcSweptAreaSolid.Ifc4, IfcSolidModel.Ifc4, IfcBooleanOperand.Ifc4, IfcBooleanOperand, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcSolidModel, IfcSolidOrShell.Ifc4, IfcSolidOrShell, IfcSweptAreaSolid
 			{
 				[SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;

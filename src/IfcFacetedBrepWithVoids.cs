@@ -36,7 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void removeVoids(IfcClosedShell ics);
 			void removeAllVoids(java.util.Collection c);
 
-			public class Instance : InternalAccessClass, Ifc2x3
+			public class Instance : InternalAccessClass, IfcFacetedBrepWithVoids.Ifc2x3
 			{
                 private java.util.ArrayList cloneableObjectAttributeValueList = null;
                 private java.util.HashSet objectChangeListenerHashSet = null;
@@ -114,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// instance. Both fields are assigned directly, so there is no type check and no
                 /// change event.
                 /// </summary>
-                public Instance(Ifc2x3 ifbwvi)
+                public Instance(IfcFacetedBrepWithVoids.Ifc2x3 ifbwvi)
                 {
 
 
@@ -441,7 +441,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void removeVoids(IfcClosedShell ics);
 			void removeAllVoids(java.util.Collection c);
 
-			public class Instance : InternalAccessClass, Ifc4
+			public class Instance : InternalAccessClass, IfcFacetedBrepWithVoids.Ifc4
 			{
 				private java.util.ArrayList cloneableObjectAttributeValueList = null;
 				private java.util.HashSet objectChangeListenerHashSet = null;
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// instance. Both fields are assigned directly, so there is no type check and no
                 /// change event.
                 /// </summary>
-                public Instance(Ifc4 ifbwvi)
+                public Instance(IfcFacetedBrepWithVoids.Ifc4 ifbwvi)
                 {
 
 

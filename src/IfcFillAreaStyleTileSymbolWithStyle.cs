@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFillAreaStyleTileShapeSelect.Ifc2x3, IfcFillAreaStyleTileShapeSelect, IfcFillAreaStyleTileSymbolWithStyle, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem
+			public class Instance : InternalAccessClass, IfcFillAreaStyleTileSymbolWithStyle.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFillAreaStyleTileShapeSelect.Ifc2x3, IfcFillAreaStyleTileShapeSelect, IfcFillAreaStyleTileSymbolWithStyle, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneableObjects;
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 					140
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public Instance(Ifc2x3 ifastswsi)
+				public Instance(IfcFillAreaStyleTileSymbolWithStyle.Ifc2x3 ifastswsi)
 				{
 					// This copy constructor shares the other object's symbol rather than cloning
 					// it, and fires no change event.

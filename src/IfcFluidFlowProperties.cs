@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcFluidFlowProperties$Ifc2x3"
 			})]
 			[SourceFile("SourceFile")]
-			public partial class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFluidFlowProperties, IfcPropertySetDefinition.Ifc2x3, IfcPropertySetDefinition, IfcPropertyDefinition.Ifc2x3, IfcPropertyDefinition, IfcRoot.Ifc2x3, IfcRoot
+			public partial class Instance : InternalAccessClass, IfcFluidFlowProperties.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFluidFlowProperties, IfcPropertySetDefinition.Ifc2x3, IfcPropertySetDefinition, IfcPropertyDefinition.Ifc2x3, IfcPropertyDefinition, IfcRoot.Ifc2x3, IfcRoot
 			{
 				// Holds CloneableObject entries for cloning. It is null until b(ArrayList) stores
 				// a list and again after a() resets the object.

@@ -45,7 +45,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcGeometricCurveSet$Ifc2x3" })]
 			[SourceFile("IfcGeometricCurveSet.java")]
 			
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcGeometricCurveSet, IfcGeometricSet.Ifc2x3, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSet
+			public class Instance : InternalAccessClass, IfcGeometricCurveSet.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcGeometricCurveSet, IfcGeometricSet.Ifc2x3, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSet
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList objectList;
@@ -117,7 +117,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[]
 				{ 75, 136, 140 })]
-				public Instance(Ifc2x3 igcsi) : base()
+				public Instance(IfcGeometricCurveSet.Ifc2x3 igcsi) : base()
 				{
 					// getElements returns a new SET, so this instance does not share its element
 					// set with the source. Listeners are not copied.
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcGeometricCurveSet$Ifc4" })]
 			[SourceFile("IfcGeometricCurveSet.java")]
 			
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcGeometricCurveSet, IfcGeometricSet.Ifc4, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSet
+			public class Instance : InternalAccessClass, IfcGeometricCurveSet.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcGeometricCurveSet, IfcGeometricSet.Ifc4, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSet
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList objectList;
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[LineNumberTable(new byte[]
 				{ 161, 152, 136, 140 })]
-				public Instance(Ifc4 igcsi) : base()
+				public Instance(IfcGeometricCurveSet.Ifc4 igcsi) : base()
 				{
 					// getElements returns a new SET, so this instance does not share its element
 					// set with the source. Listeners are not copied.

@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             [SourceFile("SourceFile")]
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
-            public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, CloneableObject, RootInterface, ClassInterface, java.lang.Cloneable.__Interface, IfcGeometricRepresentationContext, IfcRepresentationContext.Ifc2x3, IfcRepresentationContext
+            public class Instance : InternalAccessClass, IfcGeometricRepresentationContext.Ifc2x3, ClassInterface_Ifc2x3, CloneableObject, RootInterface, ClassInterface, java.lang.Cloneable.__Interface, IfcGeometricRepresentationContext, IfcRepresentationContext.Ifc2x3, IfcRepresentationContext
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneableObjects;
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 160, 121, 136, 108, 108, 108, 108, 108, 140 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public Instance(Ifc2x3 igrci)
+                public Instance(IfcGeometricRepresentationContext.Ifc2x3 igrci)
                 {
                     // References are shared with igrci, not cloned. The inverse sets, listeners
                     // and step line number are not carried over.
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // instance has no listeners, so the setters notify no one. stepLineNumber,
                     // listeners and inverse sets are not copied: the clone starts at line number 0
                     // with no inverse links.
-                    Ifc2x3.Instance instance = new Ifc2x3.Instance();
+                    IfcGeometricRepresentationContext.Ifc2x3.Instance instance = new IfcGeometricRepresentationContext.Ifc2x3.Instance();
                     checked
                     {
                         if (ContextIdentifier != null)
@@ -747,7 +747,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             [SourceFile("SourceFile")]
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
-            public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, CloneableObject, RootInterface, ClassInterface, java.lang.Cloneable.__Interface, IfcCoordinateReferenceSystemSelect.Ifc4, IfcCoordinateReferenceSystemSelect, IfcGeometricRepresentationContext, IfcRepresentationContext.Ifc4, IfcRepresentationContext
+            public class Instance : InternalAccessClass, IfcGeometricRepresentationContext.Ifc4, ClassInterface_Ifc4, CloneableObject, RootInterface, ClassInterface, java.lang.Cloneable.__Interface, IfcCoordinateReferenceSystemSelect.Ifc4, IfcCoordinateReferenceSystemSelect, IfcGeometricRepresentationContext, IfcRepresentationContext.Ifc4, IfcRepresentationContext
             {
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private java.util.ArrayList cloneableObjects;
@@ -887,7 +887,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [LineNumberTable(new byte[] { 162, 168, 136, 108, 108, 108, 108, 108, 140 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public Instance(Ifc4 igrci)
+                public Instance(IfcGeometricRepresentationContext.Ifc4 igrci)
                 {
                     // References are shared with igrci, not cloned. The inverse sets, listeners
                     // and step line number are not carried over.
@@ -1186,7 +1186,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Each non-null attribute is cloned onto a fresh instance that has no
                     // listeners. stepLineNumber, listeners and inverse sets are not copied.
-                    Ifc4.Instance instance = new Ifc4.Instance();
+                    IfcGeometricRepresentationContext.Ifc4.Instance instance = new IfcGeometricRepresentationContext.Ifc4.Instance();
                     checked
                     {
                         if (ContextIdentifier != null)

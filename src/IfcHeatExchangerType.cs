@@ -693,7 +693,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override object clone()
 				{
-					Ifc2x3.Instance copy = new Ifc2x3.Instance();
+					IfcHeatExchangerType.Ifc2x3.Instance copy = new IfcHeatExchangerType.Ifc2x3.Instance();
 					if (GlobalId != null)
 					{
 						copy.setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
@@ -935,7 +935,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 
-				public static implicit operator java.lang.Cloneable(Ifc2x3.Instance instance)
+				public static implicit operator java.lang.Cloneable(IfcHeatExchangerType.Ifc2x3.Instance instance)
 				{
 					return java.lang.Cloneable.Cast(instance);
 				}
@@ -1862,7 +1862,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override object clone()
 				{
-					Ifc4.Instance copy = new Ifc4.Instance();
+					IfcHeatExchangerType.Ifc4.Instance copy = new IfcHeatExchangerType.Ifc4.Instance();
 					if (GlobalId != null)
 					{
 						copy.setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
@@ -2140,7 +2140,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return null;
 				}
 
-				public static implicit operator java.lang.Cloneable(Ifc4.Instance instance)
+				public static implicit operator java.lang.Cloneable(IfcHeatExchangerType.Ifc4.Instance instance)
 				{
 					return java.lang.Cloneable.Cast(instance);
 				}

@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcIndexedColourMap$Ifc4" })]
             [global::IKVM.Attributes.SourceFile("SourceFile")]
             public class Instance
-                : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, Ifc4 {
+                : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, IfcIndexedColourMap.Ifc4 {
                 [global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList enn;
                 [global::IKVM.Attributes.Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]

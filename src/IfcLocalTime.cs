@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc{
 			[SourceFile("SourceFile")]
 			[InnerClass(null, Modifiers.Public|Modifiers.Static)]
 			public class Instance : InternalAccessClass,
-				Ifc2x3 {
+				IfcLocalTime.Ifc2x3 {
 
 				private ArrayList cloneableObjects;
 

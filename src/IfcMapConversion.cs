@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcMapConversion$Ifc4"})]
 			[SourceFile("SourceFile")]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
-			public class Instance : InternalAccessClass, Ifc4
+			public class Instance : InternalAccessClass, IfcMapConversion.Ifc4
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList parameterObjects;
@@ -479,7 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Each non-null attribute is cloned, so the copy shares no attribute objects
 					// with this one. The setters fire events, but the new instance has no
 					// listeners yet. Null attributes stay null, and the line number stays 0.
-					Ifc4.Instance imci = new IfcMapConversion.Ifc4.Instance();
+					IfcMapConversion.Ifc4.Instance imci = new IfcMapConversion.Ifc4.Instance();
 					if (SourceCRS != null)
 					{
 						imci.setSourceCRS((IfcCoordinateReferenceSystemSelect) ((CloneableObject) SourceCRS).clone());

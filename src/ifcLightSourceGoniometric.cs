@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLightSourceGoniometric$Ifc2x3" })]
 			[SourceFile("SourceFile")]
-			public partial class Instance : InternalAccessClass, Ifc2x3
+			public partial class Instance : InternalAccessClass, IfcLightSourceGoniometric.Ifc2x3
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList inverseInstances;
@@ -996,7 +996,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLightSourceGoniometric$Ifc4" })]
 			[SourceFile("SourceFile")]
-			public partial class Instance : InternalAccessClass, Ifc4
+			public partial class Instance : InternalAccessClass, IfcLightSourceGoniometric.Ifc4
 			{
 				/// <summary>Set that manages inverse instances for all aggregation attributes.</summary>
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
