@@ -50,9 +50,15 @@ namespace javax.swing
 			});
 		}
 
-		private static System.Windows.Forms.TreeNode toViewNode(tree.TreeNode node)
+		/// <summary>The label of a node; as in Swing, its toString unless a subclass says otherwise.</summary>
+		public virtual string convertValueToText(object value, bool selected, bool expanded, bool leaf, int row, bool hasFocus)
 		{
-			System.Windows.Forms.TreeNode viewNode = new System.Windows.Forms.TreeNode(node.ToString() ?? "") { Tag = node };
+			return value == null ? "" : value.ToString() ?? "";
+		}
+
+		private System.Windows.Forms.TreeNode toViewNode(tree.TreeNode node)
+		{
+			System.Windows.Forms.TreeNode viewNode = new System.Windows.Forms.TreeNode(convertValueToText(node, false, false, node.getChildCount() == 0, 0, false)) { Tag = node };
 			for (int i = 0; i < node.getChildCount(); i++)
 			{
 				viewNode.Nodes.Add(toViewNode(node.getChildAt(i)));
@@ -77,11 +83,11 @@ namespace javax.swing
 			onUiThread(() => relabel(((System.Windows.Forms.TreeView)control).Nodes));
 		}
 
-		private static void relabel(System.Windows.Forms.TreeNodeCollection nodes)
+		private void relabel(System.Windows.Forms.TreeNodeCollection nodes)
 		{
 			foreach (System.Windows.Forms.TreeNode viewNode in nodes)
 			{
-				viewNode.Text = viewNode.Tag.ToString() ?? "";
+				viewNode.Text = convertValueToText(viewNode.Tag, viewNode.IsSelected, viewNode.IsExpanded, viewNode.Nodes.Count == 0, 0, false);
 				relabel(viewNode.Nodes);
 			}
 		}
