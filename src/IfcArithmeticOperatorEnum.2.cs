@@ -3,7 +3,6 @@ using System;
 using System.Runtime.CompilerServices;
 using com.solnero.ifctoolbox.ifc;
 using com.solnero.step.core;
-using com.solnero.step.type;
 using java.io;
 using java.lang;
 

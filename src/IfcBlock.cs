@@ -5,7 +5,6 @@ using IKVM.Attributes;
 using com.solnero.step.core;
 using ikvm.@internal;
 using IKVM.Runtime;
-using java.beans;
 using java.io;
 using java.lang;
 using java.lang.reflect;

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using com.solnero.ifctoolbox.ifcxml;
 using com.solnero.ifctoolbox.ifc;
 using ikvm.lang;
 using IKVM.Attributes;

@@ -6,7 +6,6 @@ using IKVM.Attributes;
 using ikvm.@internal;
 using com.solnero.step.core;
 using System.Collections.Generic;
-using com.solnero.ifctoolbox.utilities;
 
 namespace com.solnero.ifctoolbox.ifc
 {

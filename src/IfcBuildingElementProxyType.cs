@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using ikvm.extensions;
 namespace com.solnero.ifctoolbox.ifc
 {
 	

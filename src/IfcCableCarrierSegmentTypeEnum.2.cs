@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.solnero.step.core;
-using com.solnero.step.interfaces;
 using java.lang;
 using java.util;
 using java.io;

@@ -10,7 +10,6 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using java.io;
 using java.lang;
-using java.security;
 using java.text;
 using java.util;
 namespace com.solnero.ifctoolbox.ifc

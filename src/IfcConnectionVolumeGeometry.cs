@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using com.solnero.ifctoolbox.@internal;
 using com.solnero.step.core;
 using IKVM.Attributes;
 using IKVM.Runtime;

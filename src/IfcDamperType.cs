@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.solnero.ifctoolbox.@internal;
 using com.solnero.step.core;
 using com.solnero.ifctoolbox.ifc;
 using System.ComponentModel;

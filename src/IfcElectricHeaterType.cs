@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using com.solnero.step.core;
-using com.solnero.step.io;
 using java.lang;
 using java.util;
 using ikvm.@internal;

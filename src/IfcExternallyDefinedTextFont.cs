@@ -6,8 +6,6 @@ using ikvm.@internal;
 using java.lang;
 using java.lang.reflect;
 using java.util;
-using java.util.concurrent;
-using java.util.concurrent.atomic;
 using com.solnero.ifctoolbox.ifc;
 
 namespace com.solnero.ifctoolbox.ifc

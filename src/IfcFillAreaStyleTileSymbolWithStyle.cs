@@ -5,7 +5,6 @@ using IKVM.Runtime;
 using ikvm.@internal;
 using java.io;
 using java.lang;
-using java.rmi;
 using java.util;
 
 namespace com.solnero.ifctoolbox.ifc

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using cli;
 using com.solnero.step.core;
-using com.solnero.step.serialization;
 using ikvm.@internal;
 using java.lang;
 namespace com.solnero.ifctoolbox.ifc

@@ -1,7 +1,6 @@
 using System;
 using com.solnero.step.core;
 using java.lang;
-using javax.xml.stream;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
