@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 			[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType$Ifc2x3"})]
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-			public class Instance : global::com.solnero.step.core.@internal.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType.Ifc2x3
+			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType.Ifc2x3
 			{
 				// This field is read and written only through d() and b(ArrayList), and a() clears
 				// it.
@@ -173,13 +173,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 132, 131, 146, 146, 149, 188})]
 				private void  addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType"))
 					{
-						if (((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
 						{
-							((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
 					}
 				}
 				
@@ -212,9 +212,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 159, 131, 146, 146, 220})]
 				private void  removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET) ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
 					}
 				}
 				
@@ -253,13 +253,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
-							if (((global::com.solnero.step.core.@internal.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
 							{
-								if (((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
 								{
-									((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET) ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1390,7 +1390,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 			[global::IKVM.Attributes.ImplementsAttribute(new string[] {"com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType$Ifc4"})]
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-			public class Instance : global::com.solnero.step.core.@internal.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType.Ifc4
+			public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcDiscreteAccessoryType.Ifc4
 			{
 				// This field is read and written only through d() and b(ArrayList), and a() clears
 				// it.
@@ -1473,13 +1473,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {166, 85, 131, 146, 146, 149, 188})]
 				private void  addDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).b("DefinesType"))
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType"))
 					{
-						if (((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
 						{
-							((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET) ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
 					}
 				}
 				
@@ -1508,9 +1508,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {166, 112, 131, 146, 146, 220})]
 				private void  removeDefinesTypeInverse(global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType") != null)
+					if (propertySet != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).b("DefinesType") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") != null)
 					{
-						((global::com.solnero.step.core.SET) ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
+						((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).remove(this);
 					}
 				}
 				
@@ -1546,13 +1546,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition propertySet;
-							if (((global::com.solnero.step.core.@internal.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) (propertySet = (global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition) iterator.next())).b("DefinesType"))
 							{
-								if (((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType") == null)
 								{
-									((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET) ((global::com.solnero.step.core.@internal.InternalAccessClass) propertySet).a("DefinesType")).add(this);
+								((global::com.solnero.step.core.SET) ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass) propertySet).a("DefinesType")).add(this);
 							}
 						}
 					}
