@@ -7,7 +7,7 @@ namespace IKVM.Attributes
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Struct | AttributeTargets.Enum, AllowMultiple = true)]
 	public sealed class ImplementsAttribute : Attribute
 	{
-		public ImplementsAttribute(string[] interfaces)
+		public ImplementsAttribute(params string[] interfaces)
 		{
 			Interfaces = interfaces;
 		}

@@ -10,6 +10,7 @@ namespace IKVM.Runtime
 		[Flags]
 		public enum MapFlags
 		{
+			None = 0,
 			NoRemapping = 1,
 			Unused = 2
 		}

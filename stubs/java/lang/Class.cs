@@ -30,6 +30,12 @@ namespace java.lang
 			return classes.GetOrAdd(type, t => new Class(t));
 		}
 
+		/// <summary>The Class of a .NET type, where callers give typeof(T) for T.class.</summary>
+		public static implicit operator Class(Type type)
+		{
+			return type == null ? null : forType(type);
+		}
+
 		/// <summary>The .NET type behind this class.</summary>
 		internal Type NetType => type;
 

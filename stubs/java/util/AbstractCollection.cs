@@ -188,11 +188,7 @@ namespace java.util
 		/// <summary>Lets C# foreach walk the collection with its iterator.</summary>
 		public global::System.Collections.IEnumerator GetEnumerator()
 		{
-			Iterator it = iterator();
-			while (it.hasNext())
-			{
-				yield return it.next();
-			}
+			return new global::ikvm.lang.IterableEnumerator(this);
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace java.util
 	/// changed under them.
 	/// </summary>
 	[Serializable]
-	public class HashMap : AbstractMap, global::java.lang.Cloneable.__Interface
+	public class HashMap : AbstractMap, global::java.lang.Cloneable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private static readonly object NullKey = new object();
 
@@ -47,6 +47,33 @@ namespace java.util
 		public HashMap(Map m) : this(Math.Max(m.size(), 16))
 		{
 			putAll(m);
+		}
+
+		/// <summary>Reads the keys and values that GetObjectData wrote.</summary>
+		protected HashMap(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : this(16)
+		{
+			object[] keys = (object[]) info.GetValue("keys", typeof(object[]));
+			object[] values = (object[]) info.GetValue("values", typeof(object[]));
+			for (int i = 0; i < keys.Length; i++)
+			{
+				put(keys[i], values[i]);
+			}
+		}
+
+		/// <summary>Writes the keys and values in iteration order.</summary>
+		public virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			object[] keys = new object[table.Count];
+			object[] values = new object[table.Count];
+			int i = 0;
+			for (Node node = head; node != null; node = node.after)
+			{
+				keys[i] = node.key;
+				values[i] = node.value;
+				i++;
+			}
+			info.AddValue("keys", keys);
+			info.AddValue("values", values);
 		}
 
 		private static object tableKey(object key)
