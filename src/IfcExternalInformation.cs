@@ -1,0 +1,22 @@
+using com.solnero.step.core;
+using IKVM.Attributes;
+namespace com.solnero.ifctoolbox.ifc {
+
+/// <summary>
+/// Contract for the abstract supertype IfcExternalInformation, which only the Ifc4 schema has. The
+/// nested Ifc4 interface narrows the getters of its own attributes.
+/// </summary>
+[Implements(new string[] {"com.solnero.step.core.ClassInterface", "com.solnero.step.core.CloneableObject"})]
+[SourceFile("SourceFile")]
+public interface IfcExternalInformation : com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
+{
+
+	
+	// Ifc4 view: extends the Ifc4 forms of the supertype and of the selects this type belongs to.
+	[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcExternalInformation", "com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect$Ifc4"})]
+	[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
+	[SourceFile("SourceFile")]
+	public interface Ifc4 : ClassInterface_Ifc4, IfcExternalInformation, IfcResourceObjectSelect.Ifc4
+	{
+	}
+}}

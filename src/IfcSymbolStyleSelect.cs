@@ -1,0 +1,18 @@
+using com.solnero.step.core;
+using IKVM.Attributes;
+namespace com.solnero.ifctoolbox.ifc {
+
+/// <summary>
+/// Marker for the select IfcSymbolStyleSelect (Ifc2x3). Its members implement the nested interface
+/// of their edition: Ifc2x3 IfcColour.
+/// </summary>
+[SourceFile("SourceFile")]
+public interface IfcSymbolStyleSelect
+{
+	[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcSymbolStyleSelect"})]
+	[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
+	[SourceFile("SourceFile")]
+	public interface Ifc2x3 : IfcSymbolStyleSelect
+	{
+	}
+}}
