@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // entity never share one instance. Entity types are built through their nested
                 // Ifc2x3.Instance class. The enumeration and value types further down are built
                 // from Ifc2x3 itself.
-                return new global::IfcCoveringType.Ifc2x3.Instance();
+                return new IfcCoveringType.Ifc2x3.Instance();
             }
         }
 
@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // This is an enumeration type, so the object comes straight from Ifc2x3 with no
                 // arguments, not from a nested Instance class.
-                return new global::IfcCoveringTypeEnum.Ifc2x3();
+                return new IfcCoveringTypeEnum.Ifc2x3();
             }
         }
 
@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2050)]
             public object a()
             {
-                return new global::IfcCraneRailAShapeProfileDef.Ifc2x3.Instance();
+                return new IfcCraneRailAShapeProfileDef.Ifc2x3.Instance();
             }
         }
 
@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2053)]
             public object a()
             {
-                return new global::IfcCraneRailFShapeProfileDef.Ifc2x3.Instance();
+                return new IfcCraneRailFShapeProfileDef.Ifc2x3.Instance();
             }
         }
 
@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2056)]
             public object a()
             {
-                return new global::IfcCrewResource.Ifc2x3.Instance();
+                return new IfcCrewResource.Ifc2x3.Instance();
             }
         }
 
@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2059)]
             public object a()
             {
-                return new global::IfcCsgSolid.Ifc2x3.Instance();
+                return new IfcCsgSolid.Ifc2x3.Instance();
             }
         }
 
@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1015)]
             public object a()
             {
-                return new global::IfcCurrencyEnum.Ifc2x3();
+                return new IfcCurrencyEnum.Ifc2x3();
             }
         }
 
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2062)]
             public object a()
             {
-                return new global::IfcCurrencyRelationship.Ifc2x3.Instance();
+                return new IfcCurrencyRelationship.Ifc2x3.Instance();
             }
         }
 
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2065)]
             public object a()
             {
-                return new global::IfcCurtainWall.Ifc2x3.Instance();
+                return new IfcCurtainWall.Ifc2x3.Instance();
             }
         }
 
@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2068)]
             public object a()
             {
-                return new global::IfcCurtainWallType.Ifc2x3.Instance();
+                return new IfcCurtainWallType.Ifc2x3.Instance();
             }
         }
 
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1018)]
             public object a()
             {
-                return new global::IfcCurtainWallTypeEnum.Ifc2x3();
+                return new IfcCurtainWallTypeEnum.Ifc2x3();
             }
         }
 
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Value types follow the enumeration pattern: the object is built from Ifc2x3
                 // directly, with no arguments.
-                return new global::IfcCurvatureMeasure.Ifc2x3();
+                return new IfcCurvatureMeasure.Ifc2x3();
             }
         }
 
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2071)]
             public object a()
             {
-                return new global::IfcCurveBoundedPlane.Ifc2x3.Instance();
+                return new IfcCurveBoundedPlane.Ifc2x3.Instance();
             }
         }
 
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2074)]
             public object a()
             {
-                return new global::IfcCurveStyle.Ifc2x3.Instance();
+                return new IfcCurveStyle.Ifc2x3.Instance();
             }
         }
 
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2080)]
             public object a()
             {
-                return new global::IfcCurveStyleFontAndScaling.Ifc2x3.Instance();
+                return new IfcCurveStyleFontAndScaling.Ifc2x3.Instance();
             }
         }
 
@@ -349,7 +349,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2077)]
             public object a()
             {
-                return new global::IfcCurveStyleFont.Ifc2x3.Instance();
+                return new IfcCurveStyleFont.Ifc2x3.Instance();
             }
         }
 
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2083)]
             public object a()
             {
-                return new global::IfcCurveStyleFontPattern.Ifc2x3.Instance();
+                return new IfcCurveStyleFontPattern.Ifc2x3.Instance();
             }
         }
 
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2086)]
             public object a()
             {
-                return new global::IfcDamperType.Ifc2x3.Instance();
+                return new IfcDamperType.Ifc2x3.Instance();
             }
         }
 
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1024)]
             public object a()
             {
-                return new global::IfcDamperTypeEnum.Ifc2x3();
+                return new IfcDamperTypeEnum.Ifc2x3();
             }
         }
 
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1027)]
             public object a()
             {
-                return new global::IfcDataOriginEnum.Ifc2x3();
+                return new IfcDataOriginEnum.Ifc2x3();
             }
         }
 
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2089)]
             public object a()
             {
-                return new global::IfcDateAndTime.Ifc2x3.Instance();
+                return new IfcDateAndTime.Ifc2x3.Instance();
             }
         }
 
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1030)]
             public object a()
             {
-                return new global::IfcDayInMonthNumber.Ifc2x3();
+                return new IfcDayInMonthNumber.Ifc2x3();
             }
         }
 
@@ -497,7 +497,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1033)]
             public object a()
             {
-                return new global::IfcDaylightSavingHour.Ifc2x3();
+                return new IfcDaylightSavingHour.Ifc2x3();
             }
         }
 
@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2092)]
             public object a()
             {
-                return new global::IfcDefinedSymbol.Ifc2x3.Instance();
+                return new IfcDefinedSymbol.Ifc2x3.Instance();
             }
         }
 
@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2095)]
             public object a()
             {
-                return new global::IfcDerivedProfileDef.Ifc2x3.Instance();
+                return new IfcDerivedProfileDef.Ifc2x3.Instance();
             }
         }
 
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2098)]
             public object a()
             {
-                return new global::IfcDerivedUnit.Ifc2x3.Instance();
+                return new IfcDerivedUnit.Ifc2x3.Instance();
             }
         }
 
@@ -582,7 +582,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2101)]
             public object a()
             {
-                return new global::IfcDerivedUnitElement.Ifc2x3.Instance();
+                return new IfcDerivedUnitElement.Ifc2x3.Instance();
             }
         }
 
@@ -603,7 +603,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1036)]
             public object a()
             {
-                return new global::IfcDerivedUnitEnum.Ifc2x3();
+                return new IfcDerivedUnitEnum.Ifc2x3();
             }
         }
 
@@ -624,7 +624,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1039)]
             public object a()
             {
-                return new global::IfcDescriptiveMeasure.Ifc2x3();
+                return new IfcDescriptiveMeasure.Ifc2x3();
             }
         }
 
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2104)]
             public object a()
             {
-                return new global::IfcDiameterDimension.Ifc2x3.Instance();
+                return new IfcDiameterDimension.Ifc2x3.Instance();
             }
         }
 
@@ -666,7 +666,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(2107)]
             public object a()
             {
-                return new global::IfcDimensionCalloutRelationship.Ifc2x3.Instance();
+                return new IfcDimensionCalloutRelationship.Ifc2x3.Instance();
             }
         }
 
@@ -688,7 +688,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1042)]
             public object a()
             {
-                return new global::IfcDimensionCount.Ifc2x3();
+                return new IfcDimensionCount.Ifc2x3();
             }
         }
 
