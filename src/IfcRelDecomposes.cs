@@ -1,8 +1,8 @@
 namespace com.solnero.ifctoolbox.ifc
 {
 	/// <summary>
-	/// Only an Ifc2x3 variant exists, so the related and relating object members are reachable only
-	/// through that nested view.
+	/// The related and relating object members are reachable only through the Ifc2x3 view; the Ifc4
+	/// view declares none of them.
 	/// </summary>
 	public interface IfcRelDecomposes : com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
 	{
@@ -30,6 +30,9 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			new IfcObjectDefinition.Ifc2x3 getRelatingObject();
 			new void setRelatingObject(IfcObjectDefinition iod);
+		}
+		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelDecomposes, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot
+		{
 		}
 	}
 }

@@ -1,8 +1,8 @@
 namespace com.solnero.ifctoolbox.ifc
 {
 	/// <summary>
-	/// Only an Ifc2x3 variant exists, so the related-object members are reachable only through that
-	/// nested view.
+	/// The related-object members are reachable only through the Ifc2x3 view; the Ifc4 view declares
+	/// none of them.
 	/// </summary>
 	public interface IfcRelDefines : com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
 	{
@@ -28,6 +28,9 @@ namespace com.solnero.ifctoolbox.ifc
 			new void clearRelatedObjects();
 			new void removeRelatedObjects(IfcObject io);
 			new void removeAllRelatedObjects(java.util.Collection c);
+		}
+		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelDefines, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot
+		{
 		}
 	}
 }

@@ -14,5 +14,12 @@ namespace com.solnero.ifctoolbox.ifc
 		void setName(IfcLabel il);
 		IfcOwnerHistory getOwnerHistory();
 		void setOwnerHistory(IfcOwnerHistory ioh);
+		
+		public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot
+		{
+		}
+		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelationship, IfcRoot.Ifc4, IfcRoot
+		{
+		}
 	}
 }

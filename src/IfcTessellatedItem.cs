@@ -18,5 +18,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// no javadoc available
 		/// </remarks>
 		global::com.solnero.step.core.SET getStyledByItem_Inverse();
+		
+		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcTessellatedItem, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcRepresentationItem, IfcLayeredItem.Ifc4, IfcLayeredItem
+		{
+		}
 	}
 }

@@ -9,7 +9,7 @@ namespace com
                 using solnero.step.core;
 
                 /// <summary>
-                /// Neutral interface exposing only the name; it has no per-version nested types.
+                /// Neutral interface exposing only the name; the Ifc4 view adds nothing to it.
                 /// </summary>
                 [global::IKVM.Attributes.SourceFile("SourceFile")]
                 [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.ClassInterface", "com.solnero.step.core.CloneableObject" })]
@@ -20,6 +20,10 @@ namespace com
                     new IfcLabel getName();
                     
                     void setName(IfcLabel il);
+
+                    public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcStructuralLoadOrResult, IfcStructuralLoad.Ifc4, IfcStructuralLoad
+                    {
+                    }
                 }
             }
         }

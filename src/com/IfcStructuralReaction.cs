@@ -9,8 +9,8 @@ namespace com
                 using solnero.step.core;
 
                 /// <summary>
-                /// Structural reaction with only an Ifc2x3 nested view; no Ifc4 variant is declared
-                /// here.
+                /// Structural reaction; the Ifc2x3 view adds the causes inverse, the Ifc4 view adds
+                /// nothing.
                 /// </summary>
                 [global::IKVM.Attributes.SourceFile("SourceFile")]
                 [global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.ClassInterface", "com.solnero.step.core.CloneableObject" })]
@@ -81,6 +81,10 @@ namespace com
 
                     [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct;>;")]
                     new global::com.solnero.step.core.SET getReferencedBy_Inverse();
+
+                    public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcStructuralReaction, IfcStructuralActivity.Ifc4, IfcStructuralActivity, IfcProduct.Ifc4, IfcProduct, IfcProductSelect.Ifc4, IfcProductSelect, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcObjectDefinition, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcRoot.Ifc4, IfcRoot
+                    {
+                    }
                 }
             }
         }

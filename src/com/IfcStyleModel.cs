@@ -63,6 +63,14 @@ namespace com
 
                     [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<+Lcom/solnero/ifctoolbox/ifc/IfcRepresentationMap;>;")]
                     new global::com.solnero.step.core.SET getRepresentationMap_Inverse();
+
+                    public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcStyleModel, IfcRepresentation.Ifc2x3, IfcRepresentation, IfcLayeredItem.Ifc2x3, IfcLayeredItem
+                    {
+                    }
+
+                    public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcStyleModel, IfcRepresentation.Ifc4, IfcRepresentation, IfcLayeredItem.Ifc4, IfcLayeredItem
+                    {
+                    }
                 }
             }
         }
