@@ -1,0 +1,1649 @@
+namespace com.solnero.ifctoolbox.ifc {
+    public partial interface IfcDoorLiningProperties : com.solnero.step.core.ClassInterface
+       , com.solnero.step.core.RootInterface
+       , com.solnero.step.core.CloneableObject
+       , java.lang.Cloneable.__Interface
+    {
+        global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getCasingDepth();
+
+        void setCasingDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+        global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getCasingThickness();
+
+        void setCasingThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+        global::com.solnero.ifctoolbox.ifc.IfcText getDescription();
+
+        void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
+
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalId();
+
+        void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui);
+
+        global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getLiningDepth();
+
+        void setLiningDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getLiningOffset();
+
+        void setLiningOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLabel getName();
+
+        void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistory();
+
+        void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh);
+
+        global::com.solnero.ifctoolbox.ifc.IfcShapeAspect getShapeAspectStyle();
+
+        void setShapeAspectStyle(global::com.solnero.ifctoolbox.ifc.IfcShapeAspect isa);
+
+        global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getThresholdDepth();
+
+        void setThresholdDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getThresholdOffset();
+
+        void setThresholdOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getTransomOffset();
+
+        void setTransomOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+        global::com.solnero.step.core.SET getDefinesType_Inverse();
+
+        global::com.solnero.step.core.SET getHasAssociations_Inverse();
+
+        public partial interface Ifc2x3 : ClassInterface_Ifc2x3
+           , com.solnero.step.core.ClassInterface
+           , com.solnero.step.core.RootInterface
+           , com.solnero.step.core.CloneableObject
+           , java.lang.Cloneable.__Interface
+           , com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties
+           , com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition
+           , com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcPropertyDefinition
+           , com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcRoot
+        {
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getLiningDepth();
+
+            void setLiningDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getLiningThickness();
+
+            void setLiningThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getThresholdDepth();
+
+            void setThresholdDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getThresholdThickness();
+
+            void setThresholdThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getTransomThickness();
+
+            void setTransomThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 getTransomOffset();
+
+            void setTransomOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 getLiningOffset();
+
+            void setLiningOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 getThresholdOffset();
+
+            void setThresholdOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getCasingThickness();
+
+            void setCasingThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getCasingDepth();
+
+            void setCasingDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc2x3 getShapeAspectStyle();
+
+            void setShapeAspectStyle(global::com.solnero.ifctoolbox.ifc.IfcShapeAspect isa);
+
+            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass
+               , com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.Ifc2x3
+            {
+                private global::java.util.ArrayList objectList;
+
+                private global::java.util.HashSet listeners;
+
+                private int stepLineNumber;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 OwnerHistory;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 LiningDepth;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 LiningThickness;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 ThresholdDepth;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 ThresholdThickness;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 TransomThickness;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 TransomOffset;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 LiningOffset;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 ThresholdOffset;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 CasingThickness;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 CasingDepth;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc2x3 ShapeAspectStyle;
+
+                protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
+
+                protected internal global::com.solnero.step.core.SET PropertyDefinitionOf_Inverse;
+
+                protected internal global::com.solnero.step.core.SET DefinesType_Inverse;
+
+                public Instance()
+                {
+                }
+
+                protected internal virtual void fireChangeEvent()
+                {
+                    if (this.listeners != null) {
+                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        while (iterator.hasNext()) {
+                            ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+                        }
+                    }
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getCasingDepth()
+                {
+                    return this.CasingDepth;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getCasingThickness()
+                {
+                    return this.CasingThickness;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 getDescription()
+                {
+                    return this.Description;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 getGlobalId()
+                {
+                    return this.GlobalId;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getLiningDepth()
+                {
+                    return this.LiningDepth;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 getLiningOffset()
+                {
+                    return this.LiningOffset;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getLiningThickness()
+                {
+                    return this.LiningThickness;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getName()
+                {
+                    return this.Name;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 getOwnerHistory()
+                {
+                    return this.OwnerHistory;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc2x3 getShapeAspectStyle()
+                {
+                    return this.ShapeAspectStyle;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getThresholdDepth()
+                {
+                    return this.ThresholdDepth;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 getThresholdOffset()
+                {
+                    return this.ThresholdOffset;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getThresholdThickness()
+                {
+                    return this.ThresholdThickness;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 getTransomOffset()
+                {
+                    return this.TransomOffset;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getTransomThickness()
+                {
+                    return this.TransomThickness;
+                }
+
+                public override int getStepLineNumber()
+                {
+                    return this.stepLineNumber;
+                }
+
+                public virtual void setCasingDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.CasingDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setCasingThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.CasingThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
+                {
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)it;
+                    fireChangeEvent();
+                }
+
+                public virtual void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)igui;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLiningDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.LiningDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLiningOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.LiningOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLiningThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.LiningThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh)
+                {
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)ioh;
+                    fireChangeEvent();
+                }
+
+                public virtual void setShapeAspectStyle(global::com.solnero.ifctoolbox.ifc.IfcShapeAspect isa)
+                {
+                    this.ShapeAspectStyle = (global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc2x3)isa;
+                    fireChangeEvent();
+                }
+
+                public virtual void setThresholdDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.ThresholdDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setThresholdOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.ThresholdOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setThresholdThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.ThresholdThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setTransomOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.TransomOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setTransomThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.TransomThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm2, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm3, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm4, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm5, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm2, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm3, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm6, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm7, global::com.solnero.ifctoolbox.ifc.IfcShapeAspect isa)
+                {
+                    setGlobalId(igui);
+                    setOwnerHistory(ioh);
+                    setName(il);
+                    setDescription(it);
+                    setLiningDepth(iplm);
+                    setLiningThickness(iplm2);
+                    setThresholdDepth(iplm3);
+                    setThresholdThickness(iplm4);
+                    setTransomThickness(iplm5);
+                    setTransomOffset(ilm);
+                    setLiningOffset(ilm2);
+                    setThresholdOffset(ilm3);
+                    setCasingThickness(iplm6);
+                    setCasingDepth(iplm7);
+                    setShapeAspectStyle(isa);
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.Ifc2x3 idlpi)
+                {
+                    this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)idlpi).getGlobalId();
+                    this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)idlpi).getOwnerHistory();
+                    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)idlpi).getName();
+                    this.Description = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)idlpi).getDescription();
+                    this.LiningDepth = idlpi.getLiningDepth();
+                    this.LiningThickness = idlpi.getLiningThickness();
+                    this.ThresholdDepth = idlpi.getThresholdDepth();
+                    this.ThresholdThickness = idlpi.getThresholdThickness();
+                    this.TransomThickness = idlpi.getTransomThickness();
+                    this.TransomOffset = idlpi.getTransomOffset();
+                    this.LiningOffset = idlpi.getLiningOffset();
+                    this.ThresholdOffset = idlpi.getThresholdOffset();
+                    this.CasingThickness = idlpi.getCasingThickness();
+                    this.CasingDepth = idlpi.getCasingDepth();
+                    this.ShapeAspectStyle = idlpi.getShapeAspectStyle();
+                }
+
+                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 iti, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplmi, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplm2i, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplm3i, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplm4i, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplm5i, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 ilmi, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 ilm2i, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 ilm3i, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplm6i, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplm7i, global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc2x3 isai)
+                {
+                    this.GlobalId = iguii;
+                    this.OwnerHistory = iohi;
+                    this.Name = ili;
+                    this.Description = iti;
+                    this.LiningDepth = iplmi;
+                    this.LiningThickness = iplm2i;
+                    this.ThresholdDepth = iplm3i;
+                    this.ThresholdThickness = iplm4i;
+                    this.TransomThickness = iplm5i;
+                    this.TransomOffset = ilmi;
+                    this.LiningOffset = ilm2i;
+                    this.ThresholdOffset = ilm3i;
+                    this.CasingThickness = iplm6i;
+                    this.CasingDepth = iplm7i;
+                    this.ShapeAspectStyle = isai;
+                }
+
+                internal sealed override void a(global::java.util.ArrayList parameters)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(2);
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)parameters.get(3);
+                    this.LiningDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(4);
+                    this.LiningThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(5);
+                    this.ThresholdDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(6);
+                    this.ThresholdThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(7);
+                    this.TransomThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(8);
+                    this.TransomOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)parameters.get(9);
+                    this.LiningOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)parameters.get(10);
+                    this.ThresholdOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)parameters.get(11);
+                    this.CasingThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(12);
+                    this.CasingDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(13);
+                    this.ShapeAspectStyle = (global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc2x3)parameters.get(14);
+                }
+
+                internal sealed override void a()
+                {
+                    this.listeners = null;
+                    this.objectList = null;
+                    this.GlobalId = null;
+                    this.OwnerHistory = null;
+                    this.Name = null;
+                    this.Description = null;
+                    this.LiningDepth = null;
+                    this.LiningThickness = null;
+                    this.ThresholdDepth = null;
+                    this.ThresholdThickness = null;
+                    this.TransomThickness = null;
+                    this.TransomOffset = null;
+                    this.LiningOffset = null;
+                    this.ThresholdOffset = null;
+                    this.CasingThickness = null;
+                    this.CasingDepth = null;
+                    this.ShapeAspectStyle = null;
+                    this.HasAssociations_Inverse = null;
+                    this.PropertyDefinitionOf_Inverse = null;
+                    this.DefinesType_Inverse = null;
+                }
+
+                internal sealed override void a(string inverseName, object inverseValue)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        this.HasAssociations_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"PropertyDefinitionOf")) {
+                        this.PropertyDefinitionOf_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DefinesType")) {
+                        this.DefinesType_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override object a(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return this.HasAssociations_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"PropertyDefinitionOf")) {
+                        return this.PropertyDefinitionOf_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DefinesType")) {
+                        return this.DefinesType_Inverse;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override bool b(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"PropertyDefinitionOf")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DefinesType")) {
+                        return true;
+                    }
+                    return false;
+                }
+
+                internal sealed override string[] b()
+                {
+                    return new string[] {
+                        "IfcGloballyUniqueId",
+                        "IfcOwnerHistory",
+                        "IfcLabel",
+                        "IfcText",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcLengthMeasure",
+                        "IfcLengthMeasure",
+                        "IfcLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcShapeAspect",
+                    };
+                }
+
+                internal sealed override global::java.lang.Class[] c()
+                {
+                    return new global::java.lang.Class[] {
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc2x3.Instance>.Value,
+                    };
+                }
+
+                public override string getStepLine()
+                {
+                    string line = "#" + this.stepLineNumber + "= " + "IFCDOORLININGPROPERTIES(";
+                    if (this.GlobalId != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.GlobalId).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.OwnerHistory != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.OwnerHistory).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Name != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Description != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Description).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LiningDepth != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LiningDepth).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LiningThickness != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LiningThickness).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ThresholdDepth != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ThresholdDepth).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ThresholdThickness != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ThresholdThickness).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.TransomThickness != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TransomThickness).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.TransomOffset != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TransomOffset).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LiningOffset != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LiningOffset).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ThresholdOffset != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ThresholdOffset).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.CasingThickness != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.CasingThickness).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.CasingDepth != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.CasingDepth).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ShapeAspectStyle != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ShapeAspectStyle).getStepParameter(false));
+                    } else {
+                        line = line + ("$");
+                    }
+                    return line + (");");
+                }
+
+                internal sealed override void a(int lineNumber)
+                {
+                    this.stepLineNumber = lineNumber;
+                }
+
+                public override string getStepParameter(bool b)
+                {
+                    return "#" + this.stepLineNumber;
+                }
+
+                internal sealed override global::java.util.ArrayList d()
+                {
+                    return this.objectList;
+                }
+
+                internal sealed override void b(global::java.util.ArrayList list)
+                {
+                    this.objectList = list;
+                }
+
+                public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners == null) {
+                        this.listeners = new global::java.util.HashSet(1, 1f);
+                    }
+                    this.listeners.add((object)ocl);
+                }
+
+                public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners != null) {
+                        this.listeners.remove((object)ocl);
+                        if (this.listeners.isEmpty()) {
+                            this.listeners = null;
+                        }
+                    }
+                }
+
+                public override void removeAllObjectChangeListeners()
+                {
+                    this.listeners = null;
+                }
+
+                public override object clone()
+                {
+                    global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.Ifc2x3.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.Ifc2x3.Instance();
+                    if (this.GlobalId != null) {
+                        copy.setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)this.GlobalId.clone());
+                    }
+                    if (this.OwnerHistory != null) {
+                        copy.setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)this.OwnerHistory).clone());
+                    }
+                    if (this.Name != null) {
+                        copy.setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.Name.clone());
+                    }
+                    if (this.Description != null) {
+                        copy.setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)this.Description.clone());
+                    }
+                    if (this.LiningDepth != null) {
+                        copy.setLiningDepth((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.LiningDepth.clone());
+                    }
+                    if (this.LiningThickness != null) {
+                        copy.setLiningThickness((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.LiningThickness.clone());
+                    }
+                    if (this.ThresholdDepth != null) {
+                        copy.setThresholdDepth((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.ThresholdDepth.clone());
+                    }
+                    if (this.ThresholdThickness != null) {
+                        copy.setThresholdThickness((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.ThresholdThickness.clone());
+                    }
+                    if (this.TransomThickness != null) {
+                        copy.setTransomThickness((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.TransomThickness.clone());
+                    }
+                    if (this.TransomOffset != null) {
+                        copy.setTransomOffset((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.TransomOffset.clone());
+                    }
+                    if (this.LiningOffset != null) {
+                        copy.setLiningOffset((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.LiningOffset.clone());
+                    }
+                    if (this.ThresholdOffset != null) {
+                        copy.setThresholdOffset((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.ThresholdOffset.clone());
+                    }
+                    if (this.CasingThickness != null) {
+                        copy.setCasingThickness((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.CasingThickness.clone());
+                    }
+                    if (this.CasingDepth != null) {
+                        copy.setCasingDepth((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.CasingDepth.clone());
+                    }
+                    if (this.ShapeAspectStyle != null) {
+                        copy.setShapeAspectStyle((global::com.solnero.ifctoolbox.ifc.IfcShapeAspect)((global::com.solnero.step.core.CloneableObject)this.ShapeAspectStyle).clone());
+                    }
+                    return copy;
+                }
+
+                public override string toString()
+                {
+                    return "IfcDoorLiningProperties(#" + getStepLineNumber() + ")";
+                }
+
+                public override string getClassName()
+                {
+                    return "IfcDoorLiningProperties";
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssociations_Inverse()
+                {
+                    if (this.HasAssociations_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssociations_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getPropertyDefinitionOf_Inverse()
+                {
+                    if (this.PropertyDefinitionOf_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.PropertyDefinitionOf_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDefinesType_Inverse()
+                {
+                    if (this.DefinesType_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.DefinesType_Inverse);
+                    }
+                    return null;
+                }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getCasingDepth() { return getCasingDepth(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getCasingThickness() { return getCasingThickness(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getLiningDepth() { return getLiningDepth(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getLiningOffset() { return getLiningOffset(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcShapeAspect global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getShapeAspectStyle() { return getShapeAspectStyle(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getThresholdDepth() { return getThresholdDepth(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getThresholdOffset() { return getThresholdOffset(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getTransomOffset() { return getTransomOffset(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() { return getOwnerHistory(); }
+
+            }
+        }
+
+        public partial interface Ifc4 : ClassInterface_Ifc4
+           , com.solnero.step.core.ClassInterface
+           , com.solnero.step.core.RootInterface
+           , com.solnero.step.core.CloneableObject
+           , java.lang.Cloneable.__Interface
+           , com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties
+           , com.solnero.ifctoolbox.ifc.IfcPreDefinedPropertySet.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcPreDefinedPropertySet
+           , com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition
+           , com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcPropertyDefinition
+           , com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcRoot
+           , com.solnero.ifctoolbox.ifc.IfcPropertySetDefinitionSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcPropertySetDefinitionSelect
+           , com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcDefinitionSelect
+        {
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getLiningDepth();
+
+            void setLiningDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 getLiningThickness();
+
+            void setLiningThickness(global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure innlm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getThresholdDepth();
+
+            void setThresholdDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 getThresholdThickness();
+
+            void setThresholdThickness(global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure innlm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 getTransomThickness();
+
+            void setTransomThickness(global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure innlm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getTransomOffset();
+
+            void setTransomOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getLiningOffset();
+
+            void setLiningOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getThresholdOffset();
+
+            void setThresholdOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getCasingThickness();
+
+            void setCasingThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getCasingDepth();
+
+            void setCasingDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc4 getShapeAspectStyle();
+
+            void setShapeAspectStyle(global::com.solnero.ifctoolbox.ifc.IfcShapeAspect isa);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getLiningToPanelOffsetX();
+
+            void setLiningToPanelOffsetX(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getLiningToPanelOffsetY();
+
+            void setLiningToPanelOffsetY(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass
+               , com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.Ifc4
+            {
+                private global::java.util.ArrayList objectList;
+
+                private global::java.util.HashSet listeners;
+
+                private int stepLineNumber;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 OwnerHistory;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 LiningDepth;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 LiningThickness;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 ThresholdDepth;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 ThresholdThickness;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 TransomThickness;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 TransomOffset;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 LiningOffset;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 ThresholdOffset;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 CasingThickness;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 CasingDepth;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc4 ShapeAspectStyle;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 LiningToPanelOffsetX;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 LiningToPanelOffsetY;
+
+                protected internal global::com.solnero.step.core.SET HasContext_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
+
+                protected internal global::com.solnero.step.core.SET DefinesType_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDefinedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET DefinesOccurrence_Inverse;
+
+                public Instance()
+                {
+                }
+
+                protected internal virtual void fireChangeEvent()
+                {
+                    if (this.listeners != null) {
+                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        while (iterator.hasNext()) {
+                            ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+                        }
+                    }
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getCasingDepth()
+                {
+                    return this.CasingDepth;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getCasingThickness()
+                {
+                    return this.CasingThickness;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 getDescription()
+                {
+                    return this.Description;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 getGlobalId()
+                {
+                    return this.GlobalId;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getLiningDepth()
+                {
+                    return this.LiningDepth;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getLiningOffset()
+                {
+                    return this.LiningOffset;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 getLiningThickness()
+                {
+                    return this.LiningThickness;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getLiningToPanelOffsetX()
+                {
+                    return this.LiningToPanelOffsetX;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getLiningToPanelOffsetY()
+                {
+                    return this.LiningToPanelOffsetY;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getName()
+                {
+                    return this.Name;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 getOwnerHistory()
+                {
+                    return this.OwnerHistory;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc4 getShapeAspectStyle()
+                {
+                    return this.ShapeAspectStyle;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getThresholdDepth()
+                {
+                    return this.ThresholdDepth;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getThresholdOffset()
+                {
+                    return this.ThresholdOffset;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 getThresholdThickness()
+                {
+                    return this.ThresholdThickness;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getTransomOffset()
+                {
+                    return this.TransomOffset;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 getTransomThickness()
+                {
+                    return this.TransomThickness;
+                }
+
+                public override int getStepLineNumber()
+                {
+                    return this.stepLineNumber;
+                }
+
+                public virtual void setCasingDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.CasingDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setCasingThickness(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.CasingThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
+                {
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)it;
+                    fireChangeEvent();
+                }
+
+                public virtual void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)igui;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLiningDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.LiningDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLiningOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.LiningOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLiningThickness(global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure innlm)
+                {
+                    this.LiningThickness = (global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4)innlm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLiningToPanelOffsetX(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.LiningToPanelOffsetX = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLiningToPanelOffsetY(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.LiningToPanelOffsetY = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh)
+                {
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)ioh;
+                    fireChangeEvent();
+                }
+
+                public virtual void setShapeAspectStyle(global::com.solnero.ifctoolbox.ifc.IfcShapeAspect isa)
+                {
+                    this.ShapeAspectStyle = (global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc4)isa;
+                    fireChangeEvent();
+                }
+
+                public virtual void setThresholdDepth(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.ThresholdDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setThresholdOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.ThresholdOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setThresholdThickness(global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure innlm)
+                {
+                    this.ThresholdThickness = (global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4)innlm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setTransomOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.TransomOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setTransomThickness(global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure innlm)
+                {
+                    this.TransomThickness = (global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4)innlm;
+                    fireChangeEvent();
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm, global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure innlm, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm2, global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure innlm2, global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure innlm3, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm2, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm3, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm3, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm4, global::com.solnero.ifctoolbox.ifc.IfcShapeAspect isa, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm4, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm5)
+                {
+                    setGlobalId(igui);
+                    setOwnerHistory(ioh);
+                    setName(il);
+                    setDescription(it);
+                    setLiningDepth(iplm);
+                    setLiningThickness(innlm);
+                    setThresholdDepth(iplm2);
+                    setThresholdThickness(innlm2);
+                    setTransomThickness(innlm3);
+                    setTransomOffset(ilm);
+                    setLiningOffset(ilm2);
+                    setThresholdOffset(ilm3);
+                    setCasingThickness(iplm3);
+                    setCasingDepth(iplm4);
+                    setShapeAspectStyle(isa);
+                    setLiningToPanelOffsetX(ilm4);
+                    setLiningToPanelOffsetY(ilm5);
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.Ifc4 idlpi)
+                {
+                    this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)idlpi).getGlobalId();
+                    this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)idlpi).getOwnerHistory();
+                    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)idlpi).getName();
+                    this.Description = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)idlpi).getDescription();
+                    this.LiningDepth = idlpi.getLiningDepth();
+                    this.LiningThickness = idlpi.getLiningThickness();
+                    this.ThresholdDepth = idlpi.getThresholdDepth();
+                    this.ThresholdThickness = idlpi.getThresholdThickness();
+                    this.TransomThickness = idlpi.getTransomThickness();
+                    this.TransomOffset = idlpi.getTransomOffset();
+                    this.LiningOffset = idlpi.getLiningOffset();
+                    this.ThresholdOffset = idlpi.getThresholdOffset();
+                    this.CasingThickness = idlpi.getCasingThickness();
+                    this.CasingDepth = idlpi.getCasingDepth();
+                    this.ShapeAspectStyle = idlpi.getShapeAspectStyle();
+                    this.LiningToPanelOffsetX = idlpi.getLiningToPanelOffsetX();
+                    this.LiningToPanelOffsetY = idlpi.getLiningToPanelOffsetY();
+                }
+
+                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 iti, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 iplmi, global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 innlmi, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 iplm2i, global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 innlm2i, global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4 innlm3i, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 ilmi, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 ilm2i, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 ilm3i, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 iplm3i, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 iplm4i, global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc4 isai, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 ilm4i, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 ilm5i)
+                {
+                    this.GlobalId = iguii;
+                    this.OwnerHistory = iohi;
+                    this.Name = ili;
+                    this.Description = iti;
+                    this.LiningDepth = iplmi;
+                    this.LiningThickness = innlmi;
+                    this.ThresholdDepth = iplm2i;
+                    this.ThresholdThickness = innlm2i;
+                    this.TransomThickness = innlm3i;
+                    this.TransomOffset = ilmi;
+                    this.LiningOffset = ilm2i;
+                    this.ThresholdOffset = ilm3i;
+                    this.CasingThickness = iplm3i;
+                    this.CasingDepth = iplm4i;
+                    this.ShapeAspectStyle = isai;
+                    this.LiningToPanelOffsetX = ilm4i;
+                    this.LiningToPanelOffsetY = ilm5i;
+                }
+
+                internal sealed override void a(global::java.util.ArrayList parameters)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(2);
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)parameters.get(3);
+                    this.LiningDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(4);
+                    this.LiningThickness = (global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4)parameters.get(5);
+                    this.ThresholdDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(6);
+                    this.ThresholdThickness = (global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4)parameters.get(7);
+                    this.TransomThickness = (global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4)parameters.get(8);
+                    this.TransomOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)parameters.get(9);
+                    this.LiningOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)parameters.get(10);
+                    this.ThresholdOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)parameters.get(11);
+                    this.CasingThickness = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(12);
+                    this.CasingDepth = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(13);
+                    this.ShapeAspectStyle = (global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc4)parameters.get(14);
+                    this.LiningToPanelOffsetX = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)parameters.get(15);
+                    this.LiningToPanelOffsetY = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)parameters.get(16);
+                }
+
+                internal sealed override void a()
+                {
+                    this.listeners = null;
+                    this.objectList = null;
+                    this.GlobalId = null;
+                    this.OwnerHistory = null;
+                    this.Name = null;
+                    this.Description = null;
+                    this.LiningDepth = null;
+                    this.LiningThickness = null;
+                    this.ThresholdDepth = null;
+                    this.ThresholdThickness = null;
+                    this.TransomThickness = null;
+                    this.TransomOffset = null;
+                    this.LiningOffset = null;
+                    this.ThresholdOffset = null;
+                    this.CasingThickness = null;
+                    this.CasingDepth = null;
+                    this.ShapeAspectStyle = null;
+                    this.LiningToPanelOffsetX = null;
+                    this.LiningToPanelOffsetY = null;
+                    this.HasContext_Inverse = null;
+                    this.HasAssociations_Inverse = null;
+                    this.DefinesType_Inverse = null;
+                    this.IsDefinedBy_Inverse = null;
+                    this.DefinesOccurrence_Inverse = null;
+                }
+
+                internal sealed override void a(string inverseName, object inverseValue)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        this.HasContext_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        this.HasAssociations_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DefinesType")) {
+                        this.DefinesType_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        this.IsDefinedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DefinesOccurrence")) {
+                        this.DefinesOccurrence_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override object a(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        return this.HasContext_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return this.HasAssociations_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DefinesType")) {
+                        return this.DefinesType_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return this.IsDefinedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DefinesOccurrence")) {
+                        return this.DefinesOccurrence_Inverse;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override bool b(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DefinesType")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"DefinesOccurrence")) {
+                        return true;
+                    }
+                    return false;
+                }
+
+                internal sealed override string[] b()
+                {
+                    return new string[] {
+                        "IfcGloballyUniqueId",
+                        "IfcOwnerHistory",
+                        "IfcLabel",
+                        "IfcText",
+                        "IfcPositiveLengthMeasure",
+                        "IfcNonNegativeLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcNonNegativeLengthMeasure",
+                        "IfcNonNegativeLengthMeasure",
+                        "IfcLengthMeasure",
+                        "IfcLengthMeasure",
+                        "IfcLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcShapeAspect",
+                        "IfcLengthMeasure",
+                        "IfcLengthMeasure",
+                    };
+                }
+
+                internal sealed override global::java.lang.Class[] c()
+                {
+                    return new global::java.lang.Class[] {
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcShapeAspect.Ifc4.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
+                    };
+                }
+
+                public override string getStepLine()
+                {
+                    string line = "#" + this.stepLineNumber + "= " + "IFCDOORLININGPROPERTIES(";
+                    if (this.GlobalId != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.GlobalId).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.OwnerHistory != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.OwnerHistory).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Name != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Description != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Description).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LiningDepth != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LiningDepth).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LiningThickness != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LiningThickness).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ThresholdDepth != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ThresholdDepth).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ThresholdThickness != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ThresholdThickness).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.TransomThickness != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TransomThickness).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.TransomOffset != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TransomOffset).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LiningOffset != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LiningOffset).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ThresholdOffset != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ThresholdOffset).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.CasingThickness != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.CasingThickness).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.CasingDepth != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.CasingDepth).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ShapeAspectStyle != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ShapeAspectStyle).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LiningToPanelOffsetX != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LiningToPanelOffsetX).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LiningToPanelOffsetY != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LiningToPanelOffsetY).getStepParameter(false));
+                    } else {
+                        line = line + ("$");
+                    }
+                    return line + (");");
+                }
+
+                internal sealed override void a(int lineNumber)
+                {
+                    this.stepLineNumber = lineNumber;
+                }
+
+                public override string getStepParameter(bool b)
+                {
+                    return "#" + this.stepLineNumber;
+                }
+
+                internal sealed override global::java.util.ArrayList d()
+                {
+                    return this.objectList;
+                }
+
+                internal sealed override void b(global::java.util.ArrayList list)
+                {
+                    this.objectList = list;
+                }
+
+                public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners == null) {
+                        this.listeners = new global::java.util.HashSet(1, 1f);
+                    }
+                    this.listeners.add((object)ocl);
+                }
+
+                public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners != null) {
+                        this.listeners.remove((object)ocl);
+                        if (this.listeners.isEmpty()) {
+                            this.listeners = null;
+                        }
+                    }
+                }
+
+                public override void removeAllObjectChangeListeners()
+                {
+                    this.listeners = null;
+                }
+
+                public override object clone()
+                {
+                    global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.Ifc4.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.Ifc4.Instance();
+                    if (this.GlobalId != null) {
+                        copy.setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)this.GlobalId.clone());
+                    }
+                    if (this.OwnerHistory != null) {
+                        copy.setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)this.OwnerHistory).clone());
+                    }
+                    if (this.Name != null) {
+                        copy.setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.Name.clone());
+                    }
+                    if (this.Description != null) {
+                        copy.setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)this.Description.clone());
+                    }
+                    if (this.LiningDepth != null) {
+                        copy.setLiningDepth((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.LiningDepth.clone());
+                    }
+                    if (this.LiningThickness != null) {
+                        copy.setLiningThickness((global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure)this.LiningThickness.clone());
+                    }
+                    if (this.ThresholdDepth != null) {
+                        copy.setThresholdDepth((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.ThresholdDepth.clone());
+                    }
+                    if (this.ThresholdThickness != null) {
+                        copy.setThresholdThickness((global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure)this.ThresholdThickness.clone());
+                    }
+                    if (this.TransomThickness != null) {
+                        copy.setTransomThickness((global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure)this.TransomThickness.clone());
+                    }
+                    if (this.TransomOffset != null) {
+                        copy.setTransomOffset((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.TransomOffset.clone());
+                    }
+                    if (this.LiningOffset != null) {
+                        copy.setLiningOffset((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.LiningOffset.clone());
+                    }
+                    if (this.ThresholdOffset != null) {
+                        copy.setThresholdOffset((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.ThresholdOffset.clone());
+                    }
+                    if (this.CasingThickness != null) {
+                        copy.setCasingThickness((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.CasingThickness.clone());
+                    }
+                    if (this.CasingDepth != null) {
+                        copy.setCasingDepth((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.CasingDepth.clone());
+                    }
+                    if (this.ShapeAspectStyle != null) {
+                        copy.setShapeAspectStyle((global::com.solnero.ifctoolbox.ifc.IfcShapeAspect)((global::com.solnero.step.core.CloneableObject)this.ShapeAspectStyle).clone());
+                    }
+                    if (this.LiningToPanelOffsetX != null) {
+                        copy.setLiningToPanelOffsetX((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.LiningToPanelOffsetX.clone());
+                    }
+                    if (this.LiningToPanelOffsetY != null) {
+                        copy.setLiningToPanelOffsetY((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.LiningToPanelOffsetY.clone());
+                    }
+                    return copy;
+                }
+
+                public override string toString()
+                {
+                    return "IfcDoorLiningProperties(#" + getStepLineNumber() + ")";
+                }
+
+                public override string getClassName()
+                {
+                    return "IfcDoorLiningProperties";
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasContext_Inverse()
+                {
+                    if (this.HasContext_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasContext_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssociations_Inverse()
+                {
+                    if (this.HasAssociations_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssociations_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDefinesType_Inverse()
+                {
+                    if (this.DefinesType_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.DefinesType_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDefinedBy_Inverse()
+                {
+                    if (this.IsDefinedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDefinedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDefinesOccurrence_Inverse()
+                {
+                    if (this.DefinesOccurrence_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.DefinesOccurrence_Inverse);
+                    }
+                    return null;
+                }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getCasingDepth() { return getCasingDepth(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getCasingThickness() { return getCasingThickness(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getLiningDepth() { return getLiningDepth(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getLiningOffset() { return getLiningOffset(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcShapeAspect global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getShapeAspectStyle() { return getShapeAspectStyle(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getThresholdDepth() { return getThresholdDepth(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getThresholdOffset() { return getThresholdOffset(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcDoorLiningProperties.getTransomOffset() { return getTransomOffset(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcPreDefinedPropertySet.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcPreDefinedPropertySet.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcPreDefinedPropertySet.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcPreDefinedPropertySet.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() { return getOwnerHistory(); }
+
+            }
+        }
+    }
+}

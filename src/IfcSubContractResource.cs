@@ -1,0 +1,1530 @@
+namespace com.solnero.ifctoolbox.ifc {
+    public partial interface IfcSubContractResource : com.solnero.step.core.ClassInterface
+       , com.solnero.step.core.RootInterface
+       , com.solnero.step.core.CloneableObject
+       , java.lang.Cloneable.__Interface
+    {
+        global::com.solnero.ifctoolbox.ifc.IfcText getDescription();
+
+        void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
+
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalId();
+
+        void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLabel getName();
+
+        void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectType();
+
+        void setObjectType(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistory();
+
+        void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh);
+
+        global::com.solnero.step.core.SET getHasAssignments_Inverse();
+
+        global::com.solnero.step.core.SET getHasAssociations_Inverse();
+
+        global::com.solnero.step.core.SET getResourceOf_Inverse();
+
+        public partial interface Ifc2x3 : ClassInterface_Ifc2x3
+           , com.solnero.step.core.ClassInterface
+           , com.solnero.step.core.RootInterface
+           , com.solnero.step.core.CloneableObject
+           , java.lang.Cloneable.__Interface
+           , com.solnero.ifctoolbox.ifc.IfcSubContractResource
+           , com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcConstructionResource
+           , com.solnero.ifctoolbox.ifc.IfcResource.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcResource
+           , com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcObject
+           , com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcObjectDefinition
+           , com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcRoot
+        {
+            global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3 getSubContractor();
+
+            void setSubContractor(global::com.solnero.ifctoolbox.ifc.IfcActorSelect ias);
+
+            global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 getJobDescription();
+
+            void setJobDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
+
+            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass
+               , com.solnero.ifctoolbox.ifc.IfcSubContractResource.Ifc2x3
+            {
+                private global::java.util.ArrayList objectList;
+
+                private global::java.util.HashSet listeners;
+
+                private int stepLineNumber;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 GlobalId;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 OwnerHistory;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Name;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ObjectType;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3 ResourceIdentifier;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ResourceGroup;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3 BaseQuantity;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3 SubContractor;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 JobDescription;
+
+                protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDecomposedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Decomposes_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDefinedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ResourceOf_Inverse;
+
+                public Instance()
+                {
+                }
+
+                protected internal virtual void fireChangeEvent()
+                {
+                    if (this.listeners != null) {
+                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        while (iterator.hasNext()) {
+                            ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+                        }
+                    }
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3 getBaseQuantity()
+                {
+                    return this.BaseQuantity;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 getDescription()
+                {
+                    return this.Description;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 getGlobalId()
+                {
+                    return this.GlobalId;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 getJobDescription()
+                {
+                    return this.JobDescription;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getName()
+                {
+                    return this.Name;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getObjectType()
+                {
+                    return this.ObjectType;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 getOwnerHistory()
+                {
+                    return this.OwnerHistory;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3 getResourceConsumption()
+                {
+                    return this.ResourceConsumption;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getResourceGroup()
+                {
+                    return this.ResourceGroup;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3 getResourceIdentifier()
+                {
+                    return this.ResourceIdentifier;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3 getSubContractor()
+                {
+                    return this.SubContractor;
+                }
+
+                public override int getStepLineNumber()
+                {
+                    return this.stepLineNumber;
+                }
+
+                public virtual void setBaseQuantity(global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit imwu)
+                {
+                    this.BaseQuantity = (global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3)imwu;
+                    fireChangeEvent();
+                }
+
+                public virtual void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
+                {
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)it;
+                    fireChangeEvent();
+                }
+
+                public virtual void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)igui;
+                    fireChangeEvent();
+                }
+
+                public virtual void setJobDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
+                {
+                    this.JobDescription = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)it;
+                    fireChangeEvent();
+                }
+
+                public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setObjectType(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh)
+                {
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)ioh;
+                    fireChangeEvent();
+                }
+
+                public virtual void setResourceConsumption(global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum irce)
+                {
+                    this.ResourceConsumption = (global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3)irce;
+                    fireChangeEvent();
+                }
+
+                public virtual void setResourceGroup(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.ResourceGroup = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setResourceIdentifier(global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii)
+                {
+                    this.ResourceIdentifier = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3)ii;
+                    fireChangeEvent();
+                }
+
+                public virtual void setSubContractor(global::com.solnero.ifctoolbox.ifc.IfcActorSelect ias)
+                {
+                    this.SubContractor = (global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3)ias;
+                    fireChangeEvent();
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcLabel il2, global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii, global::com.solnero.ifctoolbox.ifc.IfcLabel il3, global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum irce, global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit imwu, global::com.solnero.ifctoolbox.ifc.IfcActorSelect ias, global::com.solnero.ifctoolbox.ifc.IfcText it2)
+                {
+                    setGlobalId(igui);
+                    setOwnerHistory(ioh);
+                    setName(il);
+                    setDescription(it);
+                    setObjectType(il2);
+                    setResourceIdentifier(ii);
+                    setResourceGroup(il3);
+                    setResourceConsumption(irce);
+                    setBaseQuantity(imwu);
+                    setSubContractor(ias);
+                    setJobDescription(it2);
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.Ifc2x3 iscri)
+                {
+                    this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)iscri).getGlobalId();
+                    this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)iscri).getOwnerHistory();
+                    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)iscri).getName();
+                    this.Description = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3)iscri).getDescription();
+                    this.ObjectType = ((global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3)iscri).getObjectType();
+                    this.ResourceIdentifier = ((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3)iscri).getResourceIdentifier();
+                    this.ResourceGroup = ((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3)iscri).getResourceGroup();
+                    this.ResourceConsumption = (global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource)iscri).getResourceConsumption();
+                    this.BaseQuantity = ((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3)iscri).getBaseQuantity();
+                    this.SubContractor = iscri.getSubContractor();
+                    this.JobDescription = iscri.getJobDescription();
+                }
+
+                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 iti, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 il2i, global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3 iii, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 il3i, global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3 ircei, global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3 imwui, global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3 iasi, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 it2i)
+                {
+                    this.GlobalId = iguii;
+                    this.OwnerHistory = iohi;
+                    this.Name = ili;
+                    this.Description = iti;
+                    this.ObjectType = il2i;
+                    this.ResourceIdentifier = iii;
+                    this.ResourceGroup = il3i;
+                    this.ResourceConsumption = ircei;
+                    this.BaseQuantity = imwui;
+                    this.SubContractor = iasi;
+                    this.JobDescription = it2i;
+                }
+
+                internal sealed override void a(global::java.util.ArrayList parameters)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3)parameters.get(1);
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(2);
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)parameters.get(3);
+                    this.ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(4);
+                    this.ResourceIdentifier = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3)parameters.get(5);
+                    this.ResourceGroup = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(6);
+                    this.ResourceConsumption = (global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3)parameters.get(7);
+                    this.BaseQuantity = (global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3)parameters.get(8);
+                    this.SubContractor = (global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc2x3)parameters.get(9);
+                    this.JobDescription = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)parameters.get(10);
+                }
+
+                internal sealed override void a()
+                {
+                    this.listeners = null;
+                    this.objectList = null;
+                    this.GlobalId = null;
+                    this.OwnerHistory = null;
+                    this.Name = null;
+                    this.Description = null;
+                    this.ObjectType = null;
+                    this.ResourceIdentifier = null;
+                    this.ResourceGroup = null;
+                    this.ResourceConsumption = null;
+                    this.BaseQuantity = null;
+                    this.SubContractor = null;
+                    this.JobDescription = null;
+                    this.HasAssignments_Inverse = null;
+                    this.IsDecomposedBy_Inverse = null;
+                    this.Decomposes_Inverse = null;
+                    this.HasAssociations_Inverse = null;
+                    this.IsDefinedBy_Inverse = null;
+                    this.ResourceOf_Inverse = null;
+                }
+
+                internal sealed override void a(string inverseName, object inverseValue)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        this.IsDecomposedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        this.Decomposes_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        this.HasAssociations_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        this.IsDefinedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ResourceOf")) {
+                        this.ResourceOf_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override object a(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        return this.HasAssignments_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        return this.IsDecomposedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        return this.Decomposes_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return this.HasAssociations_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return this.IsDefinedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ResourceOf")) {
+                        return this.ResourceOf_Inverse;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override bool b(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ResourceOf")) {
+                        return true;
+                    }
+                    return false;
+                }
+
+                internal sealed override string[] b()
+                {
+                    return new string[] {
+                        "IfcGloballyUniqueId",
+                        "IfcOwnerHistory",
+                        "IfcLabel",
+                        "IfcText",
+                        "IfcLabel",
+                        "IfcIdentifier",
+                        "IfcLabel",
+                        "IfcResourceConsumptionEnum",
+                        "IfcMeasureWithUnit",
+                        "IfcActorSelect",
+                        "IfcText",
+                    };
+                }
+
+                internal sealed override global::java.lang.Class[] c()
+                {
+                    return new global::java.lang.Class[] {
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc2x3.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcActorSelect>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3>.Value,
+                    };
+                }
+
+                public override string getStepLine()
+                {
+                    string line = "#" + this.stepLineNumber + "= " + "IFCSUBCONTRACTRESOURCE(";
+                    if (this.GlobalId != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.GlobalId).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.OwnerHistory != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.OwnerHistory).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Name != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Description != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Description).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ObjectType != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ObjectType).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ResourceIdentifier != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ResourceIdentifier).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ResourceGroup != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ResourceGroup).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ResourceConsumption != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ResourceConsumption).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.BaseQuantity != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.BaseQuantity).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.SubContractor != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.SubContractor).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.JobDescription != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.JobDescription).getStepParameter(false));
+                    } else {
+                        line = line + ("$");
+                    }
+                    return line + (");");
+                }
+
+                internal sealed override void a(int lineNumber)
+                {
+                    this.stepLineNumber = lineNumber;
+                }
+
+                public override string getStepParameter(bool b)
+                {
+                    return "#" + this.stepLineNumber;
+                }
+
+                internal sealed override global::java.util.ArrayList d()
+                {
+                    return this.objectList;
+                }
+
+                internal sealed override void b(global::java.util.ArrayList list)
+                {
+                    this.objectList = list;
+                }
+
+                public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners == null) {
+                        this.listeners = new global::java.util.HashSet(1, 1f);
+                    }
+                    this.listeners.add((object)ocl);
+                }
+
+                public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners != null) {
+                        this.listeners.remove((object)ocl);
+                        if (this.listeners.isEmpty()) {
+                            this.listeners = null;
+                        }
+                    }
+                }
+
+                public override void removeAllObjectChangeListeners()
+                {
+                    this.listeners = null;
+                }
+
+                public override object clone()
+                {
+                    global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.Ifc2x3.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.Ifc2x3.Instance();
+                    if (this.GlobalId != null) {
+                        copy.setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)this.GlobalId.clone());
+                    }
+                    if (this.OwnerHistory != null) {
+                        copy.setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)this.OwnerHistory).clone());
+                    }
+                    if (this.Name != null) {
+                        copy.setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.Name.clone());
+                    }
+                    if (this.Description != null) {
+                        copy.setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)this.Description.clone());
+                    }
+                    if (this.ObjectType != null) {
+                        copy.setObjectType((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.ObjectType.clone());
+                    }
+                    if (this.ResourceIdentifier != null) {
+                        copy.setResourceIdentifier((global::com.solnero.ifctoolbox.ifc.IfcIdentifier)this.ResourceIdentifier.clone());
+                    }
+                    if (this.ResourceGroup != null) {
+                        copy.setResourceGroup((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.ResourceGroup.clone());
+                    }
+                    if (this.ResourceConsumption != null) {
+                        copy.setResourceConsumption((global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum)this.ResourceConsumption.clone());
+                    }
+                    if (this.BaseQuantity != null) {
+                        copy.setBaseQuantity((global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit)((global::com.solnero.step.core.CloneableObject)this.BaseQuantity).clone());
+                    }
+                    if (this.SubContractor != null) {
+                        copy.setSubContractor((global::com.solnero.ifctoolbox.ifc.IfcActorSelect)((global::com.solnero.step.core.CloneableObject)this.SubContractor).clone());
+                    }
+                    if (this.JobDescription != null) {
+                        copy.setJobDescription((global::com.solnero.ifctoolbox.ifc.IfcText)this.JobDescription.clone());
+                    }
+                    return copy;
+                }
+
+                public override string toString()
+                {
+                    return "IfcSubContractResource(#" + getStepLineNumber() + ")";
+                }
+
+                public override string getClassName()
+                {
+                    return "IfcSubContractResource";
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
+                {
+                    if (this.HasAssignments_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssignments_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDecomposedBy_Inverse()
+                {
+                    if (this.IsDecomposedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDecomposedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDecomposes_Inverse()
+                {
+                    if (this.Decomposes_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Decomposes_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssociations_Inverse()
+                {
+                    if (this.HasAssociations_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssociations_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDefinedBy_Inverse()
+                {
+                    if (this.IsDefinedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDefinedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getResourceOf_Inverse()
+                {
+                    if (this.ResourceOf_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ResourceOf_Inverse);
+                    }
+                    return null;
+                }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcResource.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcResource.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcResource.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcResource.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcResource.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObject.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObject.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObject.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() { return getOwnerHistory(); }
+
+            }
+        }
+
+        public partial interface Ifc4 : ClassInterface_Ifc4
+           , com.solnero.step.core.ClassInterface
+           , com.solnero.step.core.RootInterface
+           , com.solnero.step.core.CloneableObject
+           , java.lang.Cloneable.__Interface
+           , com.solnero.ifctoolbox.ifc.IfcSubContractResource
+           , com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcConstructionResource
+           , com.solnero.ifctoolbox.ifc.IfcResource.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcResource
+           , com.solnero.ifctoolbox.ifc.IfcObject.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcObject
+           , com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcObjectDefinition
+           , com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcRoot
+           , com.solnero.ifctoolbox.ifc.IfcResourceSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcResourceSelect
+           , com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcDefinitionSelect
+        {
+            global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4 getPredefinedType();
+
+            void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum iscrte);
+
+            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass
+               , com.solnero.ifctoolbox.ifc.IfcSubContractResource.Ifc4
+            {
+                private global::java.util.ArrayList objectList;
+
+                private global::java.util.HashSet listeners;
+
+                private int stepLineNumber;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 OwnerHistory;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ObjectType;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 Identification;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 LongDescription;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4 Usage;
+
+                protected internal global::com.solnero.step.core.LIST BaseCosts;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 BaseQuantity;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4 PredefinedType;
+
+                protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Nests_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsNestedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasContext_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDecomposedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Decomposes_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDeclaredBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Declares_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsTypedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDefinedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ResourceOf_Inverse;
+
+                public Instance()
+                {
+                }
+
+                protected internal virtual void fireChangeEvent()
+                {
+                    if (this.listeners != null) {
+                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        while (iterator.hasNext()) {
+                            ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+                        }
+                    }
+                }
+
+                public virtual global::com.solnero.step.core.LIST getBaseCosts()
+                {
+                    if (this.BaseCosts != null) {
+                        return new global::com.solnero.step.core.LIST((global::java.util.ArrayList)this.BaseCosts);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 getBaseQuantity()
+                {
+                    return this.BaseQuantity;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 getDescription()
+                {
+                    return this.Description;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 getGlobalId()
+                {
+                    return this.GlobalId;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 getIdentification()
+                {
+                    return this.Identification;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 getLongDescription()
+                {
+                    return this.LongDescription;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getName()
+                {
+                    return this.Name;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getObjectType()
+                {
+                    return this.ObjectType;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 getOwnerHistory()
+                {
+                    return this.OwnerHistory;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4 getPredefinedType()
+                {
+                    return this.PredefinedType;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4 getUsage()
+                {
+                    return this.Usage;
+                }
+
+                public override int getStepLineNumber()
+                {
+                    return this.stepLineNumber;
+                }
+
+                public virtual void setBaseCosts(global::com.solnero.step.core.LIST list)
+                {
+                    this.BaseCosts = list;
+                    fireChangeEvent();
+                }
+
+                public virtual void setBaseQuantity(global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity ipq)
+                {
+                    this.BaseQuantity = (global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4)ipq;
+                    fireChangeEvent();
+                }
+
+                public virtual void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
+                {
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)it;
+                    fireChangeEvent();
+                }
+
+                public virtual void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)igui;
+                    fireChangeEvent();
+                }
+
+                public virtual void setIdentification(global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii)
+                {
+                    this.Identification = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)ii;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLongDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
+                {
+                    this.LongDescription = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)it;
+                    fireChangeEvent();
+                }
+
+                public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setObjectType(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh)
+                {
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)ioh;
+                    fireChangeEvent();
+                }
+
+                public virtual void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum iscrte)
+                {
+                    this.PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4)iscrte;
+                    fireChangeEvent();
+                }
+
+                public virtual void setUsage(global::com.solnero.ifctoolbox.ifc.IfcResourceTime irt)
+                {
+                    this.Usage = (global::com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4)irt;
+                    fireChangeEvent();
+                }
+
+                public virtual void addBaseCosts(global::com.solnero.ifctoolbox.ifc.IfcAppliedValue iav)
+                {
+                    if (this.BaseCosts == null) {
+                        this.BaseCosts = new global::com.solnero.step.core.LIST();
+                    }
+                    this.BaseCosts.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcAppliedValue.Ifc4)iav);
+                    fireChangeEvent();
+                }
+
+                public virtual void addAllBaseCosts(global::java.util.Collection c)
+                {
+                    if (this.BaseCosts == null) {
+                        this.BaseCosts = new global::com.solnero.step.core.LIST();
+                    }
+                    global::com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAppliedValue.Ifc4>.Value);
+                    this.BaseCosts.addAll(c);
+                    fireChangeEvent();
+                }
+
+                public virtual void clearBaseCosts()
+                {
+                    if (this.BaseCosts != null) {
+                        this.BaseCosts.clear();
+                        fireChangeEvent();
+                    }
+                }
+
+                public virtual void removeBaseCosts(global::com.solnero.ifctoolbox.ifc.IfcAppliedValue iav)
+                {
+                    if (this.BaseCosts != null) {
+                        this.BaseCosts.remove((object)iav);
+                        fireChangeEvent();
+                    }
+                }
+
+                public virtual void removeAllBaseCosts(global::java.util.Collection c)
+                {
+                    if (this.BaseCosts != null) {
+                        global::com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAppliedValue.Ifc4>.Value);
+                        this.BaseCosts.removeAll(c);
+                        fireChangeEvent();
+                    }
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcLabel il2, global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii, global::com.solnero.ifctoolbox.ifc.IfcText it2, global::com.solnero.ifctoolbox.ifc.IfcResourceTime irt, global::com.solnero.step.core.LIST list, global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity ipq, global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum iscrte)
+                {
+                    setGlobalId(igui);
+                    setOwnerHistory(ioh);
+                    setName(il);
+                    setDescription(it);
+                    setObjectType(il2);
+                    setIdentification(ii);
+                    setLongDescription(it2);
+                    setUsage(irt);
+                    setBaseCosts(list);
+                    setBaseQuantity(ipq);
+                    setPredefinedType(iscrte);
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.Ifc4 iscri)
+                {
+                    this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iscri).getGlobalId();
+                    this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iscri).getOwnerHistory();
+                    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iscri).getName();
+                    this.Description = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iscri).getDescription();
+                    this.ObjectType = ((global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc4)iscri).getObjectType();
+                    this.Identification = ((global::com.solnero.ifctoolbox.ifc.IfcResource.Ifc4)iscri).getIdentification();
+                    this.LongDescription = ((global::com.solnero.ifctoolbox.ifc.IfcResource.Ifc4)iscri).getLongDescription();
+                    this.Usage = ((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc4)iscri).getUsage();
+                    this.BaseCosts = ((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc4)iscri).getBaseCosts();
+                    this.BaseQuantity = ((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc4)iscri).getBaseQuantity();
+                    this.PredefinedType = iscri.getPredefinedType();
+                }
+
+                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 iti, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 il2i, global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 iii, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 it2i, global::com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4 irti, global::com.solnero.step.core.LIST list, global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 ipqi, global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4 iscrtei)
+                {
+                    this.GlobalId = iguii;
+                    this.OwnerHistory = iohi;
+                    this.Name = ili;
+                    this.Description = iti;
+                    this.ObjectType = il2i;
+                    this.Identification = iii;
+                    this.LongDescription = it2i;
+                    this.Usage = irti;
+                    this.BaseCosts = list;
+                    this.BaseQuantity = ipqi;
+                    this.PredefinedType = iscrtei;
+                }
+
+                internal sealed override void a(global::java.util.ArrayList parameters)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(2);
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)parameters.get(3);
+                    this.ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(4);
+                    this.Identification = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)parameters.get(5);
+                    this.LongDescription = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)parameters.get(6);
+                    this.Usage = (global::com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4)parameters.get(7);
+                    this.BaseCosts = (global::com.solnero.step.core.LIST)parameters.get(8);
+                    this.BaseQuantity = (global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4)parameters.get(9);
+                    this.PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4)parameters.get(10);
+                }
+
+                internal sealed override void a()
+                {
+                    this.listeners = null;
+                    this.objectList = null;
+                    this.GlobalId = null;
+                    this.OwnerHistory = null;
+                    this.Name = null;
+                    this.Description = null;
+                    this.ObjectType = null;
+                    this.Identification = null;
+                    this.LongDescription = null;
+                    this.Usage = null;
+                    this.BaseCosts = null;
+                    this.BaseQuantity = null;
+                    this.PredefinedType = null;
+                    this.HasAssignments_Inverse = null;
+                    this.Nests_Inverse = null;
+                    this.IsNestedBy_Inverse = null;
+                    this.HasContext_Inverse = null;
+                    this.IsDecomposedBy_Inverse = null;
+                    this.Decomposes_Inverse = null;
+                    this.HasAssociations_Inverse = null;
+                    this.IsDeclaredBy_Inverse = null;
+                    this.Declares_Inverse = null;
+                    this.IsTypedBy_Inverse = null;
+                    this.IsDefinedBy_Inverse = null;
+                    this.ResourceOf_Inverse = null;
+                }
+
+                internal sealed override void a(string inverseName, object inverseValue)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Nests")) {
+                        this.Nests_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsNestedBy")) {
+                        this.IsNestedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        this.HasContext_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        this.IsDecomposedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        this.Decomposes_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        this.HasAssociations_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDeclaredBy")) {
+                        this.IsDeclaredBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Declares")) {
+                        this.Declares_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsTypedBy")) {
+                        this.IsTypedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        this.IsDefinedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ResourceOf")) {
+                        this.ResourceOf_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override object a(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        return this.HasAssignments_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Nests")) {
+                        return this.Nests_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsNestedBy")) {
+                        return this.IsNestedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        return this.HasContext_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        return this.IsDecomposedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        return this.Decomposes_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return this.HasAssociations_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDeclaredBy")) {
+                        return this.IsDeclaredBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Declares")) {
+                        return this.Declares_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsTypedBy")) {
+                        return this.IsTypedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return this.IsDefinedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ResourceOf")) {
+                        return this.ResourceOf_Inverse;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override bool b(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Nests")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsNestedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDeclaredBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Declares")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsTypedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ResourceOf")) {
+                        return true;
+                    }
+                    return false;
+                }
+
+                internal sealed override string[] b()
+                {
+                    return new string[] {
+                        "IfcGloballyUniqueId",
+                        "IfcOwnerHistory",
+                        "IfcLabel",
+                        "IfcText",
+                        "IfcLabel",
+                        "IfcIdentifier",
+                        "IfcText",
+                        "IfcResourceTime",
+                        "LIST<IfcAppliedValue>",
+                        "IfcPhysicalQuantity",
+                        "IfcSubContractResourceTypeEnum",
+                    };
+                }
+
+                internal sealed override global::java.lang.Class[] c()
+                {
+                    return new global::java.lang.Class[] {
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcResourceTime.Ifc4.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.LIST>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4>.Value,
+                    };
+                }
+
+                public override string getStepLine()
+                {
+                    string line = "#" + this.stepLineNumber + "= " + "IFCSUBCONTRACTRESOURCE(";
+                    if (this.GlobalId != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.GlobalId).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.OwnerHistory != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.OwnerHistory).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Name != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Description != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Description).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ObjectType != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ObjectType).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Identification != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Identification).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LongDescription != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LongDescription).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Usage != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Usage).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.BaseCosts != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.BaseCosts).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.BaseQuantity != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.BaseQuantity).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.PredefinedType != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.PredefinedType).getStepParameter(false));
+                    } else {
+                        line = line + ("$");
+                    }
+                    return line + (");");
+                }
+
+                internal sealed override void a(int lineNumber)
+                {
+                    this.stepLineNumber = lineNumber;
+                }
+
+                public override string getStepParameter(bool b)
+                {
+                    return "#" + this.stepLineNumber;
+                }
+
+                internal sealed override global::java.util.ArrayList d()
+                {
+                    return this.objectList;
+                }
+
+                internal sealed override void b(global::java.util.ArrayList list)
+                {
+                    this.objectList = list;
+                }
+
+                public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners == null) {
+                        this.listeners = new global::java.util.HashSet(1, 1f);
+                    }
+                    this.listeners.add((object)ocl);
+                }
+
+                public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners != null) {
+                        this.listeners.remove((object)ocl);
+                        if (this.listeners.isEmpty()) {
+                            this.listeners = null;
+                        }
+                    }
+                }
+
+                public override void removeAllObjectChangeListeners()
+                {
+                    this.listeners = null;
+                }
+
+                public override object clone()
+                {
+                    global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.Ifc4.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.Ifc4.Instance();
+                    if (this.GlobalId != null) {
+                        copy.setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)this.GlobalId.clone());
+                    }
+                    if (this.OwnerHistory != null) {
+                        copy.setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)this.OwnerHistory).clone());
+                    }
+                    if (this.Name != null) {
+                        copy.setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.Name.clone());
+                    }
+                    if (this.Description != null) {
+                        copy.setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)this.Description.clone());
+                    }
+                    if (this.ObjectType != null) {
+                        copy.setObjectType((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.ObjectType.clone());
+                    }
+                    if (this.Identification != null) {
+                        copy.setIdentification((global::com.solnero.ifctoolbox.ifc.IfcIdentifier)this.Identification.clone());
+                    }
+                    if (this.LongDescription != null) {
+                        copy.setLongDescription((global::com.solnero.ifctoolbox.ifc.IfcText)this.LongDescription.clone());
+                    }
+                    if (this.Usage != null) {
+                        copy.setUsage((global::com.solnero.ifctoolbox.ifc.IfcResourceTime)((global::com.solnero.step.core.CloneableObject)this.Usage).clone());
+                    }
+                    if (this.BaseCosts != null) {
+                        copy.setBaseCosts((global::com.solnero.step.core.LIST)this.BaseCosts.clone());
+                    }
+                    if (this.BaseQuantity != null) {
+                        copy.setBaseQuantity((global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity)((global::com.solnero.step.core.CloneableObject)this.BaseQuantity).clone());
+                    }
+                    if (this.PredefinedType != null) {
+                        copy.setPredefinedType((global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum)this.PredefinedType.clone());
+                    }
+                    return copy;
+                }
+
+                public override string toString()
+                {
+                    return "IfcSubContractResource(#" + getStepLineNumber() + ")";
+                }
+
+                public override string getClassName()
+                {
+                    return "IfcSubContractResource";
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
+                {
+                    if (this.HasAssignments_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssignments_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getNests_Inverse()
+                {
+                    if (this.Nests_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Nests_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsNestedBy_Inverse()
+                {
+                    if (this.IsNestedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsNestedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasContext_Inverse()
+                {
+                    if (this.HasContext_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasContext_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDecomposedBy_Inverse()
+                {
+                    if (this.IsDecomposedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDecomposedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDecomposes_Inverse()
+                {
+                    if (this.Decomposes_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Decomposes_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssociations_Inverse()
+                {
+                    if (this.HasAssociations_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssociations_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDeclaredBy_Inverse()
+                {
+                    if (this.IsDeclaredBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDeclaredBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDeclares_Inverse()
+                {
+                    if (this.Declares_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Declares_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsTypedBy_Inverse()
+                {
+                    if (this.IsTypedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsTypedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDefinedBy_Inverse()
+                {
+                    if (this.IsDefinedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDefinedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getResourceOf_Inverse()
+                {
+                    if (this.ResourceOf_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ResourceOf_Inverse);
+                    }
+                    return null;
+                }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcSubContractResource.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcResource.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcResource.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcResource.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcResource.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcResource.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObject.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObject.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObject.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() { return getOwnerHistory(); }
+
+            }
+        }
+    }
+}

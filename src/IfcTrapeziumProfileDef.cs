@@ -1,0 +1,867 @@
+namespace com.solnero.ifctoolbox.ifc {
+    public partial interface IfcTrapeziumProfileDef : com.solnero.step.core.ClassInterface
+       , com.solnero.step.core.RootInterface
+       , com.solnero.step.core.CloneableObject
+       , java.lang.Cloneable.__Interface
+    {
+        global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getBottomXDim();
+
+        void setBottomXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+        global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D getPosition();
+
+        void setPosition(global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D iapd);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileName();
+
+        void setProfileName(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+
+        global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileType();
+
+        void setProfileType(global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum ipte);
+
+        global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getTopXDim();
+
+        void setTopXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getTopXOffset();
+
+        void setTopXOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+        global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getYDim();
+
+        void setYDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+        public partial interface Ifc2x3 : ClassInterface_Ifc2x3
+           , com.solnero.step.core.ClassInterface
+           , com.solnero.step.core.RootInterface
+           , com.solnero.step.core.CloneableObject
+           , java.lang.Cloneable.__Interface
+           , com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef
+           , com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef
+           , com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc2x3
+           , com.solnero.ifctoolbox.ifc.IfcProfileDef
+        {
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getBottomXDim();
+
+            void setBottomXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getTopXDim();
+
+            void setTopXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getYDim();
+
+            void setYDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 getTopXOffset();
+
+            void setTopXOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass
+               , com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.Ifc2x3
+            {
+                private global::java.util.ArrayList objectList;
+
+                private global::java.util.HashSet listeners;
+
+                private int stepLineNumber;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 ProfileType;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3 Position;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 BottomXDim;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 TopXDim;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 YDim;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 TopXOffset;
+
+                public Instance()
+                {
+                }
+
+                protected internal virtual void fireChangeEvent()
+                {
+                    if (this.listeners != null) {
+                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        while (iterator.hasNext()) {
+                            ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+                        }
+                    }
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getBottomXDim()
+                {
+                    return this.BottomXDim;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3 getPosition()
+                {
+                    return this.Position;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getProfileName()
+                {
+                    return this.ProfileName;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 getProfileType()
+                {
+                    return this.ProfileType;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getTopXDim()
+                {
+                    return this.TopXDim;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 getTopXOffset()
+                {
+                    return this.TopXOffset;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 getYDim()
+                {
+                    return this.YDim;
+                }
+
+                public override int getStepLineNumber()
+                {
+                    return this.stepLineNumber;
+                }
+
+                public virtual void setBottomXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.BottomXDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setPosition(global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D iapd)
+                {
+                    this.Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3)iapd;
+                    fireChangeEvent();
+                }
+
+                public virtual void setProfileName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setProfileType(global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum ipte)
+                {
+                    this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3)ipte;
+                    fireChangeEvent();
+                }
+
+                public virtual void setTopXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.TopXDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setTopXOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.TopXOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setYDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.YDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)iplm;
+                    fireChangeEvent();
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum ipte, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D iapd, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm2, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm3, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    setProfileType(ipte);
+                    setProfileName(il);
+                    setPosition(iapd);
+                    setBottomXDim(iplm);
+                    setTopXDim(iplm2);
+                    setYDim(iplm3);
+                    setTopXOffset(ilm);
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.Ifc2x3 itpdi)
+                {
+                    this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcProfileDef)itpdi).getProfileType();
+                    this.ProfileName = ((global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc2x3)itpdi).getProfileName();
+                    this.Position = ((global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.Ifc2x3)itpdi).getPosition();
+                    this.BottomXDim = itpdi.getBottomXDim();
+                    this.TopXDim = itpdi.getTopXDim();
+                    this.YDim = itpdi.getYDim();
+                    this.TopXOffset = itpdi.getTopXOffset();
+                }
+
+                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 iptei, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ili, global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3 iapdi, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplmi, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplm2i, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 iplm3i, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3 ilmi)
+                {
+                    this.ProfileType = iptei;
+                    this.ProfileName = ili;
+                    this.Position = iapdi;
+                    this.BottomXDim = iplmi;
+                    this.TopXDim = iplm2i;
+                    this.YDim = iplm3i;
+                    this.TopXOffset = ilmi;
+                }
+
+                internal sealed override void a(global::java.util.ArrayList parameters)
+                {
+                    this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3)parameters.get(0);
+                    this.ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(1);
+                    this.Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3)parameters.get(2);
+                    this.BottomXDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(3);
+                    this.TopXDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(4);
+                    this.YDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)parameters.get(5);
+                    this.TopXOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)parameters.get(6);
+                }
+
+                internal sealed override void a()
+                {
+                    this.listeners = null;
+                    this.objectList = null;
+                    this.ProfileType = null;
+                    this.ProfileName = null;
+                    this.Position = null;
+                    this.BottomXDim = null;
+                    this.TopXDim = null;
+                    this.YDim = null;
+                    this.TopXOffset = null;
+                }
+
+                internal sealed override void a(string inverseName, object inverseValue)
+                {
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override object a(string inverseName)
+                {
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override bool b(string inverseName)
+                {
+                    return false;
+                }
+
+                internal sealed override string[] b()
+                {
+                    return new string[] {
+                        "IfcProfileTypeEnum",
+                        "IfcLabel",
+                        "IfcAxis2Placement2D",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcLengthMeasure",
+                    };
+                }
+
+                internal sealed override global::java.lang.Class[] c()
+                {
+                    return new global::java.lang.Class[] {
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc2x3.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3>.Value,
+                    };
+                }
+
+                public override string getStepLine()
+                {
+                    string line = "#" + this.stepLineNumber + "= " + "IFCTRAPEZIUMPROFILEDEF(";
+                    if (this.ProfileType != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ProfileType).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ProfileName != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ProfileName).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Position != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Position).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.BottomXDim != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.BottomXDim).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.TopXDim != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TopXDim).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.YDim != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.YDim).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.TopXOffset != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TopXOffset).getStepParameter(false));
+                    } else {
+                        line = line + ("$");
+                    }
+                    return line + (");");
+                }
+
+                internal sealed override void a(int lineNumber)
+                {
+                    this.stepLineNumber = lineNumber;
+                }
+
+                public override string getStepParameter(bool b)
+                {
+                    return "#" + this.stepLineNumber;
+                }
+
+                internal sealed override global::java.util.ArrayList d()
+                {
+                    return this.objectList;
+                }
+
+                internal sealed override void b(global::java.util.ArrayList list)
+                {
+                    this.objectList = list;
+                }
+
+                public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners == null) {
+                        this.listeners = new global::java.util.HashSet(1, 1f);
+                    }
+                    this.listeners.add((object)ocl);
+                }
+
+                public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners != null) {
+                        this.listeners.remove((object)ocl);
+                        if (this.listeners.isEmpty()) {
+                            this.listeners = null;
+                        }
+                    }
+                }
+
+                public override void removeAllObjectChangeListeners()
+                {
+                    this.listeners = null;
+                }
+
+                public override object clone()
+                {
+                    global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.Ifc2x3.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.Ifc2x3.Instance();
+                    if (this.ProfileType != null) {
+                        copy.setProfileType((global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum)this.ProfileType.clone());
+                    }
+                    if (this.ProfileName != null) {
+                        copy.setProfileName((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.ProfileName.clone());
+                    }
+                    if (this.Position != null) {
+                        copy.setPosition((global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D)((global::com.solnero.step.core.CloneableObject)this.Position).clone());
+                    }
+                    if (this.BottomXDim != null) {
+                        copy.setBottomXDim((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.BottomXDim.clone());
+                    }
+                    if (this.TopXDim != null) {
+                        copy.setTopXDim((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.TopXDim.clone());
+                    }
+                    if (this.YDim != null) {
+                        copy.setYDim((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.YDim.clone());
+                    }
+                    if (this.TopXOffset != null) {
+                        copy.setTopXOffset((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.TopXOffset.clone());
+                    }
+                    return copy;
+                }
+
+                public override string toString()
+                {
+                    return "IfcTrapeziumProfileDef(#" + getStepLineNumber() + ")";
+                }
+
+                public override string getClassName()
+                {
+                    return "IfcTrapeziumProfileDef";
+                }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getBottomXDim() { return getBottomXDim(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getPosition() { return getPosition(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getProfileName() { return getProfileName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getProfileType() { return getProfileType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getTopXDim() { return getTopXDim(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getTopXOffset() { return getTopXOffset(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getYDim() { return getYDim(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getPosition() { return getPosition(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileName() { return getProfileName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileType() { return getProfileType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName() { return getProfileName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType() { return getProfileType(); }
+
+            }
+        }
+
+        public partial interface Ifc4 : ClassInterface_Ifc4
+           , com.solnero.step.core.ClassInterface
+           , com.solnero.step.core.RootInterface
+           , com.solnero.step.core.CloneableObject
+           , java.lang.Cloneable.__Interface
+           , com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef
+           , com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef
+           , com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcProfileDef
+           , com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect
+        {
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getBottomXDim();
+
+            void setBottomXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getTopXDim();
+
+            void setTopXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getYDim();
+
+            void setYDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm);
+
+            global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getTopXOffset();
+
+            void setTopXOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm);
+
+            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass
+               , com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.Ifc4
+            {
+                private global::java.util.ArrayList objectList;
+
+                private global::java.util.HashSet listeners;
+
+                private int stepLineNumber;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 ProfileType;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProfileName;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4 Position;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 BottomXDim;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 TopXDim;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 YDim;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 TopXOffset;
+
+                protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasProperties_Inverse;
+
+                public Instance()
+                {
+                }
+
+                protected internal virtual void fireChangeEvent()
+                {
+                    if (this.listeners != null) {
+                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        while (iterator.hasNext()) {
+                            ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+                        }
+                    }
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getBottomXDim()
+                {
+                    return this.BottomXDim;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4 getPosition()
+                {
+                    return this.Position;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getProfileName()
+                {
+                    return this.ProfileName;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 getProfileType()
+                {
+                    return this.ProfileType;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getTopXDim()
+                {
+                    return this.TopXDim;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 getTopXOffset()
+                {
+                    return this.TopXOffset;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 getYDim()
+                {
+                    return this.YDim;
+                }
+
+                public override int getStepLineNumber()
+                {
+                    return this.stepLineNumber;
+                }
+
+                public virtual void setBottomXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.BottomXDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setPosition(global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D iapd)
+                {
+                    this.Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4)iapd;
+                    fireChangeEvent();
+                }
+
+                public virtual void setProfileName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setProfileType(global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum ipte)
+                {
+                    this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)ipte;
+                    fireChangeEvent();
+                }
+
+                public virtual void setTopXDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.TopXDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)iplm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setTopXOffset(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    this.TopXOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)ilm;
+                    fireChangeEvent();
+                }
+
+                public virtual void setYDim(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm)
+                {
+                    this.YDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)iplm;
+                    fireChangeEvent();
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum ipte, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D iapd, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm2, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure iplm3, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure ilm)
+                {
+                    setProfileType(ipte);
+                    setProfileName(il);
+                    setPosition(iapd);
+                    setBottomXDim(iplm);
+                    setTopXDim(iplm2);
+                    setYDim(iplm3);
+                    setTopXOffset(ilm);
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.Ifc4 itpdi)
+                {
+                    this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)((global::com.solnero.ifctoolbox.ifc.IfcProfileDef)itpdi).getProfileType();
+                    this.ProfileName = ((global::com.solnero.ifctoolbox.ifc.IfcProfileDef.Ifc4)itpdi).getProfileName();
+                    this.Position = ((global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.Ifc4)itpdi).getPosition();
+                    this.BottomXDim = itpdi.getBottomXDim();
+                    this.TopXDim = itpdi.getTopXDim();
+                    this.YDim = itpdi.getYDim();
+                    this.TopXOffset = itpdi.getTopXOffset();
+                }
+
+                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 iptei, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili, global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4 iapdi, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 iplmi, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 iplm2i, global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 iplm3i, global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4 ilmi)
+                {
+                    this.ProfileType = iptei;
+                    this.ProfileName = ili;
+                    this.Position = iapdi;
+                    this.BottomXDim = iplmi;
+                    this.TopXDim = iplm2i;
+                    this.YDim = iplm3i;
+                    this.TopXOffset = ilmi;
+                }
+
+                internal sealed override void a(global::java.util.ArrayList parameters)
+                {
+                    this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)parameters.get(0);
+                    this.ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(1);
+                    this.Position = (global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4)parameters.get(2);
+                    this.BottomXDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(3);
+                    this.TopXDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(4);
+                    this.YDim = (global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)parameters.get(5);
+                    this.TopXOffset = (global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)parameters.get(6);
+                }
+
+                internal sealed override void a()
+                {
+                    this.listeners = null;
+                    this.objectList = null;
+                    this.ProfileType = null;
+                    this.ProfileName = null;
+                    this.Position = null;
+                    this.BottomXDim = null;
+                    this.TopXDim = null;
+                    this.YDim = null;
+                    this.TopXOffset = null;
+                    this.HasExternalReference_Inverse = null;
+                    this.HasProperties_Inverse = null;
+                }
+
+                internal sealed override void a(string inverseName, object inverseValue)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasExternalReference")) {
+                        this.HasExternalReference_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasProperties")) {
+                        this.HasProperties_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override object a(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasExternalReference")) {
+                        return this.HasExternalReference_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasProperties")) {
+                        return this.HasProperties_Inverse;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override bool b(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasExternalReference")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasProperties")) {
+                        return true;
+                    }
+                    return false;
+                }
+
+                internal sealed override string[] b()
+                {
+                    return new string[] {
+                        "IfcProfileTypeEnum",
+                        "IfcLabel",
+                        "IfcAxis2Placement2D",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcPositiveLengthMeasure",
+                        "IfcLengthMeasure",
+                    };
+                }
+
+                internal sealed override global::java.lang.Class[] c()
+                {
+                    return new global::java.lang.Class[] {
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D.Ifc4.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4>.Value,
+                    };
+                }
+
+                public override string getStepLine()
+                {
+                    string line = "#" + this.stepLineNumber + "= " + "IFCTRAPEZIUMPROFILEDEF(";
+                    if (this.ProfileType != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ProfileType).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ProfileName != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ProfileName).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Position != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Position).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.BottomXDim != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.BottomXDim).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.TopXDim != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TopXDim).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.YDim != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.YDim).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.TopXOffset != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TopXOffset).getStepParameter(false));
+                    } else {
+                        line = line + ("$");
+                    }
+                    return line + (");");
+                }
+
+                internal sealed override void a(int lineNumber)
+                {
+                    this.stepLineNumber = lineNumber;
+                }
+
+                public override string getStepParameter(bool b)
+                {
+                    return "#" + this.stepLineNumber;
+                }
+
+                internal sealed override global::java.util.ArrayList d()
+                {
+                    return this.objectList;
+                }
+
+                internal sealed override void b(global::java.util.ArrayList list)
+                {
+                    this.objectList = list;
+                }
+
+                public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners == null) {
+                        this.listeners = new global::java.util.HashSet(1, 1f);
+                    }
+                    this.listeners.add((object)ocl);
+                }
+
+                public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners != null) {
+                        this.listeners.remove((object)ocl);
+                        if (this.listeners.isEmpty()) {
+                            this.listeners = null;
+                        }
+                    }
+                }
+
+                public override void removeAllObjectChangeListeners()
+                {
+                    this.listeners = null;
+                }
+
+                public override object clone()
+                {
+                    global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.Ifc4.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.Ifc4.Instance();
+                    if (this.ProfileType != null) {
+                        copy.setProfileType((global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum)this.ProfileType.clone());
+                    }
+                    if (this.ProfileName != null) {
+                        copy.setProfileName((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.ProfileName.clone());
+                    }
+                    if (this.Position != null) {
+                        copy.setPosition((global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D)((global::com.solnero.step.core.CloneableObject)this.Position).clone());
+                    }
+                    if (this.BottomXDim != null) {
+                        copy.setBottomXDim((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.BottomXDim.clone());
+                    }
+                    if (this.TopXDim != null) {
+                        copy.setTopXDim((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.TopXDim.clone());
+                    }
+                    if (this.YDim != null) {
+                        copy.setYDim((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)this.YDim.clone());
+                    }
+                    if (this.TopXOffset != null) {
+                        copy.setTopXOffset((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)this.TopXOffset.clone());
+                    }
+                    return copy;
+                }
+
+                public override string toString()
+                {
+                    return "IfcTrapeziumProfileDef(#" + getStepLineNumber() + ")";
+                }
+
+                public override string getClassName()
+                {
+                    return "IfcTrapeziumProfileDef";
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasExternalReference_Inverse()
+                {
+                    if (this.HasExternalReference_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasExternalReference_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasProperties_Inverse()
+                {
+                    if (this.HasProperties_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasProperties_Inverse);
+                    }
+                    return null;
+                }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getBottomXDim() { return getBottomXDim(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getPosition() { return getPosition(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getProfileName() { return getProfileName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getProfileType() { return getProfileType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getTopXDim() { return getTopXDim(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getTopXOffset() { return getTopXOffset(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcTrapeziumProfileDef.getYDim() { return getYDim(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getPosition() { return getPosition(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileName() { return getProfileName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileType() { return getProfileType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName() { return getProfileName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType() { return getProfileType(); }
+
+            }
+        }
+    }
+}
