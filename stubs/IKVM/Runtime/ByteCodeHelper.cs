@@ -17,11 +17,40 @@ namespace IKVM.Runtime
 
 		/// <summary>
 		/// Gives the caught exception as the Java exception type T of the catch clause, or null when
-		/// it is not one (the caller then rethrows it).
+		/// it is not one (the caller then rethrows it). Unless NoRemapping is given, the .NET
+		/// exceptions that stand for Java ones are seen as those (a NullReferenceException as a
+		/// NullPointerException, an InvalidCastException as a ClassCastException, ...).
 		/// </summary>
 		public static T MapException<T>(Exception x, MapFlags mode) where T : Exception
 		{
-			return x as T;
+			if (x is T caught)
+			{
+				return caught;
+			}
+			if ((mode & MapFlags.NoRemapping) == 0)
+			{
+				return remap(x) as T;
+			}
+			return null;
+		}
+
+		private static Exception remap(Exception x)
+		{
+			switch (x)
+			{
+				case NullReferenceException _:
+					return new global::java.lang.NullPointerException(x.Message);
+				case InvalidCastException _:
+					return new global::java.lang.ClassCastException(x.Message);
+				case IndexOutOfRangeException _:
+					return new global::java.lang.ArrayIndexOutOfBoundsException(x.Message);
+				case ArrayTypeMismatchException _:
+					return new global::java.lang.ArrayStoreException(x.Message);
+				case DivideByZeroException _:
+					return new global::java.lang.ArithmeticException("/ by zero");
+				default:
+					return null;
+			}
 		}
 
 		/// <summary>System.arraycopy for arrays whose types are known to match.</summary>
