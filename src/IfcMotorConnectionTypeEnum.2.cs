@@ -10,7 +10,6 @@ namespace com.solnero.ifctoolbox.ifc
 	using global::ikvm.@internal;
 	using global::ikvm.runtime;
 	using global::java.io;
-	using global::java.lang;
 
 	/// <summary>
 	/// Common view of one motor connection type value, implemented once per schema version. Callers

@@ -5,6 +5,13 @@ using System.Runtime.CompilerServices;
 namespace com.solnero.ifctoolbox.ifc {
     [global::IKVM.Attributes.Implements(new string[] { @"com.solnero.step.core.CloneableObject", @"com.solnero.step.core.RootInterface" })][global::IKVM.Attributes.SourceFile(@"SourceFile")]
     public partial interface IfcPermeableCoveringOperationEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface {
+        void setValue(object obj);
+
+        [global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+        global::java.lang.Enum getValue();
+
+        void setValue(string str);
+
         [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
         [global::IKVM.Attributes.Implements(new string[] { @"com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum", @"com.solnero.step.core.RootInterface", @"com.solnero.step.core.TypeInterface" })][global::IKVM.Attributes.SourceFile(@"SourceFile")]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface {

@@ -10,6 +10,13 @@ namespace com.solnero.ifctoolbox.ifc{
 	[global::IKVM.Attributes.SourceFile(@"SourceFile")]
 	public interface IfcPileConstructionEnum : CloneableObject, RootInterface
 	{
+		void setValue(object obj);
+
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] {@"com.solnero.ifctoolbox.ifc.IfcPileConstructionEnum", @"com.solnero.step.core.RootInterface", @"com.solnero.step.core.TypeInterface"})]

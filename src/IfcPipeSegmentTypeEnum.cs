@@ -11,6 +11,13 @@ namespace com.solnero.ifctoolbox.ifc
     /// </summary>
     public interface IfcPipeSegmentTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
+        void setValue(object obj);
+
+        [global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+        global::java.lang.Enum getValue();
+
+        void setValue(string str);
+
         /// <summary>
         /// Schema version with six kinds and no CULVERT. Only constants of the nested
         /// IfcPipeSegmentTypeEnum_internal type can be stored.

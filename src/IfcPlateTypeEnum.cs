@@ -9,6 +9,13 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public partial interface IfcPlateTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[IKVM.Attributes.InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPlateTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[SourceFile("SourceFile")]

@@ -13,6 +13,13 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	public partial interface IfcPumpTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
+		void setValue(object obj);
+
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPumpTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]

@@ -6,6 +6,13 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.SourceFile("SourceFile")] 
 	public partial interface IfcRampFlightTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+
 	
 	
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]

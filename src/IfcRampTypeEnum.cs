@@ -6,6 +6,13 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	public partial interface IfcRampTypeEnum : CloneableObject, RootInterface
 	{
+		void setValue(object obj);
+
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		
 		public partial class Ifc2x3:com.solnero.step.core.ENUM, IfcRampTypeEnum, RootInterface, TypeInterface
 		{

@@ -5,6 +5,13 @@ namespace com.solnero.ifctoolbox.ifc
 	[Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" }), SourceFile("SourceFile")]
 	public partial interface IfcReflectanceMethodEnum : com.solnero.step.core.CloneableObject
 	{
+		void setValue(object obj);
+
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[InnerClass(null, Modifiers.Public | Modifiers.Static), SourceFile("SourceFile"), Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcReflectanceMethodEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcReflectanceMethodEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface
 		{

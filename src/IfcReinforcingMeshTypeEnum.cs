@@ -16,6 +16,13 @@ namespace com.solnero.ifctoolbox.ifc
 	})]
 	public interface IfcReinforcingMeshTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		[SourceFile("SourceFile")]
 		[Implements(new string[]

@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// This explicit interface member exposes the value as a plain java.lang.Enum for code
             /// that does not know the concrete nested type.
             /// </summary>
-            java.lang.Enum com.solnero.step.core.TypeInterface.getValue()
+            java.lang.Enum IfcProjectedOrTrueLengthEnum.getValue()
             {
                 return this.getEnumValue();
             }
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// This explicit interface member exposes the value as a plain java.lang.Enum for
             /// generic callers.
             /// </summary>
-            java.lang.Enum com.solnero.step.core.TypeInterface.getValue()
+            java.lang.Enum IfcProjectedOrTrueLengthEnum.getValue()
             {
                 return this.getEnumValue();
             }
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// This explicit interface member exposes the value as a plain java.lang.Enum for
             /// generic callers.
             /// </summary>
-            java.lang.Enum com.solnero.step.core.TypeInterface.getValue()
+            java.lang.Enum IfcProjectionElementTypeEnum.getValue()
             {
                 return this.getEnumValue();
             }

@@ -15,6 +15,13 @@ namespace com.solnero.ifctoolbox.ifc
 	})]
 	public partial interface IfcSimplePropertyTemplateTypeEnum : com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		// Holds one member of the nested enumeration in the inherited field value, and is the form
 		// that is cloned, printed and written as a STEP parameter.
 		[global::IKVM.Attributes.Implements(new global::System.String[]

@@ -12,6 +12,13 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public partial interface IfcSlabTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
+		void setValue(object obj);
+
+		[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+		global::java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[SourceFile("SourceFile")]
 		[InnerClass((string) null, Modifiers.Public | Modifiers.Static)]
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcSlabTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]

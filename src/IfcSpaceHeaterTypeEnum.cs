@@ -6,6 +6,13 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	public partial interface IfcSpaceHeaterTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
+	void setValue(object obj);
+
+	[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+	global::java.lang.Enum getValue();
+
+	void setValue(string str);
+
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSpaceHeaterTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]

@@ -14,6 +14,13 @@ namespace com.solnero.ifctoolbox.ifc
 [SourceFile("SourceFile")]
 public partial interface IfcSpaceTypeEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 {
+	void setValue(object obj);
+
+	[global::IKVM.Attributes.Signature("()Ljava/lang/Enum<*>;")]
+	global::java.lang.Enum getValue();
+
+	void setValue(string str);
+
 	[Implements(new[] {"com.solnero.ifctoolbox.ifc.IfcSpaceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 	[SourceFile("SourceFile")]
 	[InnerClass(null, Modifiers.Public | Modifiers.Static)]

@@ -3,7 +3,6 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	using com.solnero.step.core;
 	
-	using java.lang;
 	using com.solnero.ifctoolbox.ifc;
 	/// <summary>
 	/// Each schema version gets its own nested class, so a value from one version cannot be

@@ -3,7 +3,6 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	using com.solnero.step.core;
 	
-	using java.lang;
 	using com.solnero.ifctoolbox.ifc;
 	/// <summary>
 	/// Two schema versions are nested here, but only the older one is defined in this file.
