@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcMaterialList$Ifc2x3" })]
-			public class Instance : InternalAccessClass, Ifc2x3
+			public class Instance : InternalAccessClass, IfcMaterialList.Ifc2x3
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList relatedObjects;
@@ -490,7 +490,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new[] { "com.solnero.ifctoolbox.ifc.IfcMaterialList$Ifc4" })]
-			public class Instance : InternalAccessClass, Ifc4
+			public class Instance : InternalAccessClass, IfcMaterialList.Ifc4
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList relatedObjects;

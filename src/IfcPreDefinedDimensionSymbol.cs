@@ -19,7 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 			IfcPreDefinedItem.Ifc2x3, IfcPreDefinedItem, IfcPreDefinedSymbol
 		{
 			public class Instance :
-				InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface,
+				InternalAccessClass, IfcPreDefinedDimensionSymbol.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface,
 				RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcPreDefinedDimensionSymbol,
 				IfcPreDefinedSymbol.Ifc2x3, IfcDefinedSymbolSelect.Ifc2x3,
 				IfcDefinedSymbolSelect, IfcPreDefinedItem.Ifc2x3, IfcPreDefinedItem,
@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 					setName(il);
 				}
 
-				public Instance(Ifc2x3 ipddsi)
+				public Instance(IfcPreDefinedDimensionSymbol.Ifc2x3 ipddsi)
 				{
 					// Copies the label reference without firing a change event; clone instead
 					// deep-copies the label.

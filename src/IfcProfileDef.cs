@@ -27,7 +27,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             SET getHasProperties_Inverse();
 
-            public partial class Instance : InternalAccessClass, Ifc4
+            public partial class Instance : InternalAccessClass, IfcProfileDef.Ifc4
             {
 
                 private ArrayList cloneObjects;

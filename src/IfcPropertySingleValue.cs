@@ -33,7 +33,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 		IfcUnit.Ifc2x3 getUnit();
 		void setUnit(IfcUnit iu);
 
-		public class Instance : InternalAccessClass, Ifc2x3
+		public class Instance : InternalAccessClass, IfcPropertySingleValue.Ifc2x3
 		{
 			private java.util.ArrayList parameters; //<CloneableObject>
 			private java.util.HashSet ModelObjectChangeListeners; //<ObjectChangeListener>

@@ -88,7 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPumpType$Ifc2x3" })]
             [SourceFile("SourceFile")]
-            public partial class Instance : InternalAccessClass, Ifc2x3
+            public partial class Instance : InternalAccessClass, IfcPumpType.Ifc2x3
             {
                 // Holds whatever ArrayList is passed to b(ArrayList) and is returned by d(). This
                 // class only stores it and clears it in a().
@@ -1335,7 +1335,7 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
             [Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcPumpType$Ifc4" })]
             [SourceFile("SourceFile")]
-            public partial class Instance : InternalAccessClass, Ifc4
+            public partial class Instance : InternalAccessClass, IfcPumpType.Ifc4
             {
                 // Holds whatever ArrayList is passed to b(ArrayList) and is returned by d(). This
                 // class only stores it and clears it in a().

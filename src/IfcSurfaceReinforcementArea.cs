@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcSurfaceReinforcementArea$Ifc4"})]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc4
+			public class Instance : InternalAccessClass, IfcSurfaceReinforcementArea.Ifc4
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private ArrayList cloneReferences;

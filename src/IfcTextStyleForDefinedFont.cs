@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, (Modifiers)9)]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTextStyleForDefinedFont$Ifc2x3" })]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, IfcCharacterStyleSelect.Ifc2x3, IfcCharacterStyleSelect, IfcTextStyleForDefinedFont, java.lang.Cloneable.__Interface
+			public class Instance : InternalAccessClass, IfcTextStyleForDefinedFont.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, IfcCharacterStyleSelect.Ifc2x3, IfcCharacterStyleSelect, IfcTextStyleForDefinedFont, java.lang.Cloneable.__Interface
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList objectList;
@@ -474,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, (Modifiers)9)]
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcTextStyleForDefinedFont$Ifc4" })]
 			[SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, IfcPresentationItem.Ifc4, IfcPresentationItem, IfcTextStyleForDefinedFont, java.lang.Cloneable.__Interface
+			public class Instance : InternalAccessClass, IfcTextStyleForDefinedFont.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, IfcPresentationItem.Ifc4, IfcPresentationItem, IfcTextStyleForDefinedFont, java.lang.Cloneable.__Interface
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList objectList;

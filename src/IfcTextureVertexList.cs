@@ -40,7 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// Holds one texture-coordinate list of parameter-value lists, writes itself as a STEP
 			/// line and notifies its change listeners after every public mutation.
 			/// </summary>
-			public class Instance : InternalAccessClass, Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcPresentationItem.Ifc4, IfcPresentationItem, IfcTextureVertexList
+			public class Instance : InternalAccessClass, IfcTextureVertexList.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcPresentationItem.Ifc4, IfcPresentationItem, IfcTextureVertexList
 			{
 
 				private global::java.util.ArrayList parameterObjects;
@@ -106,7 +106,7 @@ namespace com.solnero.ifctoolbox.ifc
 					setTexCoordsList(list);
 				}
 
-				public Instance(Ifc4 itvli)
+				public Instance(IfcTextureVertexList.Ifc4 itvli)
 					: this()
 				{
 					// Reads through the getter, which returns a copy, so this instance does not

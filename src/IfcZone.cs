@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClass((System.String) null, (global::IKVM.Attributes.Modifiers)9)]
 			[global::IKVM.Attributes.Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcZone$Ifc2x3"})]
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
-			public class Instance:InternalAccessClass, Ifc2x3
+			public class Instance:InternalAccessClass, IfcZone.Ifc2x3
 			{
 				
 				// Only stored by b(ArrayList) and returned by d(). This class does not otherwise
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 119, 136, 108, 108, 108, 108, 140 })]
-				public Instance(Ifc2x3 izi):this()
+				public Instance(IfcZone.Ifc2x3 izi):this()
 				{
 					// Copies the references of the five attributes without cloning them and
 					// without firing change events. Inverse relations, listeners and the step line
@@ -814,7 +814,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClass((System.String) null, (global::IKVM.Attributes.Modifiers)9)]
 			[global::IKVM.Attributes.Implements(new System.String[]{"com.solnero.ifctoolbox.ifc.IfcZone$Ifc4"})]
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
-			public class Instance:InternalAccessClass, Ifc4
+			public class Instance:InternalAccessClass, IfcZone.Ifc4
 			{
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList parameterList;
@@ -990,7 +990,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 162, 112, 136, 108, 108, 108, 108, 108, 140 })]
-				public Instance(Ifc4 izi):this()
+				public Instance(IfcZone.Ifc4 izi):this()
 				{
 					// Same reference copy as Ifc2x3. LongName is read through the Ifc4 interface,
 					// the only one that declares it.
