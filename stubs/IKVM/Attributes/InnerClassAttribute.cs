@@ -13,8 +13,24 @@ namespace IKVM.Attributes
 			Modifiers = modifiers;
 		}
 
+		public InnerClassAttribute(Modifiers modifiers) : this(null, modifiers)
+		{
+		}
+
+		public InnerClassAttribute(string innerClassName, Modifiers modifiers, string simpleName) : this(innerClassName, modifiers)
+		{
+			SimpleName = simpleName;
+		}
+
+		public InnerClassAttribute(string innerClassName)
+		{
+			InnerClassName = innerClassName;
+		}
+
 		public string InnerClassName { get; }
 
-		public Modifiers Modifiers { get; }
+		public string SimpleName { get; }
+
+		public Modifiers Modifiers { get; set; }
 	}
 }
