@@ -810,7 +810,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
-			[global::System.Runtime.CompilerServices.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
 			{
 				return getName();
@@ -819,7 +819,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
-			[global::System.Runtime.CompilerServices.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public virtual global::com.solnero.ifctoolbox.ifc.IfcIdentifier getIdentifierBridge()
 			{
 				return getIdentifier();
@@ -828,7 +828,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
-			[global::System.Runtime.CompilerServices.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
 			{
 				return getDescription();

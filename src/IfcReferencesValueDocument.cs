@@ -1,4 +1,3 @@
-using java = global::java;
 
 namespace com.solnero.ifctoolbox.ifc
 {
@@ -11,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
         "com.solnero.step.core.ClassInterface",
         "com.solnero.step.core.CloneableObject"
     }), global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    public interface IfcReferencesValueDocument : global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java::lang.Cloneable.__Interface
+    public interface IfcReferencesValueDocument : global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface
     {
         global::com.solnero.ifctoolbox.ifc.IfcText getDescription();
 
@@ -49,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc
             "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3",
             "com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument"
         }), global::IKVM.Attributes.SourceFileAttribute("SourceFile"), global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
-        public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java::lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument
+        public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument
         {
             global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 getDescription();
 
@@ -88,7 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 "com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument$Ifc2x3"
             }), global::IKVM.Attributes.SourceFileAttribute("SourceFile"), global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
-            public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java::lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument
+            public class Instance : global::com.solnero.ifctoolbox.ifc.InternalAccessClass, global::com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument.Ifc2x3, global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument
             {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList parameterList;
@@ -850,9 +849,9 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
-                public static implicit operator java::lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument.Ifc2x3.Instance f)
+                public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument.Ifc2x3.Instance f)
                 {
-                    java::lang.Cloneable cloneable;
+                    java.lang.Cloneable cloneable;
                     cloneable.__n419d09ce27d40ccf8a2fb2a7 = f;
                     return cloneable;
                 }

@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSIPrefix$Ifc2x3$IfcSIPrefix_internal;>;")]
 			[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.SuperBit | global::IKVM.Attributes.Modifiers.Enum)]
+			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed class IfcSIPrefix_internal : global::java.lang.Enum
 			{
 				/// <summary>

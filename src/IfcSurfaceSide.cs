@@ -21,6 +21,12 @@ namespace com.solnero.ifctoolbox.ifc
 				return (IfcSurfaceSide.Ifc2x3.IfcSurfaceSide_internal) value;
 			}
 			
+			// Gives the held constant as a plain java.lang.Enum to callers that only know the interface.
+			global::java.lang.Enum IfcSurfaceSide.getValue()
+			{
+				return getValue();
+			}
+			
 			public override void  setValue(System.String str)
 			{
 				// The text must match an enumerator name exactly, such as "POSITIVE"; any other
@@ -172,6 +178,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public virtual IfcSurfaceSide.Ifc4.IfcSurfaceSide_internal getValue()
 			{
 				return (IfcSurfaceSide.Ifc4.IfcSurfaceSide_internal) value;
+			}
+			
+			// Gives the held constant as a plain java.lang.Enum to callers that only know the interface.
+			global::java.lang.Enum IfcSurfaceSide.getValue()
+			{
+				return getValue();
 			}
 			
 			public override void  setValue(System.String str)

@@ -31,6 +31,12 @@ namespace com.solnero.ifctoolbox.ifc
 				return (IfcSurfaceTextureEnum.Ifc2x3.IfcSurfaceTextureEnum_internal) value;
 			}
 			
+			// Gives the held constant as a plain java.lang.Enum to callers that only know the interface.
+			global::java.lang.Enum IfcSurfaceTextureEnum.getValue()
+			{
+				return getValue();
+			}
+			
 			public override void  setValue(System.String str)
 			{
 				// Text like "BUMP" is looked up by exact, case sensitive name; other text throws.
