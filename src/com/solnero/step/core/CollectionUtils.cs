@@ -39,21 +39,6 @@ namespace com.solnero.step.core
 			return c;
 		}
 
-		public static global::com.solnero.step.core.LIST checkType(global::com.solnero.step.core.LIST list, global::System.Type type)
-		{
-			return checkType(list, global::java.lang.Class.forType(type));
-		}
-
-		public static global::com.solnero.step.core.SET checkType(global::com.solnero.step.core.SET @set, global::System.Type type)
-		{
-			return checkType(@set, global::java.lang.Class.forType(type));
-		}
-
-		public static global::java.util.Collection checkType(global::java.util.Collection c, global::System.Type type)
-		{
-			return checkType(c, global::java.lang.Class.forType(type));
-		}
-
 		// Replaces the elements of target with those of the collection obj (null empties it).
 		internal static void setElements(global::java.util.ArrayList target, object obj)
 		{
