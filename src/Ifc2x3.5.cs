@@ -23,6 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcStackTerminalTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcStackTerminalTypeEnum.Ifc2x3.IfcStackTerminalTypeEnum_internal value;
 			public Ifc2x3()
 			{
 			}

@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcStackTerminalTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcStackTerminalTypeEnum.Ifc4.IfcStackTerminalTypeEnum_internal value;
 			public Ifc4()
 			{
 			}

@@ -27,6 +27,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
     [SourceFile("SourceFile")]
     public partial class Ifc2x3 : ENUM, IfcMemberTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
     {
+        private IfcMemberTypeEnum.Ifc2x3.IfcMemberTypeEnum_internal value;
         [LineNumberTable(new byte[]
         {
             21, 102, 108
@@ -357,6 +358,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
     [SourceFile("SourceFile")]
     public partial class Ifc4 : ENUM, IfcMemberTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
     {
+        private IfcMemberTypeEnum.Ifc4.IfcMemberTypeEnum_internal value;
         [LineNumberTable(new byte[]
         {
             97, 102, 108

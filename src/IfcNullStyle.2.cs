@@ -20,6 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFileAttribute("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcNullStyle, CloneableObject, Cloneable.__Interface, RootInterface, IfcPresentationStyleSelect, TypeInterface
 		{
+			private IfcNullStyle.Ifc2x3.IfcNullStyle_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 159, 169, 136 })]
 			public Ifc2x3()
@@ -199,6 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFileAttribute("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcNullStyle, CloneableObject, Cloneable.__Interface, RootInterface, IfcPresentationStyleSelect, TypeInterface
 		{
+			private IfcNullStyle.Ifc4.IfcNullStyle_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 40, 136 })]
 			public Ifc4()

@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
         [global::IKVM.Attributes.Implements(new string[] { @"com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum", @"com.solnero.step.core.RootInterface", @"com.solnero.step.core.TypeInterface" })][global::IKVM.Attributes.SourceFile(@"SourceFile")]
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface {
+            private IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal value;
             [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 173, 136 })]
             public Ifc2x3() {
@@ -222,6 +223,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)][global::IKVM.Attributes.Implements(new string[] { @"com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum", @"com.solnero.step.core.RootInterface", @"com.solnero.step.core.TypeInterface" })]
         [global::IKVM.Attributes.SourceFile(@"SourceFile")]
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface {
+            private IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal value;
             [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 48, 136 })]
             public Ifc4() {

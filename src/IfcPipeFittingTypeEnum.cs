@@ -23,6 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcPipeFittingTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 16, 102, 108 })]
 			public override object clone()
@@ -254,6 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcPipeFittingTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 87, 102, 108 })]
 			public override object clone()

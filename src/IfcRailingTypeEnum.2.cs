@@ -28,6 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
                               com.solnero.step.core.RootInterface, 
                               com.solnero.step.core.TypeInterface
         {
+            private IfcRailingTypeEnum.Ifc2x3.IfcRailingTypeEnum_internal value;
             // Makes the copy by giving the same constant to a new wrapper. Enum constants are
             // single shared instances, so sharing one is a full copy of this value. A null value
             // gives a copy that is also null.
@@ -282,6 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
                             com.solnero.step.core.RootInterface, 
                             com.solnero.step.core.TypeInterface
         {
+            private IfcRailingTypeEnum.Ifc4.IfcRailingTypeEnum_internal value;
             // Makes the copy by giving the same shared constant to a new wrapper. A null value
             // gives a null copy.
             [LineNumberTable(new byte[] {

@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial class Ifc2x3:com.solnero.step.core.ENUM, IfcRampTypeEnum, RootInterface, TypeInterface
 		{
+			private IfcRampTypeEnum.Ifc2x3.IfcRampTypeEnum_internal value;
 			public override System.Object clone()
 			{
 				IfcRampTypeEnum.Ifc2x3 obj = new IfcRampTypeEnum.Ifc2x3();
@@ -198,6 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial class Ifc4:com.solnero.step.core.ENUM, IfcRampTypeEnum, RootInterface, TypeInterface
 		{
+			private IfcRampTypeEnum.Ifc4.IfcRampTypeEnum_internal value;
 			public override System.Object clone()
 			{
 				IfcRampTypeEnum.Ifc4 obj = new IfcRampTypeEnum.Ifc4();

@@ -20,6 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcRibPlateDirectionEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			private IfcRibPlateDirectionEnum.Ifc2x3.IfcRibPlateDirectionEnum_internal value;
 			[HideFromJava]
 			public static implicit operator java.lang.Cloneable(Ifc2x3 value)
 			{

@@ -4,6 +4,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 	public partial interface IfcRoleEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface {
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcRoleEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
+			private IfcRoleEnum.Ifc4.IfcRoleEnum_internal value;
 			/// <summary>
 			/// The copy shares the same constant, because enum constants are single instances with
 			/// no further state to duplicate. An unset role copies as unset.
@@ -356,6 +357,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 		/*2x3*/
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcRoleEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
+			private IfcRoleEnum.Ifc2x3.IfcRoleEnum_internal value;
 			/// <summary>
 			/// The copy shares the same constant, because enum constants are single instances with
 			/// no further state to duplicate. An unset role copies as unset.

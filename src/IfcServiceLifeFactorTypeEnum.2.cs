@@ -8,6 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new global::System.String[] { "com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal value;
 			// Returns a new holder that refers to the same constant. Constants are single shared
 			// instances, so sharing one is enough, and the copy can later be set to another value
 			// without touching this one. An unset value stays unset in the copy.

@@ -8,6 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new global::System.String[] { "com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal value;
 			// Returns a new holder that refers to the same shared constant, so the copy can be
 			// given another value without affecting this one. An unset value stays unset in the
 			// copy.

@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSolarDeviceTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcSolarDeviceTypeEnum.Ifc4.IfcSolarDeviceTypeEnum_internal value;
 			/// <summary>
 			/// The copy shares the same constant, since the constants are singletons; a null value
 			/// stays null.

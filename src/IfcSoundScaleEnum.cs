@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSoundScaleEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcSoundScaleEnum.Ifc2x3.IfcSoundScaleEnum_internal value;
 			/// <summary>
 			/// The copy refers to the same constant as this object; an unset value is copied as
 			/// null.

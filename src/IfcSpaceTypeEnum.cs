@@ -26,6 +26,7 @@ public partial interface IfcSpaceTypeEnum : CloneableObject, java.lang.Cloneable
 	[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 	public partial class Ifc2x3 : ENUM, IfcSpaceTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, com.solnero.step.core.TypeInterface
 	{
+		private IfcSpaceTypeEnum.Ifc2x3.IfcSpaceTypeEnum_internal value;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]
 		{
@@ -252,6 +253,7 @@ public partial interface IfcSpaceTypeEnum : CloneableObject, java.lang.Cloneable
 	[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 	public partial class Ifc4 : ENUM, IfcSpaceTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, com.solnero.step.core.TypeInterface
 	{
+		private IfcSpaceTypeEnum.Ifc4.IfcSpaceTypeEnum_internal value;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]
 		{

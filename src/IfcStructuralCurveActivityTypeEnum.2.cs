@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile"), InnerClass((string)null, Modifiers.Public | Modifiers.Static), ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcStructuralCurveActivityTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcStructuralCurveActivityTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			private IfcStructuralCurveActivityTypeEnum.Ifc4.IfcStructuralCurveActivityTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 16, 102, 108 }), MethodImpl(MethodImplOptions.NoInlining)]
 			public override object clone()
 			{

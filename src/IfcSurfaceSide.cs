@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public class Ifc2x3 : com.solnero.step.core.ENUM, IfcSurfaceSide, com.solnero.step.core.TypeInterface
 		{
+			private IfcSurfaceSide.Ifc2x3.IfcSurfaceSide_internal value;
 			public Ifc2x3()
 			{
 			}
@@ -171,6 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		public class Ifc4 : com.solnero.step.core.ENUM, IfcSurfaceSide, com.solnero.step.core.TypeInterface
 		{
+			private IfcSurfaceSide.Ifc4.IfcSurfaceSide_internal value;
 			public Ifc4()
 			{
 			}

@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public class Ifc2x3 : com.solnero.step.core.ENUM, IfcSurfaceTextureEnum, com.solnero.step.core.TypeInterface
 		{
+			private IfcSurfaceTextureEnum.Ifc2x3.IfcSurfaceTextureEnum_internal value;
 			public Ifc2x3()
 			{
 			}

@@ -10,6 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceTypeEnum
 		{
+			private IfcSwitchingDeviceTypeEnum.Ifc2x3.IfcSwitchingDeviceTypeEnum_internal value;
 			// Returns a new wrapper of the same schema version; the result has to be cast back by
 			// the caller.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -299,6 +300,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceTypeEnum
 		{
+			private IfcSwitchingDeviceTypeEnum.Ifc4.IfcSwitchingDeviceTypeEnum_internal value;
 			// Returns a new wrapper of the same schema version; the result has to be cast back by
 			// the caller.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

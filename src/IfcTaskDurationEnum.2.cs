@@ -29,6 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcTaskDurationEnum, RootInterface, TypeInterface
 		{
+			private IfcTaskDurationEnum.Ifc4.IfcTaskDurationEnum_internal value;
 			// The copy holds the same shared enum constant, not a new one; a copy made while no
 			// value is set also has none.
 			[LineNumberTable(new byte[] { 10, 102, 108 }), MethodImpl(MethodImplOptions.NoInlining)]

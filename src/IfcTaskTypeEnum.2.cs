@@ -29,6 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcTaskTypeEnum, RootInterface, TypeInterface
 		{
+			private IfcTaskTypeEnum.Ifc4.IfcTaskTypeEnum_internal value;
 			// The copy points at the same enum constant; a source with no value gives a copy with
 			// no value.
 			[LineNumberTable(new byte[] { 21, 102, 108 }), MethodImpl(MethodImplOptions.NoInlining)]

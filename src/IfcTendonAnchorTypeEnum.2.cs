@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcTendonAnchorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcTendonAnchorTypeEnum, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
+            private IfcTendonAnchorTypeEnum.Ifc4.IfcTendonAnchorTypeEnum_internal value;
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 12, 102, 108 })]
             public override object clone() {

@@ -20,6 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcThermalLoadSourceEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcThermalLoadSourceEnum.Ifc2x3.IfcThermalLoadSourceEnum_internal value;
 			
 			
 			// Returns a new wrapper that holds the same constant. The constant is shared, not

@@ -20,6 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcThermalLoadTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcThermalLoadTypeEnum.Ifc2x3.IfcThermalLoadTypeEnum_internal value;
 			
 			
 			// Returns a new wrapper that holds the same shared constant. A null value stays null

@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcTimeSeriesDataTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
+            private IfcTimeSeriesDataTypeEnum.Ifc2x3.IfcTimeSeriesDataTypeEnum_internal value;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[] { 14, 102, 108 })]
             public override object clone()
@@ -281,6 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc4 : com.solnero.step.core.ENUM, IfcTimeSeriesDataTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
+            private IfcTimeSeriesDataTypeEnum.Ifc4.IfcTimeSeriesDataTypeEnum_internal value;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[] { 83, 102, 108 })]
             public override object clone()

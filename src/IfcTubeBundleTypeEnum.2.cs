@@ -10,6 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, IfcTubeBundleTypeEnum, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal value;
 			/// <summary>
 			/// The copy refers to the same constant, which is a single shared instance, so no
 			/// deeper copy is needed.
@@ -162,6 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, IfcTubeBundleTypeEnum, global::com.solnero.step.core.CloneableObject, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal value;
 			public override object clone()
 			{
 				com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4 copy = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4();

@@ -22,6 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcUnitEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal value;
 			// Copies the selection into a fresh Ifc2x3 holder. The enum constant is shared rather
 			// than duplicated, because each constant exists once per process, so original and copy
 			// compare equal by reference.
@@ -676,6 +677,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcUnitEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcUnitEnum.Ifc4.IfcUnitEnum_internal value;
 			// Copies the selection into a fresh Ifc4 holder, sharing the same constant. The copy
 			// is therefore equal by reference and still belongs to the Ifc4 edition.
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcWindowPanelOperationEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			private IfcWindowPanelOperationEnum.Ifc2x3.IfcWindowPanelOperationEnum_internal value;
 			
 			// This class holds one value for the IFC2X3 schema. The parameterless constructor
 			// leaves value null. Until it is set, toString gives "null", and getStepParameter must
@@ -391,6 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcWindowPanelOperationEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			private IfcWindowPanelOperationEnum.Ifc4.IfcWindowPanelOperationEnum_internal value;
 			
 			// This class holds one value for the IFC4 schema and follows the same rules as Ifc2x3.
 			// Its constants are a separate type, so values cannot be passed between the two

@@ -6,6 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, IfcWindowPanelPositionEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcWindowPanelPositionEnum.Ifc2x3.IfcWindowPanelPositionEnum_internal value;
 			/// <summary>
 			/// The copy receives the same constant instance. That is enough because each position
 			/// exists only once per enum type.

@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcWorkPlanTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcWorkPlanTypeEnum.Ifc4.IfcWorkPlanTypeEnum_internal value;
 			/// <summary>
 			/// Java-style enum holding the five work plan types. Ordinals 0 to 4 follow declaration
 			/// order, and the text names are the exact tokens that valueOf accepts and toString

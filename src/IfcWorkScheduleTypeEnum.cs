@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcWorkScheduleTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcWorkScheduleTypeEnum.Ifc4.IfcWorkScheduleTypeEnum_internal value;
 			/// <summary>
 			/// Java-style enum holding the five work schedule types. The names and ordinals match
 			/// the work plan enum, but the two types are distinct, and a constant of one is not
