@@ -38,13 +38,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void addToMaterialInverse()
 				{
-					if (Material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Material).hasInverseAttribute("HasProperties"))
+					if (Material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Material).hasInverse("HasProperties"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Material).getInverseAttribute("HasProperties") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Material).getInverseValue("HasProperties") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Material).setInverseAttribute("HasProperties", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Material).setInverseValue("HasProperties", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Material).getInverseAttribute("HasProperties")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)Material).getInverseValue("HasProperties")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -96,19 +96,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setMaterial(global::com.solnero.ifctoolbox.ifc.IfcMaterialDefinition imd)
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcMaterialDefinition.Ifc4 material = Material;
-					if (material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).hasInverseAttribute("HasProperties") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).getInverseAttribute("HasProperties") != null)
+					if (material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).hasInverse("HasProperties") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).getInverseValue("HasProperties") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).getInverseAttribute("HasProperties")).remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).getInverseValue("HasProperties")).remove((object)this);
 					}
 					Material = (global::com.solnero.ifctoolbox.ifc.IfcMaterialDefinition.Ifc4)imd;
 					material = Material;
-					if (material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).hasInverseAttribute("HasProperties"))
+					if (material != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).hasInverse("HasProperties"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).getInverseAttribute("HasProperties") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).getInverseValue("HasProperties") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).setInverseAttribute("HasProperties", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).setInverseValue("HasProperties", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).getInverseAttribute("HasProperties")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)material).getInverseValue("HasProperties")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 					fireChangeEvent();
 				}

@@ -73,13 +73,13 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (Object.Equals(f, null) != true)
                     {
-                        if (((InternalAccessClass)f).hasInverseAttribute("DefinesType") == true)
+                        if (((InternalAccessClass)f).hasInverse("DefinesType") == true)
                         {
-                            if (((InternalAccessClass)f).getInverseAttribute("DefinesType") == null)
+                            if (((InternalAccessClass)f).getInverseValue("DefinesType") == null)
                             {
-                                ((InternalAccessClass)f).setInverseAttribute("DefinesType", new SET<CloneableObject>());
+                                ((InternalAccessClass)f).setInverseValue("DefinesType", new SET<CloneableObject>());
                             }
-                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseAttribute("DefinesType")).add(this);
+                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
                         }
                     }
                 }
@@ -108,9 +108,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (Object.Equals(f, null) != true)
                     {
-                        if (((InternalAccessClass)f).hasInverseAttribute("DefinesType") == true && ((InternalAccessClass)f).getInverseAttribute("DefinesType") != null)
+                        if (((InternalAccessClass)f).hasInverse("DefinesType") == true && ((InternalAccessClass)f).getInverseValue("DefinesType") != null)
                         {
-                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseAttribute("DefinesType")).remove(this);
+                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).remove(this);
                         }
                     }
                 }
@@ -142,13 +142,13 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             IfcPropertySetDefinition.Ifc2x3 f = (IfcPropertySetDefinition.Ifc2x3)i.Current;
                             {
-                                if (((InternalAccessClass)f).hasInverseAttribute("DefinesType") == true)
+                                if (((InternalAccessClass)f).hasInverse("DefinesType") == true)
                                 {
-                                    if (((InternalAccessClass)f).getInverseAttribute("DefinesType") == null)
+                                    if (((InternalAccessClass)f).getInverseValue("DefinesType") == null)
                                     {
-                                        ((InternalAccessClass)f).setInverseAttribute("DefinesType", new SET<CloneableObject>());
+                                        ((InternalAccessClass)f).setInverseValue("DefinesType", new SET<CloneableObject>());
                                     }
-                                    ((SET<CloneableObject>)((InternalAccessClass)f).getInverseAttribute("DefinesType")).add(this);
+                                    ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
                                 }
                             }
                         }
@@ -974,13 +974,13 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (Object.Equals(f, null) != true)
                     {
-                        if (((InternalAccessClass)f).hasInverseAttribute("DefinesType") == true)
+                        if (((InternalAccessClass)f).hasInverse("DefinesType") == true)
                         {
-                            if (((InternalAccessClass)f).getInverseAttribute("DefinesType") == null)
+                            if (((InternalAccessClass)f).getInverseValue("DefinesType") == null)
                             {
-                                ((InternalAccessClass)f).setInverseAttribute("DefinesType", new SET<CloneableObject>());
+                                ((InternalAccessClass)f).setInverseValue("DefinesType", new SET<CloneableObject>());
                             }
-                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseAttribute("DefinesType")).add(this);
+                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
                         }
                     }
                 }
@@ -1009,9 +1009,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (Object.Equals(f, null) != true)
                     {
-                        if (((InternalAccessClass)f).hasInverseAttribute("DefinesType") == true && ((InternalAccessClass)f).getInverseAttribute("DefinesType") != null)
+                        if (((InternalAccessClass)f).hasInverse("DefinesType") == true && ((InternalAccessClass)f).getInverseValue("DefinesType") != null)
                         {
-                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseAttribute("DefinesType")).remove(this);
+                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).remove(this);
                         }
                     }
                 }
@@ -1043,13 +1043,13 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             IfcPropertySetDefinition.Ifc4 f = (IfcPropertySetDefinition.Ifc4)i.Current;
                             {
-                                if (((InternalAccessClass)f).hasInverseAttribute("DefinesType") == true)
+                                if (((InternalAccessClass)f).hasInverse("DefinesType") == true)
                                 {
-                                    if (((InternalAccessClass)f).getInverseAttribute("DefinesType") == null)
+                                    if (((InternalAccessClass)f).getInverseValue("DefinesType") == null)
                                     {
-                                        ((InternalAccessClass)f).setInverseAttribute("DefinesType", new SET<CloneableObject>());
+                                        ((InternalAccessClass)f).setInverseValue("DefinesType", new SET<CloneableObject>());
                                     }
-                                    ((SET<CloneableObject>)((InternalAccessClass)f).getInverseAttribute("DefinesType")).add(this);
+                                    ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
                                 }
                             }
                         }

@@ -296,15 +296,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// hasInverse is checked first because getInverseValue on this
 					// model throws for unknown names.
-					if (((address != null) && ((InternalAccessClass)(object)address).hasInverseAttribute("OfPerson")))
+					if (((address != null) && ((InternalAccessClass)(object)address).hasInverse("OfPerson")))
 					{
 						// The inverse set starts out null, so it has to be created before anything
 						// can be added to it.
-						if (((InternalAccessClass)(object)address).getInverseAttribute("OfPerson") == null)
+						if (((InternalAccessClass)(object)address).getInverseValue("OfPerson") == null)
 						{
-							((InternalAccessClass)(object)address).setInverseAttribute("OfPerson", new SET());
+							((InternalAccessClass)(object)address).setInverseValue("OfPerson", new SET());
 						}
-						((SET)((InternalAccessClass)(object)address).getInverseAttribute("OfPerson")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)address).getInverseValue("OfPerson")).add((CloneableObject)this);
 					}
 				}
 
@@ -342,9 +342,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeOfPersonInverse(IfcAddress.Ifc2x3 address)
 				{
-					if (((address != null) && ((InternalAccessClass)(object)address).hasInverseAttribute("OfPerson")) && ((InternalAccessClass)(object)address).getInverseAttribute("OfPerson") != null)
+					if (((address != null) && ((InternalAccessClass)(object)address).hasInverse("OfPerson")) && ((InternalAccessClass)(object)address).getInverseValue("OfPerson") != null)
 					{
-						((SET)((InternalAccessClass)(object)address).getInverseAttribute("OfPerson")).remove((object)this);
+						((SET)((InternalAccessClass)(object)address).getInverseValue("OfPerson")).remove((object)this);
 					}
 				}
 
@@ -392,13 +392,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// The element is cast to the version-neutral IfcAddress here, unlike
 							// the typed helpers. Each element must still be an
 							// InternalAccessClass, or the cast throws.
-							if (((InternalAccessClass)(object)(iao = (IfcAddress)(object)iterator.next())).hasInverseAttribute("OfPerson"))
+							if (((InternalAccessClass)(object)(iao = (IfcAddress)(object)iterator.next())).hasInverse("OfPerson"))
 							{
-								if (((InternalAccessClass)(object)iao).getInverseAttribute("OfPerson") == null)
+								if (((InternalAccessClass)(object)iao).getInverseValue("OfPerson") == null)
 								{
-									((InternalAccessClass)(object)iao).setInverseAttribute("OfPerson", new SET());
+									((InternalAccessClass)(object)iao).setInverseValue("OfPerson", new SET());
 								}
-								((SET)((InternalAccessClass)(object)iao).getInverseAttribute("OfPerson")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)iao).getInverseValue("OfPerson")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -1758,13 +1758,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void addOfPersonInverse(IfcAddress.Ifc4 address)
 				{
-					if (((address != null) && ((InternalAccessClass)(object)address).hasInverseAttribute("OfPerson")))
+					if (((address != null) && ((InternalAccessClass)(object)address).hasInverse("OfPerson")))
 					{
-						if (((InternalAccessClass)(object)address).getInverseAttribute("OfPerson") == null)
+						if (((InternalAccessClass)(object)address).getInverseValue("OfPerson") == null)
 						{
-							((InternalAccessClass)(object)address).setInverseAttribute("OfPerson", new SET());
+							((InternalAccessClass)(object)address).setInverseValue("OfPerson", new SET());
 						}
-						((SET)((InternalAccessClass)(object)address).getInverseAttribute("OfPerson")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)address).getInverseValue("OfPerson")).add((CloneableObject)this);
 					}
 				}
 
@@ -1798,9 +1798,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeOfPersonInverse(IfcAddress.Ifc4 address)
 				{
-					if (((address != null) && ((InternalAccessClass)(object)address).hasInverseAttribute("OfPerson")) && ((InternalAccessClass)(object)address).getInverseAttribute("OfPerson") != null)
+					if (((address != null) && ((InternalAccessClass)(object)address).hasInverse("OfPerson")) && ((InternalAccessClass)(object)address).getInverseValue("OfPerson") != null)
 					{
-						((SET)((InternalAccessClass)(object)address).getInverseAttribute("OfPerson")).remove((object)this);
+						((SET)((InternalAccessClass)(object)address).getInverseValue("OfPerson")).remove((object)this);
 					}
 				}
 
@@ -1841,13 +1841,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcAddress iao;
-							if (((InternalAccessClass)(object)(iao = (IfcAddress)(object)iterator.next())).hasInverseAttribute("OfPerson"))
+							if (((InternalAccessClass)(object)(iao = (IfcAddress)(object)iterator.next())).hasInverse("OfPerson"))
 							{
-								if (((InternalAccessClass)(object)iao).getInverseAttribute("OfPerson") == null)
+								if (((InternalAccessClass)(object)iao).getInverseValue("OfPerson") == null)
 								{
-									((InternalAccessClass)(object)iao).setInverseAttribute("OfPerson", new SET());
+									((InternalAccessClass)(object)iao).setInverseValue("OfPerson", new SET());
 								}
-								((SET)((InternalAccessClass)(object)iao).getInverseAttribute("OfPerson")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)iao).getInverseValue("OfPerson")).add((CloneableObject)this);
 							}
 						}
 					}

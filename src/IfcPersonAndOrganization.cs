@@ -98,17 +98,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The null check and the declared-attribute check come first, because
 					// getInverseValue throws for names a class does not declare.
-					if (ThePerson != null && ((InternalAccessClass)ThePerson).hasInverseAttribute("EngagedIn"))
+					if (ThePerson != null && ((InternalAccessClass)ThePerson).hasInverse("EngagedIn"))
 					{
-						if (((InternalAccessClass)ThePerson).getInverseAttribute("EngagedIn") == null)
-							((InternalAccessClass)ThePerson).setInverseAttribute("EngagedIn", new SET());
-						((SET)((InternalAccessClass)ThePerson).getInverseAttribute("EngagedIn")).add((CloneableObject)this);
+						if (((InternalAccessClass)ThePerson).getInverseValue("EngagedIn") == null)
+							((InternalAccessClass)ThePerson).setInverseValue("EngagedIn", new SET());
+						((SET)((InternalAccessClass)ThePerson).getInverseValue("EngagedIn")).add((CloneableObject)this);
 					}
-					if (TheOrganization != null && ((InternalAccessClass)TheOrganization).hasInverseAttribute("Engages"))
+					if (TheOrganization != null && ((InternalAccessClass)TheOrganization).hasInverse("Engages"))
 					{
-						if (((InternalAccessClass)TheOrganization).getInverseAttribute("Engages") == null)
-							((InternalAccessClass)TheOrganization).setInverseAttribute("Engages", new SET());
-						((SET)((InternalAccessClass)TheOrganization).getInverseAttribute("Engages")).add((CloneableObject)this);
+						if (((InternalAccessClass)TheOrganization).getInverseValue("Engages") == null)
+							((InternalAccessClass)TheOrganization).setInverseValue("Engages", new SET());
+						((SET)((InternalAccessClass)TheOrganization).getInverseValue("Engages")).add((CloneableObject)this);
 					}
 				}
 				
@@ -174,19 +174,19 @@ namespace com.solnero.ifctoolbox.ifc
 					object self = this;
 					// Removal must run before the field is overwritten, or the old organization
 					// keeps a stale entry in its Engages set.
-					if (organization != null && ((InternalAccessClass)organization).hasInverseAttribute("Engages") && ((InternalAccessClass)organization).getInverseAttribute("Engages") != null)
-						((SET)((InternalAccessClass)organization).getInverseAttribute("Engages")).remove(self);
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("Engages") && ((InternalAccessClass)organization).getInverseValue("Engages") != null)
+						((SET)((InternalAccessClass)organization).getInverseValue("Engages")).remove(self);
 					// An organization that is not of the Ifc2x3 kind fails this cast after the old
 					// link has already been removed.
 					TheOrganization = (IfcOrganization.Ifc2x3)io;
 					object obj = this;
 					organization = TheOrganization;
 					self = obj;
-					if (organization != null && ((InternalAccessClass)organization).hasInverseAttribute("Engages"))
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("Engages"))
 					{
-						if (((InternalAccessClass)organization).getInverseAttribute("Engages") == null)
-							((InternalAccessClass)organization).setInverseAttribute("Engages", new SET());
-						((SET)((InternalAccessClass)organization).getInverseAttribute("Engages")).add((CloneableObject)self);
+						if (((InternalAccessClass)organization).getInverseValue("Engages") == null)
+							((InternalAccessClass)organization).setInverseValue("Engages", new SET());
+						((SET)((InternalAccessClass)organization).getInverseValue("Engages")).add((CloneableObject)self);
 					}
 					fireChangeEvent();
 				}
@@ -200,19 +200,19 @@ namespace com.solnero.ifctoolbox.ifc
 					object self = this;
 					// The old person must be unlinked before reassignment, or it keeps a stale
 					// entry in its EngagedIn set.
-					if (person != null && ((InternalAccessClass)person).hasInverseAttribute("EngagedIn") && ((InternalAccessClass)person).getInverseAttribute("EngagedIn") != null)
-						((SET)((InternalAccessClass)person).getInverseAttribute("EngagedIn")).remove(self);
+					if (person != null && ((InternalAccessClass)person).hasInverse("EngagedIn") && ((InternalAccessClass)person).getInverseValue("EngagedIn") != null)
+						((SET)((InternalAccessClass)person).getInverseValue("EngagedIn")).remove(self);
 					// A person that is not of the Ifc2x3 kind fails this cast after the old link
 					// has already been removed.
 					ThePerson = (IfcPerson.Ifc2x3)ip;
 					object obj = this;
 					person = ThePerson;
 					self = obj;
-					if (person != null && ((InternalAccessClass)person).hasInverseAttribute("EngagedIn"))
+					if (person != null && ((InternalAccessClass)person).hasInverse("EngagedIn"))
 					{
-						if (((InternalAccessClass)person).getInverseAttribute("EngagedIn") == null)
-							((InternalAccessClass)person).setInverseAttribute("EngagedIn", new SET());
-						((SET)((InternalAccessClass)person).getInverseAttribute("EngagedIn")).add((CloneableObject)self);
+						if (((InternalAccessClass)person).getInverseValue("EngagedIn") == null)
+							((InternalAccessClass)person).setInverseValue("EngagedIn", new SET());
+						((SET)((InternalAccessClass)person).getInverseValue("EngagedIn")).add((CloneableObject)self);
 					}
 					fireChangeEvent();
 				}
@@ -632,17 +632,17 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void registerInverseReferences()
 				{
-					if (ThePerson != null && ((InternalAccessClass)ThePerson).hasInverseAttribute("EngagedIn"))
+					if (ThePerson != null && ((InternalAccessClass)ThePerson).hasInverse("EngagedIn"))
 					{
-						if (((InternalAccessClass)ThePerson).getInverseAttribute("EngagedIn") == null)
-							((InternalAccessClass)ThePerson).setInverseAttribute("EngagedIn", new SET());
-						((SET)((InternalAccessClass)ThePerson).getInverseAttribute("EngagedIn")).add((CloneableObject)this);
+						if (((InternalAccessClass)ThePerson).getInverseValue("EngagedIn") == null)
+							((InternalAccessClass)ThePerson).setInverseValue("EngagedIn", new SET());
+						((SET)((InternalAccessClass)ThePerson).getInverseValue("EngagedIn")).add((CloneableObject)this);
 					}
-					if (TheOrganization != null && ((InternalAccessClass)TheOrganization).hasInverseAttribute("Engages"))
+					if (TheOrganization != null && ((InternalAccessClass)TheOrganization).hasInverse("Engages"))
 					{
-						if (((InternalAccessClass)TheOrganization).getInverseAttribute("Engages") == null)
-							((InternalAccessClass)TheOrganization).setInverseAttribute("Engages", new SET());
-						((SET)((InternalAccessClass)TheOrganization).getInverseAttribute("Engages")).add((CloneableObject)this);
+						if (((InternalAccessClass)TheOrganization).getInverseValue("Engages") == null)
+							((InternalAccessClass)TheOrganization).setInverseValue("Engages", new SET());
+						((SET)((InternalAccessClass)TheOrganization).getInverseValue("Engages")).add((CloneableObject)this);
 					}
 				}
 				
@@ -702,17 +702,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcOrganization.Ifc4 organization = TheOrganization;
 					object self = this;
-					if (organization != null && ((InternalAccessClass)organization).hasInverseAttribute("Engages") && ((InternalAccessClass)organization).getInverseAttribute("Engages") != null)
-						((SET)((InternalAccessClass)organization).getInverseAttribute("Engages")).remove(self);
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("Engages") && ((InternalAccessClass)organization).getInverseValue("Engages") != null)
+						((SET)((InternalAccessClass)organization).getInverseValue("Engages")).remove(self);
 					TheOrganization = (IfcOrganization.Ifc4)io;
 					object obj = this;
 					organization = TheOrganization;
 					self = obj;
-					if (organization != null && ((InternalAccessClass)organization).hasInverseAttribute("Engages"))
+					if (organization != null && ((InternalAccessClass)organization).hasInverse("Engages"))
 					{
-						if (((InternalAccessClass)organization).getInverseAttribute("Engages") == null)
-							((InternalAccessClass)organization).setInverseAttribute("Engages", new SET());
-						((SET)((InternalAccessClass)organization).getInverseAttribute("Engages")).add((CloneableObject)self);
+						if (((InternalAccessClass)organization).getInverseValue("Engages") == null)
+							((InternalAccessClass)organization).setInverseValue("Engages", new SET());
+						((SET)((InternalAccessClass)organization).getInverseValue("Engages")).add((CloneableObject)self);
 					}
 					fireChangeEvent();
 				}
@@ -726,17 +726,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcPerson.Ifc4 person = ThePerson;
 					object self = this;
-					if (person != null && ((InternalAccessClass)person).hasInverseAttribute("EngagedIn") && ((InternalAccessClass)person).getInverseAttribute("EngagedIn") != null)
-						((SET)((InternalAccessClass)person).getInverseAttribute("EngagedIn")).remove(self);
+					if (person != null && ((InternalAccessClass)person).hasInverse("EngagedIn") && ((InternalAccessClass)person).getInverseValue("EngagedIn") != null)
+						((SET)((InternalAccessClass)person).getInverseValue("EngagedIn")).remove(self);
 					ThePerson = (IfcPerson.Ifc4)ip;
 					object obj = this;
 					person = ThePerson;
 					self = obj;
-					if (person != null && ((InternalAccessClass)person).hasInverseAttribute("EngagedIn"))
+					if (person != null && ((InternalAccessClass)person).hasInverse("EngagedIn"))
 					{
-						if (((InternalAccessClass)person).getInverseAttribute("EngagedIn") == null)
-							((InternalAccessClass)person).setInverseAttribute("EngagedIn", new SET());
-						((SET)((InternalAccessClass)person).getInverseAttribute("EngagedIn")).add((CloneableObject)self);
+						if (((InternalAccessClass)person).getInverseValue("EngagedIn") == null)
+							((InternalAccessClass)person).setInverseValue("EngagedIn", new SET());
+						((SET)((InternalAccessClass)person).getInverseValue("EngagedIn")).add((CloneableObject)self);
 					}
 					fireChangeEvent();
 				}

@@ -105,13 +105,13 @@ namespace com.solnero.ifctoolbox.ifc
         /// </summary>
         private void addToPartOfComplex(global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc2x3 quantity)
         {
-            if (quantity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverseAttribute("PartOfComplex"))
+            if (quantity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverse("PartOfComplex"))
             {
-                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex") == null)
+                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex") == null)
                 {
-                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).setInverseAttribute("PartOfComplex", new global::com.solnero.step.core.SET());
+                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).setInverseValue("PartOfComplex", new global::com.solnero.step.core.SET());
                 }
-                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex")).add(this);
+                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex")).add(this);
             }
         }
         
@@ -138,9 +138,9 @@ namespace com.solnero.ifctoolbox.ifc
         /// </summary>
         private void removeFromPartOfComplex(global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc2x3 quantity)
         {
-            if (quantity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverseAttribute("PartOfComplex") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex") != null)
+            if (quantity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverse("PartOfComplex") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex") != null)
             {
-                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex")).remove(this);
+                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex")).remove(this);
             }
         }
         
@@ -171,15 +171,15 @@ namespace com.solnero.ifctoolbox.ifc
                     global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity quantity = ((global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity)iterator.next());
                     // Members that report no PartOfComplex inverse are skipped silently instead of
                     // raising the unknown-attribute error.
-                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverseAttribute("PartOfComplex"))
+                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverse("PartOfComplex"))
                     {
                         // A member's inverse set is created lazily on first link, so a null set
                         // means the member belongs to no complex yet.
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).setInverseAttribute("PartOfComplex", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).setInverseValue("PartOfComplex", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex")).add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex")).add(this);
                     }
                 }
             }
@@ -797,13 +797,13 @@ namespace com.solnero.ifctoolbox.ifc
         /// </summary>
         private void addToPartOfComplex(global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 quantity)
         {
-            if (quantity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverseAttribute("PartOfComplex"))
+            if (quantity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverse("PartOfComplex"))
             {
-                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex") == null)
+                if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex") == null)
                 {
-                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).setInverseAttribute("PartOfComplex", new global::com.solnero.step.core.SET());
+                    ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).setInverseValue("PartOfComplex", new global::com.solnero.step.core.SET());
                 }
-                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex")).add(this);
+                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex")).add(this);
             }
         }
         
@@ -829,9 +829,9 @@ namespace com.solnero.ifctoolbox.ifc
         /// </summary>
         private void removeFromPartOfComplex(global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity.Ifc4 quantity)
         {
-            if (quantity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverseAttribute("PartOfComplex") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex") != null)
+            if (quantity != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverse("PartOfComplex") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex") != null)
             {
-                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex")).remove(this);
+                ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex")).remove(this);
             }
         }
         
@@ -860,13 +860,13 @@ namespace com.solnero.ifctoolbox.ifc
                     // The cast is to the base quantity interface, so the loop relies only on what
                     // each member reports about its inverses.
                     global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity quantity = ((global::com.solnero.ifctoolbox.ifc.IfcPhysicalQuantity)iterator.next());
-                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverseAttribute("PartOfComplex"))
+                    if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).hasInverse("PartOfComplex"))
                     {
-                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex") == null)
+                        if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex") == null)
                         {
-                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).setInverseAttribute("PartOfComplex", new global::com.solnero.step.core.SET());
+                            ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).setInverseValue("PartOfComplex", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseAttribute("PartOfComplex")).add(this);
+                        ((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)quantity).getInverseValue("PartOfComplex")).add(this);
                     }
                 }
             }

@@ -243,13 +243,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void definesType(IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (f != null && ((InternalAccessClass)f).isExtended("DefinesType"))
+					if (f != null && ((InternalAccessClass)f).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)f).getInverse("DefinesType") == null)
+						if (((InternalAccessClass)f).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)f).setInverse("DefinesType", new SET());
+							((InternalAccessClass)f).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)f).getInverse("DefinesType")).add(this);
+						((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -284,9 +284,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void unlinkDefinesType(IfcPropertySetDefinition.Ifc4 f)
 				{
-					if (f != null && ((InternalAccessClass)f).isExtended("DefinesType") && ((InternalAccessClass)f).getInverse("DefinesType") != null)
+					if (f != null && ((InternalAccessClass)f).hasInverse("DefinesType") && ((InternalAccessClass)f).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)f).getInverse("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -328,13 +328,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).isExtended("DefinesType"))
+							if (((InternalAccessClass)(ifcPropertySetDefinition = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ifcPropertySetDefinition).getInverse("DefinesType") == null)
+								if (((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ifcPropertySetDefinition).setInverse("DefinesType", new SET());
+									((InternalAccessClass)ifcPropertySetDefinition).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverse("DefinesType")).add(this);
+								((SET)((InternalAccessClass)ifcPropertySetDefinition).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}

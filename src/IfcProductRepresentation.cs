@@ -70,13 +70,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void addInverseReference(global::com.solnero.ifctoolbox.ifc.IfcRepresentation.Ifc2x3 f)
 				{
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).inverseAttributeExists("OfProductRepresentation"))
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("OfProductRepresentation"))
 					{
-						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseAttribute("OfProductRepresentation") == null)
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("OfProductRepresentation") == null)
 						{
-							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).setInverseAttribute("OfProductRepresentation", new global::com.solnero.step.core.SET());
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).setInverseValue("OfProductRepresentation", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseAttribute("OfProductRepresentation")).add((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("OfProductRepresentation")).add((global::com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -97,9 +97,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// When the inverse set was never created there is nothing to remove, so the
 					// call does nothing instead of failing.
-					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).inverseAttributeExists("OfProductRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseAttribute("OfProductRepresentation") != null)
+					if (f != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).hasInverse("OfProductRepresentation") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("OfProductRepresentation") != null)
 					{
-						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseAttribute("OfProductRepresentation")).remove((object)this);
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)f).getInverseValue("OfProductRepresentation")).remove((object)this);
 					}
 				}
 
@@ -127,13 +127,13 @@ namespace com.solnero.ifctoolbox.ifc
 							// Only representations that declare the OfProductRepresentation
 							// inverse get a back-link. The set is created on first use so that the
 							// add below always has a target.
-							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(representation = (global::com.solnero.ifctoolbox.ifc.IfcRepresentation)(object)iterator.next())).inverseAttributeExists("OfProductRepresentation"))
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)(representation = (global::com.solnero.ifctoolbox.ifc.IfcRepresentation)(object)iterator.next())).hasInverse("OfProductRepresentation"))
 							{
-								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseAttribute("OfProductRepresentation") == null)
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("OfProductRepresentation") == null)
 								{
-									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).setInverseAttribute("OfProductRepresentation", new global::com.solnero.step.core.SET());
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).setInverseValue("OfProductRepresentation", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseAttribute("OfProductRepresentation")).add((global::com.solnero.step.core.CloneableObject)this);
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)representation).getInverseValue("OfProductRepresentation")).add((global::com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}

@@ -33,12 +33,12 @@ public Instance() {
 private void _postChange() {
 // Adds this object to the constraint's back-set without removing it from any earlier constraint.
 // It is only called from constructors and loaders, where no earlier constraint is linked.
-if (RelatingConstraint != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingConstraint).hasInverseProperty("PropertiesForConstraint")) {
+if (RelatingConstraint != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingConstraint).hasInverse("PropertiesForConstraint")) {
 // The back-set is created lazily, so it may be missing on first use.
-if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingConstraint).getInverseProperty("PropertiesForConstraint") == null) {
-((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingConstraint).setInverseProperty("PropertiesForConstraint", new global::com.solnero.step.core.SET());
+if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingConstraint).getInverseValue("PropertiesForConstraint") == null) {
+((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingConstraint).setInverseValue("PropertiesForConstraint", new global::com.solnero.step.core.SET());
 }
-((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingConstraint).getInverseProperty("PropertiesForConstraint")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)RelatingConstraint).getInverseValue("PropertiesForConstraint")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 }
 }
 
@@ -108,20 +108,20 @@ public virtual void setRelatingConstraint(global::com.solnero.ifctoolbox.ifc.Ifc
 global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3 oldConstraint = RelatingConstraint;
 // The old constraint's back-set is unlinked first, so this object is never listed under two
 // constraints at once.
-if (oldConstraint != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldConstraint).hasInverseProperty("PropertiesForConstraint")) {
-if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldConstraint).getInverseProperty("PropertiesForConstraint") != null) {
-((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldConstraint).getInverseProperty("PropertiesForConstraint")).remove((object)this);
+if (oldConstraint != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldConstraint).hasInverse("PropertiesForConstraint")) {
+if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldConstraint).getInverseValue("PropertiesForConstraint") != null) {
+((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)oldConstraint).getInverseValue("PropertiesForConstraint")).remove((object)this);
 }
 }
 // The cast happens after unlinking. If it throws, the old link has already been removed.
 RelatingConstraint = (global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3)ic;
 global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3 newConstraint = RelatingConstraint;
 // This relinks to the new constraint only when that constraint declares the inverse attribute.
-if (newConstraint != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newConstraint).hasInverseProperty("PropertiesForConstraint")) {
-if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newConstraint).getInverseProperty("PropertiesForConstraint") == null) {
-((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newConstraint).setInverseProperty("PropertiesForConstraint", (object)new global::com.solnero.step.core.SET());
+if (newConstraint != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newConstraint).hasInverse("PropertiesForConstraint")) {
+if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newConstraint).getInverseValue("PropertiesForConstraint") == null) {
+((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newConstraint).setInverseValue("PropertiesForConstraint", (object)new global::com.solnero.step.core.SET());
 }
-((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newConstraint).getInverseProperty("PropertiesForConstraint")).add((global::com.solnero.step.core.CloneableObject)(object)this);
+((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)newConstraint).getInverseValue("PropertiesForConstraint")).add((global::com.solnero.step.core.CloneableObject)(object)this);
 }
 // Listeners fire once, after both back-sets are consistent.
 fireChangeEvent();

@@ -61,11 +61,11 @@ namespace com.solnero.ifctoolbox.ifc
 				/// report DefinesType as an inverse attribute.
 				/// </summary>
 				private  void linkDefinesType(IfcPropertySetDefinition.Ifc2x3 f) {
-					if (f != null && ((InternalAccessClass) f).isInverseAttribute("DefinesType")) {
-						if (((InternalAccessClass) f).getInverseAttribute("DefinesType") == null) {
-							((InternalAccessClass) f).setInverseAttribute("DefinesType", new SET());
+					if (f != null && ((InternalAccessClass) f).hasInverse("DefinesType")) {
+						if (((InternalAccessClass) f).getInverseValue("DefinesType") == null) {
+							((InternalAccessClass) f).setInverseValue("DefinesType", new SET());
 						}
-						((SET) ((InternalAccessClass) f).getInverseAttribute("DefinesType")).add(this);
+						((SET) ((InternalAccessClass) f).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				/// <summary>
@@ -87,8 +87,8 @@ namespace com.solnero.ifctoolbox.ifc
 				/// removal stays in place and does not return to null.
 				/// </summary>
 				private  void unlinkDefinesType(IfcPropertySetDefinition.Ifc2x3 f) {
-					if (f != null && ((InternalAccessClass) f).isInverseAttribute("DefinesType") && ((InternalAccessClass) f).getInverseAttribute("DefinesType") != null) {
-						((SET) ((InternalAccessClass) f).getInverseAttribute("DefinesType")).remove((object) this);
+					if (f != null && ((InternalAccessClass) f).hasInverse("DefinesType") && ((InternalAccessClass) f).getInverseValue("DefinesType") != null) {
+						((SET) ((InternalAccessClass) f).getInverseValue("DefinesType")).remove((object) this);
 					}
 				}
 				private  void unlinkDefinesType(Collection f) {
@@ -109,11 +109,11 @@ namespace com.solnero.ifctoolbox.ifc
 						Iterator enumr = this.HasPropertySets.iterator();
 						while (enumr.hasNext()) {
 							IfcPropertySetDefinition f = (IfcPropertySetDefinition) enumr.next();
-							if (((InternalAccessClass) f).isInverseAttribute("DefinesType")) {
-								if (((InternalAccessClass) f).getInverseAttribute("DefinesType") == null) {
-									((InternalAccessClass) f).setInverseAttribute("DefinesType", new SET());
+							if (((InternalAccessClass) f).hasInverse("DefinesType")) {
+								if (((InternalAccessClass) f).getInverseValue("DefinesType") == null) {
+									((InternalAccessClass) f).setInverseValue("DefinesType", new SET());
 								}
-								((SET) ((InternalAccessClass) f).getInverseAttribute("DefinesType")).add(this);
+								((SET) ((InternalAccessClass) f).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}

@@ -84,15 +84,15 @@ namespace com.solnero.ifctoolbox.ifc{
                     // The cast goes through object because the schema interface and the internal
                     // base class are unrelated at compile time. A null definition is skipped.
                     InternalAccessClass target = (InternalAccessClass) (object) definition;
-                    if (target != null && target.isBackwardLinked("HasAssignments"))
+                    if (target != null && target.hasInverse("HasAssignments"))
                     {
                         // The HasAssignments SET is created lazily on the target, the first time a
                         // relationship assigns it.
-                        if (target.getBackwardLink("HasAssignments") == null)
+                        if (target.getInverseValue("HasAssignments") == null)
                         {
-                            target.setBackwardLink("HasAssignments", new SET());
+                            target.setInverseValue("HasAssignments", new SET());
                         }
-                        ((SET) target.getBackwardLink("HasAssignments")).add(this);
+                        ((SET) target.getInverseValue("HasAssignments")).add(this);
                     }
                 }
                 
@@ -116,9 +116,9 @@ namespace com.solnero.ifctoolbox.ifc{
                     InternalAccessClass target = (InternalAccessClass) (object) definition;
                     // If the target never had a HasAssignments SET, there is nothing to remove,
                     // and the step is skipped rather than creating one.
-                    if (target != null && target.isBackwardLinked("HasAssignments") && target.getBackwardLink("HasAssignments") != null)
+                    if (target != null && target.hasInverse("HasAssignments") && target.getInverseValue("HasAssignments") != null)
                     {
-                        ((SET) target.getBackwardLink("HasAssignments")).remove(this);
+                        ((SET) target.getInverseValue("HasAssignments")).remove(this);
                     }
                 }
                 
@@ -148,21 +148,21 @@ namespace com.solnero.ifctoolbox.ifc{
                             // Every member must be an IfcObjectDefinition that is also an
                             // InternalAccessClass, or the cast throws partway through the loop.
                             InternalAccessClass iod = (InternalAccessClass) (IfcObjectDefinition) iterator.next();
-                            if (iod.isBackwardLinked("HasAssignments"))
+                            if (iod.hasInverse("HasAssignments"))
                             {
-                                if (iod.getBackwardLink("HasAssignments") == null)
+                                if (iod.getInverseValue("HasAssignments") == null)
                                 {
-                                    iod.setBackwardLink("HasAssignments", new SET());
+                                    iod.setInverseValue("HasAssignments", new SET());
                                 }
-                                ((SET) iod.getBackwardLink("HasAssignments")).add(this);
+                                ((SET) iod.getInverseValue("HasAssignments")).add(this);
                             }
                         }
                     }
                     // In Ifc2x3, IsGroupedBy on the group holds one relationship, so this
                     // overwrites whatever relationship was linked there before.
-                    if (RelatingGroup != null && ((InternalAccessClass) RelatingGroup).isBackwardLinked("IsGroupedBy"))
+                    if (RelatingGroup != null && ((InternalAccessClass) RelatingGroup).hasInverse("IsGroupedBy"))
                     {
-                        ((InternalAccessClass) RelatingGroup).setBackwardLink("IsGroupedBy", this);
+                        ((InternalAccessClass) RelatingGroup).setInverseValue("IsGroupedBy", this);
                     }
                 }
                 
@@ -275,15 +275,15 @@ namespace com.solnero.ifctoolbox.ifc{
                     // The old group's IsGroupedBy must be cleared before the field is overwritten,
                     // because afterwards the old group is no longer reachable. In Ifc2x3 the whole
                     // link is set to null, even if it names another relationship.
-                    if (oldGroup != null && ((InternalAccessClass) oldGroup).isBackwardLinked("IsGroupedBy"))
+                    if (oldGroup != null && ((InternalAccessClass) oldGroup).hasInverse("IsGroupedBy"))
                     {
-                        ((InternalAccessClass) oldGroup).setBackwardLink("IsGroupedBy", null);
+                        ((InternalAccessClass) oldGroup).setInverseValue("IsGroupedBy", null);
                     }
                     RelatingGroup = (IfcGroup.Ifc2x3) ig;
                     IfcGroup.Ifc2x3 newGroup = RelatingGroup;
-                    if (newGroup != null && ((InternalAccessClass) newGroup).isBackwardLinked("IsGroupedBy"))
+                    if (newGroup != null && ((InternalAccessClass) newGroup).hasInverse("IsGroupedBy"))
                     {
-                        ((InternalAccessClass) newGroup).setBackwardLink("IsGroupedBy", this);
+                        ((InternalAccessClass) newGroup).setInverseValue("IsGroupedBy", this);
                     }
                     fireChangeEvent();
                 }
@@ -750,15 +750,15 @@ namespace com.solnero.ifctoolbox.ifc{
                     // The cast goes through object because the schema interface and the internal
                     // base class are unrelated at compile time. A null definition is skipped.
                     InternalAccessClass target = (InternalAccessClass) (object) definition;
-                    if (target != null && target.isBackwardLinked("HasAssignments"))
+                    if (target != null && target.hasInverse("HasAssignments"))
                     {
                         // The HasAssignments SET is created lazily on the target, the first time a
                         // relationship assigns it.
-                        if (target.getBackwardLink("HasAssignments") == null)
+                        if (target.getInverseValue("HasAssignments") == null)
                         {
-                            target.setBackwardLink("HasAssignments", new SET());
+                            target.setInverseValue("HasAssignments", new SET());
                         }
-                        ((SET) target.getBackwardLink("HasAssignments")).add(this);
+                        ((SET) target.getInverseValue("HasAssignments")).add(this);
                     }
                 }
                 
@@ -782,9 +782,9 @@ namespace com.solnero.ifctoolbox.ifc{
                     InternalAccessClass target = (InternalAccessClass) (object) definition;
                     // If the target never had a HasAssignments SET, there is nothing to remove,
                     // and the step is skipped rather than creating one.
-                    if (target != null && target.isBackwardLinked("HasAssignments") && target.getBackwardLink("HasAssignments") != null)
+                    if (target != null && target.hasInverse("HasAssignments") && target.getInverseValue("HasAssignments") != null)
                     {
-                        ((SET) target.getBackwardLink("HasAssignments")).remove(this);
+                        ((SET) target.getInverseValue("HasAssignments")).remove(this);
                     }
                 }
                 
@@ -814,26 +814,26 @@ namespace com.solnero.ifctoolbox.ifc{
                             // Every member must be an IfcObjectDefinition that is also an
                             // InternalAccessClass, or the cast throws partway through the loop.
                             InternalAccessClass iod = (InternalAccessClass) (IfcObjectDefinition) iterator.next();
-                            if (iod.isBackwardLinked("HasAssignments"))
+                            if (iod.hasInverse("HasAssignments"))
                             {
-                                if (iod.getBackwardLink("HasAssignments") == null)
+                                if (iod.getInverseValue("HasAssignments") == null)
                                 {
-                                    iod.setBackwardLink("HasAssignments", new SET());
+                                    iod.setInverseValue("HasAssignments", new SET());
                                 }
-                                ((SET) iod.getBackwardLink("HasAssignments")).add(this);
+                                ((SET) iod.getInverseValue("HasAssignments")).add(this);
                             }
                         }
                     }
                     // In Ifc4, IsGroupedBy is a SET, so this relationship is added next to any
                     // others that already point at the same group. The SET is created on first
                     // use.
-                    if (RelatingGroup != null && ((InternalAccessClass) RelatingGroup).isBackwardLinked("IsGroupedBy"))
+                    if (RelatingGroup != null && ((InternalAccessClass) RelatingGroup).hasInverse("IsGroupedBy"))
                     {
-                        if (((InternalAccessClass) RelatingGroup).getBackwardLink("IsGroupedBy") == null)
+                        if (((InternalAccessClass) RelatingGroup).getInverseValue("IsGroupedBy") == null)
                         {
-                            ((InternalAccessClass) RelatingGroup).setBackwardLink("IsGroupedBy", new SET());
+                            ((InternalAccessClass) RelatingGroup).setInverseValue("IsGroupedBy", new SET());
                         }
-                        ((SET) ((InternalAccessClass) RelatingGroup).getBackwardLink("IsGroupedBy")).add(this);
+                        ((SET) ((InternalAccessClass) RelatingGroup).getInverseValue("IsGroupedBy")).add(this);
                     }
                 }
                 
@@ -943,19 +943,19 @@ namespace com.solnero.ifctoolbox.ifc{
                     IfcGroup.Ifc4 oldGroup = RelatingGroup;
                     // Only this relationship is taken out of the old group's IsGroupedBy SET.
                     // Other relationships assigned to that group keep their entries.
-                    if (oldGroup != null && ((InternalAccessClass) oldGroup).isBackwardLinked("IsGroupedBy") && ((InternalAccessClass) oldGroup).getBackwardLink("IsGroupedBy") != null)
+                    if (oldGroup != null && ((InternalAccessClass) oldGroup).hasInverse("IsGroupedBy") && ((InternalAccessClass) oldGroup).getInverseValue("IsGroupedBy") != null)
                     {
-                        ((SET) ((InternalAccessClass) oldGroup).getBackwardLink("IsGroupedBy")).remove(this);
+                        ((SET) ((InternalAccessClass) oldGroup).getInverseValue("IsGroupedBy")).remove(this);
                     }
                     RelatingGroup = (IfcGroup.Ifc4) ig;
                     IfcGroup.Ifc4 newGroup = RelatingGroup;
-                    if (newGroup != null && ((InternalAccessClass) newGroup).isBackwardLinked("IsGroupedBy"))
+                    if (newGroup != null && ((InternalAccessClass) newGroup).hasInverse("IsGroupedBy"))
                     {
-                        if (((InternalAccessClass) newGroup).getBackwardLink("IsGroupedBy") == null)
+                        if (((InternalAccessClass) newGroup).getInverseValue("IsGroupedBy") == null)
                         {
-                            ((InternalAccessClass) newGroup).setBackwardLink("IsGroupedBy", new SET());
+                            ((InternalAccessClass) newGroup).setInverseValue("IsGroupedBy", new SET());
                         }
-                        ((SET) ((InternalAccessClass) newGroup).getBackwardLink("IsGroupedBy")).add(this);
+                        ((SET) ((InternalAccessClass) newGroup).getInverseValue("IsGroupedBy")).add(this);
                     }
                     fireChangeEvent();
                 }

@@ -92,13 +92,13 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private void handleInverseAttributeMapping0(IfcObjectDefinition.Ifc2x3 instance) 
 			{
-				if (instance != null && (((InternalAccessClass) instance)).instanceInverseGetSetContains("HasAssignments")) 
+				if (instance != null && (((InternalAccessClass) instance)).hasInverse("HasAssignments")) 
 				{
-					if (((InternalAccessClass) instance).instanceInverseGet("HasAssignments") == null) 
+					if (((InternalAccessClass) instance).getInverseValue("HasAssignments") == null) 
 					{
-						((InternalAccessClass) instance).instancePutInverse("HasAssignments", (object) new com.solnero.step.core.SET());
+						((InternalAccessClass) instance).setInverseValue("HasAssignments", (object) new com.solnero.step.core.SET());
 					}
-					((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("HasAssignments")).add(this);
+					((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("HasAssignments")).add(this);
 				}
 			}
 			
@@ -129,9 +129,9 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private void handleInverseAttributeUnMapping0(IfcObjectDefinition.Ifc2x3 instance) 
 			{
-				if (instance != null && ((InternalAccessClass) instance).instanceInverseGetSetContains("HasAssignments") && ((InternalAccessClass) instance).instanceInverseGet("HasAssignments") != null) 
+				if (instance != null && ((InternalAccessClass) instance).hasInverse("HasAssignments") && ((InternalAccessClass) instance).getInverseValue("HasAssignments") != null) 
 				{
-					((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("HasAssignments")).remove((object) this);
+					((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("HasAssignments")).remove((object) this);
 				}
 			}
 		
@@ -170,25 +170,25 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 						// Unlike the single-object mapping, there is no null check per member, so
 						// a null element in RelatedObjects throws here.
 						IfcObjectDefinition instance = (IfcObjectDefinition) iterateur.next();
-						if ((((InternalAccessClass) instance)).instanceInverseGetSetContains("HasAssignments"))
+						if ((((InternalAccessClass) instance)).hasInverse("HasAssignments"))
 						{
-							if (((InternalAccessClass) instance).instanceInverseGet("HasAssignments") == null) 
+							if (((InternalAccessClass) instance).getInverseValue("HasAssignments") == null) 
 							{
-								((InternalAccessClass) instance).instancePutInverse("HasAssignments", (object) new com.solnero.step.core.SET());  
+								((InternalAccessClass) instance).setInverseValue("HasAssignments", (object) new com.solnero.step.core.SET());  
 							}
-							((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("HasAssignments")).add(this);
+							((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("HasAssignments")).add(this);
 						}
 					}
 				}
 				// The process side is kept in step in the same way as the object side, through its
 				// OperatesOn inverse.
-				if (RelatingProcess != null && (((InternalAccessClass) RelatingProcess)).instanceInverseGetSetContains("OperatesOn"))
+				if (RelatingProcess != null && (((InternalAccessClass) RelatingProcess)).hasInverse("OperatesOn"))
 				{
-					if (((InternalAccessClass) RelatingProcess).instanceInverseGet("OperatesOn") == null) 
+					if (((InternalAccessClass) RelatingProcess).getInverseValue("OperatesOn") == null) 
 					{
-						((InternalAccessClass) RelatingProcess).instancePutInverse("OperatesOn", (object) new com.solnero.step.core.SET());
+						((InternalAccessClass) RelatingProcess).setInverseValue("OperatesOn", (object) new com.solnero.step.core.SET());
 					}
-					((com.solnero.step.core.SET) ((InternalAccessClass) RelatingProcess).instanceInverseGet("OperatesOn")).add(this);
+					((com.solnero.step.core.SET) ((InternalAccessClass) RelatingProcess).getInverseValue("OperatesOn")).add(this);
 				}
 			}
 
@@ -316,21 +316,21 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 				IfcRelAssignsToProcess.Ifc2x3 tempObj = this;
 				IfcProcess.Ifc2x3 instance = RelatingProcess;
 				IfcRelAssignsToProcess.Ifc2x3 thiz = tempObj;
-				if (instance != null && ((InternalAccessClass) instance).instanceInverseGetSetContains("OperatesOn") && ((InternalAccessClass) instance).instanceInverseGet("OperatesOn") != null) 
+				if (instance != null && ((InternalAccessClass) instance).hasInverse("OperatesOn") && ((InternalAccessClass) instance).getInverseValue("OperatesOn") != null) 
 				{
-					((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("OperatesOn")).remove((object) thiz);
+					((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("OperatesOn")).remove((object) thiz);
 				}
 				RelatingProcess = (IfcProcess.Ifc2x3) ip;
 				IfcRelAssignsToProcess.Ifc2x3 tempObj2 = this;
 				instance = RelatingProcess;
 				thiz = tempObj2;
-				if (instance != null && ((InternalAccessClass) instance).instanceInverseGetSetContains("OperatesOn")) 
+				if (instance != null && ((InternalAccessClass) instance).hasInverse("OperatesOn")) 
 				{
-					if (((InternalAccessClass) instance).instanceInverseGet("OperatesOn") == null) 
+					if (((InternalAccessClass) instance).getInverseValue("OperatesOn") == null) 
 					{
-						((InternalAccessClass) instance).instancePutInverse("OperatesOn", (object) new com.solnero.step.core.SET());
+						((InternalAccessClass) instance).setInverseValue("OperatesOn", (object) new com.solnero.step.core.SET());
 					}
-					((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("OperatesOn")).add(thiz);
+					((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("OperatesOn")).add(thiz);
 				}
 				fireChangeEvent();
 			}
@@ -876,13 +876,13 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private void handleInverseAttributeMapping0(IfcObjectDefinition.Ifc4 instance) 
 			{
-				if (instance != null && (((InternalAccessClass) instance)).instanceInverseGetSetContains("HasAssignments")) 
+				if (instance != null && (((InternalAccessClass) instance)).hasInverse("HasAssignments")) 
 				{
-					if (((InternalAccessClass) instance).instanceInverseGet("HasAssignments") == null) 
+					if (((InternalAccessClass) instance).getInverseValue("HasAssignments") == null) 
 					{
-						((InternalAccessClass) instance).instancePutInverse("HasAssignments", (object) new com.solnero.step.core.SET());
+						((InternalAccessClass) instance).setInverseValue("HasAssignments", (object) new com.solnero.step.core.SET());
 					}
-					((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("HasAssignments")).add(this);
+					((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("HasAssignments")).add(this);
 				}
 			}
 			
@@ -903,9 +903,9 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private void handleInverseAttributeUnMapping0(IfcObjectDefinition.Ifc4 instance) 
 			{
-				if (instance != null && ((InternalAccessClass) instance).instanceInverseGetSetContains("HasAssignments") && ((InternalAccessClass) instance).instanceInverseGet("HasAssignments") != null) 
+				if (instance != null && ((InternalAccessClass) instance).hasInverse("HasAssignments") && ((InternalAccessClass) instance).getInverseValue("HasAssignments") != null) 
 				{
-					((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("HasAssignments")).remove((object) this);
+					((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("HasAssignments")).remove((object) this);
 				}
 			}
 		
@@ -936,23 +936,23 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 					while (iterateur.hasNext()) 
 					{
 						IfcObjectDefinition instance = (IfcObjectDefinition) iterateur.next();
-						if ((((InternalAccessClass) instance)).instanceInverseGetSetContains("HasAssignments"))
+						if ((((InternalAccessClass) instance)).hasInverse("HasAssignments"))
 						{
-							if (((InternalAccessClass) instance).instanceInverseGet("HasAssignments") == null) 
+							if (((InternalAccessClass) instance).getInverseValue("HasAssignments") == null) 
 							{
-								((InternalAccessClass) instance).instancePutInverse("HasAssignments", (object) new com.solnero.step.core.SET());  
+								((InternalAccessClass) instance).setInverseValue("HasAssignments", (object) new com.solnero.step.core.SET());  
 							}
-							((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("HasAssignments")).add(this);
+							((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("HasAssignments")).add(this);
 						}
 					}
 				}
-				if (RelatingProcess != null && (((InternalAccessClass) RelatingProcess)).instanceInverseGetSetContains("OperatesOn"))
+				if (RelatingProcess != null && (((InternalAccessClass) RelatingProcess)).hasInverse("OperatesOn"))
 				{
-					if (((InternalAccessClass) RelatingProcess).instanceInverseGet("OperatesOn") == null) 
+					if (((InternalAccessClass) RelatingProcess).getInverseValue("OperatesOn") == null) 
 					{
-						((InternalAccessClass) RelatingProcess).instancePutInverse("OperatesOn", (object) new com.solnero.step.core.SET());
+						((InternalAccessClass) RelatingProcess).setInverseValue("OperatesOn", (object) new com.solnero.step.core.SET());
 					}
-					((com.solnero.step.core.SET) ((InternalAccessClass) RelatingProcess).instanceInverseGet("OperatesOn")).add(this);
+					((com.solnero.step.core.SET) ((InternalAccessClass) RelatingProcess).getInverseValue("OperatesOn")).add(this);
 				}
 			}
 
@@ -1061,21 +1061,21 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 				IfcRelAssignsToProcess.Ifc4 tempObj = this;
 				IfcProcessSelect.Ifc4 instance = RelatingProcess;
 				IfcRelAssignsToProcess.Ifc4 thiz = tempObj;
-				if (instance != null && ((InternalAccessClass) instance).instanceInverseGetSetContains("OperatesOn") && ((InternalAccessClass) instance).instanceInverseGet("OperatesOn") != null) 
+				if (instance != null && ((InternalAccessClass) instance).hasInverse("OperatesOn") && ((InternalAccessClass) instance).getInverseValue("OperatesOn") != null) 
 				{
-					((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("OperatesOn")).remove((object) thiz);
+					((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("OperatesOn")).remove((object) thiz);
 				}
 				RelatingProcess = (IfcProcessSelect.Ifc4) ips;
 				IfcRelAssignsToProcess.Ifc4 tempObj2 = this;
 				instance = RelatingProcess;
 				thiz = tempObj2;
-				if (instance != null && ((InternalAccessClass) instance).instanceInverseGetSetContains("OperatesOn")) 
+				if (instance != null && ((InternalAccessClass) instance).hasInverse("OperatesOn")) 
 				{
-					if (((InternalAccessClass) instance).instanceInverseGet("OperatesOn") == null) 
+					if (((InternalAccessClass) instance).getInverseValue("OperatesOn") == null) 
 					{
-						((InternalAccessClass) instance).instancePutInverse("OperatesOn", (object) new com.solnero.step.core.SET());
+						((InternalAccessClass) instance).setInverseValue("OperatesOn", (object) new com.solnero.step.core.SET());
 					}
-					((com.solnero.step.core.SET) ((InternalAccessClass) instance).instanceInverseGet("OperatesOn")).add(thiz);
+					((com.solnero.step.core.SET) ((InternalAccessClass) instance).getInverseValue("OperatesOn")).add(thiz);
 				}
 				fireChangeEvent();
 			}

@@ -114,13 +114,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// hasInverse is checked first because getInverseValue and
 					// setInverseValue throw for names a class does not declare, as this
 					// class's own overrides do.
-					if (root != null && ((InternalAccessClass)root).hasInverseAttribute("HasAssociations"))
+					if (root != null && ((InternalAccessClass)root).hasInverse("HasAssociations"))
 					{
-						if (((InternalAccessClass)root).getInverseAttribute("HasAssociations") == null)
+						if (((InternalAccessClass)root).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)root).setInverseAttribute("HasAssociations", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)root).setInverseValue("HasAssociations", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)root).getInverseAttribute("HasAssociations")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)root).getInverseValue("HasAssociations")).add(this);
 					}
 				}
 
@@ -153,9 +153,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeAssociation(IfcRoot.Ifc2x3 root)
 				{
-					if (root != null && ((InternalAccessClass)root).hasInverseAttribute("HasAssociations") && ((InternalAccessClass)root).getInverseAttribute("HasAssociations") != null)
+					if (root != null && ((InternalAccessClass)root).hasInverse("HasAssociations") && ((InternalAccessClass)root).getInverseValue("HasAssociations") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)root).getInverseAttribute("HasAssociations")).remove(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)root).getInverseValue("HasAssociations")).remove(this);
 					}
 				}
 
@@ -196,13 +196,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcRoot root;
-							if (((InternalAccessClass)(root = (IfcRoot)iterator.next())).hasInverseAttribute("HasAssociations"))
+							if (((InternalAccessClass)(root = (IfcRoot)iterator.next())).hasInverse("HasAssociations"))
 							{
-								if (((InternalAccessClass)root).getInverseAttribute("HasAssociations") == null)
+								if (((InternalAccessClass)root).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)root).setInverseAttribute("HasAssociations", new global::com.solnero.step.core.SET());
+									((InternalAccessClass)root).setInverseValue("HasAssociations", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((InternalAccessClass)root).getInverseAttribute("HasAssociations")).add(this);
+								((global::com.solnero.step.core.SET)((InternalAccessClass)root).getInverseValue("HasAssociations")).add(this);
 							}
 						}
 					}
@@ -972,9 +972,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void removeAssociation(IfcDefinitionSelect.Ifc4 definition)
 				{
-					if (definition != null && ((InternalAccessClass)definition).hasInverseAttribute("HasAssociations") && ((InternalAccessClass)definition).getInverseAttribute("HasAssociations") != null)
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("HasAssociations") && ((InternalAccessClass)definition).getInverseValue("HasAssociations") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseAttribute("HasAssociations")).remove(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("HasAssociations")).remove(this);
 					}
 				}
 
@@ -1005,13 +1005,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				private void addAssociation(IfcDefinitionSelect.Ifc4 definition)
 				{
-					if (definition != null && ((InternalAccessClass)definition).hasInverseAttribute("HasAssociations"))
+					if (definition != null && ((InternalAccessClass)definition).hasInverse("HasAssociations"))
 					{
-						if (((InternalAccessClass)definition).getInverseAttribute("HasAssociations") == null)
+						if (((InternalAccessClass)definition).getInverseValue("HasAssociations") == null)
 						{
-							((InternalAccessClass)definition).setInverseAttribute("HasAssociations", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)definition).setInverseValue("HasAssociations", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseAttribute("HasAssociations")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("HasAssociations")).add(this);
 					}
 				}
 
@@ -1034,25 +1034,25 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcDefinitionSelect definition;
-							if (((InternalAccessClass)(definition = (IfcDefinitionSelect)iterator.next())).hasInverseAttribute("HasAssociations"))
+							if (((InternalAccessClass)(definition = (IfcDefinitionSelect)iterator.next())).hasInverse("HasAssociations"))
 							{
-								if (((InternalAccessClass)definition).getInverseAttribute("HasAssociations") == null)
+								if (((InternalAccessClass)definition).getInverseValue("HasAssociations") == null)
 								{
-									((InternalAccessClass)definition).setInverseAttribute("HasAssociations", new global::com.solnero.step.core.SET());
+									((InternalAccessClass)definition).setInverseValue("HasAssociations", new global::com.solnero.step.core.SET());
 								}
-								((global::com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseAttribute("HasAssociations")).add(this);
+								((global::com.solnero.step.core.SET)((InternalAccessClass)definition).getInverseValue("HasAssociations")).add(this);
 							}
 						}
 					}
 					// The classification side gets the same lazy-create-then-add treatment under
 					// the name "ClassificationForObjects".
-					if (RelatingClassification != null && ((InternalAccessClass)RelatingClassification).hasInverseAttribute("ClassificationForObjects"))
+					if (RelatingClassification != null && ((InternalAccessClass)RelatingClassification).hasInverse("ClassificationForObjects"))
 					{
-						if (((InternalAccessClass)RelatingClassification).getInverseAttribute("ClassificationForObjects") == null)
+						if (((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationForObjects") == null)
 						{
-							((InternalAccessClass)RelatingClassification).setInverseAttribute("ClassificationForObjects", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingClassification).setInverseValue("ClassificationForObjects", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingClassification).getInverseAttribute("ClassificationForObjects")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationForObjects")).add(this);
 					}
 				}
 
@@ -1178,18 +1178,18 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old value is captured before the field is overwritten, because after the
 					// assignment it could no longer be reached to unregister.
 					IfcClassificationSelect.Ifc4 previous = RelatingClassification;
-					if (previous != null && ((InternalAccessClass)previous).hasInverseAttribute("ClassificationForObjects") && ((InternalAccessClass)previous).getInverseAttribute("ClassificationForObjects") != null)
+					if (previous != null && ((InternalAccessClass)previous).hasInverse("ClassificationForObjects") && ((InternalAccessClass)previous).getInverseValue("ClassificationForObjects") != null)
 					{
-						((global::com.solnero.step.core.SET)((InternalAccessClass)previous).getInverseAttribute("ClassificationForObjects")).remove(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)previous).getInverseValue("ClassificationForObjects")).remove(this);
 					}
 					RelatingClassification = (IfcClassificationSelect.Ifc4)ics;
-					if (RelatingClassification != null && ((InternalAccessClass)RelatingClassification).hasInverseAttribute("ClassificationForObjects"))
+					if (RelatingClassification != null && ((InternalAccessClass)RelatingClassification).hasInverse("ClassificationForObjects"))
 					{
-						if (((InternalAccessClass)RelatingClassification).getInverseAttribute("ClassificationForObjects") == null)
+						if (((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationForObjects") == null)
 						{
-							((InternalAccessClass)RelatingClassification).setInverseAttribute("ClassificationForObjects", new global::com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingClassification).setInverseValue("ClassificationForObjects", new global::com.solnero.step.core.SET());
 						}
-						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingClassification).getInverseAttribute("ClassificationForObjects")).add(this);
+						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationForObjects")).add(this);
 					}
 					fireChangeEvent();
 				}

@@ -148,24 +148,24 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void linkInverseAttributes()
 				{
-					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverseAttribute("ConnectedTo"))
+					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverse("ConnectedTo"))
 					{
 						// The set is created lazily, so the first relationship to reach an element
 						// installs it.
-						if (((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo") == null)
+						if (((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo") == null)
 						{
-							((InternalAccessClass)this.RelatingElement).setInverseAttribute("ConnectedTo", new SET());
+							((InternalAccessClass)this.RelatingElement).setInverseValue("ConnectedTo", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo")).add(this);
+						((SET)((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo")).add(this);
 					}
 					// Same rule for the related side, under the "ConnectedFrom" name.
-					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverseAttribute("ConnectedFrom"))
+					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverse("ConnectedFrom"))
 					{
-						if (((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom") == null)
+						if (((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom") == null)
 						{
-							((InternalAccessClass)this.RelatedElement).setInverseAttribute("ConnectedFrom", new SET());
+							((InternalAccessClass)this.RelatedElement).setInverseValue("ConnectedFrom", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom")).add(this);
+						((SET)((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom")).add(this);
 					}
 				}
 
@@ -341,20 +341,20 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The removal only runs when the old element actually has a set, so an element
 					// that was never linked does not throw.
-					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverseAttribute("ConnectedFrom") && ((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom") != null)
+					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverse("ConnectedFrom") && ((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom") != null)
 					{
-						((SET)((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom")).remove(this);
+						((SET)((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom")).remove(this);
 					}
 					// A non-Ifc2x3 element fails this cast after the old element has already been
 					// unlinked.
 					this.RelatedElement = (IfcElement.Ifc2x3)ie;
-					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverseAttribute("ConnectedFrom"))
+					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverse("ConnectedFrom"))
 					{
-						if (((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom") == null)
+						if (((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom") == null)
 						{
-							((InternalAccessClass)this.RelatedElement).setInverseAttribute("ConnectedFrom", new SET());
+							((InternalAccessClass)this.RelatedElement).setInverseValue("ConnectedFrom", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom")).add(this);
+						((SET)((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom")).add(this);
 					}
 					this.fireChangeEvent();
 				}
@@ -391,18 +391,18 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				public virtual void setRelatingElement(IfcElement ie)
 				{
-					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverseAttribute("ConnectedTo") && ((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo") != null)
+					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverse("ConnectedTo") && ((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo") != null)
 					{
-						((SET)((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo")).remove(this);
+						((SET)((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo")).remove(this);
 					}
 					this.RelatingElement = (IfcElement.Ifc2x3)ie;
-					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverseAttribute("ConnectedTo"))
+					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverse("ConnectedTo"))
 					{
-						if (((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo") == null)
+						if (((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo") == null)
 						{
-							((InternalAccessClass)this.RelatingElement).setInverseAttribute("ConnectedTo", new SET());
+							((InternalAccessClass)this.RelatingElement).setInverseValue("ConnectedTo", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo")).add(this);
+						((SET)((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo")).add(this);
 					}
 					this.fireChangeEvent();
 				}
@@ -1137,21 +1137,21 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private void linkInverseAttributes()
 				{
-					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverseAttribute("ConnectedTo"))
+					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverse("ConnectedTo"))
 					{
-						if (((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo") == null)
+						if (((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo") == null)
 						{
-							((InternalAccessClass)this.RelatingElement).setInverseAttribute("ConnectedTo", new SET());
+							((InternalAccessClass)this.RelatingElement).setInverseValue("ConnectedTo", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo")).add(this);
+						((SET)((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo")).add(this);
 					}
-					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverseAttribute("ConnectedFrom"))
+					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverse("ConnectedFrom"))
 					{
-						if (((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom") == null)
+						if (((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom") == null)
 						{
-							((InternalAccessClass)this.RelatedElement).setInverseAttribute("ConnectedFrom", new SET());
+							((InternalAccessClass)this.RelatedElement).setInverseValue("ConnectedFrom", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom")).add(this);
+						((SET)((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom")).add(this);
 					}
 				}
 
@@ -1323,20 +1323,20 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public virtual void setRelatedElement(IfcElement ie)
 				{
-					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverseAttribute("ConnectedFrom") && ((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom") != null)
+					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverse("ConnectedFrom") && ((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom") != null)
 					{
-						((SET)((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom")).remove(this);
+						((SET)((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom")).remove(this);
 					}
 					// A non-Ifc4 element fails this cast after the old element has already been
 					// unlinked.
 					this.RelatedElement = (IfcElement.Ifc4)ie;
-					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverseAttribute("ConnectedFrom"))
+					if (this.RelatedElement != null && ((InternalAccessClass)this.RelatedElement).hasInverse("ConnectedFrom"))
 					{
-						if (((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom") == null)
+						if (((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom") == null)
 						{
-							((InternalAccessClass)this.RelatedElement).setInverseAttribute("ConnectedFrom", new SET());
+							((InternalAccessClass)this.RelatedElement).setInverseValue("ConnectedFrom", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatedElement).getInverseAttribute("ConnectedFrom")).add(this);
+						((SET)((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom")).add(this);
 					}
 					this.fireChangeEvent();
 				}
@@ -1371,18 +1371,18 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public virtual void setRelatingElement(IfcElement ie)
 				{
-					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverseAttribute("ConnectedTo") && ((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo") != null)
+					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverse("ConnectedTo") && ((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo") != null)
 					{
-						((SET)((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo")).remove(this);
+						((SET)((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo")).remove(this);
 					}
 					this.RelatingElement = (IfcElement.Ifc4)ie;
-					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverseAttribute("ConnectedTo"))
+					if (this.RelatingElement != null && ((InternalAccessClass)this.RelatingElement).hasInverse("ConnectedTo"))
 					{
-						if (((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo") == null)
+						if (((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo") == null)
 						{
-							((InternalAccessClass)this.RelatingElement).setInverseAttribute("ConnectedTo", new SET());
+							((InternalAccessClass)this.RelatingElement).setInverseValue("ConnectedTo", new SET());
 						}
-						((SET)((InternalAccessClass)this.RelatingElement).getInverseAttribute("ConnectedTo")).add(this);
+						((SET)((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo")).add(this);
 					}
 					this.fireChangeEvent();
 				}

@@ -181,22 +181,22 @@ namespace com.solnero.ifctoolbox.ifc {
                     // back-links must be added here. It only adds and never removes, so calling it
                     // twice for the same elements relies on SET ignoring duplicates.
                     if (((this.RelatingElement != null) 
-                                && ((InternalAccessClass)this.RelatingElement).containsAttributeName("ConnectedTo"))) {
+                                && ((InternalAccessClass)this.RelatingElement).hasInverse("ConnectedTo"))) {
                         // An element that declares ConnectedTo may still hold null until the first
                         // relation arrives, so an empty SET is installed before adding.
-                        if ((((InternalAccessClass)this.RelatingElement).getValue("ConnectedTo") == null)) {
-                            ((InternalAccessClass)this.RelatingElement).setValue("ConnectedTo", new global::com.solnero.step.core.SET());
+                        if ((((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo") == null)) {
+                            ((InternalAccessClass)this.RelatingElement).setInverseValue("ConnectedTo", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatingElement).getValue("ConnectedTo")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo")).add(this);
                     }
                     // The related side is linked through ConnectedFrom. An element whose class
                     // does not declare that attribute is skipped silently.
                     if (((this.RelatedElement != null) 
-                                && ((InternalAccessClass)this.RelatedElement).containsAttributeName("ConnectedFrom"))) {
-                        if ((((InternalAccessClass)this.RelatedElement).getValue("ConnectedFrom") == null)) {
-                            ((InternalAccessClass)this.RelatedElement).setValue("ConnectedFrom", new global::com.solnero.step.core.SET());
+                                && ((InternalAccessClass)this.RelatedElement).hasInverse("ConnectedFrom"))) {
+                        if ((((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom") == null)) {
+                            ((InternalAccessClass)this.RelatedElement).setInverseValue("ConnectedFrom", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatedElement).getValue("ConnectedFrom")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom")).add(this);
                     }
                 }
                 
@@ -468,9 +468,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     // removed.
                     global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc2x3 element = this.RelatingElement;
                     if ((((element != null) 
-                                && ((InternalAccessClass)element).containsAttributeName("ConnectedTo")) 
-                                && (((InternalAccessClass)element).getValue("ConnectedTo") != null))) {
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getValue("ConnectedTo")).remove(((object)this));
+                                && ((InternalAccessClass)element).hasInverse("ConnectedTo")) 
+                                && (((InternalAccessClass)element).getInverseValue("ConnectedTo") != null))) {
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("ConnectedTo")).remove(((object)this));
                     }
                     // The cast to the Ifc2x3 element type throws InvalidCastException when an
                     // element of another schema version is passed. This happens after the old
@@ -482,11 +482,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // is created on first use. Passing null clears the field and only performs the
                     // removal above.
                     if (((element != null) 
-                                && ((InternalAccessClass)element).containsAttributeName("ConnectedTo"))) {
-                        if ((((InternalAccessClass)element).getValue("ConnectedTo") == null)) {
-                            ((InternalAccessClass)element).setValue("ConnectedTo", new global::com.solnero.step.core.SET());
+                                && ((InternalAccessClass)element).hasInverse("ConnectedTo"))) {
+                        if ((((InternalAccessClass)element).getInverseValue("ConnectedTo") == null)) {
+                            ((InternalAccessClass)element).setInverseValue("ConnectedTo", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getValue("ConnectedTo")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("ConnectedTo")).add(this);
                     }
                     // Listeners hear about the change after both back-links are updated, so a
                     // listener that reads the element's ConnectedTo set sees the new state.
@@ -507,9 +507,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     // in the related element's ConnectedFrom set, not ConnectedTo.
                     global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc2x3 element = this.RelatedElement;
                     if ((((element != null) 
-                                && ((InternalAccessClass)element).containsAttributeName("ConnectedFrom")) 
-                                && (((InternalAccessClass)element).getValue("ConnectedFrom") != null))) {
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getValue("ConnectedFrom")).remove(((object)this));
+                                && ((InternalAccessClass)element).hasInverse("ConnectedFrom")) 
+                                && (((InternalAccessClass)element).getInverseValue("ConnectedFrom") != null))) {
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("ConnectedFrom")).remove(((object)this));
                     }
                     // A cast failure here also comes after the old ConnectedFrom entry is removed.
                     this.RelatedElement = ((global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc2x3)ie);
@@ -517,11 +517,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Once the field is reassigned, the new related element records this relation
                     // in ConnectedFrom, and the set is created when absent.
                     if (((element != null) 
-                                && ((InternalAccessClass)element).containsAttributeName("ConnectedFrom"))) {
-                        if ((((InternalAccessClass)element).getValue("ConnectedFrom") == null)) {
-                            ((InternalAccessClass)element).setValue("ConnectedFrom", new global::com.solnero.step.core.SET());
+                                && ((InternalAccessClass)element).hasInverse("ConnectedFrom"))) {
+                        if ((((InternalAccessClass)element).getInverseValue("ConnectedFrom") == null)) {
+                            ((InternalAccessClass)element).setInverseValue("ConnectedFrom", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getValue("ConnectedFrom")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("ConnectedFrom")).add(this);
                     }
                     this.fireChangeEvent();
                 }
@@ -1228,18 +1228,18 @@ namespace com.solnero.ifctoolbox.ifc {
                     // to the relating element's ConnectedTo set and the related element's
                     // ConnectedFrom set, creating either set when null, and never removes entries.
                     if (((this.RelatingElement != null) 
-                                && ((InternalAccessClass)this.RelatingElement).containsAttributeName("ConnectedTo"))) {
-                        if ((((InternalAccessClass)this.RelatingElement).getValue("ConnectedTo") == null)) {
-                            ((InternalAccessClass)this.RelatingElement).setValue("ConnectedTo", new global::com.solnero.step.core.SET());
+                                && ((InternalAccessClass)this.RelatingElement).hasInverse("ConnectedTo"))) {
+                        if ((((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo") == null)) {
+                            ((InternalAccessClass)this.RelatingElement).setInverseValue("ConnectedTo", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatingElement).getValue("ConnectedTo")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatingElement).getInverseValue("ConnectedTo")).add(this);
                     }
                     if (((this.RelatedElement != null) 
-                                && ((InternalAccessClass)this.RelatedElement).containsAttributeName("ConnectedFrom"))) {
-                        if ((((InternalAccessClass)this.RelatedElement).getValue("ConnectedFrom") == null)) {
-                            ((InternalAccessClass)this.RelatedElement).setValue("ConnectedFrom", new global::com.solnero.step.core.SET());
+                                && ((InternalAccessClass)this.RelatedElement).hasInverse("ConnectedFrom"))) {
+                        if ((((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom") == null)) {
+                            ((InternalAccessClass)this.RelatedElement).setInverseValue("ConnectedFrom", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatedElement).getValue("ConnectedFrom")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)this.RelatedElement).getInverseValue("ConnectedFrom")).add(this);
                     }
                 }
                 
@@ -1492,9 +1492,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     // currently point at it.
                     global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc4 element = this.RelatingElement;
                     if ((((element != null) 
-                                && ((InternalAccessClass)element).containsAttributeName("ConnectedTo")) 
-                                && (((InternalAccessClass)element).getValue("ConnectedTo") != null))) {
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getValue("ConnectedTo")).remove(((object)this));
+                                && ((InternalAccessClass)element).hasInverse("ConnectedTo")) 
+                                && (((InternalAccessClass)element).getInverseValue("ConnectedTo") != null))) {
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("ConnectedTo")).remove(((object)this));
                     }
                     // The cast to the Ifc4 element type throws for an element of another schema
                     // version, and by then the old back-link has already been removed.
@@ -1503,11 +1503,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The relation is registered in the new element's ConnectedTo set, which is
                     // created when null. A null argument only unlinks.
                     if (((element != null) 
-                                && ((InternalAccessClass)element).containsAttributeName("ConnectedTo"))) {
-                        if ((((InternalAccessClass)element).getValue("ConnectedTo") == null)) {
-                            ((InternalAccessClass)element).setValue("ConnectedTo", new global::com.solnero.step.core.SET());
+                                && ((InternalAccessClass)element).hasInverse("ConnectedTo"))) {
+                        if ((((InternalAccessClass)element).getInverseValue("ConnectedTo") == null)) {
+                            ((InternalAccessClass)element).setInverseValue("ConnectedTo", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getValue("ConnectedTo")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("ConnectedTo")).add(this);
                     }
                     this.fireChangeEvent();
                 }
@@ -1526,9 +1526,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     // the old and new related element in step with the field.
                     global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc4 element = this.RelatedElement;
                     if ((((element != null) 
-                                && ((InternalAccessClass)element).containsAttributeName("ConnectedFrom")) 
-                                && (((InternalAccessClass)element).getValue("ConnectedFrom") != null))) {
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getValue("ConnectedFrom")).remove(((object)this));
+                                && ((InternalAccessClass)element).hasInverse("ConnectedFrom")) 
+                                && (((InternalAccessClass)element).getInverseValue("ConnectedFrom") != null))) {
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("ConnectedFrom")).remove(((object)this));
                     }
                     // A failed cast leaves the relation already removed from the previous
                     // element's ConnectedFrom set.
@@ -1537,11 +1537,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The new related element records this relation in ConnectedFrom, creating the
                     // set on first use.
                     if (((element != null) 
-                                && ((InternalAccessClass)element).containsAttributeName("ConnectedFrom"))) {
-                        if ((((InternalAccessClass)element).getValue("ConnectedFrom") == null)) {
-                            ((InternalAccessClass)element).setValue("ConnectedFrom", new global::com.solnero.step.core.SET());
+                                && ((InternalAccessClass)element).hasInverse("ConnectedFrom"))) {
+                        if ((((InternalAccessClass)element).getInverseValue("ConnectedFrom") == null)) {
+                            ((InternalAccessClass)element).setInverseValue("ConnectedFrom", new global::com.solnero.step.core.SET());
                         }
-                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getValue("ConnectedFrom")).add(this);
+                        ((global::com.solnero.step.core.SET)((InternalAccessClass)element).getInverseValue("ConnectedFrom")).add(this);
                     }
                     this.fireChangeEvent();
                 }

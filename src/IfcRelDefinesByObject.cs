@@ -115,13 +115,13 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					InternalAccessClass target = (InternalAccessClass)relatedObject;
-					if (target.hasInverseAttribute("IsDeclaredBy"))
+					if (target.hasInverse("IsDeclaredBy"))
 					{
-						if (target.getInverseAttribute("IsDeclaredBy") == null)
+						if (target.getInverseValue("IsDeclaredBy") == null)
 						{
-							target.setInverseAttribute("IsDeclaredBy", new SET());
+							target.setInverseValue("IsDeclaredBy", new SET());
 						}
-						((SET)target.getInverseAttribute("IsDeclaredBy")).add((CloneableObject)this);
+						((SET)target.getInverseValue("IsDeclaredBy")).add((CloneableObject)this);
 					}
 				}
 
@@ -158,9 +158,9 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					InternalAccessClass target = (InternalAccessClass)relatedObject;
-					if (target.hasInverseAttribute("IsDeclaredBy") && target.getInverseAttribute("IsDeclaredBy") != null)
+					if (target.hasInverse("IsDeclaredBy") && target.getInverseValue("IsDeclaredBy") != null)
 					{
-						((SET)target.getInverseAttribute("IsDeclaredBy")).remove(this);
+						((SET)target.getInverseValue("IsDeclaredBy")).remove(this);
 					}
 				}
 
@@ -199,13 +199,13 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcObject related = (IfcObject)iterator.next();
 							InternalAccessClass relatedAccess = (InternalAccessClass)related;
-							if (relatedAccess.hasInverseAttribute("IsDeclaredBy"))
+							if (relatedAccess.hasInverse("IsDeclaredBy"))
 							{
-								if (relatedAccess.getInverseAttribute("IsDeclaredBy") == null)
+								if (relatedAccess.getInverseValue("IsDeclaredBy") == null)
 								{
-									relatedAccess.setInverseAttribute("IsDeclaredBy", new SET());
+									relatedAccess.setInverseValue("IsDeclaredBy", new SET());
 								}
-								((SET)relatedAccess.getInverseAttribute("IsDeclaredBy")).add((CloneableObject)this);
+								((SET)relatedAccess.getInverseValue("IsDeclaredBy")).add((CloneableObject)this);
 							}
 						}
 					}
@@ -213,13 +213,13 @@ namespace com.solnero.ifctoolbox.ifc
 					if (RelatingObject != null)
 					{
 						InternalAccessClass relatingAccess = (InternalAccessClass)RelatingObject;
-						if (relatingAccess.hasInverseAttribute("Declares"))
+						if (relatingAccess.hasInverse("Declares"))
 						{
-							if (relatingAccess.getInverseAttribute("Declares") == null)
+							if (relatingAccess.getInverseValue("Declares") == null)
 							{
-								relatingAccess.setInverseAttribute("Declares", new SET());
+								relatingAccess.setInverseValue("Declares", new SET());
 							}
-							((SET)relatingAccess.getInverseAttribute("Declares")).add((CloneableObject)this);
+							((SET)relatingAccess.getInverseValue("Declares")).add((CloneableObject)this);
 						}
 					}
 				}
@@ -352,22 +352,22 @@ namespace com.solnero.ifctoolbox.ifc
 					if (RelatingObject != null)
 					{
 						InternalAccessClass previous = (InternalAccessClass)RelatingObject;
-						if (previous.hasInverseAttribute("Declares") && previous.getInverseAttribute("Declares") != null)
+						if (previous.hasInverse("Declares") && previous.getInverseValue("Declares") != null)
 						{
-							((SET)previous.getInverseAttribute("Declares")).remove(this);
+							((SET)previous.getInverseValue("Declares")).remove(this);
 						}
 					}
 					RelatingObject = (IfcObject.Ifc4)io;
 					if (RelatingObject != null)
 					{
 						InternalAccessClass current = (InternalAccessClass)RelatingObject;
-						if (current.hasInverseAttribute("Declares"))
+						if (current.hasInverse("Declares"))
 						{
-							if (current.getInverseAttribute("Declares") == null)
+							if (current.getInverseValue("Declares") == null)
 							{
-								current.setInverseAttribute("Declares", new SET());
+								current.setInverseValue("Declares", new SET());
 							}
-							((SET)current.getInverseAttribute("Declares")).add((CloneableObject)this);
+							((SET)current.getInverseValue("Declares")).add((CloneableObject)this);
 						}
 					}
 					fireChangeEvent();

@@ -94,11 +94,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (f != null && ((InternalAccessClass)f).hasInverse("IsDefinedBy"))
 					{
-						if (((InternalAccessClass)f).getInverse("IsDefinedBy") == null)
+						if (((InternalAccessClass)f).getInverseValue("IsDefinedBy") == null)
 						{
-							((InternalAccessClass)f).setInverse("IsDefinedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)f).setInverseValue("IsDefinedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass)f).getInverse("IsDefinedBy")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)f).getInverseValue("IsDefinedBy")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -127,9 +127,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void removeInverses(com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3 f)
 				{
-					if (f != null && ((InternalAccessClass)f).hasInverse("IsDefinedBy") && ((InternalAccessClass)f).getInverse("IsDefinedBy") != null)
+					if (f != null && ((InternalAccessClass)f).hasInverse("IsDefinedBy") && ((InternalAccessClass)f).getInverseValue("IsDefinedBy") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass)f).getInverse("IsDefinedBy")).remove(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)f).getInverseValue("IsDefinedBy")).remove(this);
 					}
 				}
 
@@ -167,11 +167,11 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							if (((InternalAccessClass)(g = (com.solnero.ifctoolbox.ifc.IfcObject)f.next())).hasInverse("IsDefinedBy"))
 							{
-								if (((InternalAccessClass)g).getInverse("IsDefinedBy") == null)
+								if (((InternalAccessClass)g).getInverseValue("IsDefinedBy") == null)
 								{
-									((InternalAccessClass)g).setInverse("IsDefinedBy", new com.solnero.step.core.SET());
+									((InternalAccessClass)g).setInverseValue("IsDefinedBy", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((InternalAccessClass)g).getInverse("IsDefinedBy")).add((com.solnero.step.core.CloneableObject)this);
+								((com.solnero.step.core.SET) ((InternalAccessClass)g).getInverseValue("IsDefinedBy")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -180,11 +180,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// version.
 					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("PropertyDefinitionOf"))
 					{
-						if (((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf") == null)
+						if (((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf") == null)
 						{
-							((InternalAccessClass)RelatingPropertyDefinition).setInverse("PropertyDefinitionOf", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingPropertyDefinition).setInverseValue("PropertyDefinitionOf", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -325,9 +325,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 					// This relation is removed from the old property set's inverse before the
 					// field changes, so the old set no longer names it.
-					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("PropertyDefinitionOf") && ((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf") != null)
+					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("PropertyDefinitionOf") && ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf")).remove(f);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf")).remove(f);
 					}
 
 					RelatingPropertyDefinition = (IfcPropertySetDefinition.Ifc2x3)ipsd;
@@ -336,12 +336,12 @@ namespace com.solnero.ifctoolbox.ifc
 					// With a null argument the relation is only detached.
 					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("PropertyDefinitionOf"))
 					{
-						if (((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf") == null)
+						if (((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf") == null)
 						{
-							((InternalAccessClass)RelatingPropertyDefinition).setInverse("PropertyDefinitionOf", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingPropertyDefinition).setInverseValue("PropertyDefinitionOf", new com.solnero.step.core.SET());
 						}
 
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf")).add((com.solnero.step.core.CloneableObject)f);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf")).add((com.solnero.step.core.CloneableObject)f);
 					}
 
 					fireChangeEvent();
@@ -870,11 +870,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (f != null && ((InternalAccessClass)f).hasInverse("IsDefinedBy"))
 					{
-						if (((InternalAccessClass)f).getInverse("IsDefinedBy") == null)
+						if (((InternalAccessClass)f).getInverseValue("IsDefinedBy") == null)
 						{
-							((InternalAccessClass)f).setInverse("IsDefinedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)f).setInverseValue("IsDefinedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass)f).getInverse("IsDefinedBy")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)f).getInverseValue("IsDefinedBy")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -901,9 +901,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void removeInverses(com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4 f)
 				{
-					if (f != null && ((InternalAccessClass)f).hasInverse("IsDefinedBy") && ((InternalAccessClass)f).getInverse("IsDefinedBy") != null)
+					if (f != null && ((InternalAccessClass)f).hasInverse("IsDefinedBy") && ((InternalAccessClass)f).getInverseValue("IsDefinedBy") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass)f).getInverse("IsDefinedBy")).remove(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)f).getInverseValue("IsDefinedBy")).remove(this);
 					}
 				}
 
@@ -937,11 +937,11 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							if (((InternalAccessClass)(g = (com.solnero.ifctoolbox.ifc.IfcObjectDefinition)f.next())).hasInverse("IsDefinedBy"))
 							{
-								if (((InternalAccessClass)g).getInverse("IsDefinedBy") == null)
+								if (((InternalAccessClass)g).getInverseValue("IsDefinedBy") == null)
 								{
-									((InternalAccessClass)g).setInverse("IsDefinedBy", new com.solnero.step.core.SET());
+									((InternalAccessClass)g).setInverseValue("IsDefinedBy", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) ((InternalAccessClass)g).getInverse("IsDefinedBy")).add((com.solnero.step.core.CloneableObject)this);
+								((com.solnero.step.core.SET) ((InternalAccessClass)g).getInverseValue("IsDefinedBy")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -950,11 +950,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// DefinesOccurrence inverse.
 					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence"))
 					{
-						if (((InternalAccessClass)RelatingPropertyDefinition).getInverse("DefinesOccurrence") == null)
+						if (((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence") == null)
 						{
-							((InternalAccessClass)RelatingPropertyDefinition).setInverse("DefinesOccurrence", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingPropertyDefinition).setInverseValue("DefinesOccurrence", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverse("DefinesOccurrence")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1090,9 +1090,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 					// This relation is removed from the old value's DefinesOccurrence set before
 					// the field is overwritten.
-					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence") && ((InternalAccessClass)RelatingPropertyDefinition).getInverse("DefinesOccurrence") != null)
+					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence") && ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverse("DefinesOccurrence")).remove(f);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence")).remove(f);
 					}
 
 					RelatingPropertyDefinition = (IfcPropertySetDefinitionSelect.Ifc4)ipsds;
@@ -1101,12 +1101,12 @@ namespace com.solnero.ifctoolbox.ifc
 					// argument just detaches.
 					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence"))
 					{
-						if (((InternalAccessClass)RelatingPropertyDefinition).getInverse("DefinesOccurrence") == null)
+						if (((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence") == null)
 						{
-							((InternalAccessClass)RelatingPropertyDefinition).setInverse("DefinesOccurrence", new com.solnero.step.core.SET());
+							((InternalAccessClass)RelatingPropertyDefinition).setInverseValue("DefinesOccurrence", new com.solnero.step.core.SET());
 						}
 
-						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverse("DefinesOccurrence")).add((com.solnero.step.core.CloneableObject)f);
+						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence")).add((com.solnero.step.core.CloneableObject)f);
 					}
 
 					fireChangeEvent();

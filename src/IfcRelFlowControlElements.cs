@@ -138,13 +138,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null element, or one that does not declare AssignedToFlowElement, is
 					// ignored. Otherwise the inverse set is created on first use and this
 					// relationship is added to it.
-					if (element != null && ((InternalAccessClass)(object)element).hasInverseAttribute("AssignedToFlowElement"))
+					if (element != null && ((InternalAccessClass)(object)element).hasInverse("AssignedToFlowElement"))
 					{
-						if (((InternalAccessClass)(object)element).getInverseAttribute("AssignedToFlowElement") == null)
+						if (((InternalAccessClass)(object)element).getInverseValue("AssignedToFlowElement") == null)
 						{
-							((InternalAccessClass)(object)element).setInverseAttribute("AssignedToFlowElement", (object)new SET());
+							((InternalAccessClass)(object)element).setInverseValue("AssignedToFlowElement", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)element).getInverseAttribute("AssignedToFlowElement")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)element).getInverseValue("AssignedToFlowElement")).add((CloneableObject)this);
 					}
 				}
 
@@ -189,9 +189,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// Removal is skipped when the element is null, has no such inverse attribute,
 					// or has never had its inverse set created. In those cases there is nothing to
 					// remove.
-					if (element != null && ((InternalAccessClass)(object)element).hasInverseAttribute("AssignedToFlowElement") && ((InternalAccessClass)(object)element).getInverseAttribute("AssignedToFlowElement") != null)
+					if (element != null && ((InternalAccessClass)(object)element).hasInverse("AssignedToFlowElement") && ((InternalAccessClass)(object)element).getInverseValue("AssignedToFlowElement") != null)
 					{
-						((SET)((InternalAccessClass)(object)element).getInverseAttribute("AssignedToFlowElement")).remove((object)this);
+						((SET)((InternalAccessClass)(object)element).getInverseValue("AssignedToFlowElement")).remove((object)this);
 					}
 				}
 
@@ -257,25 +257,25 @@ namespace com.solnero.ifctoolbox.ifc
 							InternalAccessClass internalAccessClass = (InternalAccessClass)(object)value;
 							// Elements that do not declare AssignedToFlowElement are left
 							// untouched, so they have no back-reference to this relationship.
-							if (internalAccessClass.hasInverseAttribute("AssignedToFlowElement"))
+							if (internalAccessClass.hasInverse("AssignedToFlowElement"))
 							{
-								if (internalAccessClass.getInverseAttribute("AssignedToFlowElement") == null)
+								if (internalAccessClass.getInverseValue("AssignedToFlowElement") == null)
 								{
-									internalAccessClass.setInverseAttribute("AssignedToFlowElement", (object)new SET());
+									internalAccessClass.setInverseValue("AssignedToFlowElement", (object)new SET());
 								}
-								((SET)internalAccessClass.getInverseAttribute("AssignedToFlowElement")).add((CloneableObject)this);
+								((SET)internalAccessClass.getInverseValue("AssignedToFlowElement")).add((CloneableObject)this);
 							}
 						}
 					}
 					// The flow element is linked only when it declares a HasControlElements
 					// inverse attribute. Elements without one are skipped silently.
-					if (RelatingFlowElement != null && ((InternalAccessClass)(object)RelatingFlowElement).hasInverseAttribute("HasControlElements"))
+					if (RelatingFlowElement != null && ((InternalAccessClass)(object)RelatingFlowElement).hasInverse("HasControlElements"))
 					{
-						if (((InternalAccessClass)(object)RelatingFlowElement).getInverseAttribute("HasControlElements") == null)
+						if (((InternalAccessClass)(object)RelatingFlowElement).getInverseValue("HasControlElements") == null)
 						{
-							((InternalAccessClass)(object)RelatingFlowElement).setInverseAttribute("HasControlElements", (object)new SET());
+							((InternalAccessClass)(object)RelatingFlowElement).setInverseValue("HasControlElements", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)RelatingFlowElement).getInverseAttribute("HasControlElements")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)RelatingFlowElement).getInverseValue("HasControlElements")).add((CloneableObject)this);
 					}
 				}
 
@@ -459,22 +459,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old flow element's HasControlElements set loses this relationship before
 					// the field is overwritten. Once the field is reassigned, the old element can
 					// no longer be reached from here, so this order matters.
-					if (element != null && ((InternalAccessClass)(object)element).hasInverseAttribute("HasControlElements") && ((InternalAccessClass)(object)element).getInverseAttribute("HasControlElements") != null)
+					if (element != null && ((InternalAccessClass)(object)element).hasInverse("HasControlElements") && ((InternalAccessClass)(object)element).getInverseValue("HasControlElements") != null)
 					{
-						((SET)((InternalAccessClass)(object)element).getInverseAttribute("HasControlElements")).remove((object)this);
+						((SET)((InternalAccessClass)(object)element).getInverseValue("HasControlElements")).remove((object)this);
 					}
 					RelatingFlowElement = (IfcDistributionFlowElement.Ifc2x3)idfe;
 					element = RelatingFlowElement;
 					// The new flow element gets this relationship in its HasControlElements set.
 					// The set is created on first use, so a null inverse attribute is never
 					// dereferenced.
-					if (element != null && ((InternalAccessClass)(object)element).hasInverseAttribute("HasControlElements"))
+					if (element != null && ((InternalAccessClass)(object)element).hasInverse("HasControlElements"))
 					{
-						if (((InternalAccessClass)(object)element).getInverseAttribute("HasControlElements") == null)
+						if (((InternalAccessClass)(object)element).getInverseValue("HasControlElements") == null)
 						{
-							((InternalAccessClass)(object)element).setInverseAttribute("HasControlElements", (object)new SET());
+							((InternalAccessClass)(object)element).setInverseValue("HasControlElements", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)element).getInverseAttribute("HasControlElements")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)element).getInverseValue("HasControlElements")).add((CloneableObject)this);
 					}
 					fireChangeEvent();
 				}
@@ -1286,13 +1286,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A null element, or one that does not declare AssignedToFlowElement, is
 					// ignored. Otherwise the inverse set is created on first use.
-					if (element != null && ((InternalAccessClass)(object)element).hasInverseAttribute("AssignedToFlowElement"))
+					if (element != null && ((InternalAccessClass)(object)element).hasInverse("AssignedToFlowElement"))
 					{
-						if (((InternalAccessClass)(object)element).getInverseAttribute("AssignedToFlowElement") == null)
+						if (((InternalAccessClass)(object)element).getInverseValue("AssignedToFlowElement") == null)
 						{
-							((InternalAccessClass)(object)element).setInverseAttribute("AssignedToFlowElement", (object)new SET());
+							((InternalAccessClass)(object)element).setInverseValue("AssignedToFlowElement", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)element).getInverseAttribute("AssignedToFlowElement")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)element).getInverseValue("AssignedToFlowElement")).add((CloneableObject)this);
 					}
 				}
 
@@ -1335,9 +1335,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal is skipped when the element is null, has no such inverse attribute,
 					// or has never had its inverse set created.
-					if (element != null && ((InternalAccessClass)(object)element).hasInverseAttribute("AssignedToFlowElement") && ((InternalAccessClass)(object)element).getInverseAttribute("AssignedToFlowElement") != null)
+					if (element != null && ((InternalAccessClass)(object)element).hasInverse("AssignedToFlowElement") && ((InternalAccessClass)(object)element).getInverseValue("AssignedToFlowElement") != null)
 					{
-						((SET)((InternalAccessClass)(object)element).getInverseAttribute("AssignedToFlowElement")).remove((object)this);
+						((SET)((InternalAccessClass)(object)element).getInverseValue("AssignedToFlowElement")).remove((object)this);
 					}
 				}
 
@@ -1398,23 +1398,23 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcDistributionControlElement value = (IfcDistributionControlElement)iterator.next();
 							InternalAccessClass internalAccessClass = (InternalAccessClass)(object)value;
-							if (internalAccessClass.hasInverseAttribute("AssignedToFlowElement"))
+							if (internalAccessClass.hasInverse("AssignedToFlowElement"))
 							{
-								if (internalAccessClass.getInverseAttribute("AssignedToFlowElement") == null)
+								if (internalAccessClass.getInverseValue("AssignedToFlowElement") == null)
 								{
-									internalAccessClass.setInverseAttribute("AssignedToFlowElement", (object)new SET());
+									internalAccessClass.setInverseValue("AssignedToFlowElement", (object)new SET());
 								}
-								((SET)internalAccessClass.getInverseAttribute("AssignedToFlowElement")).add((CloneableObject)this);
+								((SET)internalAccessClass.getInverseValue("AssignedToFlowElement")).add((CloneableObject)this);
 							}
 						}
 					}
-					if (RelatingFlowElement != null && ((InternalAccessClass)(object)RelatingFlowElement).hasInverseAttribute("HasControlElements"))
+					if (RelatingFlowElement != null && ((InternalAccessClass)(object)RelatingFlowElement).hasInverse("HasControlElements"))
 					{
-						if (((InternalAccessClass)(object)RelatingFlowElement).getInverseAttribute("HasControlElements") == null)
+						if (((InternalAccessClass)(object)RelatingFlowElement).getInverseValue("HasControlElements") == null)
 						{
-							((InternalAccessClass)(object)RelatingFlowElement).setInverseAttribute("HasControlElements", (object)new SET());
+							((InternalAccessClass)(object)RelatingFlowElement).setInverseValue("HasControlElements", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)RelatingFlowElement).getInverseAttribute("HasControlElements")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)RelatingFlowElement).getInverseValue("HasControlElements")).add((CloneableObject)this);
 					}
 				}
 
@@ -1595,21 +1595,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old flow element's HasControlElements set loses this relationship before
 					// the field is overwritten. Once the field is reassigned, the old element can
 					// no longer be reached from here.
-					if (element != null && ((InternalAccessClass)(object)element).hasInverseAttribute("HasControlElements") && ((InternalAccessClass)(object)element).getInverseAttribute("HasControlElements") != null)
+					if (element != null && ((InternalAccessClass)(object)element).hasInverse("HasControlElements") && ((InternalAccessClass)(object)element).getInverseValue("HasControlElements") != null)
 					{
-						((SET)((InternalAccessClass)(object)element).getInverseAttribute("HasControlElements")).remove((object)this);
+						((SET)((InternalAccessClass)(object)element).getInverseValue("HasControlElements")).remove((object)this);
 					}
 					RelatingFlowElement = (IfcDistributionFlowElement.Ifc4)idfe;
 					element = RelatingFlowElement;
 					// The new flow element gets this relationship in its HasControlElements set,
 					// which is created on first use.
-					if (element != null && ((InternalAccessClass)(object)element).hasInverseAttribute("HasControlElements"))
+					if (element != null && ((InternalAccessClass)(object)element).hasInverse("HasControlElements"))
 					{
-						if (((InternalAccessClass)(object)element).getInverseAttribute("HasControlElements") == null)
+						if (((InternalAccessClass)(object)element).getInverseValue("HasControlElements") == null)
 						{
-							((InternalAccessClass)(object)element).setInverseAttribute("HasControlElements", (object)new SET());
+							((InternalAccessClass)(object)element).setInverseValue("HasControlElements", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)element).getInverseAttribute("HasControlElements")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)element).getInverseValue("HasControlElements")).add((CloneableObject)this);
 					}
 					fireChangeEvent();
 				}

@@ -128,24 +128,24 @@ namespace com.solnero.ifctoolbox.ifc
 					// skipped. The paths that assign fields directly, bypassing the setters, must
 					// call this afterwards, or the elements will not know about the relation.
 					IfcElement.Ifc4 ifc = RelatingElement;
-					if (ifc != null && ((InternalAccessClass)ifc).hasInverseAttribute("InterferesElements"))
+					if (ifc != null && ((InternalAccessClass)ifc).hasInverse("InterferesElements"))
 					{
 						// The inverse attribute may exist but still be unset (null), so an empty
 						// SET is installed before adding.
-						if (((InternalAccessClass)ifc).getInverseAttribute("InterferesElements") == null)
+						if (((InternalAccessClass)ifc).getInverseValue("InterferesElements") == null)
 						{
-							((InternalAccessClass)ifc).setInverseAttribute("InterferesElements", new com.solnero.step.core.SET());
+							((InternalAccessClass)ifc).setInverseValue("InterferesElements", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseAttribute("InterferesElements")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseValue("InterferesElements")).add(this);
 					}
 					ifc = RelatedElement;
-					if (ifc != null && ((InternalAccessClass)ifc).hasInverseAttribute("IsInterferedByElements"))
+					if (ifc != null && ((InternalAccessClass)ifc).hasInverse("IsInterferedByElements"))
 					{
-						if (((InternalAccessClass)ifc).getInverseAttribute("IsInterferedByElements") == null)
+						if (((InternalAccessClass)ifc).getInverseValue("IsInterferedByElements") == null)
 						{
-							((InternalAccessClass)ifc).setInverseAttribute("IsInterferedByElements", new com.solnero.step.core.SET());
+							((InternalAccessClass)ifc).setInverseValue("IsInterferedByElements", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseAttribute("IsInterferedByElements")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseValue("IsInterferedByElements")).add(this);
 					}
 				}
 
@@ -276,22 +276,22 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcElement.Ifc4 ifc = RelatedElement;
 					// The old element's set is only touched when it exists. A null set means there
 					// is nothing to remove.
-					if (ifc != null && ((InternalAccessClass)ifc).hasInverseAttribute("IsInterferedByElements") && ((InternalAccessClass)ifc).getInverseAttribute("IsInterferedByElements") != null)
+					if (ifc != null && ((InternalAccessClass)ifc).hasInverse("IsInterferedByElements") && ((InternalAccessClass)ifc).getInverseValue("IsInterferedByElements") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseAttribute("IsInterferedByElements")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseValue("IsInterferedByElements")).remove(this);
 					}
 					// The cast means the argument must be null or an Ifc4 element. Any other
 					// implementation throws InvalidCastException before the new link is made, but
 					// only after the old link has already been removed.
 					RelatedElement = (IfcElement.Ifc4)ie;
 					ifc = RelatedElement;
-					if (ifc != null && ((InternalAccessClass)ifc).hasInverseAttribute("IsInterferedByElements"))
+					if (ifc != null && ((InternalAccessClass)ifc).hasInverse("IsInterferedByElements"))
 					{
-						if (((InternalAccessClass)ifc).getInverseAttribute("IsInterferedByElements") == null)
+						if (((InternalAccessClass)ifc).getInverseValue("IsInterferedByElements") == null)
 						{
-							((InternalAccessClass)ifc).setInverseAttribute("IsInterferedByElements", new com.solnero.step.core.SET());
+							((InternalAccessClass)ifc).setInverseValue("IsInterferedByElements", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseAttribute("IsInterferedByElements")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseValue("IsInterferedByElements")).add(this);
 					}
 					// Fires after both inverse sets are updated, so listeners see a consistent
 					// pair of links.
@@ -305,19 +305,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// Mirrors setRelatedElement for the "InterferesElements" side: unlink from the
 					// old element, assign, then link to the new one.
 					IfcElement.Ifc4 ifc = RelatingElement;
-					if (ifc != null && ((InternalAccessClass)ifc).hasInverseAttribute("InterferesElements") && ((InternalAccessClass)ifc).getInverseAttribute("InterferesElements") != null)
+					if (ifc != null && ((InternalAccessClass)ifc).hasInverse("InterferesElements") && ((InternalAccessClass)ifc).getInverseValue("InterferesElements") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseAttribute("InterferesElements")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseValue("InterferesElements")).remove(this);
 					}
 					RelatingElement = (IfcElement.Ifc4)ie;
 					ifc = RelatingElement;
-					if (ifc != null && ((InternalAccessClass)ifc).hasInverseAttribute("InterferesElements"))
+					if (ifc != null && ((InternalAccessClass)ifc).hasInverse("InterferesElements"))
 					{
-						if (((InternalAccessClass)ifc).getInverseAttribute("InterferesElements") == null)
+						if (((InternalAccessClass)ifc).getInverseValue("InterferesElements") == null)
 						{
-							((InternalAccessClass)ifc).setInverseAttribute("InterferesElements", new com.solnero.step.core.SET());
+							((InternalAccessClass)ifc).setInverseValue("InterferesElements", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseAttribute("InterferesElements")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ifc).getInverseValue("InterferesElements")).add(this);
 					}
 					// Fires only once the relating element's inverse set already contains this
 					// relation.

@@ -64,13 +64,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Only targets that declare a Decomposes inverse take part. The set is created
 					// lazily, and this relationship is then added to it.
-					if (i != null && ((InternalAccessClass)(object)i).hasInverseAttribute("Decomposes"))
+					if (i != null && ((InternalAccessClass)(object)i).hasInverse("Decomposes"))
 					{
-						if (((InternalAccessClass)(object)i).getInverseAttribute("Decomposes") == null)
+						if (((InternalAccessClass)(object)i).getInverseValue("Decomposes") == null)
 						{
-							((InternalAccessClass)(object)i).setInverseAttribute("Decomposes", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)i).setInverseValue("Decomposes", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseAttribute("Decomposes")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseValue("Decomposes")).add(this);
 					}
 				}
 
@@ -112,9 +112,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Does nothing when the target is null, lacks the inverse attribute, or has no
 					// set yet.
-					if (i != null && ((InternalAccessClass)(object)i).hasInverseAttribute("Decomposes") && ((InternalAccessClass)(object)i).getInverseAttribute("Decomposes") != null)
+					if (i != null && ((InternalAccessClass)(object)i).hasInverse("Decomposes") && ((InternalAccessClass)(object)i).getInverseValue("Decomposes") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseAttribute("Decomposes")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseValue("Decomposes")).remove(this);
 					}
 				}
 
@@ -147,13 +147,13 @@ namespace com.solnero.ifctoolbox.ifc
 				// when needed. A null parent is ignored.
 				private void addToIsDecomposedBy(com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3 i)
 				{
-					if (i != null && ((InternalAccessClass)(object)i).hasInverseAttribute("IsDecomposedBy"))
+					if (i != null && ((InternalAccessClass)(object)i).hasInverse("IsDecomposedBy"))
 					{
-						if (((InternalAccessClass)(object)i).getInverseAttribute("IsDecomposedBy") == null)
+						if (((InternalAccessClass)(object)i).getInverseValue("IsDecomposedBy") == null)
 						{
-							((InternalAccessClass)(object)i).setInverseAttribute("IsDecomposedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)i).setInverseValue("IsDecomposedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseAttribute("IsDecomposedBy")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseValue("IsDecomposedBy")).add(this);
 					}
 				}
 
@@ -161,9 +161,9 @@ namespace com.solnero.ifctoolbox.ifc
 				// exists.
 				private void removeFromIsDecomposedBy(com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3 i)
 				{
-					if (i != null && ((InternalAccessClass)(object)i).hasInverseAttribute("IsDecomposedBy") && ((InternalAccessClass)(object)i).getInverseAttribute("IsDecomposedBy") != null)
+					if (i != null && ((InternalAccessClass)(object)i).hasInverse("IsDecomposedBy") && ((InternalAccessClass)(object)i).getInverseValue("IsDecomposedBy") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseAttribute("IsDecomposedBy")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseValue("IsDecomposedBy")).remove(this);
 					}
 				}
 
@@ -192,13 +192,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Registers this relationship on the parent's IsDecomposedBy set, creating the
 					// set the first time it is needed. Objects that report no such inverse
 					// attribute are skipped.
-					if (this.RelatingObject != null && ((InternalAccessClass)(object)this.RelatingObject).hasInverseAttribute("IsDecomposedBy"))
+					if (this.RelatingObject != null && ((InternalAccessClass)(object)this.RelatingObject).hasInverse("IsDecomposedBy"))
 					{
-						if (((InternalAccessClass)(object)this.RelatingObject).getInverseAttribute("IsDecomposedBy") == null)
+						if (((InternalAccessClass)(object)this.RelatingObject).getInverseValue("IsDecomposedBy") == null)
 						{
-							((InternalAccessClass)(object)this.RelatingObject).setInverseAttribute("IsDecomposedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)this.RelatingObject).setInverseValue("IsDecomposedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.RelatingObject).getInverseAttribute("IsDecomposedBy")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.RelatingObject).getInverseValue("IsDecomposedBy")).add(this);
 					}
 					// Each child receives this relationship in its Decomposes set. Unlike the
 					// parent branch, this loop does not check for null, so every member must be
@@ -209,13 +209,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcObjectDefinition related = (com.solnero.ifctoolbox.ifc.IfcObjectDefinition)iterator.next();
-							if (((InternalAccessClass)(object)related).hasInverseAttribute("Decomposes"))
+							if (((InternalAccessClass)(object)related).hasInverse("Decomposes"))
 							{
-								if (((InternalAccessClass)(object)related).getInverseAttribute("Decomposes") == null)
+								if (((InternalAccessClass)(object)related).getInverseValue("Decomposes") == null)
 								{
-									((InternalAccessClass)(object)related).setInverseAttribute("Decomposes", new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)related).setInverseValue("Decomposes", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)related).getInverseAttribute("Decomposes")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)related).getInverseValue("Decomposes")).add(this);
 							}
 						}
 					}
@@ -1126,13 +1126,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Targets without a Nests inverse are skipped. Otherwise the set is created if
 					// it is missing, and this relationship is added.
-					if (i != null && ((InternalAccessClass)(object)i).hasInverseAttribute("Nests"))
+					if (i != null && ((InternalAccessClass)(object)i).hasInverse("Nests"))
 					{
-						if (((InternalAccessClass)(object)i).getInverseAttribute("Nests") == null)
+						if (((InternalAccessClass)(object)i).getInverseValue("Nests") == null)
 						{
-							((InternalAccessClass)(object)i).setInverseAttribute("Nests", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)i).setInverseValue("Nests", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseAttribute("Nests")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseValue("Nests")).add(this);
 					}
 				}
 
@@ -1174,9 +1174,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Does nothing for null targets, for targets without Nests, and for targets
 					// whose set has not been created.
-					if (i != null && ((InternalAccessClass)(object)i).hasInverseAttribute("Nests") && ((InternalAccessClass)(object)i).getInverseAttribute("Nests") != null)
+					if (i != null && ((InternalAccessClass)(object)i).hasInverse("Nests") && ((InternalAccessClass)(object)i).getInverseValue("Nests") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseAttribute("Nests")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseValue("Nests")).remove(this);
 					}
 				}
 
@@ -1208,22 +1208,22 @@ namespace com.solnero.ifctoolbox.ifc
 				// needed. A null parent is ignored.
 				private void addToIsNestedBy(com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4 i)
 				{
-					if (i != null && ((InternalAccessClass)(object)i).hasInverseAttribute("IsNestedBy"))
+					if (i != null && ((InternalAccessClass)(object)i).hasInverse("IsNestedBy"))
 					{
-						if (((InternalAccessClass)(object)i).getInverseAttribute("IsNestedBy") == null)
+						if (((InternalAccessClass)(object)i).getInverseValue("IsNestedBy") == null)
 						{
-							((InternalAccessClass)(object)i).setInverseAttribute("IsNestedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)i).setInverseValue("IsNestedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseAttribute("IsNestedBy")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseValue("IsNestedBy")).add(this);
 					}
 				}
 
 				// Removes this relationship from the parent's IsNestedBy set if that set exists.
 				private void removeFromIsNestedBy(com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4 i)
 				{
-					if (i != null && ((InternalAccessClass)(object)i).hasInverseAttribute("IsNestedBy") && ((InternalAccessClass)(object)i).getInverseAttribute("IsNestedBy") != null)
+					if (i != null && ((InternalAccessClass)(object)i).hasInverse("IsNestedBy") && ((InternalAccessClass)(object)i).getInverseValue("IsNestedBy") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseAttribute("IsNestedBy")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)i).getInverseValue("IsNestedBy")).remove(this);
 					}
 				}
 
@@ -1251,13 +1251,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Adds this relationship to the parent's IsNestedBy set, creating the set when
 					// it is first needed.
-					if (this.RelatingObject != null && ((InternalAccessClass)(object)this.RelatingObject).hasInverseAttribute("IsNestedBy"))
+					if (this.RelatingObject != null && ((InternalAccessClass)(object)this.RelatingObject).hasInverse("IsNestedBy"))
 					{
-						if (((InternalAccessClass)(object)this.RelatingObject).getInverseAttribute("IsNestedBy") == null)
+						if (((InternalAccessClass)(object)this.RelatingObject).getInverseValue("IsNestedBy") == null)
 						{
-							((InternalAccessClass)(object)this.RelatingObject).setInverseAttribute("IsNestedBy", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)this.RelatingObject).setInverseValue("IsNestedBy", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.RelatingObject).getInverseAttribute("IsNestedBy")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)this.RelatingObject).getInverseValue("IsNestedBy")).add(this);
 					}
 					// Each child gains this relationship in its Nests set. There is no null check
 					// on the elements here.
@@ -1267,13 +1267,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.IfcObjectDefinition related = (com.solnero.ifctoolbox.ifc.IfcObjectDefinition)iterator.next();
-							if (((InternalAccessClass)(object)related).hasInverseAttribute("Nests"))
+							if (((InternalAccessClass)(object)related).hasInverse("Nests"))
 							{
-								if (((InternalAccessClass)(object)related).getInverseAttribute("Nests") == null)
+								if (((InternalAccessClass)(object)related).getInverseValue("Nests") == null)
 								{
-									((InternalAccessClass)(object)related).setInverseAttribute("Nests", new com.solnero.step.core.SET());
+									((InternalAccessClass)(object)related).setInverseValue("Nests", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)(object)related).getInverseAttribute("Nests")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)(object)related).getInverseValue("Nests")).add(this);
 							}
 						}
 					}

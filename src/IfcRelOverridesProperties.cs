@@ -77,13 +77,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void addObjIsDefine(IfcObject.Ifc2x3 io)
 				{
-					if (io != null && ((InternalAccessClass)io).containsInverse("IsDefinedBy"))
+					if (io != null && ((InternalAccessClass)io).hasInverse("IsDefinedBy"))
 					{
-						if (((InternalAccessClass)io).getInverse("IsDefinedBy") == null)
+						if (((InternalAccessClass)io).getInverseValue("IsDefinedBy") == null)
 						{
-							((InternalAccessClass)io).setInverse("IsDefinedBy", new SET());
+							((InternalAccessClass)io).setInverseValue("IsDefinedBy", new SET());
 						}
-						((SET)((InternalAccessClass)io).getInverse("IsDefinedBy")).add(this);
+						((SET)((InternalAccessClass)io).getInverseValue("IsDefinedBy")).add(this);
 					}
 				}
 
@@ -105,9 +105,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void remObjIsDefine(IfcObject.Ifc2x3 io)
 				{
-					if (io != null && ((InternalAccessClass)io).containsInverse("IsDefinedBy") && ((InternalAccessClass)io).getInverse("IsDefinedBy") != null)
+					if (io != null && ((InternalAccessClass)io).hasInverse("IsDefinedBy") && ((InternalAccessClass)io).getInverseValue("IsDefinedBy") != null)
 					{
-						((SET)((InternalAccessClass)io).getInverse("IsDefinedBy")).remove(this);
+						((SET)((InternalAccessClass)io).getInverseValue("IsDefinedBy")).remove(this);
 					}
 				}
 
@@ -139,23 +139,23 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcObject io = (IfcObject)it.next();
 							// Unlike addObjIsDefine, this cast has no null check, so a null
 							// element in RelatedObjects throws here.
-							if (((InternalAccessClass)io).containsInverse("IsDefinedBy"))
+							if (((InternalAccessClass)io).hasInverse("IsDefinedBy"))
 							{
-								if (((InternalAccessClass)io).getInverse("IsDefinedBy") == null)
+								if (((InternalAccessClass)io).getInverseValue("IsDefinedBy") == null)
 								{
-									((InternalAccessClass)io).setInverse("IsDefinedBy", new SET());
+									((InternalAccessClass)io).setInverseValue("IsDefinedBy", new SET());
 								}
-								((SET)((InternalAccessClass)io).getInverse("IsDefinedBy")).add(this);
+								((SET)((InternalAccessClass)io).getInverseValue("IsDefinedBy")).add(this);
 							}
 						}
 					}
-					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).containsInverse("PropertyDefinitionOf"))
+					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("PropertyDefinitionOf"))
 					{
-						if (((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf") == null)
+						if (((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf") == null)
 						{
-							((InternalAccessClass)RelatingPropertyDefinition).setInverse("PropertyDefinitionOf", new SET());
+							((InternalAccessClass)RelatingPropertyDefinition).setInverseValue("PropertyDefinitionOf", new SET());
 						}
-						((SET)((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf")).add(this);
+						((SET)((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf")).add(this);
 					}
 				}
 
@@ -272,18 +272,18 @@ namespace com.solnero.ifctoolbox.ifc
 					// drop this relationship before the new one is linked; otherwise both
 					// definitions would list it.
 					IfcPropertySetDefinition.Ifc2x3 previous = RelatingPropertyDefinition;
-					if (previous != null && ((InternalAccessClass)previous).containsInverse("PropertyDefinitionOf") && ((InternalAccessClass)previous).getInverse("PropertyDefinitionOf") != null)
+					if (previous != null && ((InternalAccessClass)previous).hasInverse("PropertyDefinitionOf") && ((InternalAccessClass)previous).getInverseValue("PropertyDefinitionOf") != null)
 					{
-						((SET)((InternalAccessClass)previous).getInverse("PropertyDefinitionOf")).remove(this);
+						((SET)((InternalAccessClass)previous).getInverseValue("PropertyDefinitionOf")).remove(this);
 					}
 					RelatingPropertyDefinition = (IfcPropertySetDefinition.Ifc2x3)ipsd;
-					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).containsInverse("PropertyDefinitionOf"))
+					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("PropertyDefinitionOf"))
 					{
-						if (((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf") == null)
+						if (((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf") == null)
 						{
-							((InternalAccessClass)RelatingPropertyDefinition).setInverse("PropertyDefinitionOf", new SET());
+							((InternalAccessClass)RelatingPropertyDefinition).setInverseValue("PropertyDefinitionOf", new SET());
 						}
-						((SET)((InternalAccessClass)RelatingPropertyDefinition).getInverse("PropertyDefinitionOf")).add(this);
+						((SET)((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("PropertyDefinitionOf")).add(this);
 					}
 					fireChangeEvent();
 				}

@@ -78,16 +78,16 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if(RelatingElement != null)
 					{
-						if(((InternalAccessClass) RelatingElement).verifyAttribute("HasProjections"))
+						if(((InternalAccessClass) RelatingElement).hasInverse("HasProjections"))
 						{
 							// The HasProjections set is created lazily on the element, so it may
 							// still be null here. It must exist before add is called.
-							if(((com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseAttribute("HasProjections")) == null)
+							if(((com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseValue("HasProjections")) == null)
 							{
-								((InternalAccessClass) RelatingElement).setInverseAttribute("HasProjections", new com.solnero.step.core.SET());
+								((InternalAccessClass) RelatingElement).setInverseValue("HasProjections", new com.solnero.step.core.SET());
 							}
 
-							((com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseAttribute("HasProjections")).add(this);
+							((com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseValue("HasProjections")).add(this);
 						}
 					}
 					if(RelatedFeatureElement != null)
@@ -95,9 +95,9 @@ namespace com.solnero.ifctoolbox.ifc
 						// hasInverse guards each inverse access, because setInverseValue
 						// on an object that does not know the name throws, as this class's own
 						// override shows.
-						if(((InternalAccessClass) RelatedFeatureElement).verifyAttribute("ProjectsElements"))
+						if(((InternalAccessClass) RelatedFeatureElement).hasInverse("ProjectsElements"))
 						{
-							((InternalAccessClass) RelatedFeatureElement).setInverseAttribute("ProjectsElements", this);
+							((InternalAccessClass) RelatedFeatureElement).setInverseValue("ProjectsElements", this);
 						}
 					}
 				}
@@ -183,9 +183,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// ProjectsElements on a feature holds a single relation, not a set, so the old
 					// feature's link is cleared by setting it to null before this relation points
 					// elsewhere.
-					if(ifcfeatureelementaddition != null && ((InternalAccessClass) ifcfeatureelementaddition).verifyAttribute("ProjectsElements"))
+					if(ifcfeatureelementaddition != null && ((InternalAccessClass) ifcfeatureelementaddition).hasInverse("ProjectsElements"))
 					{
-						((InternalAccessClass) ifcfeatureelementaddition).setInverseAttribute("ProjectsElements", null);
+						((InternalAccessClass) ifcfeatureelementaddition).setInverseValue("ProjectsElements", null);
 					}
 					RelatedFeatureElement = (IfcFeatureElementAddition.Ifc2x3) ifea;
 
@@ -195,9 +195,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new feature's ProjectsElements is overwritten with this relation. Any
 					// other relation that pointed at the same feature is not told and keeps its
 					// own RelatedFeatureElement.
-					if(ifcfeatureelementaddition1 != null && ((InternalAccessClass) ifcfeatureelementaddition1).verifyAttribute("ProjectsElements"))
+					if(ifcfeatureelementaddition1 != null && ((InternalAccessClass) ifcfeatureelementaddition1).hasInverse("ProjectsElements"))
 					{
-						((InternalAccessClass) ifcfeatureelementaddition1).setInverseAttribute("ProjectsElements", instance1);
+						((InternalAccessClass) ifcfeatureelementaddition1).setInverseValue("ProjectsElements", instance1);
 					}
 					fireChangeEvent();
 				}
@@ -211,9 +211,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// afterwards the old reference is gone and this relation would stay in that
 					// element's HasProjections set. The null check on the set matters: an element
 					// may support the attribute yet never have had the set created.
-					if(ifcelement != null && ((InternalAccessClass) ifcelement).verifyAttribute("HasProjections") && ((InternalAccessClass) ifcelement).getInverseAttribute("HasProjections") != null)
+					if(ifcelement != null && ((InternalAccessClass) ifcelement).hasInverse("HasProjections") && ((InternalAccessClass) ifcelement).getInverseValue("HasProjections") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement).getInverseAttribute("HasProjections")).remove(instance1);
+						((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement).getInverseValue("HasProjections")).remove(instance1);
 					}
 					RelatingElement = (IfcElement.Ifc2x3) ie;
 
@@ -223,13 +223,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Attach to the new element, creating its HasProjections set on first use.
 					// Passing null for ie only detaches; nothing is added and listeners are still
 					// notified.
-					if(ifcelement1 != null && ((InternalAccessClass) ifcelement1).verifyAttribute("HasProjections"))
+					if(ifcelement1 != null && ((InternalAccessClass) ifcelement1).hasInverse("HasProjections"))
 					{
-						if(((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement1).getInverseAttribute("HasProjections")) == null)
+						if(((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement1).getInverseValue("HasProjections")) == null)
 						{
-							((InternalAccessClass) ifcelement1).setInverseAttribute("HasProjections", new com.solnero.step.core.SET());
+							((InternalAccessClass) ifcelement1).setInverseValue("HasProjections", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement1).getInverseAttribute("HasProjections")).add(instance3);
+						((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement1).getInverseValue("HasProjections")).add(instance3);
 					}
 					fireChangeEvent();
 				}
@@ -645,21 +645,21 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if(RelatingElement != null)
 					{
-						if(((InternalAccessClass) RelatingElement).verifyAttribute("HasProjections"))
+						if(((InternalAccessClass) RelatingElement).hasInverse("HasProjections"))
 						{
-							if(((com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseAttribute("HasProjections")) == null)
+							if(((com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseValue("HasProjections")) == null)
 							{
-								((InternalAccessClass) RelatingElement).setInverseAttribute("HasProjections", new com.solnero.step.core.SET());
+								((InternalAccessClass) RelatingElement).setInverseValue("HasProjections", new com.solnero.step.core.SET());
 							}
 
-							((com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseAttribute("HasProjections")).add(this);
+							((com.solnero.step.core.SET) ((InternalAccessClass) RelatingElement).getInverseValue("HasProjections")).add(this);
 						}
 					}
 					if(RelatedFeatureElement != null)
 					{
-						if(((InternalAccessClass) RelatedFeatureElement).verifyAttribute("ProjectsElements"))
+						if(((InternalAccessClass) RelatedFeatureElement).hasInverse("ProjectsElements"))
 						{
-							((InternalAccessClass) RelatedFeatureElement).setInverseAttribute("ProjectsElements", this);
+							((InternalAccessClass) RelatedFeatureElement).setInverseValue("ProjectsElements", this);
 						}
 					}
 				}
@@ -741,9 +741,9 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcFeatureElementAddition.Ifc4 ifcfeatureelementaddition = RelatedFeatureElement;
 					// ProjectsElements on a feature holds a single relation, so the old feature's
 					// link is cleared before this relation points elsewhere.
-					if(ifcfeatureelementaddition != null && ((InternalAccessClass) ifcfeatureelementaddition).verifyAttribute("ProjectsElements"))
+					if(ifcfeatureelementaddition != null && ((InternalAccessClass) ifcfeatureelementaddition).hasInverse("ProjectsElements"))
 					{
-						((InternalAccessClass) ifcfeatureelementaddition).setInverseAttribute("ProjectsElements", null);
+						((InternalAccessClass) ifcfeatureelementaddition).setInverseValue("ProjectsElements", null);
 					}
 					RelatedFeatureElement = (IfcFeatureElementAddition.Ifc4) ifea;
 
@@ -753,9 +753,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The new feature's ProjectsElements is overwritten with this relation. Any
 					// other relation that pointed at the same feature keeps its own
 					// RelatedFeatureElement.
-					if(ifcfeatureelementaddition1 != null && ((InternalAccessClass) ifcfeatureelementaddition1).verifyAttribute("ProjectsElements"))
+					if(ifcfeatureelementaddition1 != null && ((InternalAccessClass) ifcfeatureelementaddition1).hasInverse("ProjectsElements"))
 					{
-						((InternalAccessClass) ifcfeatureelementaddition1).setInverseAttribute("ProjectsElements", instance1);
+						((InternalAccessClass) ifcfeatureelementaddition1).setInverseValue("ProjectsElements", instance1);
 					}
 					fireChangeEvent();
 				}
@@ -769,9 +769,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// afterwards the old reference is gone and this relation would stay in that
 					// element's HasProjections set. The null check on the set matters: an element
 					// may support the attribute yet never have had the set created.
-					if(ifcelement != null && ((InternalAccessClass) ifcelement).verifyAttribute("HasProjections") && ((InternalAccessClass) ifcelement).getInverseAttribute("HasProjections") != null)
+					if(ifcelement != null && ((InternalAccessClass) ifcelement).hasInverse("HasProjections") && ((InternalAccessClass) ifcelement).getInverseValue("HasProjections") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement).getInverseAttribute("HasProjections")).remove(instance1);
+						((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement).getInverseValue("HasProjections")).remove(instance1);
 					}
 					RelatingElement = (IfcElement.Ifc4) ie;
 
@@ -781,13 +781,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// Attach to the new element, creating its HasProjections set on first use.
 					// Passing null for ie only detaches; nothing is added and listeners are still
 					// notified.
-					if(ifcelement1 != null && ((InternalAccessClass) ifcelement1).verifyAttribute("HasProjections"))
+					if(ifcelement1 != null && ((InternalAccessClass) ifcelement1).hasInverse("HasProjections"))
 					{
-						if(((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement1).getInverseAttribute("HasProjections")) == null)
+						if(((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement1).getInverseValue("HasProjections")) == null)
 						{
-							((InternalAccessClass) ifcelement1).setInverseAttribute("HasProjections", new com.solnero.step.core.SET());
+							((InternalAccessClass) ifcelement1).setInverseValue("HasProjections", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement1).getInverseAttribute("HasProjections")).add(instance3);
+						((com.solnero.step.core.SET) ((InternalAccessClass) ifcelement1).getInverseValue("HasProjections")).add(instance3);
 					}
 					fireChangeEvent();
 				}

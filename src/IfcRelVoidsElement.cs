@@ -95,19 +95,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// the setters. Nothing is removed first, so this must run only on a fresh
 					// instance; on an instance that was already linked, the old elements would
 					// keep stale entries.
-					if (RelatingBuildingElement != null && ((InternalAccessClass)(object)RelatingBuildingElement).hasInverseAttribute("HasOpenings"))
+					if (RelatingBuildingElement != null && ((InternalAccessClass)(object)RelatingBuildingElement).hasInverse("HasOpenings"))
 					{
-						if (((InternalAccessClass)(object)RelatingBuildingElement).getInverseAttributeValue("HasOpenings") == null)
+						if (((InternalAccessClass)(object)RelatingBuildingElement).getInverseValue("HasOpenings") == null)
 						{
-							((InternalAccessClass)(object)RelatingBuildingElement).setInverseAttributeValue("HasOpenings", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)RelatingBuildingElement).setInverseValue("HasOpenings", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingBuildingElement).getInverseAttributeValue("HasOpenings")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingBuildingElement).getInverseValue("HasOpenings")).add(this);
 					}
 					// An opening that does not declare VoidsElements is skipped without error,
 					// just as an element that lacks HasOpenings is skipped above.
-					if (RelatedOpeningElement != null && ((InternalAccessClass)(object)RelatedOpeningElement).hasInverseAttribute("VoidsElements"))
+					if (RelatedOpeningElement != null && ((InternalAccessClass)(object)RelatedOpeningElement).hasInverse("VoidsElements"))
 					{
-						((InternalAccessClass)(object)RelatedOpeningElement).setInverseAttributeValue("VoidsElements", this);
+						((InternalAccessClass)(object)RelatedOpeningElement).setInverseValue("VoidsElements", this);
 					}
 				}
 
@@ -204,9 +204,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcFeatureElementSubtraction.Ifc4 ifc = RelatedOpeningElement;
 					IfcFeatureElementSubtraction.Ifc4 ifc2 = ifc;
-					if (ifc != null && ((InternalAccessClass)(object)ifc2).hasInverseAttribute("VoidsElements"))
+					if (ifc != null && ((InternalAccessClass)(object)ifc2).hasInverse("VoidsElements"))
 					{
-						((InternalAccessClass)(object)ifc2).setInverseAttributeValue("VoidsElements", null);
+						((InternalAccessClass)(object)ifc2).setInverseValue("VoidsElements", null);
 					}
 					// Clear the old opening's VoidsElements back-reference before replacing the
 					// field; otherwise the old opening would still point at this relation after it
@@ -218,9 +218,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// VoidsElements holds a single relation rather than a set, so assigning it
 					// here replaces any relation the new opening already pointed to, and that
 					// other relation is left unchanged.
-					if (ifc3 != null && ((InternalAccessClass)(object)ifc3).hasInverseAttribute("VoidsElements"))
+					if (ifc3 != null && ((InternalAccessClass)(object)ifc3).hasInverse("VoidsElements"))
 					{
-						((InternalAccessClass)(object)ifc3).setInverseAttributeValue("VoidsElements", instance2);
+						((InternalAccessClass)(object)ifc3).setInverseValue("VoidsElements", instance2);
 					}
 					fireChangeEvent();
 				}
@@ -240,9 +240,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old element is cleaned up only when it declares HasOpenings and that set
 					// already exists; a null set means there is nothing to remove, and calling
 					// remove on it would fail.
-					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverseAttribute("HasOpenings") && ((InternalAccessClass)(object)ifc).getInverseAttributeValue("HasOpenings") != null)
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("HasOpenings") && ((InternalAccessClass)(object)ifc).getInverseValue("HasOpenings") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseAttributeValue("HasOpenings")).remove(instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("HasOpenings")).remove(instance2);
 					}
 					// Store the new building element only after this relation has been taken out
 					// of the old element's HasOpenings set, so the old element keeps no reference
@@ -251,16 +251,16 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance instance3 = this;
 					ifc = RelatingBuildingElement;
 					instance2 = instance3;
-					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverseAttribute("HasOpenings"))
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("HasOpenings"))
 					{
 						// HasOpenings is created on first use, so an element that has never been
 						// given an opening holds null rather than an empty set, and the first
 						// relation creates the set before adding itself.
-						if (((InternalAccessClass)(object)ifc).getInverseAttributeValue("HasOpenings") == null)
+						if (((InternalAccessClass)(object)ifc).getInverseValue("HasOpenings") == null)
 						{
-							((InternalAccessClass)(object)ifc).setInverseAttributeValue("HasOpenings", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)ifc).setInverseValue("HasOpenings", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseAttributeValue("HasOpenings")).add(instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("HasOpenings")).add(instance2);
 					}
 					fireChangeEvent();
 				}
@@ -751,17 +751,17 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Must run only on a fresh instance, because nothing is unlinked before the
 					// new links are added.
-					if (RelatingBuildingElement != null && ((InternalAccessClass)(object)RelatingBuildingElement).hasInverseAttribute("HasOpenings"))
+					if (RelatingBuildingElement != null && ((InternalAccessClass)(object)RelatingBuildingElement).hasInverse("HasOpenings"))
 					{
-						if (((InternalAccessClass)(object)RelatingBuildingElement).getInverseAttributeValue("HasOpenings") == null)
+						if (((InternalAccessClass)(object)RelatingBuildingElement).getInverseValue("HasOpenings") == null)
 						{
-							((InternalAccessClass)(object)RelatingBuildingElement).setInverseAttributeValue("HasOpenings", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)RelatingBuildingElement).setInverseValue("HasOpenings", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingBuildingElement).getInverseAttributeValue("HasOpenings")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)RelatingBuildingElement).getInverseValue("HasOpenings")).add(this);
 					}
-					if (RelatedOpeningElement != null && ((InternalAccessClass)(object)RelatedOpeningElement).hasInverseAttribute("VoidsElements"))
+					if (RelatedOpeningElement != null && ((InternalAccessClass)(object)RelatedOpeningElement).hasInverse("VoidsElements"))
 					{
-						((InternalAccessClass)(object)RelatedOpeningElement).setInverseAttributeValue("VoidsElements", this);
+						((InternalAccessClass)(object)RelatedOpeningElement).setInverseValue("VoidsElements", this);
 					}
 				}
 
@@ -858,17 +858,17 @@ namespace com.solnero.ifctoolbox.ifc
 					// new opening is pointed at this relation.
 					IfcFeatureElementSubtraction.Ifc2x3 ifc = RelatedOpeningElement;
 					IfcFeatureElementSubtraction.Ifc2x3 ifc2 = ifc;
-					if (ifc != null && ((InternalAccessClass)(object)ifc2).hasInverseAttribute("VoidsElements"))
+					if (ifc != null && ((InternalAccessClass)(object)ifc2).hasInverse("VoidsElements"))
 					{
-						((InternalAccessClass)(object)ifc2).setInverseAttributeValue("VoidsElements", null);
+						((InternalAccessClass)(object)ifc2).setInverseValue("VoidsElements", null);
 					}
 					RelatedOpeningElement = (IfcFeatureElementSubtraction.Ifc2x3)ifes;
 					Instance instance = this;
 					IfcFeatureElementSubtraction.Ifc2x3 ifc3 = RelatedOpeningElement;
 					Instance instance2 = instance;
-					if (ifc3 != null && ((InternalAccessClass)(object)ifc3).hasInverseAttribute("VoidsElements"))
+					if (ifc3 != null && ((InternalAccessClass)(object)ifc3).hasInverse("VoidsElements"))
 					{
-						((InternalAccessClass)(object)ifc3).setInverseAttributeValue("VoidsElements", instance2);
+						((InternalAccessClass)(object)ifc3).setInverseValue("VoidsElements", instance2);
 					}
 					fireChangeEvent();
 				}
@@ -888,21 +888,21 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance instance = this;
 					IfcElement.Ifc2x3 ifc = RelatingBuildingElement;
 					Instance instance2 = instance;
-					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverseAttribute("HasOpenings") && ((InternalAccessClass)(object)ifc).getInverseAttributeValue("HasOpenings") != null)
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("HasOpenings") && ((InternalAccessClass)(object)ifc).getInverseValue("HasOpenings") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseAttributeValue("HasOpenings")).remove(instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("HasOpenings")).remove(instance2);
 					}
 					RelatingBuildingElement = (IfcElement.Ifc2x3)ie;
 					Instance instance3 = this;
 					ifc = RelatingBuildingElement;
 					instance2 = instance3;
-					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverseAttribute("HasOpenings"))
+					if (ifc != null && ((InternalAccessClass)(object)ifc).hasInverse("HasOpenings"))
 					{
-						if (((InternalAccessClass)(object)ifc).getInverseAttributeValue("HasOpenings") == null)
+						if (((InternalAccessClass)(object)ifc).getInverseValue("HasOpenings") == null)
 						{
-							((InternalAccessClass)(object)ifc).setInverseAttributeValue("HasOpenings", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)ifc).setInverseValue("HasOpenings", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseAttributeValue("HasOpenings")).add(instance2);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ifc).getInverseValue("HasOpenings")).add(instance2);
 					}
 					fireChangeEvent();
 				}

@@ -108,13 +108,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void recalculate()
 				{
-					if (ContextOfItems != null && ((InternalAccessClass)(object)ContextOfItems).canContainAttributeOfName("RepresentationsInContext"))
+					if (ContextOfItems != null && ((InternalAccessClass)(object)ContextOfItems).hasInverse("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass)(object)ContextOfItems).getInverseAttributeValue("RepresentationsInContext") == null)
+						if (((InternalAccessClass)(object)ContextOfItems).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)(object)ContextOfItems).setInverseAttributeValue("RepresentationsInContext", new com.solnero.step.core.SET());
+							((InternalAccessClass)(object)ContextOfItems).setInverseValue("RepresentationsInContext", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)(object)ContextOfItems).getInverseAttributeValue("RepresentationsInContext")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)(object)ContextOfItems).getInverseValue("RepresentationsInContext")).add(this);
 					}
 				}
 
@@ -160,22 +160,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// RepresentationsInContext set would keep listing this representation after
 					// the switch.
 					InternalAccessClass oldContext = (InternalAccessClass)(object)ContextOfItems;
-					if (oldContext != null && oldContext.canContainAttributeOfName("RepresentationsInContext") && ((InternalAccessClass)oldContext).getInverseAttributeValue("RepresentationsInContext") != null)
+					if (oldContext != null && oldContext.hasInverse("RepresentationsInContext") && ((InternalAccessClass)oldContext).getInverseValue("RepresentationsInContext") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)oldContext).getInverseAttributeValue("RepresentationsInContext")).remove((object)this);
+						((com.solnero.step.core.SET)((InternalAccessClass)oldContext).getInverseValue("RepresentationsInContext")).remove((object)this);
 					}
 					ContextOfItems = (IfcRepresentationContext.Ifc2x3)irc;
 					InternalAccessClass newContext = (InternalAccessClass)(object)ContextOfItems;
 					// Register in the new context's inverse set, creating that set on first use. A
 					// null context, or one that cannot hold RepresentationsInContext, is just
 					// stored with no back-reference.
-					if (newContext != null && newContext.canContainAttributeOfName("RepresentationsInContext"))
+					if (newContext != null && newContext.hasInverse("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass)newContext).getInverseAttributeValue("RepresentationsInContext") == null)
+						if (((InternalAccessClass)newContext).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)newContext).setInverseAttributeValue("RepresentationsInContext", new com.solnero.step.core.SET());
+							((InternalAccessClass)newContext).setInverseValue("RepresentationsInContext", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)newContext).getInverseAttributeValue("RepresentationsInContext")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)newContext).getInverseValue("RepresentationsInContext")).add(this);
 					}
 					fireChangeEvent();
 				}

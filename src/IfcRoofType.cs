@@ -182,11 +182,11 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       /// so getInverseValue is only asked for a role the object reports having.
       /// </summary>
       private void addDefinesTypeReference(IfcPropertySetDefinition.Ifc4 value) {
-        if (value != null && ((InternalAccessClass)(object)value).testInverse("DefinesType")) {
-          if (((InternalAccessClass)(object)value).getInverse("DefinesType") == null) {
-            ((InternalAccessClass)(object)value).setInverseFast("DefinesType", new SET());
+        if (value != null && ((InternalAccessClass)(object)value).hasInverse("DefinesType")) {
+          if (((InternalAccessClass)(object)value).getInverseValue("DefinesType") == null) {
+            ((InternalAccessClass)(object)value).setInverseValue("DefinesType", new SET());
           }
-          ((SET)((InternalAccessClass)(object)value).getInverse("DefinesType")).add(this);
+          ((SET)((InternalAccessClass)(object)value).getInverseValue("DefinesType")).add(this);
         }
       }
 
@@ -206,8 +206,8 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       /// or has no inverse set yet.
       /// </summary>
       private void removeDefinesTypeReference(IfcPropertySetDefinition.Ifc4 value) {
-        if (value != null && ((InternalAccessClass)(object)value).testInverse("DefinesType") && ((InternalAccessClass)(object)value).getInverse("DefinesType") != null) {
-          ((SET)((InternalAccessClass)(object)value).getInverse("DefinesType")).remove(this);
+        if (value != null && ((InternalAccessClass)(object)value).hasInverse("DefinesType") && ((InternalAccessClass)(object)value).getInverseValue("DefinesType") != null) {
+          ((SET)((InternalAccessClass)(object)value).getInverseValue("DefinesType")).remove(this);
         }
       }
 
@@ -228,11 +228,11 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       private void registerDefinesTypeReferences() {
         if (this.HasPropertySets != null) {
           foreach ( IfcPropertySetDefinition item in this.HasPropertySets ){
-            if (((InternalAccessClass)(object)item).testInverse("DefinesType")) {
-              if (((InternalAccessClass)(object)item).getInverse("DefinesType") == null) {
-                ((InternalAccessClass)(object)item).setInverseFast("DefinesType", new SET());
+            if (((InternalAccessClass)(object)item).hasInverse("DefinesType")) {
+              if (((InternalAccessClass)(object)item).getInverseValue("DefinesType") == null) {
+                ((InternalAccessClass)(object)item).setInverseValue("DefinesType", new SET());
               }
-              ((SET)((InternalAccessClass)(object)item).getInverse("DefinesType")).add(this);
+              ((SET)((InternalAccessClass)(object)item).getInverseValue("DefinesType")).add(this);
             }
           }
         }

@@ -201,15 +201,15 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 163, 6, 131, 146, 146, 149, 188 })]
 				private void _fillIn_DefinesType(IfcPropertySetDefinition.Ifc4 ifc4)
 				{
-					if (ifc4 != null && ((InternalAccessClass)(object)ifc4)._hasInverseAttribute("DefinesType"))
+					if (ifc4 != null && ((InternalAccessClass)(object)ifc4).hasInverse("DefinesType"))
 					{
 						// The inverse set is created lazily, so a property set that was never
 						// linked holds null here rather than an empty set.
-						if (((InternalAccessClass)(object)ifc4)._getInverseSingleAttribute("DefinesType") == null)
+						if (((InternalAccessClass)(object)ifc4).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)(object)ifc4)._setInverseSingleAttribute("DefinesType", (object)new SET());
+							((InternalAccessClass)(object)ifc4).setInverseValue("DefinesType", (object)new SET());
 						}
-						((SET)((InternalAccessClass)(object)ifc4)._getInverseSingleAttribute("DefinesType")).add((CloneableObject)this);
+						((SET)((InternalAccessClass)(object)ifc4).getInverseValue("DefinesType")).add((CloneableObject)this);
 					}
 				}
 
@@ -238,9 +238,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 163, 33, 131, 146, 146, 220 })]
 				private void _clearFillIn_DefinesType(IfcPropertySetDefinition.Ifc4 ifc4)
 				{
-					if (ifc4 != null && ((InternalAccessClass)(object)ifc4)._hasInverseAttribute("DefinesType") && ((InternalAccessClass)(object)ifc4)._getInverseSingleAttribute("DefinesType") != null)
+					if (ifc4 != null && ((InternalAccessClass)(object)ifc4).hasInverse("DefinesType") && ((InternalAccessClass)(object)ifc4).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)(object)ifc4)._getInverseSingleAttribute("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)(object)ifc4).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -276,13 +276,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ifcPropertySetDefinition;
-							if (((InternalAccessClass)(object)(ifcPropertySetDefinition = (IfcPropertySetDefinition)(object)iterator.next()))._hasInverseAttribute("DefinesType"))
+							if (((InternalAccessClass)(object)(ifcPropertySetDefinition = (IfcPropertySetDefinition)(object)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)(object)ifcPropertySetDefinition)._getInverseSingleAttribute("DefinesType") == null)
+								if (((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)(object)ifcPropertySetDefinition)._setInverseSingleAttribute("DefinesType", (object)new SET());
+									((InternalAccessClass)(object)ifcPropertySetDefinition).setInverseValue("DefinesType", (object)new SET());
 								}
-								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition)._getInverseSingleAttribute("DefinesType")).add((CloneableObject)this);
+								((SET)((InternalAccessClass)(object)ifcPropertySetDefinition).getInverseValue("DefinesType")).add((CloneableObject)this);
 							}
 						}
 					}

@@ -191,27 +191,27 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// </summary>
 		private void updateInverses() {
 		InternalAccessClass placement = (InternalAccessClass) ObjectPlacement;
-		if( (placement!=null)&&(placement.keepsInverses("PlacesObject"))) {
+		if( (placement!=null)&&(placement.hasInverse("PlacesObject"))) {
 		// getInverseValue hands back the linked record's own set, so the add below changes that record
 		// in place. A missing set is created first so the add has a target.
-		if ((placement.getInverse("PlacesObject")==null)) {
-		placement.setInverse("PlacesObject", new SET());
+		if ((placement.getInverseValue("PlacesObject")==null)) {
+		placement.setInverseValue("PlacesObject", new SET());
 	    }
-		((SET) placement.getInverse("PlacesObject")).add(this);
+		((SET) placement.getInverseValue("PlacesObject")).add(this);
 		  }
 		InternalAccessClass representation = (InternalAccessClass) Representation;
-		if( (representation!=null)&&(representation.keepsInverses("ShapeOfProduct"))) {
-		if ((representation.getInverse("ShapeOfProduct")==null)) {
-		representation.setInverse("ShapeOfProduct", new SET());
+		if( (representation!=null)&&(representation.hasInverse("ShapeOfProduct"))) {
+		if ((representation.getInverseValue("ShapeOfProduct")==null)) {
+		representation.setInverseValue("ShapeOfProduct", new SET());
 	    }
-		((SET) representation.getInverse("ShapeOfProduct")).add(this);
+		((SET) representation.getInverseValue("ShapeOfProduct")).add(this);
 		  }
 		InternalAccessClass causedBy = (InternalAccessClass) CausedBy;
-		if( (causedBy!=null)&&(causedBy.keepsInverses("Causes"))) {
-		if ((causedBy.getInverse("Causes")==null)) {
-		causedBy.setInverse("Causes", new SET());
+		if( (causedBy!=null)&&(causedBy.hasInverse("Causes"))) {
+		if ((causedBy.getInverseValue("Causes")==null)) {
+		causedBy.setInverseValue("Causes", new SET());
 	    }
-		((SET) causedBy.getInverse("Causes")).add(this);
+		((SET) causedBy.getInverseValue("Causes")).add(this);
 		  }
 		  }
 		/// <summary>
@@ -294,19 +294,19 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// </summary>
 		public virtual void setCausedBy(IfcStructuralReaction isr) {
 			InternalAccessClass reaction = (InternalAccessClass) CausedBy;
-			if (reaction != null && reaction.keepsInverses("Causes") && reaction.getInverse("Causes") != null) {
-				((SET) reaction.getInverse("Causes")).remove(this);
+			if (reaction != null && reaction.hasInverse("Causes") && reaction.getInverseValue("Causes") != null) {
+				((SET) reaction.getInverseValue("Causes")).remove(this);
 			}
 
 			CausedBy = ((IfcStructuralReaction.Ifc2x3) isr);
 			reaction = (InternalAccessClass) CausedBy;
 			// A back-reference set is created only when the new reaction keeps the "Causes"
 			// inverse and has no set yet. A reaction that does not keep it is linked one way only.
-			if (reaction != null && reaction.keepsInverses("Causes")) {
-				if (reaction.getInverse("Causes") == null) {
-					reaction.setInverse("Causes", new SET());
+			if (reaction != null && reaction.hasInverse("Causes")) {
+				if (reaction.getInverseValue("Causes") == null) {
+					reaction.setInverseValue("Causes", new SET());
 				}
-				((SET) reaction.getInverse("Causes")).add(this);
+				((SET) reaction.getInverseValue("Causes")).add(this);
 			}
 
 			fireChangeEvent();
@@ -350,17 +350,17 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// </summary>
 		public virtual void setObjectPlacement(IfcObjectPlacement iop) {
 			InternalAccessClass placement = (InternalAccessClass) ObjectPlacement;
-			if (placement != null && placement.keepsInverses("PlacesObject") && placement.getInverse("PlacesObject") != null) {
-				((SET) placement.getInverse("PlacesObject")).remove(this);
+			if (placement != null && placement.hasInverse("PlacesObject") && placement.getInverseValue("PlacesObject") != null) {
+				((SET) placement.getInverseValue("PlacesObject")).remove(this);
 			}
 
 			ObjectPlacement = ((IfcObjectPlacement.Ifc2x3) iop);
 			placement = (InternalAccessClass) ObjectPlacement;
-			if (placement != null && placement.keepsInverses("PlacesObject")) {
-				if (placement.getInverse("PlacesObject") == null) {
-					placement.setInverse("PlacesObject", new SET());
+			if (placement != null && placement.hasInverse("PlacesObject")) {
+				if (placement.getInverseValue("PlacesObject") == null) {
+					placement.setInverseValue("PlacesObject", new SET());
 				}
-				((SET) placement.getInverse("PlacesObject")).add(this);
+				((SET) placement.getInverseValue("PlacesObject")).add(this);
 			}
 
 			fireChangeEvent();
@@ -385,17 +385,17 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// </summary>
 		public virtual void setRepresentation(IfcProductRepresentation ipr) {
 			InternalAccessClass representation = (InternalAccessClass) Representation;
-			if (representation != null && representation.keepsInverses("ShapeOfProduct") && representation.getInverse("ShapeOfProduct") != null) {
-				((SET) representation.getInverse("ShapeOfProduct")).remove(this);
+			if (representation != null && representation.hasInverse("ShapeOfProduct") && representation.getInverseValue("ShapeOfProduct") != null) {
+				((SET) representation.getInverseValue("ShapeOfProduct")).remove(this);
 			}
 
 			Representation = ((IfcProductRepresentation.Ifc2x3) ipr);
 			representation = (InternalAccessClass) Representation;
-			if (representation != null && representation.keepsInverses("ShapeOfProduct")) {
-				if (representation.getInverse("ShapeOfProduct") == null) {
-					representation.setInverse("ShapeOfProduct", new SET());
+			if (representation != null && representation.hasInverse("ShapeOfProduct")) {
+				if (representation.getInverseValue("ShapeOfProduct") == null) {
+					representation.setInverseValue("ShapeOfProduct", new SET());
 				}
-				((SET) representation.getInverse("ShapeOfProduct")).add(this);
+				((SET) representation.getInverseValue("ShapeOfProduct")).add(this);
 			}
 
 			fireChangeEvent();
@@ -1182,18 +1182,18 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// </summary>
 		private void updateInverses() {
 		InternalAccessClass placement = (InternalAccessClass) ObjectPlacement;
-		if( (placement!=null)&&(placement.keepsInverses("PlacesObject"))) {
-		if ((placement.getInverse("PlacesObject")==null)) {
-		placement.setInverse("PlacesObject", new SET());
+		if( (placement!=null)&&(placement.hasInverse("PlacesObject"))) {
+		if ((placement.getInverseValue("PlacesObject")==null)) {
+		placement.setInverseValue("PlacesObject", new SET());
 	    }
-		((SET) placement.getInverse("PlacesObject")).add(this);
+		((SET) placement.getInverseValue("PlacesObject")).add(this);
 		  }
 		InternalAccessClass representation = (InternalAccessClass) Representation;
-		if( (representation!=null)&&(representation.keepsInverses("ShapeOfProduct"))) {
-		if ((representation.getInverse("ShapeOfProduct")==null)) {
-		representation.setInverse("ShapeOfProduct", new SET());
+		if( (representation!=null)&&(representation.hasInverse("ShapeOfProduct"))) {
+		if ((representation.getInverseValue("ShapeOfProduct")==null)) {
+		representation.setInverseValue("ShapeOfProduct", new SET());
 	    }
-		((SET) representation.getInverse("ShapeOfProduct")).add(this);
+		((SET) representation.getInverseValue("ShapeOfProduct")).add(this);
 		  }
 		  }
 		/// <summary>
@@ -1303,17 +1303,17 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// </summary>
 		public virtual void setObjectPlacement(IfcObjectPlacement iop) {
 			InternalAccessClass placement = (InternalAccessClass) ObjectPlacement;
-			if (placement != null && placement.keepsInverses("PlacesObject") && placement.getInverse("PlacesObject") != null) {
-				((SET) placement.getInverse("PlacesObject")).remove(this);
+			if (placement != null && placement.hasInverse("PlacesObject") && placement.getInverseValue("PlacesObject") != null) {
+				((SET) placement.getInverseValue("PlacesObject")).remove(this);
 			}
 
 			ObjectPlacement = ((IfcObjectPlacement.Ifc4) iop);
 			placement = (InternalAccessClass) ObjectPlacement;
-			if (placement != null && placement.keepsInverses("PlacesObject")) {
-				if (placement.getInverse("PlacesObject") == null) {
-					placement.setInverse("PlacesObject", new SET());
+			if (placement != null && placement.hasInverse("PlacesObject")) {
+				if (placement.getInverseValue("PlacesObject") == null) {
+					placement.setInverseValue("PlacesObject", new SET());
 				}
-				((SET) placement.getInverse("PlacesObject")).add(this);
+				((SET) placement.getInverseValue("PlacesObject")).add(this);
 			}
 
 			fireChangeEvent();
@@ -1338,17 +1338,17 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		/// </summary>
 		public virtual void setRepresentation(IfcProductRepresentation ipr) {
 			InternalAccessClass representation = (InternalAccessClass) Representation;
-			if (representation != null && representation.keepsInverses("ShapeOfProduct") && representation.getInverse("ShapeOfProduct") != null) {
-				((SET) representation.getInverse("ShapeOfProduct")).remove(this);
+			if (representation != null && representation.hasInverse("ShapeOfProduct") && representation.getInverseValue("ShapeOfProduct") != null) {
+				((SET) representation.getInverseValue("ShapeOfProduct")).remove(this);
 			}
 
 			Representation = ((IfcProductRepresentation.Ifc4) ipr);
 			representation = (InternalAccessClass) Representation;
-			if (representation != null && representation.keepsInverses("ShapeOfProduct")) {
-				if (representation.getInverse("ShapeOfProduct") == null) {
-					representation.setInverse("ShapeOfProduct", new SET());
+			if (representation != null && representation.hasInverse("ShapeOfProduct")) {
+				if (representation.getInverseValue("ShapeOfProduct") == null) {
+					representation.setInverseValue("ShapeOfProduct", new SET());
 				}
-				((SET) representation.getInverse("ShapeOfProduct")).add(this);
+				((SET) representation.getInverseValue("ShapeOfProduct")).add(this);
 			}
 
 			fireChangeEvent();

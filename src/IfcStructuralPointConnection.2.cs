@@ -70,18 +70,18 @@ public partial interface IfcStructuralPointConnection
 			/// </summary>
 			private void derive(){
 if( ObjectPlacement != null && 
-((InternalAccessClass)ObjectPlacement).isSetInverse("PlacesObject") ){
-if( ((InternalAccessClass)ObjectPlacement).getInverse("PlacesObject") == null ) {
-((InternalAccessClass)ObjectPlacement).setInverse("PlacesObject", new SET());
+((InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject") ){
+if( ((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null ) {
+((InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new SET());
 }
-((SET)((InternalAccessClass)ObjectPlacement).getInverse("PlacesObject")).add(this);
+((SET)((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).add(this);
 }
 if( Representation != null && 
-((InternalAccessClass)Representation).isSetInverse("ShapeOfProduct") ){
-if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null ) {
-((InternalAccessClass)Representation).setInverse("ShapeOfProduct", new SET());
+((InternalAccessClass)Representation).hasInverse("ShapeOfProduct") ){
+if( ((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null ) {
+((InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new SET());
 }
-((SET)((InternalAccessClass)Representation).getInverse("ShapeOfProduct")).add(this);
+((SET)((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).add(this);
 }
 
 			}
@@ -174,20 +174,20 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			public virtual void setObjectPlacement( IfcObjectPlacement iop ){
 			  IfcObjectPlacement.Ifc4 oldVal=this.ObjectPlacement;
 			if( oldVal != null && 
-			((InternalAccessClass)oldVal).isSetInverse("PlacesObject") &&
-			((InternalAccessClass)oldVal).getInverse("PlacesObject") != null ){
-			((SET)((InternalAccessClass)oldVal).getInverse("PlacesObject")).remove(this);
+			((InternalAccessClass)oldVal).hasInverse("PlacesObject") &&
+			((InternalAccessClass)oldVal).getInverseValue("PlacesObject") != null ){
+			((SET)((InternalAccessClass)oldVal).getInverseValue("PlacesObject")).remove(this);
 			}
 			this.ObjectPlacement=(IfcObjectPlacement.Ifc4)iop;
 			IfcObjectPlacement.Ifc4 iopVar=this.ObjectPlacement;
 			if( iopVar != null && 
-			((InternalAccessClass)iopVar).isSetInverse("PlacesObject") ){
+			((InternalAccessClass)iopVar).hasInverse("PlacesObject") ){
 			// The inverse set is created on first use, so the first product linked to a placement
 			// starts a fresh SET holding just this node.
-			if( ((InternalAccessClass)iopVar).getInverse("PlacesObject") == null ) {
-			((InternalAccessClass)iopVar).setInverse("PlacesObject", new SET());
+			if( ((InternalAccessClass)iopVar).getInverseValue("PlacesObject") == null ) {
+			((InternalAccessClass)iopVar).setInverseValue("PlacesObject", new SET());
 			}
-			((SET)((InternalAccessClass)iopVar).getInverse("PlacesObject")).add(this);
+			((SET)((InternalAccessClass)iopVar).getInverseValue("PlacesObject")).add(this);
 			}
 
 			  this.fireChangeEvent();
@@ -210,18 +210,18 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			public virtual void setRepresentation( IfcProductRepresentation ipr ){
 			  IfcProductRepresentation.Ifc4 oldVal=this.Representation;
 			if( oldVal != null && 
-			((InternalAccessClass)oldVal).isSetInverse("ShapeOfProduct") &&
-			((InternalAccessClass)oldVal).getInverse("ShapeOfProduct") != null ){
-			((SET)((InternalAccessClass)oldVal).getInverse("ShapeOfProduct")).remove(this);
+			((InternalAccessClass)oldVal).hasInverse("ShapeOfProduct") &&
+			((InternalAccessClass)oldVal).getInverseValue("ShapeOfProduct") != null ){
+			((SET)((InternalAccessClass)oldVal).getInverseValue("ShapeOfProduct")).remove(this);
 			}
 			this.Representation=(IfcProductRepresentation.Ifc4)ipr;
 			IfcProductRepresentation.Ifc4 iprVar=this.Representation;
 			if( iprVar != null && 
-			((InternalAccessClass)iprVar).isSetInverse("ShapeOfProduct") ){
-			if( ((InternalAccessClass)iprVar).getInverse("ShapeOfProduct") == null ) {
-			((InternalAccessClass)iprVar).setInverse("ShapeOfProduct", new SET());
+			((InternalAccessClass)iprVar).hasInverse("ShapeOfProduct") ){
+			if( ((InternalAccessClass)iprVar).getInverseValue("ShapeOfProduct") == null ) {
+			((InternalAccessClass)iprVar).setInverseValue("ShapeOfProduct", new SET());
 			}
-			((SET)((InternalAccessClass)iprVar).getInverse("ShapeOfProduct")).add(this);
+			((SET)((InternalAccessClass)iprVar).getInverseValue("ShapeOfProduct")).add(this);
 			}
 
 			  this.fireChangeEvent();

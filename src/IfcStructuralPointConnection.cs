@@ -82,19 +82,19 @@ public partial interface IfcStructuralPointConnection
 // A placement whose type does not declare PlacesObject is skipped rather than failing in
 // setInverseValue, which throws on unknown names.
 if( ObjectPlacement != null && 
-((InternalAccessClass)ObjectPlacement).isSetInverse("PlacesObject") ){
-if( ((InternalAccessClass)ObjectPlacement).getInverse("PlacesObject") == null ) {
-((InternalAccessClass)ObjectPlacement).setInverse("PlacesObject", new SET());
+((InternalAccessClass)ObjectPlacement).hasInverse("PlacesObject") ){
+if( ((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject") == null ) {
+((InternalAccessClass)ObjectPlacement).setInverseValue("PlacesObject", new SET());
 }
-((SET)((InternalAccessClass)ObjectPlacement).getInverse("PlacesObject")).add(this);
+((SET)((InternalAccessClass)ObjectPlacement).getInverseValue("PlacesObject")).add(this);
 }
 // Same rule for the representation's ShapeOfProduct inverse.
 if( Representation != null && 
-((InternalAccessClass)Representation).isSetInverse("ShapeOfProduct") ){
-if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null ) {
-((InternalAccessClass)Representation).setInverse("ShapeOfProduct", new SET());
+((InternalAccessClass)Representation).hasInverse("ShapeOfProduct") ){
+if( ((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == null ) {
+((InternalAccessClass)Representation).setInverseValue("ShapeOfProduct", new SET());
 }
-((SET)((InternalAccessClass)Representation).getInverse("ShapeOfProduct")).add(this);
+((SET)((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct")).add(this);
 }
 
 			}
@@ -182,22 +182,22 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			// that set already exists, so a placement without the inverse or with no set yet is
 			// left untouched.
 			if( oldVal != null && 
-			((InternalAccessClass)oldVal).isSetInverse("PlacesObject") &&
-			((InternalAccessClass)oldVal).getInverse("PlacesObject") != null ){
-			((SET)((InternalAccessClass)oldVal).getInverse("PlacesObject")).remove(this);
+			((InternalAccessClass)oldVal).hasInverse("PlacesObject") &&
+			((InternalAccessClass)oldVal).getInverseValue("PlacesObject") != null ){
+			((SET)((InternalAccessClass)oldVal).getInverseValue("PlacesObject")).remove(this);
 			}
 			this.ObjectPlacement=(IfcObjectPlacement.Ifc2x3)iop;
 			IfcObjectPlacement.Ifc2x3 iopVar=this.ObjectPlacement;
 			// A null argument clears the placement: the old link is still removed above, and this
 			// block is skipped, so no set is created.
 			if( iopVar != null && 
-			((InternalAccessClass)iopVar).isSetInverse("PlacesObject") ){
+			((InternalAccessClass)iopVar).hasInverse("PlacesObject") ){
 			// The inverse set is created on first use, so the first product linked to a placement
 			// starts a fresh SET holding just this node.
-			if( ((InternalAccessClass)iopVar).getInverse("PlacesObject") == null ) {
-			((InternalAccessClass)iopVar).setInverse("PlacesObject", new SET());
+			if( ((InternalAccessClass)iopVar).getInverseValue("PlacesObject") == null ) {
+			((InternalAccessClass)iopVar).setInverseValue("PlacesObject", new SET());
 			}
-			((SET)((InternalAccessClass)iopVar).getInverse("PlacesObject")).add(this);
+			((SET)((InternalAccessClass)iopVar).getInverseValue("PlacesObject")).add(this);
 			}
 
 			  this.fireChangeEvent();
@@ -221,18 +221,18 @@ if( ((InternalAccessClass)Representation).getInverse("ShapeOfProduct") == null )
 			public virtual void setRepresentation( IfcProductRepresentation ipr ){
 			  IfcProductRepresentation.Ifc2x3 oldVal=this.Representation;
 			if( oldVal != null && 
-			((InternalAccessClass)oldVal).isSetInverse("ShapeOfProduct") &&
-			((InternalAccessClass)oldVal).getInverse("ShapeOfProduct") != null ){
-			((SET)((InternalAccessClass)oldVal).getInverse("ShapeOfProduct")).remove(this);
+			((InternalAccessClass)oldVal).hasInverse("ShapeOfProduct") &&
+			((InternalAccessClass)oldVal).getInverseValue("ShapeOfProduct") != null ){
+			((SET)((InternalAccessClass)oldVal).getInverseValue("ShapeOfProduct")).remove(this);
 			}
 			this.Representation=(IfcProductRepresentation.Ifc2x3)ipr;
 			IfcProductRepresentation.Ifc2x3 iprVar=this.Representation;
 			if( iprVar != null && 
-			((InternalAccessClass)iprVar).isSetInverse("ShapeOfProduct") ){
-			if( ((InternalAccessClass)iprVar).getInverse("ShapeOfProduct") == null ) {
-			((InternalAccessClass)iprVar).setInverse("ShapeOfProduct", new SET());
+			((InternalAccessClass)iprVar).hasInverse("ShapeOfProduct") ){
+			if( ((InternalAccessClass)iprVar).getInverseValue("ShapeOfProduct") == null ) {
+			((InternalAccessClass)iprVar).setInverseValue("ShapeOfProduct", new SET());
 			}
-			((SET)((InternalAccessClass)iprVar).getInverse("ShapeOfProduct")).add(this);
+			((SET)((InternalAccessClass)iprVar).getInverseValue("ShapeOfProduct")).add(this);
 			}
 
 			  this.fireChangeEvent();

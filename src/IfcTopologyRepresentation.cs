@@ -78,13 +78,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void addToContextInverse()
 				{
-					if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).hasInverseAttribute("RepresentationsInContext"))
+					if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).hasInverse("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass)ContextOfItems).getInverseAttribute("RepresentationsInContext") == null)
+						if (((InternalAccessClass)ContextOfItems).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)ContextOfItems).setInverseAttribute("RepresentationsInContext", new SET());
+							((InternalAccessClass)ContextOfItems).setInverseValue("RepresentationsInContext", new SET());
 						}
-						((SET)((InternalAccessClass)ContextOfItems).getInverseAttribute("RepresentationsInContext")).add(this);
+						((SET)((InternalAccessClass)ContextOfItems).getInverseValue("RepresentationsInContext")).add(this);
 					}
 				}
 
@@ -131,19 +131,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old context's reverse set must drop this object before the field is
 					// overwritten. Once the field points at the new context, the old one can no
 					// longer be reached from here, and it would keep listing this representation.
-					if (ifc2x != null && ((InternalAccessClass)ifc2x).hasInverseAttribute("RepresentationsInContext") && ((InternalAccessClass)ifc2x).getInverseAttribute("RepresentationsInContext") != null)
+					if (ifc2x != null && ((InternalAccessClass)ifc2x).hasInverse("RepresentationsInContext") && ((InternalAccessClass)ifc2x).getInverseValue("RepresentationsInContext") != null)
 					{
-						((SET)((InternalAccessClass)ifc2x).getInverseAttribute("RepresentationsInContext")).remove(this);
+						((SET)((InternalAccessClass)ifc2x).getInverseValue("RepresentationsInContext")).remove(this);
 					}
 					ContextOfItems = (IfcRepresentationContext.Ifc2x3)irc;
 					ifc2x = ContextOfItems;
-					if (ifc2x != null && ((InternalAccessClass)ifc2x).hasInverseAttribute("RepresentationsInContext"))
+					if (ifc2x != null && ((InternalAccessClass)ifc2x).hasInverse("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass)ifc2x).getInverseAttribute("RepresentationsInContext") == null)
+						if (((InternalAccessClass)ifc2x).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)ifc2x).setInverseAttribute("RepresentationsInContext", new SET());
+							((InternalAccessClass)ifc2x).setInverseValue("RepresentationsInContext", new SET());
 						}
-						((SET)((InternalAccessClass)ifc2x).getInverseAttribute("RepresentationsInContext")).add(this);
+						((SET)((InternalAccessClass)ifc2x).getInverseValue("RepresentationsInContext")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -673,13 +673,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void addToContextInverse()
 				{
-					if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).hasInverseAttribute("RepresentationsInContext"))
+					if (ContextOfItems != null && ((InternalAccessClass)ContextOfItems).hasInverse("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass)ContextOfItems).getInverseAttribute("RepresentationsInContext") == null)
+						if (((InternalAccessClass)ContextOfItems).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)ContextOfItems).setInverseAttribute("RepresentationsInContext", new SET());
+							((InternalAccessClass)ContextOfItems).setInverseValue("RepresentationsInContext", new SET());
 						}
-						((SET)((InternalAccessClass)ContextOfItems).getInverseAttribute("RepresentationsInContext")).add(this);
+						((SET)((InternalAccessClass)ContextOfItems).getInverseValue("RepresentationsInContext")).add(this);
 					}
 				}
 
@@ -726,19 +726,19 @@ namespace com.solnero.ifctoolbox.ifc
 					// overwritten. Once the field points at the new context, the old one can no
 					// longer be reached from here, and it would keep listing this representation.
 					IfcRepresentationContext.Ifc4 ifc4 = ContextOfItems;
-					if (ifc4 != null && ((InternalAccessClass)ifc4).hasInverseAttribute("RepresentationsInContext") && ((InternalAccessClass)ifc4).getInverseAttribute("RepresentationsInContext") != null)
+					if (ifc4 != null && ((InternalAccessClass)ifc4).hasInverse("RepresentationsInContext") && ((InternalAccessClass)ifc4).getInverseValue("RepresentationsInContext") != null)
 					{
-						((SET)((InternalAccessClass)ifc4).getInverseAttribute("RepresentationsInContext")).remove(this);
+						((SET)((InternalAccessClass)ifc4).getInverseValue("RepresentationsInContext")).remove(this);
 					}
 					ContextOfItems = (IfcRepresentationContext.Ifc4)irc;
 					ifc4 = ContextOfItems;
-					if (ifc4 != null && ((InternalAccessClass)ifc4).hasInverseAttribute("RepresentationsInContext"))
+					if (ifc4 != null && ((InternalAccessClass)ifc4).hasInverse("RepresentationsInContext"))
 					{
-						if (((InternalAccessClass)ifc4).getInverseAttribute("RepresentationsInContext") == null)
+						if (((InternalAccessClass)ifc4).getInverseValue("RepresentationsInContext") == null)
 						{
-							((InternalAccessClass)ifc4).setInverseAttribute("RepresentationsInContext", new SET());
+							((InternalAccessClass)ifc4).setInverseValue("RepresentationsInContext", new SET());
 						}
-						((SET)((InternalAccessClass)ifc4).getInverseAttribute("RepresentationsInContext")).add(this);
+						((SET)((InternalAccessClass)ifc4).getInverseValue("RepresentationsInContext")).add(this);
 					}
 					fireChangeEvent();
 				}

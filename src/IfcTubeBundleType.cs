@@ -76,13 +76,13 @@ namespace com.solnero.ifctoolbox.ifc
                     {
                         // hasInverse is checked first, because get/setInverseValue on
                         // the shown classes throw a RuntimeException for names they do not know.
-                        if (((InternalAccessClass)propertySetDefinition).isInverseAttribute("DefinesType"))
+                        if (((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType"))
                         {
-                            if (((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType") == null)
+                            if (((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") == null)
                             {
-                                ((InternalAccessClass)propertySetDefinition).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+                                ((InternalAccessClass)propertySetDefinition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                             }
-                            ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                            ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                         }
                     }
                 }
@@ -114,10 +114,10 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (propertySetDefinition != null)
                     {
-                        if (((InternalAccessClass)propertySetDefinition).isInverseAttribute("DefinesType")
-                            && ((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType") != null)
+                        if (((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType")
+                            && ((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") != null)
                         {
-                            ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType")).remove((object)this);
+                            ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).remove((object)this);
                         }
                     }
                 }
@@ -154,13 +154,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition propertySetDefinition = (IfcPropertySetDefinition)iterator.next();
-                            if (((InternalAccessClass)propertySetDefinition).isInverseAttribute("DefinesType"))
+                            if (((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType") == null)
+                                if (((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)propertySetDefinition).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+                                    ((InternalAccessClass)propertySetDefinition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -1315,13 +1315,13 @@ namespace com.solnero.ifctoolbox.ifc
                         // hasInverse is checked first so that a definition without a
                         // DefinesType inverse is skipped instead of throwing from
                         // getInverseValue.
-                        if (((InternalAccessClass)propertySetDefinition).isInverseAttribute("DefinesType"))
+                        if (((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType"))
                         {
-                            if (((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType") == null)
+                            if (((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") == null)
                             {
-                                ((InternalAccessClass)propertySetDefinition).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+                                ((InternalAccessClass)propertySetDefinition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                             }
-                            ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                            ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                         }
                     }
                 }
@@ -1343,10 +1343,10 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (propertySetDefinition != null)
                     {
-                        if (((InternalAccessClass)propertySetDefinition).isInverseAttribute("DefinesType")
-                            && ((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType") != null)
+                        if (((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType")
+                            && ((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") != null)
                         {
-                            ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType")).remove((object)this);
+                            ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).remove((object)this);
                         }
                     }
                 }
@@ -1376,13 +1376,13 @@ namespace com.solnero.ifctoolbox.ifc
                         while (iterator.hasNext())
                         {
                             IfcPropertySetDefinition propertySetDefinition = (IfcPropertySetDefinition)iterator.next();
-                            if (((InternalAccessClass)propertySetDefinition).isInverseAttribute("DefinesType"))
+                            if (((InternalAccessClass)propertySetDefinition).hasInverse("DefinesType"))
                             {
-                                if (((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType") == null)
+                                if (((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType") == null)
                                 {
-                                    ((InternalAccessClass)propertySetDefinition).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+                                    ((InternalAccessClass)propertySetDefinition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
                                 }
-                                ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+                                ((com.solnero.step.core.SET)((InternalAccessClass)propertySetDefinition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }

@@ -81,13 +81,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// A property set without a DefinesType inverse is skipped rather than
 					// throwing. Its DefinesType set is created on first use, then this type is
 					// added to it.
-					if (ipsd != null && ((InternalAccessClass) ipsd).hasInverseAttribute("DefinesType"))
+					if (ipsd != null && ((InternalAccessClass) ipsd).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass) ipsd).getInverseAttribute("DefinesType") == null)
+						if (((InternalAccessClass) ipsd).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass) ipsd).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass) ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) ipsd).getInverseAttribute("DefinesType")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) ipsd).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				/// <summary>
@@ -109,9 +109,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Nothing happens for null, for a property set without a DefinesType inverse,
 					// or when that set was never created.
-					if (ipsd != null && ((InternalAccessClass) ipsd).hasInverseAttribute("DefinesType") && ((InternalAccessClass) ipsd).getInverseAttribute("DefinesType") != null)
+					if (ipsd != null && ((InternalAccessClass) ipsd).hasInverse("DefinesType") && ((InternalAccessClass) ipsd).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass) ipsd).getInverseAttribute("DefinesType")).remove(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) ipsd).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				private void  removeSelfFromOldDefinedType(java.util.Collection c)
@@ -138,13 +138,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (it.hasNext())
 						{
 							InternalAccessClass definition = (InternalAccessClass) (IfcPropertySetDefinition) it.next();
-							if (definition.hasInverseAttribute("DefinesType"))
+							if (definition.hasInverse("DefinesType"))
 							{
-								if (definition.getInverseAttribute("DefinesType") == null)
+								if (definition.getInverseValue("DefinesType") == null)
 								{
-									definition.setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+									definition.setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) definition.getInverseAttribute("DefinesType")).add(this);
+								((com.solnero.step.core.SET) definition.getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1062,13 +1062,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void  addSelfToNewDefinedType(IfcPropertySetDefinition.Ifc4 ipsd)
 				{
-					if (ipsd != null && ((InternalAccessClass) ipsd).hasInverseAttribute("DefinesType"))
+					if (ipsd != null && ((InternalAccessClass) ipsd).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass) ipsd).getInverseAttribute("DefinesType") == null)
+						if (((InternalAccessClass) ipsd).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass) ipsd).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass) ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET) ((InternalAccessClass) ipsd).getInverseAttribute("DefinesType")).add(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) ipsd).getInverseValue("DefinesType")).add(this);
 					}
 				}
 				/// <summary>
@@ -1090,9 +1090,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Nothing happens for null, for a property set without a DefinesType inverse,
 					// or when that set was never created.
-					if (ipsd != null && ((InternalAccessClass) ipsd).hasInverseAttribute("DefinesType") && ((InternalAccessClass) ipsd).getInverseAttribute("DefinesType") != null)
+					if (ipsd != null && ((InternalAccessClass) ipsd).hasInverse("DefinesType") && ((InternalAccessClass) ipsd).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET) ((InternalAccessClass) ipsd).getInverseAttribute("DefinesType")).remove(this);
+						((com.solnero.step.core.SET) ((InternalAccessClass) ipsd).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 				private void  removeSelfFromOldDefinedType(java.util.Collection c)
@@ -1118,13 +1118,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (it.hasNext())
 						{
 							InternalAccessClass definition = (InternalAccessClass) (IfcPropertySetDefinition) it.next();
-							if (definition.hasInverseAttribute("DefinesType"))
+							if (definition.hasInverse("DefinesType"))
 							{
-								if (definition.getInverseAttribute("DefinesType") == null)
+								if (definition.getInverseValue("DefinesType") == null)
 								{
-									definition.setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+									definition.setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET) definition.getInverseAttribute("DefinesType")).add(this);
+								((com.solnero.step.core.SET) definition.getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
