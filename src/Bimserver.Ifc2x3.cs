@@ -18,6 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFileAttribute("SourceFile")]
 		public partial class Ifc2x3 : ENUM, com.solnero.ifctoolbox.ifc.IfcHeatExchangerTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal value;
 			[LineNumberTableAttribute(new byte[] { 11, 102, 108 })]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override object clone()
@@ -134,6 +135,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[ModifiersAttribute(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcHeatExchangerTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcHeatExchangerTypeEnum_internal ekz;
+				private static readonly IfcHeatExchangerTypeEnum_internal ela;
+				private static readonly IfcHeatExchangerTypeEnum_internal elb;
+				private static readonly IfcHeatExchangerTypeEnum_internal elc;
+				private static readonly IfcHeatExchangerTypeEnum_internal[] a;
 				[LineNumberTableAttribute(20)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcHeatExchangerTypeEnum_internal(string b, int c)
@@ -222,6 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFileAttribute("SourceFile")]
 		public partial class Ifc4 : ENUM, com.solnero.ifctoolbox.ifc.IfcHeatExchangerTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal value;
 			[LineNumberTableAttribute(new byte[] { 77, 102, 108 })]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override object clone()
@@ -320,6 +327,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[ModifiersAttribute(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcHeatExchangerTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcHeatExchangerTypeEnum_internal ele;
+				private static readonly IfcHeatExchangerTypeEnum_internal elf;
+				private static readonly IfcHeatExchangerTypeEnum_internal elg;
+				private static readonly IfcHeatExchangerTypeEnum_internal elh;
+				private static readonly IfcHeatExchangerTypeEnum_internal[] a;
 				[LineNumberTableAttribute(86)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcHeatExchangerTypeEnum_internal(string b, int c)

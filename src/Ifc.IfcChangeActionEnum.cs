@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcChangeActionEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected Ifc2x3.IfcChangeActionEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 174, 136})]
 			public Ifc2x3()
@@ -137,6 +138,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcChangeActionEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcChangeActionEnum_internal bau;
+				private static readonly IfcChangeActionEnum_internal bav;
+				private static readonly IfcChangeActionEnum_internal baw;
+				private static readonly IfcChangeActionEnum_internal bax;
+				private static readonly IfcChangeActionEnum_internal bay;
+				private static readonly IfcChangeActionEnum_internal baz;
+				private static readonly IfcChangeActionEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bba()
@@ -262,6 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcChangeActionEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected Ifc4.IfcChangeActionEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {49, 136})]
 			public Ifc4()
@@ -384,6 +393,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcChangeActionEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcChangeActionEnum_internal bbb;
+				private static readonly IfcChangeActionEnum_internal bbc;
+				private static readonly IfcChangeActionEnum_internal bbd;
+				private static readonly IfcChangeActionEnum_internal bbe;
+				private static readonly IfcChangeActionEnum_internal bbf;
+				private static readonly IfcChangeActionEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bbg()

@@ -30,6 +30,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
   public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcBooleanOperator, com.solnero.step.core.TypeInterface
   {
+      protected Ifc2x3.IfcBooleanOperator_internal value;
       /// <summary>
       /// Copies only the enum reference, which is safe to share because each constant is a single
       /// static instance; a clone of an unset value stays unset.

@@ -62,6 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
             protected internal SET HasAssociations_Inverse;
             protected internal SET IsDefinedBy_Inverse;
             protected internal SET ResourceOf_Inverse;
+            protected internal IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
 
             /*========================== CLASS ==========================*/
  

@@ -39,6 +39,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET HasAssociations_Inverse;
 				protected internal com.solnero.step.core.SET Types_Inverse;
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal IfcAirTerminalBoxTypeEnum.Ifc4 PredefinedType;
 
 				public Instance()
 				{

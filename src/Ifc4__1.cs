@@ -28,6 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
   public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcBuildingElementPartTypeEnum, com.solnero.step.core.TypeInterface
   {
+      protected Ifc4.IfcBuildingElementPartTypeEnum_internal value;
       /// <summary>
       /// Copies only the enum reference, which is safe to share because each constant is a single
       /// static instance; a clone of an unset value stays unset.

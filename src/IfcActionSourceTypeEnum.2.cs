@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcActionSourceTypeEnum, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum.Ifc2x3.IfcActionSourceTypeEnum_internal value;
 			/// <summary>
 			/// Leaves value null until setValue is called. Until then toString gives "null" and
 			/// getStepParameter cannot be used.
@@ -593,6 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcActionSourceTypeEnum, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum.Ifc4.IfcActionSourceTypeEnum_internal value;
 			/// <summary>
 			/// Leaves value null, with the same consequences as the Ifc2x3 no-argument constructor:
 			/// toString gives "null" and getStepParameter needs a value first.

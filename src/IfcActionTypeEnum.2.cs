@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum.Ifc2x3.IfcActionTypeEnum_internal value;
             // Holds one action-type constant for the Ifc2x3 schema. The parameterless constructor
             // leaves the value null until a setter runs. toString handles that case, but
             // getStepParameter needs a value to be set first.
@@ -147,6 +148,12 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcActionTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcActionTypeEnum_internal permanentG;
+                private static readonly IfcActionTypeEnum_internal variableQ;
+                private static readonly IfcActionTypeEnum_internal extraordinaryA;
+                private static readonly IfcActionTypeEnum_internal userDefined;
+                private static readonly IfcActionTypeEnum_internal notDefined;
+                private static readonly IfcActionTypeEnum_internal[] allValues;
                 /// <summary>
                 /// The body is empty. Calling any static member runs the static constructor first,
                 /// so a call here guarantees the constants exist.
@@ -260,6 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum.Ifc4.IfcActionTypeEnum_internal value;
             // Same as the Ifc2x3 form, but holding Ifc4 constants. The two constant sets are
             // separate types even though their names and ordinals agree.
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -376,6 +384,12 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcActionTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcActionTypeEnum_internal permanentG;
+                private static readonly IfcActionTypeEnum_internal variableQ;
+                private static readonly IfcActionTypeEnum_internal extraordinaryA;
+                private static readonly IfcActionTypeEnum_internal userDefined;
+                private static readonly IfcActionTypeEnum_internal notDefined;
+                private static readonly IfcActionTypeEnum_internal[] allValues;
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
                 public static void ensureInitialized()
                 {

@@ -64,6 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 UserDefinedRole;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcRoleEnum.Ifc2x3 Role;
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				                      	{
@@ -489,6 +490,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcRoleEnum.Ifc4 Role;
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				                      	{

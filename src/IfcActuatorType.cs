@@ -66,6 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal SET Decomposes_Inverse;
                 protected internal SET HasAssociations_Inverse;
                 protected internal SET ObjectTypeOf_Inverse;
+                protected internal IfcActuatorTypeEnum.Ifc2x3 PredefinedType;
 
                 public Instance()
                 {
@@ -1140,6 +1141,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal SET HasAssociations_Inverse;
                 protected internal SET Types_Inverse;
                 protected internal SET ReferencedBy_Inverse;
+                protected internal IfcActuatorTypeEnum.Ifc4 PredefinedType;
 
                 public Instance()
                 {

@@ -18,6 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc2x3 : ENUM, IfcActuatorTypeEnum, CloneableObject, RootInterface, TypeInterface, Cloneable.__Interface
         {
+            protected IfcActuatorTypeEnum.Ifc2x3.IfcActuatorTypeEnum_internal value;
             // Makes a new wrapper holding the same constant. Enum constants are single shared
             // instances, so the copy and the original compare equal by reference, and changing the
             // copy's value leaves the original alone.
@@ -309,6 +310,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc4 : ENUM, IfcActuatorTypeEnum, CloneableObject, RootInterface, TypeInterface, Cloneable.__Interface
         {
+            protected IfcActuatorTypeEnum.Ifc4.IfcActuatorTypeEnum_internal value;
             // Makes a new IFC4 wrapper holding the same shared constant. It cannot take IFC2X3
             // constants, because the cast in setValue is edition-specific.
             [LineNumberTable(new byte[] { 83, 102, 108 })]

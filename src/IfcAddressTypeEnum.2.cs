@@ -24,6 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc2x3.IfcAddressTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[]
 			{
@@ -298,6 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc4.IfcAddressTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[]
 			{

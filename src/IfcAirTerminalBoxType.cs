@@ -99,6 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET Decomposes_Inverse;
 				protected internal com.solnero.step.core.SET HasAssociations_Inverse;
 				protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal IfcAirTerminalBoxTypeEnum.Ifc2x3 PredefinedType;
 
 				public Instance()
 				{

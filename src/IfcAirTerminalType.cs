@@ -115,6 +115,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal protected SET HasAssociations_Inverse;
 
 				internal protected SET ObjectTypeOf_Inverse;
+				internal protected IfcAirTerminalTypeEnum.Ifc2x3 PredefinedType;
 
 				public Instance()
 				{
@@ -1258,6 +1259,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal protected SET Types_Inverse;
 
 				internal protected SET ReferencedBy_Inverse;
+				internal protected IfcAirTerminalTypeEnum.Ifc4 PredefinedType;
 
 				public Instance()
 				{

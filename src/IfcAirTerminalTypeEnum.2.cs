@@ -24,6 +24,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     })]
         [SourceFile("SourceFile")]
         public partial class Ifc2x3 : ENUM, IfcAirTerminalTypeEnum {
+            protected IfcAirTerminalTypeEnum.Ifc2x3.IfcAirTerminalTypeEnum_internal value;
             [LineNumberTable(new byte[] 
                              {
                                  16, 102, 108
@@ -323,6 +324,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     })]
         [SourceFile("SourceFile")]
         public partial class Ifc4 : ENUM, IfcAirTerminalTypeEnum {
+            protected IfcAirTerminalTypeEnum.Ifc4.IfcAirTerminalTypeEnum_internal value;
             [LineNumberTable(new byte[] 
                              {
                                  84, 102, 108

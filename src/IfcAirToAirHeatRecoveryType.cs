@@ -79,6 +79,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal com.solnero.step.core.SET HasAssociations_Inverse;
                 [IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3 PredefinedType;
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)166, (byte)136 })]
                 public Instance() {
@@ -1075,6 +1076,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal com.solnero.step.core.SET Types_Inverse;
                 [IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal IfcAirToAirHeatRecoveryTypeEnum.Ifc4 PredefinedType;
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)164, (byte)114, (byte)136 })]
                 public Instance() {

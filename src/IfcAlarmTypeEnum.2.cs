@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcAlarmTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcAlarmTypeEnum_internal value;
 			// Wraps this instance in the Cloneable struct so it can be passed wherever a Cloneable
 			// is expected.
 			[HideFromJava]
@@ -264,6 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcAlarmTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcAlarmTypeEnum_internal value;
 			[HideFromJava]
 			public static implicit operator Cloneable(Ifc4 a)
 			{

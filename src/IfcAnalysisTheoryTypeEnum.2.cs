@@ -26,6 +26,7 @@ namespace com.solnero.ifctoolbox.ifc
     }), InnerClass(null, Modifiers.Public | Modifiers.Static)]
     public partial class Ifc2x3 : ENUM, IfcAnalysisTheoryTypeEnum, TypeInterface
     {
+        protected IfcAnalysisTheoryTypeEnum.Ifc2x3.IfcAnalysisTheoryTypeEnum_internal value;
         [LineNumberTable(new byte[] {
             159, 174, 136
         })]
@@ -171,6 +172,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile"), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcAnalysisTheoryTypeEnum$Ifc2x3$IfcAnalysisTheoryTypeEnum_internal;>;"), Serializable(), Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
         public sealed partial class IfcAnalysisTheoryTypeEnum_internal : java.lang.Enum
         {
+            private static readonly IfcAnalysisTheoryTypeEnum_internal firstOrderTheory;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal secondOrderTheory;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal thirdOrderTheory;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal fullNonlinearTheory;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal userDefined;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal notDefined;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal[] allValues;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [SpecialName]
             public static void staticInit()
@@ -304,6 +312,7 @@ namespace com.solnero.ifctoolbox.ifc
     })]
     public partial class Ifc4 : ENUM, IfcAnalysisTheoryTypeEnum, TypeInterface
     {
+        protected IfcAnalysisTheoryTypeEnum.Ifc4.IfcAnalysisTheoryTypeEnum_internal value;
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
             50, 
@@ -438,6 +447,13 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), SourceFile("SourceFile"), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcAnalysisTheoryTypeEnum$Ifc4$IfcAnalysisTheoryTypeEnum_internal;>;"), Serializable(), Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
         public sealed partial class IfcAnalysisTheoryTypeEnum_internal : java.lang.Enum
         {
+            private static readonly IfcAnalysisTheoryTypeEnum_internal firstOrderTheory;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal secondOrderTheory;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal thirdOrderTheory;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal fullNonlinearTheory;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal userDefined;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal notDefined;
+            private static readonly IfcAnalysisTheoryTypeEnum_internal[] allValues;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [SpecialName]
             public static void staticInit()

@@ -71,6 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET StyledByItem_Inverse;
+                protected internal IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
 
                 // Adds this occurrence to Item's StyledByItem inverse set and creates that set on
                 // first use. Nothing happens if Item is null or does not accept that inverse name.

@@ -123,6 +123,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasExternalReference_Inverse;
+				protected internal IfcArithmeticOperatorEnum.Ifc4 ArithmeticOperator;
 
 				[LineNumberTable(new byte[]
 				{

@@ -40,6 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc2x3 OuterCurve;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				public Instance()
 				{
@@ -381,6 +382,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
 
 				protected internal global::com.solnero.step.core.SET HasProperties_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				public Instance()
 				{

@@ -61,6 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ProfileName;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve.Ifc2x3 Curve;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
             54, 136})]
@@ -478,6 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET HasProperties_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4 ProfileType;
 
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
             161, 99, 136})]

@@ -64,6 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcCurve.Ifc2x3 OuterCurve;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCurve$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET InnerCurves;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				[LineNumberTable(new byte[]{ 160, 73, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -667,6 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET HasExternalReference_Inverse;
 				[SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				[LineNumberTable(new byte[]{ 162, 79, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcAssemblyPlaceEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcAssemblyPlaceEnum.Ifc2x3.IfcAssemblyPlaceEnum_internal value;
 			// Leaves the value null until setValue is called. toString then gives "null".
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 171, 136})]
@@ -145,6 +146,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcAssemblyPlaceEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcAssemblyPlaceEnum_internal site;
+				private static readonly IfcAssemblyPlaceEnum_internal factory;
+				private static readonly IfcAssemblyPlaceEnum_internal notDefined;
+				private static readonly IfcAssemblyPlaceEnum_internal[] valueArray;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void ensureInitialized()
@@ -230,6 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcAssemblyPlaceEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcAssemblyPlaceEnum.Ifc4.IfcAssemblyPlaceEnum_internal value;
 			// Value stays null until it is set.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {44, 136})]
@@ -353,6 +359,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcAssemblyPlaceEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcAssemblyPlaceEnum_internal site;
+				private static readonly IfcAssemblyPlaceEnum_internal factory;
+				private static readonly IfcAssemblyPlaceEnum_internal notDefined;
+				private static readonly IfcAssemblyPlaceEnum_internal[] valueArray;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void ensureInitialized()

@@ -184,6 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcAudioVisualApplianceTypeEnum.Ifc4 PredefinedType;
 				
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.NoInlining)]
 				public Instance()

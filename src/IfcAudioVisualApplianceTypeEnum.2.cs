@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcAudioVisualApplianceTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcAudioVisualApplianceTypeEnum.Ifc4.IfcAudioVisualApplianceTypeEnum_internal value;
 			// The holder keeps at most one chosen kind. It supports reading and writing that kind
 			// as its constant or by its exact name, making a copy, and writing it as a parameter
 			// in the model file notation.

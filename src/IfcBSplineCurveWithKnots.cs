@@ -179,6 +179,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
 			protected internal SET StyledByItem_Inverse;
+			protected internal IfcBSplineCurveForm.Ifc4 CurveForm;
+			protected internal IfcKnotType.Ifc4 KnotSpec;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 161, 19, 136 })]

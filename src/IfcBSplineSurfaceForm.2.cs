@@ -20,6 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, IfcBSplineSurfaceForm, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal value;
 			[global::System.Serializable]
 			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcBSplineSurfaceForm$Ifc4$IfcBSplineSurfac" +
 				"eForm_internal;>;")]
@@ -28,6 +29,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcBSplineSurfaceForm_internal : global::java.lang.Enum
 			{
+				private static readonly IfcBSplineSurfaceForm_internal amv;
+				private static readonly IfcBSplineSurfaceForm_internal amw;
+				private static readonly IfcBSplineSurfaceForm_internal amx;
+				private static readonly IfcBSplineSurfaceForm_internal amy;
+				private static readonly IfcBSplineSurfaceForm_internal amz;
+				private static readonly IfcBSplineSurfaceForm_internal ana;
+				private static readonly IfcBSplineSurfaceForm_internal anb;
+				private static readonly IfcBSplineSurfaceForm_internal anc;
+				private static readonly IfcBSplineSurfaceForm_internal ane;
+				private static readonly IfcBSplineSurfaceForm_internal anf;
+				private static readonly IfcBSplineSurfaceForm_internal ang;
+				private static readonly IfcBSplineSurfaceForm_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void anh()

@@ -272,6 +272,8 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET StyledByItem_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcKnotType.Ifc4 KnotSpec;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4 SurfaceForm;
 				
 				[MethodImplAttribute(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 241, 136})]

@@ -252,6 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal SET ObjectTypeOf_Inverse;
+                protected internal IfcBeamTypeEnum.Ifc2x3 PredefinedType;
 
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 160, 166, 136 })]
@@ -1732,6 +1733,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal SET ReferencedBy_Inverse;
+                protected internal IfcBeamTypeEnum.Ifc4 PredefinedType;
 
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 164, 114, 136 })]

@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcBeamTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal value;
 			// Produces a new Ifc2x3 object that holds the same beam kind.
 			[LineNumberTable(new byte[]
 			{
@@ -270,6 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcBeamTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal value;
 			// Produces a new Ifc4 object that holds the same beam kind.
 			[LineNumberTable(new byte[]
 			{

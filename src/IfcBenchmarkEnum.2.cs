@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcBenchmarkEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum.Ifc2x3.IfcBenchmarkEnum_internal value;
 			// An instance made this way has no value until setValue is called; getStepParameter on
 			// it throws.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -155,6 +156,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcBenchmarkEnum$Ifc2x3$IfcBenchmarkEnum_internal;>;")]
 			public sealed partial class IfcBenchmarkEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcBenchmarkEnum_internal greaterThan;
+				private static readonly IfcBenchmarkEnum_internal greaterThanOrEqualTo;
+				private static readonly IfcBenchmarkEnum_internal lessThan;
+				private static readonly IfcBenchmarkEnum_internal lessThanOrEqualTo;
+				private static readonly IfcBenchmarkEnum_internal equalTo;
+				private static readonly IfcBenchmarkEnum_internal notEqualTo;
+				private static readonly IfcBenchmarkEnum_internal[] allValues;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[System.Runtime.CompilerServices.SpecialName]
 				public static void ensureInitialized()
@@ -293,6 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcBenchmarkEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum.Ifc4.IfcBenchmarkEnum_internal value;
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 54, 136 })]
 			public Ifc4()
@@ -412,6 +421,17 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcBenchmarkEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcBenchmarkEnum_internal greaterThan;
+				private static readonly IfcBenchmarkEnum_internal greaterThanOrEqualTo;
+				private static readonly IfcBenchmarkEnum_internal lessThan;
+				private static readonly IfcBenchmarkEnum_internal lessThanOrEqualTo;
+				private static readonly IfcBenchmarkEnum_internal equalTo;
+				private static readonly IfcBenchmarkEnum_internal notEqualTo;
+				private static readonly IfcBenchmarkEnum_internal includes;
+				private static readonly IfcBenchmarkEnum_internal notIncludes;
+				private static readonly IfcBenchmarkEnum_internal includedIn;
+				private static readonly IfcBenchmarkEnum_internal notIncludedIn;
+				private static readonly IfcBenchmarkEnum_internal[] allValues;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[System.Runtime.CompilerServices.SpecialName]
 				public static void ensureInitialized()

@@ -84,6 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET StyledByItem_Inverse;
+				protected internal com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm.Ifc2x3 CurveForm;
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public Instance()

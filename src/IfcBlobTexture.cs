@@ -85,6 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcCartesianTransformationOperator2D.Ifc2x3 TextureTransform;
                 protected internal IfcIdentifier.Ifc2x3 RasterFormat;
                 protected internal BOOLEAN RasterCode;
+                protected internal IfcSurfaceTextureEnum.Ifc2x3 TextureType;
 
                 public Instance()
                 {

@@ -93,6 +93,7 @@ namespace com.solnero.ifctoolbox.ifc {
         protected internal SET HasAssociations_Inverse;
         [IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
         protected internal SET ObjectTypeOf_Inverse;
+        protected internal IfcBoilerTypeEnum.Ifc2x3 PredefinedType;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Instance()
@@ -1200,6 +1201,7 @@ namespace com.solnero.ifctoolbox.ifc {
         protected internal SET Types_Inverse;
         [IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
         protected internal SET ReferencedBy_Inverse;
+        protected internal IfcBoilerTypeEnum.Ifc4 PredefinedType;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Instance()

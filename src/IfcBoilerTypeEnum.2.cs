@@ -19,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [SourceFile("SourceFile")]
         public partial class Ifc2x3
             : com.solnero.step.core.ENUM, IfcBoilerTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
+            protected IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal value;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[] {11, 102, 108})]
             public override object clone() {
@@ -117,6 +118,11 @@ namespace com.solnero.ifctoolbox.ifc {
             [SourceFile("SourceFile")]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcBoilerTypeEnum_internal : java.lang.Enum {
+                private static readonly IfcBoilerTypeEnum_internal aqg;
+                private static readonly IfcBoilerTypeEnum_internal aqh;
+                private static readonly IfcBoilerTypeEnum_internal aqi;
+                private static readonly IfcBoilerTypeEnum_internal aqj;
+                private static readonly IfcBoilerTypeEnum_internal[] a;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void InitializeClass() { }
@@ -197,6 +203,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [SourceFile("SourceFile")]
         public partial class Ifc4
             : com.solnero.step.core.ENUM, IfcBoilerTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
+            protected IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal value;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[] {77, 102, 108})]
             public override object clone() {
@@ -292,6 +299,11 @@ namespace com.solnero.ifctoolbox.ifc {
             [SourceFile("SourceFile")]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcBoilerTypeEnum_internal : java.lang.Enum {
+                private static readonly IfcBoilerTypeEnum_internal aql;
+                private static readonly IfcBoilerTypeEnum_internal aqm;
+                private static readonly IfcBoilerTypeEnum_internal aqn;
+                private static readonly IfcBoilerTypeEnum_internal aqo;
+                private static readonly IfcBoilerTypeEnum_internal[] a;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void InitializeClass() { }

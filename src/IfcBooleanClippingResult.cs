@@ -66,6 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET StyledByItem_Inverse;
+				protected internal IfcBooleanOperator.Ifc2x3 Operator;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(49, 136)]
@@ -571,6 +572,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET StyledByItem_Inverse;
+				protected internal IfcBooleanOperator.Ifc4 Operator;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]

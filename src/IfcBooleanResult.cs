@@ -61,6 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET StyledByItem_Inverse;
+                protected internal IfcBooleanOperator.Ifc2x3 Operator;
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 88, 136 })]
@@ -493,6 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET StyledByItem_Inverse;
+                protected internal IfcBooleanOperator.Ifc4 Operator;
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 199, 136 })]

@@ -90,6 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcBuildingElementPartTypeEnum.Ifc4 PredefinedType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]

@@ -134,6 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal IfcBuildingElementProxyTypeEnum.Ifc2x3 PredefinedType;
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 166, 136 })]
@@ -1082,6 +1083,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal IfcBuildingElementProxyTypeEnum.Ifc4 PredefinedType;
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 114, 136 })]

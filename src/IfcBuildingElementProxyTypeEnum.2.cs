@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, IfcBuildingElementProxyTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcBuildingElementProxyTypeEnum.Ifc2x3.IfcBuildingElementProxyTypeEnum_internal value;
 			/// <summary>
 			/// The copy refers to the same literal instance; literals are single shared objects, so
 			/// nothing further is duplicated.
@@ -179,6 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, IfcBuildingElementProxyTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcBuildingElementProxyTypeEnum.Ifc4.IfcBuildingElementProxyTypeEnum_internal value;
 			/// <summary>
 			/// As in the Ifc2x3 version, the copy shares the same literal instance.
 			/// </summary>

@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcBuildingSystemTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcBuildingSystemTypeEnum.Ifc4.IfcBuildingSystemTypeEnum_internal value;
 			[HideFromJava]
 			public static implicit operator java.lang.Cloneable(Ifc4 value)
 			{

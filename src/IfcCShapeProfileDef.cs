@@ -638,6 +638,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 InternalFilletRadius;
 
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 CentreOfGravityInX;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 			}
 		}
 
@@ -1262,6 +1263,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc4 Girth;
 
 				protected internal IfcNonNegativeLengthMeasure.Ifc4 InternalFilletRadius;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 			}
 		}
 	}

@@ -146,6 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 					protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
 					[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 					protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+					protected internal global::com.solnero.ifctoolbox.ifc.IfcCableCarrierSegmentTypeEnum.Ifc2x3 PredefinedType;
 					
 					[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 					[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 166, 136 })]
@@ -1477,6 +1478,7 @@ namespace com.solnero.ifctoolbox.ifc
 					protected internal global::com.solnero.step.core.SET Types_Inverse;
 					[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 					protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+					protected internal global::com.solnero.ifctoolbox.ifc.IfcCableCarrierSegmentTypeEnum.Ifc4 PredefinedType;
 					
 					[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 					[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 114, 136 })]

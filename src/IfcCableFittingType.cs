@@ -213,6 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToPr" +
 				    "oduct$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcCableFittingTypeEnum.Ifc4 PredefinedType;
 				
 				[global::IKVM.Attributes.LineNumberTable(
 					new byte[] {

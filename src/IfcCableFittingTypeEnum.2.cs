@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCableFittingTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected IfcCableFittingTypeEnum.Ifc4.IfcCableFittingTypeEnum_internal value;
 			[Serializable]
 			[InnerClass((string)null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcCableFittingTypeEnum$Ifc4$IfcCableFittingTypeEnum_internal;>;")]

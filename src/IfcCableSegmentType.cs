@@ -112,6 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET HasAssociations_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal IfcCableSegmentTypeEnum.Ifc2x3 PredefinedType;
 
 				// This constructor leaves every attribute null and fires no event. clone and the
 				// STEP loader start from this state before filling the fields.
@@ -1398,6 +1399,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET Types_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal IfcCableSegmentTypeEnum.Ifc4 PredefinedType;
 
 				// This constructor leaves every attribute null and fires no event. clone and the
 				// loader fill the fields afterwards.

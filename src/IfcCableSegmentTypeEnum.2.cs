@@ -8,6 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : ENUM, IfcCableSegmentTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcCableSegmentTypeEnum_internal value;
 			public override object clone()
 			{
 				// The clone shares the same constant. That is sufficient because each constant
@@ -128,6 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : ENUM, IfcCableSegmentTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcCableSegmentTypeEnum_internal value;
 			public override object clone()
 			{
 				Ifc4 obj = new Ifc4();

@@ -44,6 +44,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 ProfileName;
 				protected internal IfcAxis2Placement2D.Ifc2x3 Position;
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 Radius;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				[LineNumberTable(new byte[]
 				{
@@ -588,6 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc4 Radius;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				[LineNumberTable(new byte[]
 				{

@@ -136,6 +136,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal IfcCoilTypeEnum.Ifc2x3 PredefinedType;
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     160, 166, 136
@@ -1412,6 +1413,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal IfcCoilTypeEnum.Ifc4 PredefinedType;
 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     164, 114, 136

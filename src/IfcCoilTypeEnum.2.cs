@@ -21,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcCoilTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcCoilTypeEnum.Ifc2x3.IfcCoilTypeEnum_internal value;
 			// The copy gets the same enum constant rather than a new one. Constants are single
 			// shared instances, so sharing them between the original and the copy cannot link
 			// their later state, because setValue replaces the reference and never changes the
@@ -334,6 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcCoilTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcCoilTypeEnum.Ifc4.IfcCoilTypeEnum_internal value;
 			// The copy gets the same enum constant rather than a new one. Constants are single
 			// shared instances, so sharing them is safe.
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -58,6 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET Decomposes_Inverse;
 				protected internal SET HasAssociations_Inverse;
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcColumnTypeEnum.Ifc2x3 PredefinedType;
 				public Instance()
 				{
 				}
@@ -1187,6 +1188,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasAssociations_Inverse;
 				protected internal SET Types_Inverse;
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcColumnTypeEnum.Ifc4 PredefinedType;
 				public Instance()
 				{
 				}

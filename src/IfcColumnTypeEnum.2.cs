@@ -8,6 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum.Ifc2x3.IfcColumnTypeEnum_internal value;
 			/// <summary>
 			/// The constants are shared singletons, so the copy holds the same constant object and
 			/// only the wrapper is new.
@@ -178,6 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum.Ifc4.IfcColumnTypeEnum_internal value;
 			public override object clone()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum.Ifc4 ifc4 = new global::com.solnero.ifctoolbox.ifc.IfcColumnTypeEnum.Ifc4();

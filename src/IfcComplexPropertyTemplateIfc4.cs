@@ -50,6 +50,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal SET/*<Instance>*/ HasAssociations_Inverse = null;
                 protected internal SET/*<Instance>*/ PartOfComplexTemplate_Inverse = null;
                 protected internal SET/*<Instance>*/ PartOfPsetTemplate_Inverse = null;
+                protected internal IfcComplexPropertyTemplateTypeEnum.Ifc4 TemplateType;
 
 
                 //  Schema specific methods

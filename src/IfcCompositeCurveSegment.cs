@@ -44,6 +44,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET StyledByItem_Inverse;
 				[IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCompositeCurve$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET UsingCurves_Inverse;
+				protected internal IfcTransitionCode.Ifc2x3 Transition;
 
 				public virtual IfcCurve.Ifc2x3 getParentCurve()
 				{
@@ -453,6 +454,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET StyledByItem_Inverse;
 				[IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcCompositeCurve$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET UsingCurves_Inverse;
+				protected internal IfcTransitionCode.Ifc4 Transition;
 
 				public virtual IfcCurve.Ifc4 getParentCurve()
 				{

@@ -107,6 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET Profiles;
 
 				protected internal IfcLabel.Ifc2x3 Label;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
@@ -820,6 +821,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]

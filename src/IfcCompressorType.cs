@@ -598,6 +598,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes" +
                 "$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET Decomposes_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum.Ifc2x3 PredefinedType;
 
                 public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 getDescription()
                 {
@@ -1922,6 +1923,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAggregates$" +
                 "Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET Decomposes_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCompressorTypeEnum.Ifc4 PredefinedType;
 
                 public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 getDescription()
                 {

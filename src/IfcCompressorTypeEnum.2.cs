@@ -23,6 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcCompressorTypeEnum, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 	{
+		protected IfcCompressorTypeEnum_internal value;
 		[HideFromJava]
 		public static implicit operator java.lang.Cloneable(Ifc2x3 obj)
 		{
@@ -353,6 +354,7 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public partial class Ifc4 : com.solnero.step.core.ENUM, IfcCompressorTypeEnum, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 	{
+		protected IfcCompressorTypeEnum_internal value;
 		[HideFromJava]
 		public static implicit operator java.lang.Cloneable(Ifc4 obj)
 		{

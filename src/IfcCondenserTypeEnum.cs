@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal value;
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			[global::System.Serializable()]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
@@ -22,6 +23,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcCondenserTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcCondenserTypeEnum_internal bla;
+				private static readonly IfcCondenserTypeEnum_internal blb;
+				private static readonly IfcCondenserTypeEnum_internal blc;
+				private static readonly IfcCondenserTypeEnum_internal bld;
+				private static readonly IfcCondenserTypeEnum_internal ble;
+				private static readonly IfcCondenserTypeEnum_internal blf;
+				private static readonly IfcCondenserTypeEnum_internal blg;
+				private static readonly IfcCondenserTypeEnum_internal blh;
+				private static readonly IfcCondenserTypeEnum_internal[] a;
 				/// <summary>
 				/// The eight Ifc2x3 members. The ordinal passed to each constructor is that
 				/// member's position in the list.
@@ -291,6 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal value;
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			[global::System.Serializable()]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
@@ -298,6 +309,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcCondenserTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcCondenserTypeEnum_internal blj;
+				private static readonly IfcCondenserTypeEnum_internal blk;
+				private static readonly IfcCondenserTypeEnum_internal bll;
+				private static readonly IfcCondenserTypeEnum_internal blm;
+				private static readonly IfcCondenserTypeEnum_internal bln;
+				private static readonly IfcCondenserTypeEnum_internal blo;
+				private static readonly IfcCondenserTypeEnum_internal blp;
+				private static readonly IfcCondenserTypeEnum_internal blq;
+				private static readonly IfcCondenserTypeEnum_internal blr;
+				private static readonly IfcCondenserTypeEnum_internal[] a;
 				/// <summary>
 				/// The nine Ifc4 members, including WATERCOOLED, which the Ifc2x3 list lacks. The
 				/// ordinal passed to each constructor is that member's position in the list.

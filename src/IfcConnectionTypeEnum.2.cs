@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc {
     public partial interface IfcConnectionTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface {
         [Implements(new []{"com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"}), InnerClass(null, Modifiers.Public|Modifiers.Static), SourceFile("SourceFile")]
         public partial class Ifc2x3 : ENUM, IfcConnectionTypeEnum, TypeInterface {
+            protected Ifc2x3.IfcConnectionTypeEnum_internal value;
             [LineNumberTable(new byte[]{159, 172, 136}), MethodImpl(MethodImplOptions.NoInlining)]
             public Ifc2x3() {
             }
@@ -108,6 +109,11 @@ namespace com.solnero.ifctoolbox.ifc {
             
             [Serializable, Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcConnectionTypeEnum$Ifc2x3$IfcConnectionTypeEnum_internal;>;"), SourceFile("SourceFile")]
             public sealed partial class IfcConnectionTypeEnum_internal : Enum {
+                private static readonly IfcConnectionTypeEnum_internal bng;
+                private static readonly IfcConnectionTypeEnum_internal bnh;
+                private static readonly IfcConnectionTypeEnum_internal bni;
+                private static readonly IfcConnectionTypeEnum_internal bnj;
+                private static readonly IfcConnectionTypeEnum_internal[] a;
                 [MethodImpl(MethodImplOptions.NoInlining), SpecialName]
                 public static void ensureInitialized() {
                 }
@@ -180,6 +186,7 @@ namespace com.solnero.ifctoolbox.ifc {
         
         [Implements(new []{"com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"}), InnerClass(null, Modifiers.Public | Modifiers.Static), SourceFile("SourceFile")]
         public partial class Ifc4 : ENUM, IfcConnectionTypeEnum, TypeInterface {
+            protected Ifc4.IfcConnectionTypeEnum_internal value;
             [LineNumberTable(new byte[]{46, 136}), MethodImpl(MethodImplOptions.NoInlining)]
             public Ifc4() {
             }
@@ -272,6 +279,11 @@ namespace com.solnero.ifctoolbox.ifc {
             
             [Serializable, Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcConnectionTypeEnum$Ifc4$IfcConnectionTypeEnum_internal;>;"), SourceFile("SourceFile")]
             public sealed partial class IfcConnectionTypeEnum_internal : Enum {
+                private static readonly IfcConnectionTypeEnum_internal bnl;
+                private static readonly IfcConnectionTypeEnum_internal bnm;
+                private static readonly IfcConnectionTypeEnum_internal bnn;
+                private static readonly IfcConnectionTypeEnum_internal bno;
+                private static readonly IfcConnectionTypeEnum_internal[] a;
                 [MethodImpl(MethodImplOptions.NoInlining), SpecialName]
                 public static void ensureInitialized() {
                 }

@@ -106,6 +106,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// element type: <see cref="IfcConstraint.Ifc2x3"/> </summary>
 				protected internal com.solnero.step.core.LIST RelatedConstraints;
+				protected internal IfcLogicalOperatorEnum.Ifc2x3 LogicalAggregator;
 
 				public Instance()
 				{

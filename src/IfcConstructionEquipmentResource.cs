@@ -84,6 +84,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		protected internal SET IsDefinedBy_Inverse;
 		[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc2x3;>;")]
 		protected internal SET ResourceOf_Inverse;
+		protected internal IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 99, 136 })]
 		public Instance()
@@ -862,6 +863,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 		protected internal SET IsDefinedBy_Inverse;
 		[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
 		protected internal SET ResourceOf_Inverse;
+		protected internal IfcConstructionEquipmentResourceTypeEnum.Ifc4 PredefinedType;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{ 162, 244, 136 })]
 		public Instance()

@@ -262,6 +262,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasAssociations_Inverse = default(SET);
 				protected internal SET Types_Inverse = default(SET);
 				protected internal SET ResourceOf_Inverse = default(SET);
+				protected internal IfcConstructionEquipmentResourceTypeEnum.Ifc4 PredefinedType;
 
 				
 #pragma warning disable 1591

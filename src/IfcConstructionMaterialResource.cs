@@ -114,6 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET ResourceOf_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 97, 136 })]
@@ -1063,6 +1064,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET ResourceOf_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcConstructionMaterialResourceTypeEnum.Ifc4 PredefinedType;
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 163, 205, 136 })]

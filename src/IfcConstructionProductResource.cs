@@ -70,6 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.SET IsDefinedBy_Inverse;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET ResourceOf_Inverse;
+                protected internal IfcResourceConsumptionEnum.Ifc2x3 ResourceConsumption;
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 99, 136 })]
                 public Instance()
@@ -1010,6 +1011,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.SET IsDefinedBy_Inverse;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET ResourceOf_Inverse;
+                protected internal IfcConstructionProductResourceTypeEnum.Ifc4 PredefinedType;
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 244, 136 })]
                 public Instance()

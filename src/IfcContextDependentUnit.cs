@@ -42,6 +42,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcDimensionalExponents.Ifc2x3 Dimensions;
 
 				protected internal IfcLabel.Ifc2x3 Name;
+				protected internal IfcUnitEnum.Ifc2x3 UnitType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
@@ -499,6 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal SET HasExternalReference_Inverse;
+				protected internal IfcUnitEnum.Ifc4 UnitType;
 
 				[LineNumberTable(new byte[]
 				{

@@ -162,6 +162,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				// origial generic argument: SET<IfcRelDefinesByType$Ifc2x3>
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal IfcControllerTypeEnum.Ifc2x3 PredefinedType;
 				
 				[LineNumberTable(new byte[] {
                     160, 166, 136
@@ -1430,6 +1431,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				// origial generic argument: SET<IfcRelAssignsToProduct$Ifc4>
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal IfcControllerTypeEnum.Ifc4 PredefinedType;
 				
 				[LineNumberTable(new byte[] {
                     164, 114, 136

@@ -74,6 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 Name;
 				
 				protected internal IfcMeasureWithUnit.Ifc2x3 ConversionFactor;
+				protected internal IfcUnitEnum.Ifc2x3 UnitType;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{82, 136})]
 				public Instance()
@@ -494,6 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// copied by the copy constructor or by clone.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
+				protected internal IfcUnitEnum.Ifc4 UnitType;
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{161, 178, 136})]

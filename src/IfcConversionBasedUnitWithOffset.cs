@@ -69,6 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal SET HasExternalReference_Inverse;
+				protected internal com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4 UnitType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 91, 136 })]

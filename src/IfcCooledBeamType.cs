@@ -140,6 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal SET ObjectTypeOf_Inverse;
+                protected internal IfcCooledBeamTypeEnum.Ifc2x3 PredefinedType;
 
                 // Leaves every attribute null and the line number 0; used by clone before the
                 // setters fill it.
@@ -1167,6 +1168,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal SET ReferencedBy_Inverse;
+                protected internal IfcCooledBeamTypeEnum.Ifc4 PredefinedType;
 
                 // Leaves every attribute null and the line number 0; used by clone before the
                 // setters fill it.

@@ -129,6 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcCoolingTowerTypeEnum.Ifc2x3 PredefinedType;
 
 				[LineNumberTable(new byte[] { 160, 166, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1526,6 +1527,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcCoolingTowerTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[] { 164, 114, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]

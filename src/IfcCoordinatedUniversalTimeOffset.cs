@@ -66,6 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcHourInDay.Ifc2x3 HourOffset;
 
                 protected internal IfcMinuteInHour.Ifc2x3 MinuteOffset;
+                protected internal IfcAheadOrBehind.Ifc2x3 Sense;
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[]

@@ -909,6 +909,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToControl$Ifc4;>;")]
 				protected internal SET Controls_Inverse;
+				protected internal IfcCostItemTypeEnum.Ifc4 PredefinedType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 162, 184, 136 })]

@@ -126,6 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToControl$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET Controls_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum.Ifc2x3 PredefinedType;
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 205, 136 })]
@@ -1299,6 +1300,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToControl$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET Controls_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum.Ifc4 PredefinedType;
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 169, 136 })]

@@ -27,6 +27,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcCostScheduleTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal value;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[]
@@ -173,6 +174,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcCostScheduleTypeEnum_internal : Enum
 			{
+				private static readonly IfcCostScheduleTypeEnum_internal bum;
+				private static readonly IfcCostScheduleTypeEnum_internal bun;
+				private static readonly IfcCostScheduleTypeEnum_internal buo;
+				private static readonly IfcCostScheduleTypeEnum_internal bup;
+				private static readonly IfcCostScheduleTypeEnum_internal buq;
+				private static readonly IfcCostScheduleTypeEnum_internal bur;
+				private static readonly IfcCostScheduleTypeEnum_internal bus;
+				private static readonly IfcCostScheduleTypeEnum_internal but;
+				private static readonly IfcCostScheduleTypeEnum_internal buu;
+				private static readonly IfcCostScheduleTypeEnum_internal[] a;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void buv()
@@ -348,6 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcCostScheduleTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal value;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[]
@@ -491,6 +503,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcCostScheduleTypeEnum_internal : Enum
 			{
+				private static readonly IfcCostScheduleTypeEnum_internal buw;
+				private static readonly IfcCostScheduleTypeEnum_internal bux;
+				private static readonly IfcCostScheduleTypeEnum_internal buy;
+				private static readonly IfcCostScheduleTypeEnum_internal buz;
+				private static readonly IfcCostScheduleTypeEnum_internal bva;
+				private static readonly IfcCostScheduleTypeEnum_internal bvb;
+				private static readonly IfcCostScheduleTypeEnum_internal bvc;
+				private static readonly IfcCostScheduleTypeEnum_internal bvd;
+				private static readonly IfcCostScheduleTypeEnum_internal bve;
+				private static readonly IfcCostScheduleTypeEnum_internal[] a;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void bvf()

@@ -698,6 +698,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
                 protected internal SET HasExternalReference_Inverse;
+                protected internal IfcArithmeticOperatorEnum.Ifc4 ArithmeticOperator;
 
                 public Instance()
                 {

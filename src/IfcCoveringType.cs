@@ -85,6 +85,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             protected internal SET Decomposes_Inverse;
             protected internal SET HasAssociations_Inverse;
             protected internal SET ObjectTypeOf_Inverse;
+            protected internal IfcCoveringTypeEnum.Ifc2x3 PredefinedType;
 
 
             public Instance() {
@@ -1138,6 +1139,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             protected internal SET HasAssociations_Inverse;
             protected internal SET Types_Inverse;
             protected internal SET ReferencedBy_Inverse;
+            protected internal IfcCoveringTypeEnum.Ifc4 PredefinedType;
 
 
             public Instance() {

@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{17, 102, 108})]
 			public override object clone()
@@ -149,6 +150,17 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcCoveringTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcCoveringTypeEnum_internal bvy;
+				private static readonly IfcCoveringTypeEnum_internal bvz;
+				private static readonly IfcCoveringTypeEnum_internal bwa;
+				private static readonly IfcCoveringTypeEnum_internal bwb;
+				private static readonly IfcCoveringTypeEnum_internal bwc;
+				private static readonly IfcCoveringTypeEnum_internal bwd;
+				private static readonly IfcCoveringTypeEnum_internal bwe;
+				private static readonly IfcCoveringTypeEnum_internal bwf;
+				private static readonly IfcCoveringTypeEnum_internal bwg;
+				private static readonly IfcCoveringTypeEnum_internal bwh;
+				private static readonly IfcCoveringTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bwi()
@@ -322,6 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{91, 102, 108})]
 			public override object clone()
@@ -453,6 +466,19 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcCoveringTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcCoveringTypeEnum_internal bwj;
+				private static readonly IfcCoveringTypeEnum_internal bwk;
+				private static readonly IfcCoveringTypeEnum_internal bwl;
+				private static readonly IfcCoveringTypeEnum_internal bwm;
+				private static readonly IfcCoveringTypeEnum_internal bwn;
+				private static readonly IfcCoveringTypeEnum_internal bwo;
+				private static readonly IfcCoveringTypeEnum_internal bwp;
+				private static readonly IfcCoveringTypeEnum_internal bwq;
+				private static readonly IfcCoveringTypeEnum_internal bwr;
+				private static readonly IfcCoveringTypeEnum_internal bws;
+				private static readonly IfcCoveringTypeEnum_internal bwt;
+				private static readonly IfcCoveringTypeEnum_internal bwu;
+				private static readonly IfcCoveringTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bwv()

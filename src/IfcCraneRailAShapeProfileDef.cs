@@ -177,6 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 BaseDepth3;
 
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 CentreOfGravityInY;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]

@@ -88,6 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToResource$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET ResourceOf_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCrewResourceTypeEnum.Ifc4 PredefinedType;
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]

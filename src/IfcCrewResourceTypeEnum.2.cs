@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFileAttribute("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcCrewResourceTypeEnum
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcCrewResourceTypeEnum.Ifc4.IfcCrewResourceTypeEnum_internal value;
 			[HideFromJava]
 			public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcCrewResourceTypeEnum.Ifc4 ifcCrewResourceTypeEnum_4)
 			{
@@ -123,6 +124,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClassAttribute((string)null, (Modifiers)16409), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcCrewResourceTypeEnum$Ifc4$IfcCrewResourceTypeEnum_internal;>;"), SourceFileAttribute("SourceFile"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), Serializable]
 			public sealed partial class IfcCrewResourceTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcCrewResourceTypeEnum_internal[] a;
+				private static readonly IfcCrewResourceTypeEnum_internal bxl;
+				private static readonly IfcCrewResourceTypeEnum_internal bxm;
+				private static readonly IfcCrewResourceTypeEnum_internal bxn;
+				private static readonly IfcCrewResourceTypeEnum_internal bxo;
 				[LineNumberTable((ushort) 20), MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcCrewResourceTypeEnum_internal(string str, int i)
 				: base(str, i)

@@ -100,6 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc2x3 PredefinedType;
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 166, 136 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 public Instance()
@@ -1205,6 +1206,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.SET Types_Inverse;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum.Ifc4 PredefinedType;
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 114, 136 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 public Instance()

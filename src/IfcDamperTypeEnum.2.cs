@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum.Ifc2x3.IfcDamperTypeEnum_internal value;
 			/// <summary>
 			/// The copy shares the same constant instance, which is enough because each constant
 			/// exists once per version. An unset value copies as unset.
@@ -281,6 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum.Ifc4.IfcDamperTypeEnum_internal value;
 			/// <summary>
 			/// The copy shares the same constant instance; an unset value stays unset.
 			/// </summary>

@@ -7,6 +7,7 @@ public partial interface IfcDataOriginEnum : com.solnero.step.core.CloneableObje
 [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcDataOriginEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 {
+        protected global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal value;
         // One schema edition's data-origin value. It holds at most one constant of its own nested
         // enumeration, or null until set. This constructor leaves it null.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -140,6 +141,12 @@ public partial interface IfcDataOriginEnum : com.solnero.step.core.CloneableObje
 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum | global::IKVM.Attributes.Modifiers.Static)]
         public sealed partial class IfcDataOriginEnum_internal : global::java.lang.Enum
 {
+            private static readonly IfcDataOriginEnum_internal cfa;
+            private static readonly IfcDataOriginEnum_internal cfb;
+            private static readonly IfcDataOriginEnum_internal cfc;
+            private static readonly IfcDataOriginEnum_internal cfd;
+            private static readonly IfcDataOriginEnum_internal cfe;
+            private static readonly IfcDataOriginEnum_internal[] a;
             /// <summary>
             /// Constants of this enumeration are distinct from the Ifc4 ones even where the names
             /// match. To move a value between editions, go through its name.
@@ -250,6 +257,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
 [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial class Ifc4 : com.solnero.step.core.ENUM, IfcDataOriginEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 {
+        protected global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal value;
         // Same behaviour as the 2x3 variant but with its own nested enumeration. Both editions
         // list the same five names in the same order. This constructor leaves the value null.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -369,6 +377,12 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum | global::IKVM.Attributes.Modifiers.Static)]
         public sealed partial class IfcDataOriginEnum_internal : global::java.lang.Enum
 {
+            private static readonly IfcDataOriginEnum_internal cfg;
+            private static readonly IfcDataOriginEnum_internal cfh;
+            private static readonly IfcDataOriginEnum_internal cfi;
+            private static readonly IfcDataOriginEnum_internal cfj;
+            private static readonly IfcDataOriginEnum_internal cfk;
+            private static readonly IfcDataOriginEnum_internal[] a;
             /// <summary>
             /// Constants here are distinct from the 2x3 ones even where the names match.
             /// </summary>

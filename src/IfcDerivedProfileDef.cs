@@ -105,6 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcCartesianTransformationOperator2D.Ifc2x3 Operator;
 
 				protected internal IfcLabel.Ifc2x3 Label;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				public virtual void setLabel(IfcLabel il)
 				{
@@ -490,6 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasExternalReference_Inverse;
 
 				protected internal SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				public Instance() { }
 

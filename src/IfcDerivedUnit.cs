@@ -85,6 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET Elements;
 
 				protected internal IfcLabel.Ifc4 UserDefinedType;
+				protected internal com.solnero.ifctoolbox.ifc.IfcDerivedUnitEnum.Ifc4 UnitType;
 
 				[LineNumberTable(new byte[] { 162, 76, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -558,6 +559,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET Elements;
 
 				protected internal IfcLabel.Ifc2x3 UserDefinedType;
+				protected internal com.solnero.ifctoolbox.ifc.IfcDerivedUnitEnum.Ifc2x3 UnitType;
 
 				[LineNumberTable(new byte[] { 160, 84, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal value;
 			// The copy points at the same constant as this object. Enum constants are single
 			// shared instances, so changing the copy's value later leaves this object alone.
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -148,6 +149,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDimensionExtentUsage_internal : global::java.lang.Enum
 			{
+				private static readonly IfcDimensionExtentUsage_internal ckz;
+				private static readonly IfcDimensionExtentUsage_internal cla;
+				private static readonly IfcDimensionExtentUsage_internal[] a;
 				/// <summary>
 				/// Empty static hook.
 				/// </summary>

@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal value;
 			// Leaves the value null until it is set.
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 170, 136 })]
@@ -142,6 +143,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDirectionSenseEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcDirectionSenseEnum_internal clr;
+				private static readonly IfcDirectionSenseEnum_internal cls;
+				private static readonly IfcDirectionSenseEnum_internal[] a;
 				/// <summary>
 				/// Empty static hook.
 				/// </summary>
@@ -233,6 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal value;
 			// Ifc4 variant of the direction sense. Its constants have the same names as the Ifc2x3
 			// ones but a separate type, so the two cannot be mixed.
 			[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -360,6 +365,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDirectionSenseEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcDirectionSenseEnum_internal clu;
+				private static readonly IfcDirectionSenseEnum_internal clv;
+				private static readonly IfcDirectionSenseEnum_internal[] a;
 				/// <summary>
 				/// Empty static hook.
 				/// </summary>

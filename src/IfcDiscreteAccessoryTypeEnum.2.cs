@@ -22,6 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial class Ifc4 : ENUM, IfcDiscreteAccessoryTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcDiscreteAccessoryTypeEnum.Ifc4.IfcDiscreteAccessoryTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				12,

@@ -87,6 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal SET HasAssociations_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal SET ObjectTypeOf_Inverse;
+                protected internal IfcDistributionChamberElementTypeEnum.Ifc2x3 PredefinedType;
                 public Instance()
                 {
                 }
@@ -1264,6 +1265,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal SET Types_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal SET ReferencedBy_Inverse;
+                protected internal IfcDistributionChamberElementTypeEnum.Ifc4 PredefinedType;
                 public Instance()
                 {
                 }

@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4:global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDistributionPortTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDistributionPortTypeEnum.Ifc4.IfcDistributionPortTypeEnum_internal value;
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]{13, 102, 108})]
 			public override object clone()
@@ -122,6 +123,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDistributionPortTypeEnum_internal:global::java.lang.Enum
 			{
+				private static readonly IfcDistributionPortTypeEnum_internal cable;
+				private static readonly IfcDistributionPortTypeEnum_internal cableCarrier;
+				private static readonly IfcDistributionPortTypeEnum_internal duct;
+				private static readonly IfcDistributionPortTypeEnum_internal pipe;
+				private static readonly IfcDistributionPortTypeEnum_internal userDefined;
+				private static readonly IfcDistributionPortTypeEnum_internal notDefined;
+				private static readonly IfcDistributionPortTypeEnum_internal[] allValues;
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
 				public static void initializeClass()

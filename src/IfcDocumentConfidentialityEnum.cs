@@ -18,6 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcDocumentConfidentialityEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : ENUM, IfcDocumentConfidentialityEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcDocumentConfidentialityEnum.Ifc2x3.IfcDocumentConfidentialityEnum_internal value;
 			[LineNumberTable(new byte[] { 159, 174, 136 })]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc2x3()
@@ -159,6 +160,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcDocumentConfidentialityEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcDocumentConfidentialityEnum_internal publicValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal restrictedValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal confidentialValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal personalValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal userDefinedValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal notDefinedValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void initializeClass()
@@ -287,6 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcDocumentConfidentialityEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcDocumentConfidentialityEnum.Ifc4.IfcDocumentConfidentialityEnum_internal value;
 			[LineNumberTable(new byte[] { 50, 136 })]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc4()
@@ -427,6 +436,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcDocumentConfidentialityEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcDocumentConfidentialityEnum_internal publicValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal restrictedValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal confidentialValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal personalValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal userDefinedValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal notDefinedValue;
+				private static readonly IfcDocumentConfidentialityEnum_internal[] allValues;
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public static void initializeClass()

@@ -21,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, ifc.IfcDocumentStatusEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
+            protected ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal value;
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -143,6 +144,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 "_internal;>;")]
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcDocumentStatusEnum_internal : java.lang.Enum {
+                private static readonly IfcDocumentStatusEnum_internal csr;
+                private static readonly IfcDocumentStatusEnum_internal css;
+                private static readonly IfcDocumentStatusEnum_internal cst;
+                private static readonly IfcDocumentStatusEnum_internal csu;
+                private static readonly IfcDocumentStatusEnum_internal csv;
+                private static readonly IfcDocumentStatusEnum_internal[] a;
                 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName()]
@@ -250,6 +257,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
         public partial class Ifc4 : com.solnero.step.core.ENUM, ifc.IfcDocumentStatusEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
+            protected ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal value;
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -366,6 +374,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 "_internal;>;")]
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcDocumentStatusEnum_internal : java.lang.Enum {
+                private static readonly IfcDocumentStatusEnum_internal csx;
+                private static readonly IfcDocumentStatusEnum_internal csy;
+                private static readonly IfcDocumentStatusEnum_internal csz;
+                private static readonly IfcDocumentStatusEnum_internal cta;
+                private static readonly IfcDocumentStatusEnum_internal ctb;
+                private static readonly IfcDocumentStatusEnum_internal[] a;
                 
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName()]

@@ -110,6 +110,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET Decomposes_Inverse;
 				protected internal com.solnero.step.core.SET HasAssociations_Inverse;
 				protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal IfcDoorStyleConstructionEnum.Ifc2x3 ConstructionType;
+				protected internal IfcDoorStyleOperationEnum.Ifc2x3 OperationType;
 
 				public Instance()
 				{
@@ -1074,6 +1076,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET HasAssociations_Inverse;
 				protected internal com.solnero.step.core.SET Types_Inverse;
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal IfcDoorStyleConstructionEnum.Ifc4 ConstructionType;
+				protected internal IfcDoorStyleOperationEnum.Ifc4 OperationType;
 
 				public Instance()
 				{

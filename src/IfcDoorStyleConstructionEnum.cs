@@ -25,6 +25,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc4 : ENUM, IfcDoorStyleConstructionEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
         {
+            protected IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal value;
             
             [SourceFile("SourceFile")]
             [global::System.Serializable()]
@@ -34,6 +35,16 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Enum | Modifiers.Super)]
             public sealed partial class IfcDoorStyleConstructionEnum_internal : java.lang.Enum
             {
+                private static readonly IfcDoorStyleConstructionEnum_internal[] a;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvr;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvs;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvt;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvu;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvv;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvw;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvx;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvy;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvz;
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName()]
@@ -332,6 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc2x3 : ENUM, IfcDoorStyleConstructionEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
         {
+            protected IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal value;
             
             [SourceFile("SourceFile")]
             [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -341,6 +353,16 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Enum | Modifiers.Super)]
             public sealed partial class IfcDoorStyleConstructionEnum_internal : java.lang.Enum
             {
+                private static readonly IfcDoorStyleConstructionEnum_internal[] a;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvh;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvi;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvj;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvk;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvl;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvm;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvn;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvo;
+                private static readonly IfcDoorStyleConstructionEnum_internal cvp;
                 
                 [SpecialName()]
                 [MethodImpl(MethodImplOptions.NoInlining)]

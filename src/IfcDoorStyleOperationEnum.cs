@@ -8,6 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc2x3 : ENUM, IfcDoorStyleOperationEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
         {
+            protected IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal value;
             public override object clone()
             {
                 // The copy is a new wrapper holding the same constant. Constants exist once per
@@ -342,6 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial class Ifc4 : ENUM, IfcDoorStyleOperationEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
         {
+            protected IfcDoorStyleOperationEnum.Ifc4.IfcDoorStyleOperationEnum_internal value;
             public override object clone()
             {
                 IfcDoorStyleOperationEnum.Ifc4 ifc4 = new IfcDoorStyleOperationEnum.Ifc4();

@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         public partial class Ifc4 : com.solnero.step.core.ENUM, IfcDoorTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcDoorTypeEnum.Ifc4.IfcDoorTypeEnum_internal value;
             // Makes a new wrapper that holds the same constant. Constants are single shared
             // instances, so sharing the reference is enough. An unset value stays null in the
             // copy.

@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         public partial class Ifc4 : com.solnero.step.core.ENUM, IfcDoorTypeOperationEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcDoorTypeOperationEnum.Ifc4.IfcDoorTypeOperationEnum_internal value;
             // Makes a new wrapper that holds the same constant. Each enum constant is a single
             // shared instance, so sharing the reference is enough. Replacing the value in one
             // wrapper never changes the other. An unset value stays null in the copy.

@@ -128,6 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcDuctFittingTypeEnum.Ifc2x3 PredefinedType;
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 166, 136 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1532,6 +1533,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcDuctFittingTypeEnum.Ifc4 PredefinedType;
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 114, 136 })]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

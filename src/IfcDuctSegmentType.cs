@@ -128,6 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcDuctSegmentTypeEnum.Ifc2x3 PredefinedType;
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 166, 136})]
@@ -1351,6 +1352,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcDuctSegmentTypeEnum.Ifc4 PredefinedType;
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {164, 114, 136})]

@@ -144,6 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal IfcDuctSilencerTypeEnum.Ifc2x3 PredefinedType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
@@ -2043,6 +2044,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal IfcDuctSilencerTypeEnum.Ifc4 PredefinedType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]

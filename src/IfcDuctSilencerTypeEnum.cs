@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal value;
 			// Ifc2x3 holds one IFC2x3 duct silencer type constant, or null. Its constants are a
 			// separate type from those of Ifc4, so values cannot be moved between the two schemas.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -150,6 +151,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDuctSilencerTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcDuctSilencerTypeEnum_internal dbr;
+				private static readonly IfcDuctSilencerTypeEnum_internal dbs;
+				private static readonly IfcDuctSilencerTypeEnum_internal dbt;
+				private static readonly IfcDuctSilencerTypeEnum_internal dbu;
+				private static readonly IfcDuctSilencerTypeEnum_internal dbv;
+				private static readonly IfcDuctSilencerTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void staticInit()
@@ -250,6 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal value;
 			// Ifc4 follows the same rules as Ifc2x3, but with its own constant type.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {79, 102, 108})]
@@ -371,6 +379,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDuctSilencerTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcDuctSilencerTypeEnum_internal dbx;
+				private static readonly IfcDuctSilencerTypeEnum_internal dby;
+				private static readonly IfcDuctSilencerTypeEnum_internal dbz;
+				private static readonly IfcDuctSilencerTypeEnum_internal dca;
+				private static readonly IfcDuctSilencerTypeEnum_internal dcb;
+				private static readonly IfcDuctSilencerTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void staticInit()

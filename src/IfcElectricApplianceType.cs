@@ -67,6 +67,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		private ArrayList /* <CloneableObject> */ _stepAttributes ;
 		/*@java.util.HashSet<ObjectChangeListener>*/private HashSet _listeners;
 		private int _lineNr = 0;
+		protected internal IfcElectricApplianceTypeEnum.Ifc2x3 PredefinedType;
 		
 		/// <summary>
 		/// Default constructor
@@ -985,6 +986,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		private ArrayList /* <CloneableObject> */ _stepAttributes ;
 		/*@java.util.HashSet<ObjectChangeListener>*/private HashSet _listeners;
 		private int _lineNr = 0;
+		protected internal IfcElectricApplianceTypeEnum.Ifc4 PredefinedType;
 		
 		/// <summary>
 		/// Default constructor

@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal value;
 			// Ifc4 holds one choice from the IFC4 list of electric appliance kinds. It is a
 			// separate type from Ifc2x3, with its own 18 constants. It behaves like Ifc2x3 except
 			// for which names parse and which ordinals they carry.
@@ -176,6 +177,25 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcElectricApplianceTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcElectricApplianceTypeEnum_internal def;
+				private static readonly IfcElectricApplianceTypeEnum_internal deg;
+				private static readonly IfcElectricApplianceTypeEnum_internal deh;
+				private static readonly IfcElectricApplianceTypeEnum_internal dei;
+				private static readonly IfcElectricApplianceTypeEnum_internal dej;
+				private static readonly IfcElectricApplianceTypeEnum_internal dek;
+				private static readonly IfcElectricApplianceTypeEnum_internal del;
+				private static readonly IfcElectricApplianceTypeEnum_internal dem;
+				private static readonly IfcElectricApplianceTypeEnum_internal den;
+				private static readonly IfcElectricApplianceTypeEnum_internal deo;
+				private static readonly IfcElectricApplianceTypeEnum_internal dep;
+				private static readonly IfcElectricApplianceTypeEnum_internal deq;
+				private static readonly IfcElectricApplianceTypeEnum_internal der;
+				private static readonly IfcElectricApplianceTypeEnum_internal des;
+				private static readonly IfcElectricApplianceTypeEnum_internal det;
+				private static readonly IfcElectricApplianceTypeEnum_internal deu;
+				private static readonly IfcElectricApplianceTypeEnum_internal dev;
+				private static readonly IfcElectricApplianceTypeEnum_internal dew;
+				private static readonly IfcElectricApplianceTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void dex()

@@ -18,6 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal value;
 			// Ifc2x3 holds one choice from the IFC2x3 list of electric appliance kinds. Its only
 			// state is value, which stays null until a constructor or setter assigns it. Instances
 			// are mutable holders around shared constants. Use clone to get a holder that can be
@@ -195,6 +196,33 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcElectricApplianceTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcElectricApplianceTypeEnum_internal dde;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddf;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddg;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddh;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddi;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddj;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddk;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddl;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddm;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddn;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddo;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddp;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddq;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddr;
+				private static readonly IfcElectricApplianceTypeEnum_internal dds;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddt;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddu;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddv;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddw;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddx;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddy;
+				private static readonly IfcElectricApplianceTypeEnum_internal ddz;
+				private static readonly IfcElectricApplianceTypeEnum_internal dea;
+				private static readonly IfcElectricApplianceTypeEnum_internal deb;
+				private static readonly IfcElectricApplianceTypeEnum_internal dec;
+				private static readonly IfcElectricApplianceTypeEnum_internal ded;
+				private static readonly IfcElectricApplianceTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void dee()

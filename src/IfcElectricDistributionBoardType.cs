@@ -179,6 +179,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcElectricDistributionBoardTypeEnum.Ifc4 PredefinedType;
                 
                 [global::IKVM.Attributes.LineNumberTable(new byte[]
                 {

@@ -27,6 +27,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcElectricDistributionPointFunctionEnum, com.solnero.step.core.TypeInterface
 		{
+			protected IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal value;
 			[SourceFile("SourceFile")]
 			[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 			[InnerClass(null, Modifiers.Public | Modifiers.Final | Modifiers.Enum | Modifiers.Static)]
@@ -34,6 +35,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcElectricDistributionPointFunctionEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfs;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dft;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfu;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfv;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfw;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfx;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfy;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfz;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dga;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dgb;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal dgc;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal[] a;
 				[LineNumberTable(new byte[]
 				{
 					159,

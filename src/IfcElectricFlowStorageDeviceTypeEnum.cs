@@ -4,6 +4,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum, global::com.solnero.step.core.TypeInterface
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc2x3.IfcElectricFlowStorageDeviceTypeEnum_internal value;
             public override object clone()
             {
                 // The copy shares the same enum constant. The constants are singletons, so sharing
@@ -224,6 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum, global::com.solnero.step.core.TypeInterface
         {
+            protected global::com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc4.IfcElectricFlowStorageDeviceTypeEnum_internal value;
             public override object clone()
             {
                 // The copy shares the same enum constant. The constants are singletons, so sharing

@@ -24,6 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, IfcElectricGeneratorTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc2x3.IfcElectricGeneratorTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
 			{
 				9, 102,
@@ -164,6 +165,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable, InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcElectricGeneratorTypeEnum$Ifc2x3$IfcElectricGeneratorTypeEnum_internal;>;"), SourceFile("SourceFile"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcElectricGeneratorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcElectricGeneratorTypeEnum_internal userDefinedValue;
+				private static readonly IfcElectricGeneratorTypeEnum_internal notDefinedValue;
+				private static readonly IfcElectricGeneratorTypeEnum_internal[] allValues;
 				/// <summary>
 				/// The body is empty. Calling this method only guarantees that the static
 				/// constructor, and so every constant, has run before later use.
@@ -255,6 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, IfcElectricGeneratorTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
 			{
 				76, 102,
@@ -379,6 +384,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable, InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcElectricGeneratorTypeEnum$Ifc4$IfcElectricGeneratorTypeEnum_internal;>;"), SourceFile("SourceFile"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcElectricGeneratorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcElectricGeneratorTypeEnum_internal chpValue;
+				private static readonly IfcElectricGeneratorTypeEnum_internal engineGeneratorValue;
+				private static readonly IfcElectricGeneratorTypeEnum_internal standaloneValue;
+				private static readonly IfcElectricGeneratorTypeEnum_internal userDefinedValue;
+				private static readonly IfcElectricGeneratorTypeEnum_internal notDefinedValue;
+				private static readonly IfcElectricGeneratorTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
 				public static void triggerStaticInit()
 				{

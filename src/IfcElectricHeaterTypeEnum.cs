@@ -24,6 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, IfcElectricHeaterTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcElectricHeaterTypeEnum.Ifc2x3.IfcElectricHeaterTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
 			{
 				12, 102,
@@ -150,6 +151,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable, InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcElectricHeaterTypeEnum$Ifc2x3$IfcElectricHeaterTypeEnum_internal;>;"), SourceFile("SourceFile"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcElectricHeaterTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcElectricHeaterTypeEnum_internal electricPointHeaterValue;
+				private static readonly IfcElectricHeaterTypeEnum_internal electricCableHeaterValue;
+				private static readonly IfcElectricHeaterTypeEnum_internal electricMatHeaterValue;
+				private static readonly IfcElectricHeaterTypeEnum_internal userDefinedValue;
+				private static readonly IfcElectricHeaterTypeEnum_internal notDefinedValue;
+				private static readonly IfcElectricHeaterTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
 				public static void triggerStaticInit()
 				{

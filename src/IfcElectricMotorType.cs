@@ -435,6 +435,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
             
                 protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3 PredefinedType;
             
                 /// <summary>
                 /// Stores an inverse collection by its attribute name. The names accepted here must
@@ -1743,6 +1744,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.SET Types_Inverse;
             
                 protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4 PredefinedType;
             
                 /// <summary>
                 /// The Ifc4 inverse names are Nests, IsNestedBy, HasContext, Types and ReferencedBy

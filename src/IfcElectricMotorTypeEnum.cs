@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal value;
 			// The copy is a new wrapper holding the same constant; enum constants are single
 			// shared instances, so the two wrappers never need their constants copied. A wrapper
 			// with no value gives a copy with no value.
@@ -142,6 +143,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcElectricMotorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcElectricMotorTypeEnum_internal din;
+				private static readonly IfcElectricMotorTypeEnum_internal dio;
+				private static readonly IfcElectricMotorTypeEnum_internal dip;
+				private static readonly IfcElectricMotorTypeEnum_internal diq;
+				private static readonly IfcElectricMotorTypeEnum_internal dir;
+				private static readonly IfcElectricMotorTypeEnum_internal dis;
+				private static readonly IfcElectricMotorTypeEnum_internal dit;
+				private static readonly IfcElectricMotorTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void diu()
@@ -273,6 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal value;
 			// The copy rules match the 2x3 clone: a new wrapper holds the same shared constant,
 			// and an empty wrapper gives an empty copy.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -393,6 +403,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcElectricMotorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcElectricMotorTypeEnum_internal div;
+				private static readonly IfcElectricMotorTypeEnum_internal diw;
+				private static readonly IfcElectricMotorTypeEnum_internal dix;
+				private static readonly IfcElectricMotorTypeEnum_internal diy;
+				private static readonly IfcElectricMotorTypeEnum_internal diz;
+				private static readonly IfcElectricMotorTypeEnum_internal dja;
+				private static readonly IfcElectricMotorTypeEnum_internal djb;
+				private static readonly IfcElectricMotorTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void djc()

@@ -158,6 +158,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET ObjectTypeOf_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcElectricTimeControlTypeEnum.Ifc2x3 PredefinedType;
 
 				[LineNumberTable(new byte[] {
 					160, 166, 136
@@ -1682,6 +1683,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcElectricTimeControlTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[] {
 					164, 114, 136

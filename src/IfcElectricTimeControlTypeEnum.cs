@@ -24,6 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcElectricTimeControlTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected Ifc2x3.IfcElectricTimeControlTypeEnum_internal value;
 			[LineNumberTable(new byte[] {12, 102, 108})]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override Object clone()
@@ -147,6 +148,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcElectricTimeControlTypeEnum_internal : Enum
 			{
+				private static readonly IfcElectricTimeControlTypeEnum_internal timeClock;
+				private static readonly IfcElectricTimeControlTypeEnum_internal timeDelay;
+				private static readonly IfcElectricTimeControlTypeEnum_internal relay;
+				private static readonly IfcElectricTimeControlTypeEnum_internal userDefined;
+				private static readonly IfcElectricTimeControlTypeEnum_internal notDefined;
+				private static readonly IfcElectricTimeControlTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void initializeClass()
@@ -259,6 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcElectricTimeControlTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected Ifc4.IfcElectricTimeControlTypeEnum_internal value;
 			[LineNumberTable(new byte[] {79, 102, 108})]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override Object clone()
@@ -367,6 +375,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcElectricTimeControlTypeEnum_internal : Enum
 			{
+				private static readonly IfcElectricTimeControlTypeEnum_internal timeClock;
+				private static readonly IfcElectricTimeControlTypeEnum_internal timeDelay;
+				private static readonly IfcElectricTimeControlTypeEnum_internal relay;
+				private static readonly IfcElectricTimeControlTypeEnum_internal userDefined;
+				private static readonly IfcElectricTimeControlTypeEnum_internal notDefined;
+				private static readonly IfcElectricTimeControlTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void initializeClass()

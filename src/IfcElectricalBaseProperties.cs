@@ -154,6 +154,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Protected)]
 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcTypeObject$Ifc2x3;>;")]
 				protected internal SET DefinesType_Inverse;
+				protected internal IfcElectricCurrentEnum.Ifc2x3 ElectricCurrentType;
+				protected internal IfcEnergySequenceEnum.Ifc2x3 EnergySequence;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]

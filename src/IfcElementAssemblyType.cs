@@ -180,6 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcElementAssemblyTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[] { 160, 226, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]

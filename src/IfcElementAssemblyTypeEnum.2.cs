@@ -23,6 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcElementAssemblyTypeEnum, com.solnero.step.core.TypeInterface
         {
+            protected IfcElementAssemblyTypeEnum_internal value;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[] {18, 102, 108})]
             public override object clone()
@@ -152,6 +153,18 @@ namespace com.solnero.ifctoolbox.ifc
             [ModifiersAttribute(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcElementAssemblyTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcElementAssemblyTypeEnum_internal dkq;
+                private static readonly IfcElementAssemblyTypeEnum_internal dkr;
+                private static readonly IfcElementAssemblyTypeEnum_internal dks;
+                private static readonly IfcElementAssemblyTypeEnum_internal dkt;
+                private static readonly IfcElementAssemblyTypeEnum_internal dku;
+                private static readonly IfcElementAssemblyTypeEnum_internal dkv;
+                private static readonly IfcElementAssemblyTypeEnum_internal dkw;
+                private static readonly IfcElementAssemblyTypeEnum_internal dkx;
+                private static readonly IfcElementAssemblyTypeEnum_internal dky;
+                private static readonly IfcElementAssemblyTypeEnum_internal dkz;
+                private static readonly IfcElementAssemblyTypeEnum_internal dla;
+                private static readonly IfcElementAssemblyTypeEnum_internal[] a;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void dlb()
@@ -341,6 +354,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc4 : com.solnero.step.core.ENUM, IfcElementAssemblyTypeEnum, com.solnero.step.core.TypeInterface
         {
+            protected IfcElementAssemblyTypeEnum_internal value;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[] {91, 102, 108})]
             public override object clone()
@@ -459,6 +473,18 @@ namespace com.solnero.ifctoolbox.ifc
             [ModifiersAttribute(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcElementAssemblyTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcElementAssemblyTypeEnum_internal dlc;
+                private static readonly IfcElementAssemblyTypeEnum_internal dld;
+                private static readonly IfcElementAssemblyTypeEnum_internal dle;
+                private static readonly IfcElementAssemblyTypeEnum_internal dlf;
+                private static readonly IfcElementAssemblyTypeEnum_internal dlg;
+                private static readonly IfcElementAssemblyTypeEnum_internal dlh;
+                private static readonly IfcElementAssemblyTypeEnum_internal dli;
+                private static readonly IfcElementAssemblyTypeEnum_internal dlj;
+                private static readonly IfcElementAssemblyTypeEnum_internal dlk;
+                private static readonly IfcElementAssemblyTypeEnum_internal dll;
+                private static readonly IfcElementAssemblyTypeEnum_internal dlm;
+                private static readonly IfcElementAssemblyTypeEnum_internal[] a;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void dln()

@@ -10,6 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.InnerClass((string) null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static), global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcEnergySequenceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcEnergySequenceEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{13, 102, 108})]
 			public override object clone()
@@ -137,6 +138,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum), global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcEnergySequenceEnum$Ifc2x3$IfcEnergySequenceEnum_internal;>;"), global::System.SerializableAttribute(), global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.InnerClass((string) null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcEnergySequenceEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcEnergySequenceEnum_internal dmx;
+				private static readonly IfcEnergySequenceEnum_internal dmy;
+				private static readonly IfcEnergySequenceEnum_internal dmz;
+				private static readonly IfcEnergySequenceEnum_internal dna;
+				private static readonly IfcEnergySequenceEnum_internal dnb;
+				private static readonly IfcEnergySequenceEnum_internal dnc;
+				private static readonly IfcEnergySequenceEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void dnd()

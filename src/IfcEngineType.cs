@@ -154,6 +154,7 @@ public partial interface Ifc4 :
         protected internal com.solnero.step.core.SET Types_Inverse;
 
         protected internal com.solnero.step.core.SET ReferencedBy_Inverse;
+        protected internal com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum.Ifc4 PredefinedType;
 
         /// <summary>
         /// Leaves all attributes null and registers nothing, and clone relies on this.

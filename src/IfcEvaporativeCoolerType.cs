@@ -149,6 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcEvaporativeCoolerTypeEnum.Ifc2x3 PredefinedType;
 
 				[LineNumberTable(new byte[]
 				{
@@ -2029,6 +2030,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcEvaporativeCoolerTypeEnum.Ifc4 PredefinedType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]

@@ -133,6 +133,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
                 protected internal new com.solnero.step.core.SET ObjectTypeOf_Inverse;
+                protected internal new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3 PredefinedType;
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 166, 136 })]
@@ -1357,6 +1358,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
                 protected internal new com.solnero.step.core.SET ReferencedBy_Inverse;
+                protected internal new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4 PredefinedType;
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 164, 114, 136 })]

@@ -19,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
+            protected com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal value;
             
             // Ifc2x3 holds one of seven evaporator type constants, and the Ifc4 class below holds
             // eight. Both write the same type keyword and report the same class name. The schema
@@ -175,6 +176,14 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.SerializableAttribute()]
             public sealed partial class IfcEvaporatorTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcEvaporatorTypeEnum_internal dpx;
+                private static readonly IfcEvaporatorTypeEnum_internal dpy;
+                private static readonly IfcEvaporatorTypeEnum_internal dpz;
+                private static readonly IfcEvaporatorTypeEnum_internal dqa;
+                private static readonly IfcEvaporatorTypeEnum_internal dqb;
+                private static readonly IfcEvaporatorTypeEnum_internal dqc;
+                private static readonly IfcEvaporatorTypeEnum_internal dqd;
+                private static readonly IfcEvaporatorTypeEnum_internal[] a;
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(20)]
@@ -321,6 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
         public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
+            protected com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal value;
             
             // Ifc4 adds DIRECTEXPANSION to the Ifc2x3 choices. Otherwise it behaves exactly like
             // the Ifc2x3 class.
@@ -462,6 +472,15 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.SerializableAttribute()]
             public sealed partial class IfcEvaporatorTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcEvaporatorTypeEnum_internal dqf;
+                private static readonly IfcEvaporatorTypeEnum_internal dqg;
+                private static readonly IfcEvaporatorTypeEnum_internal dqh;
+                private static readonly IfcEvaporatorTypeEnum_internal dqi;
+                private static readonly IfcEvaporatorTypeEnum_internal dqj;
+                private static readonly IfcEvaporatorTypeEnum_internal dqk;
+                private static readonly IfcEvaporatorTypeEnum_internal dql;
+                private static readonly IfcEvaporatorTypeEnum_internal dqm;
+                private static readonly IfcEvaporatorTypeEnum_internal[] a;
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(89)]

@@ -193,6 +193,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 UserDefinedEventTriggerType;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcEventTime.Ifc4 EventOccurenceTime;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcEventTriggerTypeEnum.Ifc4 EventTriggerType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcEventTypeEnum.Ifc4 PredefinedType;
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {160, 247, 136})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

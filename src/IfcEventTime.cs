@@ -90,6 +90,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4 LateDate;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4 ScheduleDate;
+                protected internal com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4 DataOrigin;
 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {

@@ -193,6 +193,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProcess$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET OperatesOn_Inverse;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcEventTypeEnum.Ifc4 PredefinedType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcEventTriggerTypeEnum.Ifc4 EventTriggerType;
 				
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {160, 248, 136})]
 [MethodImpl(MethodImplOptions.NoInlining)]

@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					16,
@@ -188,6 +189,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcFanTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcFanTypeEnum_internal dvj;
+				private static readonly IfcFanTypeEnum_internal dvk;
+				private static readonly IfcFanTypeEnum_internal dvl;
+				private static readonly IfcFanTypeEnum_internal dvm;
+				private static readonly IfcFanTypeEnum_internal dvn;
+				private static readonly IfcFanTypeEnum_internal dvo;
+				private static readonly IfcFanTypeEnum_internal dvp;
+				private static readonly IfcFanTypeEnum_internal dvq;
+				private static readonly IfcFanTypeEnum_internal dvr;
+				private static readonly IfcFanTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void dvs()
@@ -367,6 +378,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal value;
 			// Same sharing rule as the Ifc2x3 copy: the new object refers to the same constant,
 			// and later changes to one object do not reach the other.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -522,6 +534,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcFanTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcFanTypeEnum_internal dvt;
+				private static readonly IfcFanTypeEnum_internal dvu;
+				private static readonly IfcFanTypeEnum_internal dvv;
+				private static readonly IfcFanTypeEnum_internal dvw;
+				private static readonly IfcFanTypeEnum_internal dvx;
+				private static readonly IfcFanTypeEnum_internal dvy;
+				private static readonly IfcFanTypeEnum_internal dvz;
+				private static readonly IfcFanTypeEnum_internal dwa;
+				private static readonly IfcFanTypeEnum_internal dwb;
+				private static readonly IfcFanTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void dwc()

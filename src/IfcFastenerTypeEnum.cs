@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcFastenerTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcFastenerTypeEnum.Ifc4.IfcFastenerTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				12,

@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum.Ifc2x3.IfcFireSuppressionTerminalTypeEnum_internal value;
 			// Returns a new wrapper that holds the same constant, not a copy of it. Enum constants
 			// are single shared instances, so sharing one between the original and the clone is
 			// sound. A null value is carried over as null.
@@ -325,6 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum.Ifc4.IfcFireSuppressionTerminalTypeEnum_internal value;
 			// Behaves as the Ifc2x3 clone does: it shares the Ifc4 constant, and a null value is
 			// carried over as null.
 			[MethodImpl(MethodImplOptions.NoInlining)]

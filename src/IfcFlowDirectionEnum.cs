@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcFlowDirectionEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{ 
+		protected IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal value;
 		
 		// The copy shares the same constant object, which is enough because each constant exists
 		// once. An unset value stays unset in the copy.
@@ -139,6 +140,11 @@ namespace com.solnero.ifctoolbox.ifc
 		[Serializable]
 		public sealed partial class IfcFlowDirectionEnum_internal : java.lang.Enum
 		{
+            private static readonly IfcFlowDirectionEnum_internal dzy;
+            private static readonly IfcFlowDirectionEnum_internal dzz;
+            private static readonly IfcFlowDirectionEnum_internal eaa;
+            private static readonly IfcFlowDirectionEnum_internal eab;
+            private static readonly IfcFlowDirectionEnum_internal[] a;
             [LineNumberTable(20)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private IfcFlowDirectionEnum_internal(string name, int ordinal)
@@ -233,6 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcFlowDirectionEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+		protected IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal value;
 		// Like the Ifc2x3 copy, this shares the constant and keeps an unset value unset.
 		[LineNumberTable(new byte[] { 77, 102, 108 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -345,6 +352,11 @@ namespace com.solnero.ifctoolbox.ifc
 		[Serializable]
 		public sealed partial class IfcFlowDirectionEnum_internal : java.lang.Enum
 		{
+				private static readonly IfcFlowDirectionEnum_internal ead;
+				private static readonly IfcFlowDirectionEnum_internal eae;
+				private static readonly IfcFlowDirectionEnum_internal eaf;
+				private static readonly IfcFlowDirectionEnum_internal eag;
+				private static readonly IfcFlowDirectionEnum_internal[] a;
 				[LineNumberTable(86)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcFlowDirectionEnum_internal(string name, int ordinal) : base(name, ordinal)

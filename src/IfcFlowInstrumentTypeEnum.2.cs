@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}), global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 				17,
 				102,
@@ -175,6 +176,17 @@ namespace com.solnero.ifctoolbox.ifc
 				"nstrumentTypeEnum_internal;>;"), global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public sealed partial class IfcFlowInstrumentTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcFlowInstrumentTypeEnum_internal eax;
+				private static readonly IfcFlowInstrumentTypeEnum_internal eay;
+				private static readonly IfcFlowInstrumentTypeEnum_internal eaz;
+				private static readonly IfcFlowInstrumentTypeEnum_internal eba;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebb;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebc;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebd;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebe;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebf;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebg;
+				private static readonly IfcFlowInstrumentTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
 				public static void ebh()
 				{
@@ -368,6 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}), global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal value;
 			// The copy gets the same constant rather than a new one, because each constant exists
 			// once per enum type and is shared.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -522,6 +535,17 @@ namespace com.solnero.ifctoolbox.ifc
 				"nstrumentTypeEnum_internal;>;"), global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public sealed partial class IfcFlowInstrumentTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebi;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebj;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebk;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebl;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebm;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebn;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebo;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebp;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebq;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ebr;
+				private static readonly IfcFlowInstrumentTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
 				public static void ebs()
 				{

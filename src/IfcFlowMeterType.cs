@@ -147,6 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This is the record number used in getStepLine and in references to this entity.
 				// It is 0 until setStepLineNumber is called.
 				private int stepLineNumber;
+				protected internal IfcFlowMeterTypeEnum.Ifc2x3 PredefinedType;
 
 				[LineNumberTable(new byte[]
 				{
@@ -2095,6 +2096,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private global::java.util.HashSet listenerList;
 
 				private int stepLineNumber;
+				protected internal IfcFlowMeterTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[]
 				{

@@ -25,6 +25,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcFlowMeterTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"}), SourceFile("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcFlowMeterTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcFlowMeterTypeEnum.Ifc2x3.IfcFlowMeterTypeEnum_internal value;
 
 			[LineNumberTable(new byte[]{15, 102, 108})]
 			public override object clone()
@@ -135,6 +136,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable, InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcFlowMeterTypeEnum$Ifc2x3$IfcFlowMeterTypeEnum_internal;>;"), SourceFile("SourceFile"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcFlowMeterTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcFlowMeterTypeEnum_internal ecc;
+				private static readonly IfcFlowMeterTypeEnum_internal ecd;
+				private static readonly IfcFlowMeterTypeEnum_internal ece;
+				private static readonly IfcFlowMeterTypeEnum_internal ecf;
+				private static readonly IfcFlowMeterTypeEnum_internal ecg;
+				private static readonly IfcFlowMeterTypeEnum_internal ech;
+				private static readonly IfcFlowMeterTypeEnum_internal eci;
+				private static readonly IfcFlowMeterTypeEnum_internal ecj;
+				private static readonly IfcFlowMeterTypeEnum_internal[] a;
 
 				[SpecialName]
 				public static void ensureInitialized()
@@ -284,6 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcFlowMeterTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"}), SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcFlowMeterTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcFlowMeterTypeEnum.Ifc4.IfcFlowMeterTypeEnum_internal value;
 
 			[LineNumberTable(new byte[]{83, 102, 108})]
 			public override object clone()
@@ -383,6 +394,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable, InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcFlowMeterTypeEnum$Ifc4$IfcFlowMeterTypeEnum_internal;>;"), SourceFile("SourceFile"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcFlowMeterTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcFlowMeterTypeEnum_internal ecl;
+				private static readonly IfcFlowMeterTypeEnum_internal ecm;
+				private static readonly IfcFlowMeterTypeEnum_internal ecn;
+				private static readonly IfcFlowMeterTypeEnum_internal eco;
+				private static readonly IfcFlowMeterTypeEnum_internal ecp;
+				private static readonly IfcFlowMeterTypeEnum_internal ecq;
+				private static readonly IfcFlowMeterTypeEnum_internal[] a;
 
 				[SpecialName]
 				public static void ensureInitialized()

@@ -236,6 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcTypeObject$Ifc2x3;>;")]
 				protected internal SET DefinesType_Inverse;
+				protected internal IfcPropertySourceEnum.Ifc2x3 PropertySource;
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcText IfcFluidFlowProperties.getDescription()

@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcFootingTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal value;
 			// The copy holds the same constant as this one. Constants are single shared instances,
 			// so nothing deeper is duplicated. An unset value is copied as null.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -142,6 +143,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcFootingTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcFootingTypeEnum_internal eei;
+				private static readonly IfcFootingTypeEnum_internal eej;
+				private static readonly IfcFootingTypeEnum_internal eek;
+				private static readonly IfcFootingTypeEnum_internal eel;
+				private static readonly IfcFootingTypeEnum_internal eem;
+				private static readonly IfcFootingTypeEnum_internal een;
+				private static readonly IfcFootingTypeEnum_internal[] a;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void eeo()

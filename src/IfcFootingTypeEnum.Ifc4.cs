@@ -13,6 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcFootingTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal value;
 			// The copy holds the same constant as this one. Constants are single shared instances,
 			// so nothing deeper is duplicated. An unset value is copied as null.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -144,6 +145,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcFootingTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcFootingTypeEnum_internal eep;
+				private static readonly IfcFootingTypeEnum_internal eeq;
+				private static readonly IfcFootingTypeEnum_internal eer;
+				private static readonly IfcFootingTypeEnum_internal ees;
+				private static readonly IfcFootingTypeEnum_internal eet;
+				private static readonly IfcFootingTypeEnum_internal eeu;
+				private static readonly IfcFootingTypeEnum_internal eev;
+				private static readonly IfcFootingTypeEnum_internal[] a;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void eew()

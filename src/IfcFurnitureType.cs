@@ -143,6 +143,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcAssemblyPlaceEnum.Ifc2x3 AssemblyPlace;
 
 				[LineNumberTable(new byte[] {160, 166, 136})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1295,6 +1296,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcAssemblyPlaceEnum.Ifc4 AssemblyPlace;
+				protected internal IfcFurnitureTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[] {164, 128, 136})]
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -147,6 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcGasTerminalTypeEnum.Ifc2x3 PredefinedType;
 
 				[LineNumberTable(new byte[] { 160, 198, 136 })]
 				public Instance()

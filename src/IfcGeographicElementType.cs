@@ -106,6 +106,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
 				protected internal global::com.solnero.step.core.SET Types_Inverse;
 				protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+				protected internal IfcGeographicElementTypeEnum.Ifc4 PredefinedType;
 
 				/// <summary>
 				/// <para>Default constructor</para>

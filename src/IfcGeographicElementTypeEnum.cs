@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcGeographicElementTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcGeographicElementTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 10, 102, 108 })]
 			public override object clone()
@@ -139,6 +140,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcGeographicElementTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcGeographicElementTypeEnum_internal terrain;
+				private static readonly IfcGeographicElementTypeEnum_internal userDefined;
+				private static readonly IfcGeographicElementTypeEnum_internal notDefined;
+				private static readonly IfcGeographicElementTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void triggerStaticInit()

@@ -18,6 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcGeometricProjectionEnum, global::com.solnero.step.core.TypeInterface
 
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcGeometricProjectionEnum.Ifc2x3.IfcGeometricProjectionEnum_internal value;
 			
 			
 			
@@ -361,6 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcGeometricProjectionEnum, com.solnero.step.core.TypeInterface
 
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcGeometricProjectionEnum.Ifc4.IfcGeometricProjectionEnum_internal value;
 			
 			
 			

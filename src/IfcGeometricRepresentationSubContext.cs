@@ -116,6 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcGeometricRepresentationSubContext$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasSubContexts_Inverse;
+				protected internal IfcGeometricProjectionEnum.Ifc2x3 TargetView;
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{160, 148, 136})]
@@ -962,6 +963,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcGeometricRepresentationSubContext$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasSubContexts_Inverse;
+				protected internal IfcGeometricProjectionEnum.Ifc4 TargetView;
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{163, 123, 136})]

@@ -105,6 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasAssociations_Inverse;
 
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcHeatExchangerTypeEnum.Ifc2x3 PredefinedType;
 
 				public Instance()
 				{
@@ -1233,6 +1234,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET Types_Inverse;
 
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcHeatExchangerTypeEnum.Ifc4 PredefinedType;
 
 				public Instance()
 				{

@@ -27,6 +27,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				22,
@@ -198,6 +199,22 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcHumidifierTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcHumidifierTypeEnum_internal els;
+				private static readonly IfcHumidifierTypeEnum_internal elt;
+				private static readonly IfcHumidifierTypeEnum_internal elu;
+				private static readonly IfcHumidifierTypeEnum_internal elv;
+				private static readonly IfcHumidifierTypeEnum_internal elw;
+				private static readonly IfcHumidifierTypeEnum_internal elx;
+				private static readonly IfcHumidifierTypeEnum_internal ely;
+				private static readonly IfcHumidifierTypeEnum_internal elz;
+				private static readonly IfcHumidifierTypeEnum_internal ema;
+				private static readonly IfcHumidifierTypeEnum_internal emb;
+				private static readonly IfcHumidifierTypeEnum_internal emc;
+				private static readonly IfcHumidifierTypeEnum_internal emd;
+				private static readonly IfcHumidifierTypeEnum_internal eme;
+				private static readonly IfcHumidifierTypeEnum_internal emf;
+				private static readonly IfcHumidifierTypeEnum_internal emg;
+				private static readonly IfcHumidifierTypeEnum_internal[] a;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void emh()
@@ -462,6 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[]
 			{
@@ -627,6 +645,22 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcHumidifierTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcHumidifierTypeEnum_internal emi;
+				private static readonly IfcHumidifierTypeEnum_internal emj;
+				private static readonly IfcHumidifierTypeEnum_internal emk;
+				private static readonly IfcHumidifierTypeEnum_internal eml;
+				private static readonly IfcHumidifierTypeEnum_internal emm;
+				private static readonly IfcHumidifierTypeEnum_internal emn;
+				private static readonly IfcHumidifierTypeEnum_internal emo;
+				private static readonly IfcHumidifierTypeEnum_internal emp;
+				private static readonly IfcHumidifierTypeEnum_internal emq;
+				private static readonly IfcHumidifierTypeEnum_internal emr;
+				private static readonly IfcHumidifierTypeEnum_internal ems;
+				private static readonly IfcHumidifierTypeEnum_internal emt;
+				private static readonly IfcHumidifierTypeEnum_internal emu;
+				private static readonly IfcHumidifierTypeEnum_internal emv;
+				private static readonly IfcHumidifierTypeEnum_internal emw;
+				private static readonly IfcHumidifierTypeEnum_internal[] a;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void emx()

@@ -113,6 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// In this version the fillet radius is a positive length measure. It is written
 				// last in the step line.
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 FilletRadius;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
@@ -1010,6 +1011,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Inverse relation, filled by a(string, object). It is null until resolved.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]
 				protected internal SET HasProperties_Inverse;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]

@@ -29,6 +29,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal com.solnero.step.core.BOOLEAN RepeatT;
 				protected internal IfcCartesianTransformationOperator2D.Ifc2x3 TextureTransform;
 				protected internal IfcIdentifier.Ifc2x3 UrlReference;
+				protected internal IfcSurfaceTextureEnum.Ifc2x3 TextureType;
 				public Instance() {
 				}
 

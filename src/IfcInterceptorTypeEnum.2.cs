@@ -36,6 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4: ENUM, IfcInterceptorTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal value;
 
 			[LineNumberTable(new byte[]
 			{
@@ -196,6 +197,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcInterceptorTypeEnum_internal: Enum
 			{
+				private static readonly IfcInterceptorTypeEnum_internal enz;
+				private static readonly IfcInterceptorTypeEnum_internal eoa;
+				private static readonly IfcInterceptorTypeEnum_internal eob;
+				private static readonly IfcInterceptorTypeEnum_internal eoc;
+				private static readonly IfcInterceptorTypeEnum_internal eod;
+				private static readonly IfcInterceptorTypeEnum_internal eoe;
+				private static readonly IfcInterceptorTypeEnum_internal[] a;
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -36,6 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3: ENUM, IfcInternalOrExternalEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal value;
 
 			// Leaves the value unset. toString then returns "null", and getStepParameter cannot be
 			// used until a value is set.
@@ -200,6 +201,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcInternalOrExternalEnum_internal: Enum
 			{
+				private static readonly IfcInternalOrExternalEnum_internal eog;
+				private static readonly IfcInternalOrExternalEnum_internal eoh;
+				private static readonly IfcInternalOrExternalEnum_internal eoi;
+				private static readonly IfcInternalOrExternalEnum_internal[] a;
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -298,6 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4: ENUM, IfcInternalOrExternalEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			protected IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal value;
 
 			// Leaves the value unset. toString then returns "null", and getStepParameter cannot be
 			// used until a value is set.
@@ -454,6 +460,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcInternalOrExternalEnum_internal: Enum
 			{
+				private static readonly IfcInternalOrExternalEnum_internal eok;
+				private static readonly IfcInternalOrExternalEnum_internal eom;
+				private static readonly IfcInternalOrExternalEnum_internal eon;
+				private static readonly IfcInternalOrExternalEnum_internal eoo;
+				private static readonly IfcInternalOrExternalEnum_internal eop;
+				private static readonly IfcInternalOrExternalEnum_internal eoq;
+				private static readonly IfcInternalOrExternalEnum_internal[] a;
 
 				[ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 				public static IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal INTERNAL

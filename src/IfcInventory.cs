@@ -168,6 +168,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET IsDefinedBy_Inverse;
 				
 				protected internal IfcRelAssignsToGroup.Ifc2x3 IsGroupedBy_Inverse;
+				protected internal IfcInventoryTypeEnum.Ifc2x3 InventoryType;
 				
 				[LineNumberTable(new byte[] { 160, 233, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1258,6 +1259,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToGroup$Ifc4;>;")]
 				protected internal SET IsGroupedBy_Inverse;
+				protected internal IfcInventoryTypeEnum.Ifc4 PredefinedType;
 				
 				[LineNumberTable(new byte[] { 164, 182, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]

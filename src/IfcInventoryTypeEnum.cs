@@ -24,6 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcInventoryTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcInventoryTypeEnum.Ifc2x3.IfcInventoryTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 12, 102, 108 })]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override object clone()
@@ -143,6 +144,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcInventoryTypeEnum$Ifc2x3$IfcInventoryTypeEnum_internal;>;")]
 			public sealed partial class IfcInventoryTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcInventoryTypeEnum_internal assetInventory;
+				private static readonly IfcInventoryTypeEnum_internal spaceInventory;
+				private static readonly IfcInventoryTypeEnum_internal furnitureInventory;
+				private static readonly IfcInventoryTypeEnum_internal userDefined;
+				private static readonly IfcInventoryTypeEnum_internal notDefined;
+				private static readonly IfcInventoryTypeEnum_internal[] allValues;
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public static void initialize()
@@ -281,6 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcInventoryTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected com.solnero.ifctoolbox.ifc.IfcInventoryTypeEnum.Ifc4.IfcInventoryTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 79, 102, 108 })]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override object clone()
@@ -388,6 +396,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcInventoryTypeEnum$Ifc4$IfcInventoryTypeEnum_internal;>;")]
 			public sealed partial class IfcInventoryTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcInventoryTypeEnum_internal assetInventory;
+				private static readonly IfcInventoryTypeEnum_internal spaceInventory;
+				private static readonly IfcInventoryTypeEnum_internal furnitureInventory;
+				private static readonly IfcInventoryTypeEnum_internal userDefined;
+				private static readonly IfcInventoryTypeEnum_internal notDefined;
+				private static readonly IfcInventoryTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void initialize()

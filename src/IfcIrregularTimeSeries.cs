@@ -61,6 +61,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal global::com.solnero.step.core.LIST Values;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcTimeSeriesReferenceRelationship$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET DocumentedBy_Inverse;
+				protected internal IfcDataOriginEnum.Ifc2x3 DataOrigin;
+				protected internal IfcTimeSeriesDataTypeEnum.Ifc2x3 TimeSeriesDataType;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 121, 136 })]
 				public Instance() {
@@ -733,6 +735,8 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal global::com.solnero.step.core.LIST Values;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
+				protected internal IfcDataOriginEnum.Ifc4 DataOrigin;
+				protected internal IfcTimeSeriesDataTypeEnum.Ifc4 TimeSeriesDataType;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 81, 136 })]
 				public Instance() {

@@ -57,6 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET Decomposes_Inverse;
 				protected internal SET HasAssociations_Inverse;
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcJunctionBoxTypeEnum.Ifc2x3 PredefinedType;
 				public Instance()
 				{
 				}
@@ -1165,6 +1166,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasAssociations_Inverse;
 				protected internal SET Types_Inverse;
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcJunctionBoxTypeEnum.Ifc4 PredefinedType;
 				public Instance()
 				{
 				}

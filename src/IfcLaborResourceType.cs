@@ -194,6 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Set and read only through b(ArrayList) and d(). a() resets it to null.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList stepParameters;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4 PredefinedType;
 
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
 				{

@@ -24,6 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				28,
@@ -211,6 +212,28 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcLaborResourceTypeEnum_internal : java.lang.Enum
 			{
+				private static readonly IfcLaborResourceTypeEnum_internal erh;
+				private static readonly IfcLaborResourceTypeEnum_internal eri;
+				private static readonly IfcLaborResourceTypeEnum_internal erj;
+				private static readonly IfcLaborResourceTypeEnum_internal erk;
+				private static readonly IfcLaborResourceTypeEnum_internal erl;
+				private static readonly IfcLaborResourceTypeEnum_internal erm;
+				private static readonly IfcLaborResourceTypeEnum_internal ern;
+				private static readonly IfcLaborResourceTypeEnum_internal ero;
+				private static readonly IfcLaborResourceTypeEnum_internal erp;
+				private static readonly IfcLaborResourceTypeEnum_internal erq;
+				private static readonly IfcLaborResourceTypeEnum_internal err;
+				private static readonly IfcLaborResourceTypeEnum_internal ers;
+				private static readonly IfcLaborResourceTypeEnum_internal ert;
+				private static readonly IfcLaborResourceTypeEnum_internal eru;
+				private static readonly IfcLaborResourceTypeEnum_internal erv;
+				private static readonly IfcLaborResourceTypeEnum_internal erw;
+				private static readonly IfcLaborResourceTypeEnum_internal erx;
+				private static readonly IfcLaborResourceTypeEnum_internal ery;
+				private static readonly IfcLaborResourceTypeEnum_internal erz;
+				private static readonly IfcLaborResourceTypeEnum_internal esa;
+				private static readonly IfcLaborResourceTypeEnum_internal esb;
+				private static readonly IfcLaborResourceTypeEnum_internal[] a;
 				/// <summary>
 				/// The constants of the enumeration. Every field, property and array entry refers
 				/// to one of 21 shared instances, so comparing by reference is enough.

@@ -54,6 +54,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Name;
 				protected internal IfcLabel.Ifc4 UserDefinedDataOrigin;
 				protected internal IfcTimeOrRatioSelect.Ifc4 LagValue;
+				protected internal IfcDataOriginEnum.Ifc4 DataOrigin;
+				protected internal IfcTaskDurationEnum.Ifc4 DurationType;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public Instance()
 				{

@@ -59,6 +59,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
 
         private global::java.util.HashSet changeListeners;
         private int stepLineNumber;
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum.Ifc2x3 PredefinedType;
         [LineNumberTable(new byte[] { 160, 166, 136 })]
 
         [MethodImpl(MethodImplOptions.NoInlining)]

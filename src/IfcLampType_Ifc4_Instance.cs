@@ -71,6 +71,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
 
         private global::java.util.HashSet changeListeners;
         private int stepLineNumber;
+        protected internal global::com.solnero.ifctoolbox.ifc.IfcLampTypeEnum.Ifc4 PredefinedType;
         [LineNumberTable(new byte[] { 164, 114, 136 })]
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -19,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcLightEmissionSourceEnum
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcLightEmissionSourceEnum.Ifc2x3.IfcLightEmissionSourceEnum_internal value;
 			
 			// Leaves value null. Set it before calling getStepParameter.
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -201,6 +202,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcLightEmissionSourceEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcLightEmissionSourceEnum_internal[] allValues;
+				private static readonly IfcLightEmissionSourceEnum_internal compactFluorescent;
+				private static readonly IfcLightEmissionSourceEnum_internal fluorescent;
+				private static readonly IfcLightEmissionSourceEnum_internal highPressureMercury;
+				private static readonly IfcLightEmissionSourceEnum_internal highPressureSodium;
+				private static readonly IfcLightEmissionSourceEnum_internal lightEmittingDiode;
+				private static readonly IfcLightEmissionSourceEnum_internal lowPressureSodium;
+				private static readonly IfcLightEmissionSourceEnum_internal lowVoltageHalogen;
+				private static readonly IfcLightEmissionSourceEnum_internal mainVoltageHalogen;
+				private static readonly IfcLightEmissionSourceEnum_internal metalHalide;
+				private static readonly IfcLightEmissionSourceEnum_internal tungstenFilament;
+				private static readonly IfcLightEmissionSourceEnum_internal notDefined;
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(20)]
@@ -402,6 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcLightEmissionSourceEnum
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcLightEmissionSourceEnum.Ifc4.IfcLightEmissionSourceEnum_internal value;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -568,6 +582,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcLightEmissionSourceEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcLightEmissionSourceEnum_internal[] allValues;
+				private static readonly IfcLightEmissionSourceEnum_internal compactFluorescent;
+				private static readonly IfcLightEmissionSourceEnum_internal fluorescent;
+				private static readonly IfcLightEmissionSourceEnum_internal highPressureMercury;
+				private static readonly IfcLightEmissionSourceEnum_internal highPressureSodium;
+				private static readonly IfcLightEmissionSourceEnum_internal lightEmittingDiode;
+				private static readonly IfcLightEmissionSourceEnum_internal lowPressureSodium;
+				private static readonly IfcLightEmissionSourceEnum_internal lowVoltageHalogen;
+				private static readonly IfcLightEmissionSourceEnum_internal mainVoltageHalogen;
+				private static readonly IfcLightEmissionSourceEnum_internal metalHalide;
+				private static readonly IfcLightEmissionSourceEnum_internal tungstenFilament;
+				private static readonly IfcLightEmissionSourceEnum_internal notDefined;
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(93)]

@@ -139,6 +139,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc2x3;>;")]
 				protected internal SET ObjectTypeOf_Inverse;
+				protected internal IfcLightFixtureTypeEnum.Ifc2x3 PredefinedType;
 
 				[LineNumberTable(new byte[]
 				{
@@ -2041,6 +2042,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssignsToProduct$Ifc4;>;")]
 				protected internal SET ReferencedBy_Inverse;
+				protected internal IfcLightFixtureTypeEnum.Ifc4 PredefinedType;
 
 				[LineNumberTable(new byte[]
 				{

@@ -10,6 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal value;
 			// The copy shares the same constant, and no new enum instance is made. This is enough
 			// because the constants are the only instances that exist.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -136,6 +137,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public sealed partial class IfcLightFixtureTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcLightFixtureTypeEnum_internal ewb;
+				private static readonly IfcLightFixtureTypeEnum_internal ewc;
+				private static readonly IfcLightFixtureTypeEnum_internal ewd;
+				private static readonly IfcLightFixtureTypeEnum_internal ewe;
+				private static readonly IfcLightFixtureTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureInitialized()
@@ -231,6 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal value;
 			// The copy holds the same constant instance as the original.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 78, 102, 108 })]
@@ -344,6 +351,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public sealed partial class IfcLightFixtureTypeEnum_internal : global::java.lang.Enum
 			{
+				private static readonly IfcLightFixtureTypeEnum_internal ewg;
+				private static readonly IfcLightFixtureTypeEnum_internal ewh;
+				private static readonly IfcLightFixtureTypeEnum_internal ewi;
+				private static readonly IfcLightFixtureTypeEnum_internal ewj;
+				private static readonly IfcLightFixtureTypeEnum_internal ewk;
+				private static readonly IfcLightFixtureTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureInitialized()

@@ -52,6 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 
 				protected internal LIST DistributionData;
+				protected internal IfcLightDistributionCurveEnum.Ifc2x3 LightDistributionCurve;
 
 				public Instance()
 				{
@@ -398,6 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private int stepLineNumber;
 
 				protected internal LIST DistributionData;
+				protected internal IfcLightDistributionCurveEnum.Ifc4 LightDistributionCurve;
 
 				public Instance()
 				{

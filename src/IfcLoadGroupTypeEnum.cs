@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc2x3 : ENUM, IfcLoadGroupTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
         {
+            protected IfcLoadGroupTypeEnum_internal value;
             [LineNumberTable(new byte[] { 159, 174, 136 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
             public Ifc2x3() { }
@@ -143,6 +144,13 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public sealed partial class IfcLoadGroupTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcLoadGroupTypeEnum_internal eyf;
+                private static readonly IfcLoadGroupTypeEnum_internal eyg;
+                private static readonly IfcLoadGroupTypeEnum_internal eyh;
+                private static readonly IfcLoadGroupTypeEnum_internal eyi;
+                private static readonly IfcLoadGroupTypeEnum_internal eyj;
+                private static readonly IfcLoadGroupTypeEnum_internal eyk;
+                private static readonly IfcLoadGroupTypeEnum_internal[] a;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void eyl() { }
@@ -251,6 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc4 : ENUM, IfcLoadGroupTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
         {
+            protected IfcLoadGroupTypeEnum_internal value;
             [LineNumberTable(new byte[] { 49, 136 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
             public Ifc4() { }
@@ -369,6 +378,12 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public sealed partial class IfcLoadGroupTypeEnum_internal : java.lang.Enum
             {
+                private static readonly IfcLoadGroupTypeEnum_internal eym;
+                private static readonly IfcLoadGroupTypeEnum_internal eyn;
+                private static readonly IfcLoadGroupTypeEnum_internal eyo;
+                private static readonly IfcLoadGroupTypeEnum_internal eyp;
+                private static readonly IfcLoadGroupTypeEnum_internal eyq;
+                private static readonly IfcLoadGroupTypeEnum_internal[] a;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void eyr() { }

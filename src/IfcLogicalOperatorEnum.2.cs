@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public class Ifc2x3 : ENUM, IfcLogicalOperatorEnum, TypeInterface
 		{
+			protected IfcLogicalOperatorEnum_internal value;
 			/// <summary>
 			/// The enum constant is shared rather than copied, since each constant exists once.
 			/// </summary>
@@ -143,6 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public class Ifc4 : ENUM, IfcLogicalOperatorEnum, TypeInterface
 		{
+			protected IfcLogicalOperatorEnum_internal value;
 			public Ifc4()
 			{
 			}

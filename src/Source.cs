@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum, com.solnero.step.core.TypeInterface
         {
+            protected IfcEngineTypeEnum_internal value;
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 11, 102, 108 })]
             public override object clone()
@@ -243,6 +244,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcEnvironmentalImpactCategoryEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcEnvironmentalImpactCategoryEnum, com.solnero.step.core.TypeInterface
         {
+            protected IfcEnvironmentalImpactCategoryEnum_internal value;
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 176, 136 })]
             public Ifc2x3()

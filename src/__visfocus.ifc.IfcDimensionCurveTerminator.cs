@@ -89,6 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc2x3;>;")]
 				protected internal SET StyledByItem_Inverse;
+				protected internal IfcDimensionExtentUsage.Ifc2x3 Role;
 
 				[LineNumberTable(new byte[] { 160, 68, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -61,6 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum.Ifc4.IfcActionRequestTypeEnum_internal value;
 			// Returns a new wrapper that shares the same enum constant, so changing the copy's
 			// value never affects the original.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -113,6 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc2x3;>;")]
 				protected internal SET StyledByItem_Inverse;
+				protected internal IfcLightEmissionSourceEnum.Ifc2x3 LightEmissionSource;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 168, 136 })]
@@ -1042,6 +1043,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>EXPRESS inverse attribute <tt>StyledByItem</tt>.</summary>
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStyledItem$Ifc4;>;")]
 				protected internal SET StyledByItem_Inverse;
+				protected internal IfcLightEmissionSourceEnum.Ifc4 LightEmissionSource;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 163, 136, 136 })]

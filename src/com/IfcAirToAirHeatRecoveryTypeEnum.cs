@@ -24,6 +24,7 @@ namespace com
 					[SourceFile("SourceFile")]
 					public partial class Ifc2x3 : ENUM, IfcAirToAirHeatRecoveryTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 					{
+						protected IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal value;
 						[MethodImpl(MethodImplOptions.NoInlining)]
 						[LineNumberTable(new byte[] { 18, 102, 108 })]
 						public override object clone()
@@ -160,6 +161,18 @@ namespace com
 						[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 						public sealed partial class IfcAirToAirHeatRecoveryTypeEnum_internal : java.lang.Enum
 						{
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adm;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adn;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal ado;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adp;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adq;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adr;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal ads;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adt;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adu;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adv;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adw;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal[] a;
 							[MethodImpl(MethodImplOptions.NoInlining)]
 							[SpecialName]
 							public static void adx()
@@ -350,6 +363,7 @@ namespace com
 					[SourceFile("SourceFile")]
 					public partial class Ifc4 : ENUM, IfcAirToAirHeatRecoveryTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 					{
+						protected IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal value;
 						[MethodImpl(MethodImplOptions.NoInlining)]
 						[LineNumberTable(new byte[] { 91, 102, 108 })]
 						public override object clone()
@@ -474,6 +488,18 @@ namespace com
 						[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 						public sealed partial class IfcAirToAirHeatRecoveryTypeEnum_internal : java.lang.Enum
 						{
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal ady;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adz;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aea;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aeb;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aec;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aed;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aee;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aef;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aeg;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aeh;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aei;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal[] a;
 							[MethodImpl(MethodImplOptions.NoInlining)]
 							[SpecialName]
 							public static void aej()
