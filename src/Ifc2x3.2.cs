@@ -64,6 +64,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPersonAndOrganization.Ifc2x3 LastModifyingUser;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcApplication.Ifc2x3 LastModifyingApplication;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcTimeStamp.Ifc2x3 CreationDate;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcStateEnum.Ifc2x3 State;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcChangeActionEnum.Ifc2x3 ChangeAction;
 				// Creates an empty record: every attribute null and no listeners. clone() starts
 				// from this.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -64,6 +64,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPersonAndOrganization.Ifc4 LastModifyingUser;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcApplication.Ifc4 LastModifyingApplication;
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcTimeStamp.Ifc4 CreationDate;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcStateEnum.Ifc4 State;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcChangeActionEnum.Ifc4 ChangeAction;
 				// Creates an empty record: every attribute null and no listeners. clone() starts
 				// from this.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -78,6 +78,8 @@ protected internal IfcObjectPlacement.Ifc2x3 ObjectPlacement;
 protected internal IfcProductRepresentation.Ifc2x3 Representation;
 protected internal IfcLabel.Ifc2x3 LongName;
 protected internal IfcLengthMeasure.Ifc2x3 ElevationWithFlooring;
+protected internal IfcInternalOrExternalEnum.Ifc2x3 InteriorOrExteriorSpace;
+protected internal IfcElementCompositionEnum.Ifc2x3 CompositionType;
 // Each inverse set is filled from the other side of a relationship through a(name, value). The
 // public getters only hand out copies of these sets.
 [IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
@@ -1025,6 +1027,8 @@ protected internal IfcObjectPlacement.Ifc4 ObjectPlacement;
 protected internal IfcProductRepresentation.Ifc4 Representation;
 protected internal IfcLabel.Ifc4 LongName;
 protected internal IfcLengthMeasure.Ifc4 ElevationWithFlooring;
+protected internal IfcSpaceTypeEnum.Ifc4 PredefinedType;
+protected internal IfcElementCompositionEnum.Ifc4 CompositionType;
 [IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 // Ifc4 splits decomposition into nesting and aggregation sets. IsDecomposedBy and Decomposes here

@@ -78,6 +78,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcMaterialLayerSet.Ifc2x3 ForLayerSet;
 
                 protected internal IfcLengthMeasure.Ifc2x3 OffsetFromReferenceLine;
+                protected internal IfcLayerSetDirectionEnum.Ifc2x3 LayerSetDirection;
+                protected internal IfcDirectionSenseEnum.Ifc2x3 DirectionSense;
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 108, 136 })]
@@ -498,6 +500,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLengthMeasure.Ifc4 OffsetFromReferenceLine;
 
                 protected internal IfcPositiveLengthMeasure.Ifc4 ReferenceExtent;
+                protected internal IfcLayerSetDirectionEnum.Ifc4 LayerSetDirection;
+                protected internal IfcDirectionSenseEnum.Ifc4 DirectionSense;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociatesMaterial$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET AssociatedTo_Inverse;

@@ -88,6 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal LIST OffsetValues;
 
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcLayerSetDirectionEnum.Ifc4 OffsetDirection;
 				protected internal SET AssociatedTo_Inverse;
 
 				protected internal SET HasExternalReferences_Inverse;

@@ -950,6 +950,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc4 ElementType;
                 protected internal IfcPositiveLengthMeasure.Ifc4 NominalDiameter;
                 protected internal IfcPositiveLengthMeasure.Ifc4 NominalLength;
+                protected internal IfcMechanicalFastenerTypeEnum.Ifc4 PredefinedType;
 
                 protected internal SET<IfcRelAssigns.Ifc4> HasAssignments_Inverse;
                 protected internal SET<IfcRelNests.Ifc4> Nests_Inverse;

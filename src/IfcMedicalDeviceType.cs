@@ -94,6 +94,7 @@ namespace com.solnero.ifctoolbox.ifc{
         protected internal IfcLabel.Ifc4 Tag;
 
         protected internal IfcLabel.Ifc4 ElementType;
+        protected internal IfcMedicalDeviceTypeEnum.Ifc4 PredefinedType;
 
         protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 

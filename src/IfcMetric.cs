@@ -95,6 +95,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 ValueSource;
 
 				protected internal IfcMetricValueSelect.Ifc2x3 DataValue;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcConstraintEnum.Ifc2x3 ConstraintGrade;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum.Ifc2x3 Benchmark;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcConstraintClassificationRelationship$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET ClassifiedAs_Inverse;
@@ -872,6 +874,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcMetricValueSelect.Ifc4 DataValue;
 
 				protected internal IfcReference.Ifc4 ReferencePath;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcConstraintEnum.Ifc4 ConstraintGrade;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum.Ifc4 Benchmark;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal SET HasExternalReferences_Inverse;

@@ -43,6 +43,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			// Zero until a(int) sets it. getStepLine, getStepParameter and toString all print it,
 			// so an unset instance shows as #0.
 			private int stepLineNumber;
+			protected internal IfcCurrencyEnum.Ifc2x3 Currency;
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 10, 136 })]

@@ -99,6 +99,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcMetric.Ifc2x3 ResultValues;
 
 				protected internal IfcLabel.Ifc2x3 UserDefinedQualifier;
+				protected internal IfcObjectiveEnum.Ifc2x3 ObjectiveQualifier;
+				protected internal IfcConstraintEnum.Ifc2x3 ConstraintGrade;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcConstraintClassificationRelationship$Ifc2x3;>;")]
 				protected internal SET ClassifiedAs_Inverse;
@@ -990,6 +992,9 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal LIST BenchmarkValues;
 
 				protected internal IfcLabel.Ifc4 UserDefinedQualifier;
+				protected internal IfcObjectiveEnum.Ifc4 ObjectiveQualifier;
+				protected internal IfcLogicalOperatorEnum.Ifc4 LogicalAggregator;
+				protected internal IfcConstraintEnum.Ifc4 ConstraintGrade;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal SET HasExternalReferences_Inverse;

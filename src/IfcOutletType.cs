@@ -92,6 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.LIST RepresentationMaps;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcOutletTypeEnum.Ifc2x3 PredefinedType;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -1197,6 +1198,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.LIST RepresentationMaps;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcOutletTypeEnum.Ifc4 PredefinedType;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

@@ -184,6 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Modifiers(Modifiers.Protected)]
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcPileTypeEnum.Ifc4 PredefinedType;
 
 				// The nine _Inverse sets below are never filled by this class. Other entities
 				// write them by name through setInverseValue, and each getter hands back a copy.

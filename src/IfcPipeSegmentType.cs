@@ -126,6 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc2x3 Tag;
 
                 protected internal IfcLabel.Ifc2x3 ElementType;
+                protected internal IfcPipeSegmentTypeEnum.Ifc2x3 PredefinedType;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal SET HasAssignments_Inverse;
@@ -1455,6 +1456,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc4 Tag;
 
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcPipeSegmentTypeEnum.Ifc4 PredefinedType;
 
                 // Ifc4 keeps nine inverse sets, while Ifc2x3 keeps five.
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]

@@ -118,6 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/step/core/BINARY;>;")]
 				protected internal LIST Pixel;
+				protected internal IfcSurfaceTextureEnum.Ifc2x3 TextureType;
 
 				[LineNumberTable(new byte[] { 160, 158, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -141,6 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 Tag;
 
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcPlateTypeEnum.Ifc2x3 PredefinedType;
 
 				 // The inverse fields are filled only from outside, through a(string, object).
 				 // Nothing in this class adds to them, and none of them is written to the exchange
@@ -1464,6 +1465,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Tag;
 
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcPlateTypeEnum.Ifc4 PredefinedType;
 
 				 // These inverse sets are assigned only through a(string, object) and are never
 				 // written to the exchange line.

@@ -89,6 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcIdentifier.Ifc2x3 ProcedureID;
 				
 				protected internal IfcLabel.Ifc2x3 UserDefinedProcedureType;
+				protected internal IfcProcedureTypeEnum.Ifc2x3 ProcedureType;
 				
 				protected internal SET HasAssignments_Inverse;
 				
@@ -875,6 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcIdentifier.Ifc4 Identification;
 				
 				protected internal IfcText.Ifc4 LongDescription;
+				protected internal IfcProcedureTypeEnum.Ifc4 PredefinedType;
 				
 				protected internal SET HasAssignments_Inverse;
 				

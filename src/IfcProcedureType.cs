@@ -121,6 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 Identification;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 LongDescription;
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ProcessType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProcedureTypeEnum.Ifc4 PredefinedType;
 
                 // The inverse sets are written only through a(string, object) by name. Their
                 // public getters return copies or null.

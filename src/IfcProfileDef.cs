@@ -37,6 +37,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private int stepLineNumber;
 
                 protected internal IfcLabel.Ifc4 ProfileName;
+                protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
                 protected internal SET HasExternalReference_Inverse;
 

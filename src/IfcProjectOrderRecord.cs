@@ -82,6 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private java.util.HashSet changeListeners;
                 private int stepLineNumber;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
+                protected internal IfcProjectOrderRecordTypeEnum.Ifc2x3 PredefinedType;
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET IsDecomposedBy_Inverse;

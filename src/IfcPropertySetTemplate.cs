@@ -79,6 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcIdentifier.Ifc4 ApplicableEntity;
 				[IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertyTemplate$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasPropertyTemplates;
+				protected internal IfcPropertySetTemplateTypeEnum.Ifc4 TemplateType;
 				[IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDeclares$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasContext_Inverse;
 				[IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates$Ifc4;>;")]

@@ -861,6 +861,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc4 Expression;
 				protected internal IfcUnit.Ifc4 DefiningUnit;
 				protected internal IfcUnit.Ifc4 DefinedUnit;
+				protected internal IfcCurveInterpolationEnum.Ifc4 CurveInterpolation;
 				// The Ifc4 inverse relations, filled by name through a(string, object).
 				protected internal SET HasExternalReferences_Inverse;
 				protected internal SET PartOfPset_Inverse;

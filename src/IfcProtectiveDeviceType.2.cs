@@ -18,6 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc4 Tag;
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcProtectiveDeviceTypeEnum.Ifc4 PredefinedType;
 				protected internal SET HasAssignments_Inverse;
 				protected internal SET Nests_Inverse;
 				protected internal SET IsNestedBy_Inverse;

@@ -48,6 +48,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc2x3 Tag;
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcProtectiveDeviceTypeEnum.Ifc2x3 PredefinedType;
 				protected internal SET HasAssignments_Inverse;
 				protected internal SET IsDecomposedBy_Inverse;
 				protected internal SET Decomposes_Inverse;

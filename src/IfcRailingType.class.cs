@@ -144,6 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
 
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+				protected internal com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc2x3 PredefinedType;
 
 				// Inverse fields are filled only through a(string, object) under the names listed
 				// in b(string). Nothing in this class adds to them.
@@ -1317,6 +1318,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal com.solnero.ifctoolbox.ifc.IfcRailingTypeEnum.Ifc4 PredefinedType;
 
 				// Nine inverse attributes, filled only through a(string, object) under the names
 				// listed in b(string).

@@ -91,6 +91,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcRampFlightTypeEnum.Ifc2x3 PredefinedType;
                 
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
                 
@@ -995,6 +996,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcRampFlightTypeEnum.Ifc4 PredefinedType;
                 
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
                 

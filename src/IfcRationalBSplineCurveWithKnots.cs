@@ -104,6 +104,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.step.core.LIST Knots;
 
                 protected internal global::com.solnero.step.core.LIST WeightsData;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcKnotType.Ifc4 KnotSpec;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm.Ifc4 CurveForm;
 
                 /// <summary>
                 /// Filled only through setInverseValue. No public setter exists.

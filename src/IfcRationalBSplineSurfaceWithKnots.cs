@@ -258,6 +258,8 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/LIST<Lcom/solnero/step/core/LIST<Lcom/solnero/step/core/DOUBLE;>;>;")]
 				protected internal LIST WeightsData;
+				protected internal IfcBSplineSurfaceForm.Ifc4 SurfaceForm;
+				protected internal IfcKnotType.Ifc4 KnotSpec;
 				
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
 				protected internal SET LayerAssignment_Inverse;

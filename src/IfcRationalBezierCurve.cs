@@ -61,6 +61,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal com.solnero.step.core.LOGICAL ClosedCurve;
                 protected internal com.solnero.step.core.LOGICAL SelfIntersect;
                 protected internal com.solnero.step.core.LIST WeightsData;
+                protected internal IfcBSplineCurveForm.Ifc2x3 CurveForm;
                 protected internal com.solnero.step.core.SET LayerAssignments_Inverse;
                 protected internal com.solnero.step.core.SET StyledByItem_Inverse;
                 private int ifcLineNumber = 0;

@@ -264,6 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcTimePeriod$Ifc4;>;")]
 				protected internal LIST TimePeriods;
+				protected internal IfcRecurrenceTypeEnum.Ifc4 RecurrenceType;
 
 				[LineNumberTable(new byte[]
 				{

@@ -50,6 +50,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcTimeSeriesValue$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.LIST Values;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcTimeSeriesDataTypeEnum.Ifc2x3 TimeSeriesDataType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3 DataOrigin;
 
 				// The inverse link named "DocumentedBy", filled only through a(string, object).
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcTimeSeriesReferenceRelationship$Ifc2x3;>;")]

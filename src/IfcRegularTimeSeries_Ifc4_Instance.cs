@@ -47,6 +47,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcTimeSeriesValue$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.LIST Values;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcTimeSeriesDataTypeEnum.Ifc4 TimeSeriesDataType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4 DataOrigin;
 
 				// The inverse link named "HasExternalReference", filled only through a(string,
 				// object).

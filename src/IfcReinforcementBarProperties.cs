@@ -98,6 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 NominalBarDiameter;
 
 				protected internal IfcCountMeasure.Ifc2x3 BarCount;
+				protected internal IfcReinforcingBarSurfaceEnum.Ifc2x3 BarSurface;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
@@ -758,6 +759,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc4 NominalBarDiameter;
 
 				protected internal IfcCountMeasure.Ifc4 BarCount;
+				protected internal IfcReinforcingBarSurfaceEnum.Ifc4 BarSurface;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal SET HasExternalReferences_Inverse;

@@ -153,6 +153,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 BendingShapeCode;
 				[global::IKVM.Attributes.Signature(@"Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcBendingParameterSelect$Ifc4;>;")]
 				protected internal com.solnero.step.core.LIST BendingParameters;
+				protected internal com.solnero.ifctoolbox.ifc.IfcReinforcingBarTypeEnum.Ifc4 PredefinedType;
+				protected internal com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4 BarSurface;
 				[global::IKVM.Attributes.Signature(@"Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 				[global::IKVM.Attributes.Signature(@"Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

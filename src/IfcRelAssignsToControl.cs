@@ -129,6 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET RelatedObjects;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc2x3 RelatingControl;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -1467,6 +1468,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.SET RelatedObjects;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc4 RelatingControl;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

@@ -73,6 +73,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 protected internal SET RelatedObjects;
                 
                 protected internal IfcGroup.Ifc2x3 RelatingGroup;
+                protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
                 
                 public Instance()
                 {
@@ -739,6 +740,7 @@ namespace com.solnero.ifctoolbox.ifc{
                 protected internal SET RelatedObjects;
                 
                 protected internal IfcGroup.Ifc4 RelatingGroup;
+                protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
                 
                 public Instance()
                 {

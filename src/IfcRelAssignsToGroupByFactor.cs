@@ -110,6 +110,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcGroup.Ifc4 RelatingGroup;
 
                 protected internal IfcRatioMeasure.Ifc4 Factor;
+                protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
 
                 [LineNumberTable(new byte[] { 160, 99, 136 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]

@@ -64,6 +64,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			protected internal com.solnero.step.core.SET RelatedObjects;
 			protected internal IfcProcess.Ifc2x3 RelatingProcess;
 			protected internal IfcMeasureWithUnit.Ifc2x3 QuantityInProcess;
+			protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 			/// <summary>
 			/// Raw attribute list handed over through setList and returned unchanged by
 			/// getList. This class never reads it.
@@ -865,6 +866,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			/// </summary>
 			protected internal IfcProcessSelect.Ifc4 RelatingProcess;
 			protected internal IfcMeasureWithUnit.Ifc4 QuantityInProcess;
+			protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
 			private java.util.ArrayList instancePutFields;
 			private java.util.HashSet _listeners;
 			private int STEPp21LineNumber;

@@ -56,6 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc2x3 Description;
 				protected internal com.solnero.step.core.SET RelatedObjects;
 				protected internal IfcProduct.Ifc2x3 RelatingProduct;
+				protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 
 				public Instance()
 				{
@@ -737,6 +738,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc4 Description;
 				protected internal com.solnero.step.core.SET RelatedObjects;
 				protected internal IfcProductSelect.Ifc4 RelatingProduct;
+				protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
 
 				public Instance()
 				{

@@ -131,6 +131,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/step/core/INTEGER;>;")]
                 protected internal global::com.solnero.step.core.LIST RelatedPriorities;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum.Ifc2x3 RelatingConnectionType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum.Ifc2x3 RelatedConnectionType;
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -1182,6 +1184,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/step/core/DOUBLE;>;")]
                 protected internal global::com.solnero.step.core.LIST RelatedPriorities;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum.Ifc4 RelatingConnectionType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcConnectionTypeEnum.Ifc4 RelatedConnectionType;
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {

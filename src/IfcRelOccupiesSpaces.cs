@@ -91,6 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcActor.Ifc2x3 RelatingActor;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcActorRole.Ifc2x3 ActingRole;
+				protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 160, 86, 136 })]

@@ -76,6 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
         protected internal IfcProcess.Ifc2x3 RelatingProcess;
         protected internal IfcProcess.Ifc2x3 RelatedProcess;
         protected internal IfcTimeMeasure.Ifc2x3 TimeLag;
+        protected internal IfcSequenceEnum.Ifc2x3 SequenceType;
         
         [LineNumberTable(new byte[] {160, 90, 136})]
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -788,6 +789,7 @@ namespace com.solnero.ifctoolbox.ifc
         protected internal IfcProcess.Ifc4 RelatedProcess;
         protected internal IfcLagTime.Ifc4 TimeLag;
         protected internal IfcLabel.Ifc4 UserDefinedSequenceType;
+        protected internal IfcSequenceEnum.Ifc4 SequenceType;
         
         [LineNumberTable(new byte[] {163, 17, 136})]
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -53,6 +53,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal IfcElement.Ifc4 RelatedBuildingElement;
                 protected internal IfcConnectionGeometry.Ifc4 ConnectionGeometry;
                 protected internal IfcRelSpaceBoundary1stLevel.Ifc4 ParentBoundary;
+                protected internal IfcPhysicalOrVirtualEnum.Ifc4 PhysicalOrVirtualBoundary;
+                protected internal IfcInternalOrExternalEnum.Ifc4 InternalOrExternalBoundary;
                 [IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelSpaceBoundary1stLevel$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET InnerBoundaries_Inverse;
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

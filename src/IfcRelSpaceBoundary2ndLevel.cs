@@ -53,6 +53,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcRelSpaceBoundary1stLevel.Ifc4 ParentBoundary;
 
 				protected internal IfcRelSpaceBoundary2ndLevel.Ifc4 CorrespondingBoundary;
+				protected internal IfcPhysicalOrVirtualEnum.Ifc4 PhysicalOrVirtualBoundary;
+				protected internal IfcInternalOrExternalEnum.Ifc4 InternalOrExternalBoundary;
 
 				/// <summary>
 				/// Filled by the inverse-attribute accessor a(string, object) when another object

@@ -91,6 +91,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcElement.Ifc2x3 RelatedBuildingElement;
 
 				protected internal IfcConnectionGeometry.Ifc2x3 ConnectionGeometry;
+				protected internal IfcPhysicalOrVirtualEnum.Ifc2x3 PhysicalOrVirtualBoundary;
+				protected internal IfcInternalOrExternalEnum.Ifc2x3 InternalOrExternalBoundary;
 
 				[LineNumberTable(new byte[] { 160, 118, 136 })]
 				public Instance()
@@ -921,6 +923,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcElement.Ifc4 RelatedBuildingElement;
 
 				protected internal IfcConnectionGeometry.Ifc4 ConnectionGeometry;
+				protected internal IfcPhysicalOrVirtualEnum.Ifc4 PhysicalOrVirtualBoundary;
+				protected internal IfcInternalOrExternalEnum.Ifc4 InternalOrExternalBoundary;
 
 				[LineNumberTable(new byte[] { 163, 82, 136 })]
 				public Instance()

@@ -96,6 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 RibWidth;
 
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 RibSpacing;
+				protected internal IfcRibPlateDirectionEnum.Ifc2x3 Direction;
 
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] {

@@ -162,6 +162,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
       protected internal LIST RepresentationMaps;
       protected internal IfcLabel.Ifc4 Tag;
       protected internal IfcLabel.Ifc4 ElementType;
+      protected internal IfcRoofTypeEnum.Ifc4 PredefinedType;
       protected internal SET HasAssignments_Inverse;
       protected internal SET Nests_Inverse;
       protected internal SET IsNestedBy_Inverse;

@@ -68,6 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 YDim;
 				
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 RoundingRadius;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 99, 136 })]
@@ -570,6 +571,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc4 YDim;
 				
 				protected internal IfcPositiveLengthMeasure.Ifc4 RoundingRadius;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 				
 				// Set through a(string, object) under the name "HasExternalReference". It is never
 				// written to the STEP line.

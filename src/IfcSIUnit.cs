@@ -43,6 +43,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 // line and in references from other records.
                 private int stepLineNumber;
                 protected internal IfcDimensionalExponents.Ifc2x3 Dimensions;
+                protected internal IfcUnitEnum.Ifc2x3 UnitType;
+                protected internal IfcSIPrefix.Ifc2x3 Prefix;
+                protected internal IfcSIUnitName.Ifc2x3 Name;
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)82, (byte)136 })]
                 public Instance() {
@@ -386,6 +389,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 private java.util.HashSet listeners;
                 private int stepLineNumber;
                 protected internal IfcDimensionalExponents.Ifc4 Dimensions;
+                protected internal IfcUnitEnum.Ifc4 UnitType;
+                protected internal IfcSIPrefix.Ifc4 Prefix;
+                protected internal IfcSIUnitName.Ifc4 Name;
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)173, (byte)136 })]
                 public Instance() {

@@ -32,6 +32,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcProfileDef.Ifc2x3 StartProfile;
 
 				protected internal IfcProfileDef.Ifc2x3 EndProfile;
+				protected internal IfcSectionTypeEnum.Ifc2x3 SectionType;
 
 				public Instance()
 				{
@@ -370,6 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcProfileDef.Ifc4 StartProfile;
 
 				protected internal IfcProfileDef.Ifc4 EndProfile;
+				protected internal IfcSectionTypeEnum.Ifc4 SectionType;
 
 				protected internal SET HasExternalReferences_Inverse;
 

@@ -124,6 +124,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcReinforcementBarProperties$Ifc2x3;>;")]
                 protected internal global::com.solnero.step.core.SET CrossSectionReinforcementDefinitions;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum.Ifc2x3 ReinforcementRole;
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] {160, 168, 136})]
@@ -794,6 +795,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcReinforcementBarProperties$Ifc4;>;")]
                 protected internal global::com.solnero.step.core.SET CrossSectionReinforcementDefinitions;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum.Ifc4 ReinforcementRole;
 
                 // Inverse relation filled through a(name, value). It is neither serialized nor
                 // cloned.

@@ -99,6 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 ObjectType;
 
 				protected internal IfcTimeMeasure.Ifc2x3 ServiceLifeDuration;
+				protected internal IfcServiceLifeTypeEnum.Ifc2x3 ServiceLifeType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;

@@ -111,6 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcMeasureValue.Ifc2x3 MostUsedValue;
 
 				protected internal IfcMeasureValue.Ifc2x3 LowerValue;
+				protected internal IfcServiceLifeFactorTypeEnum.Ifc2x3 PredefinedType;
 
 				// The inverse sets are only filled through a(string, object). They stay null
 				// otherwise.

@@ -165,6 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcShadingDeviceTypeEnum.Ifc4 PredefinedType;
 
 				// Inverse sets are filled from outside through a(name, value) and are only read
 				// here.

@@ -71,6 +71,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcUnit.Ifc4 PrimaryUnit;
                 protected internal IfcUnit.Ifc4 SecondaryUnit;
                 protected internal IfcLabel.Ifc4 Expression;
+                protected internal IfcSimplePropertyTemplateTypeEnum.Ifc4 TemplateType;
+                protected internal IfcStateEnum.Ifc4 AccessState;
                 protected internal com.solnero.step.core.SET HasContext_Inverse;
                 protected internal com.solnero.step.core.SET HasAssociations_Inverse;
                 protected internal com.solnero.step.core.SET PartOfComplexTemplate_Inverse;

@@ -185,6 +185,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 LandTitleNumber;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcPostalAddress.Ifc2x3 SiteAddress;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcElementCompositionEnum.Ifc2x3 CompositionType;
 
                 /// <summary>
                 /// Each inverse field is null until setInverseValue or a related object fills it.
@@ -1266,6 +1267,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 LandTitleNumber;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcPostalAddress.Ifc4 SiteAddress;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcElementCompositionEnum.Ifc4 CompositionType;
 
                 protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 

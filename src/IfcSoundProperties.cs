@@ -68,6 +68,7 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		protected internal com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3 Description;
 		protected internal com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc2x3 IsAttenuating;
 		protected internal com.solnero.step.core.LIST SoundValues;
+		protected internal com.solnero.ifctoolbox.ifc.IfcSoundScaleEnum.Ifc2x3 SoundScale;
 		protected internal com.solnero.step.core.SET HasAssociations_Inverse;
 		protected internal com.solnero.step.core.SET PropertyDefinitionOf_Inverse;
 		protected internal com.solnero.step.core.SET DefinesType_Inverse;

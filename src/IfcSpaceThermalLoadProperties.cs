@@ -154,6 +154,9 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 UserDefinedThermalLoadSource;
             
             protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 UserDefinedPropertySource;
+            protected internal global::com.solnero.ifctoolbox.ifc.IfcThermalLoadTypeEnum.Ifc2x3 ThermalLoadType;
+            protected internal global::com.solnero.ifctoolbox.ifc.IfcThermalLoadSourceEnum.Ifc2x3 ThermalLoadSource;
+            protected internal global::com.solnero.ifctoolbox.ifc.IfcPropertySourceEnum.Ifc2x3 PropertySource;
             
             [global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates$Ifc2x3;>;")]
             protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;

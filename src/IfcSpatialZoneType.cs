@@ -179,6 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 ElementType;
 
 				protected internal IfcLabel.Ifc4 LongName;
+				protected internal IfcSpatialZoneTypeEnum.Ifc4 PredefinedType;
 
 				// These inverse sets are stored here but filled only by other objects through
 				// a(string, object).

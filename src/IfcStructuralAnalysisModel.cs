@@ -178,6 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStructuralResultGroup$Ifc2x3;>;")]
 				protected internal SET HasResults;
+				protected internal IfcAnalysisModelTypeEnum.Ifc2x3 PredefinedType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;
@@ -1644,6 +1645,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal SET HasResults;
 
 				protected internal IfcObjectPlacement.Ifc4 SharedPlacement;
+				protected internal IfcAnalysisModelTypeEnum.Ifc4 PredefinedType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal SET HasAssignments_Inverse;

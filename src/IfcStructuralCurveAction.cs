@@ -155,6 +155,9 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Typed as plain BOOLEAN, unlike the other attributes.
 				protected internal global::com.solnero.step.core.BOOLEAN DestabilizingLoad;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc4 ProjectedOrTrue;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveActivityTypeEnum.Ifc4 PredefinedType;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
 				
 				// Inverse sets stay null until attached through a(name, value). The public getters
 				// return null for them until then, and a() resets them to null.

@@ -199,6 +199,8 @@ namespace com.solnero.ifctoolbox.ifc
 				internal protected IfcObjectPlacement.Ifc4 ObjectPlacement;
 				internal protected IfcProductRepresentation.Ifc4 Representation;
 				internal protected IfcStructuralLoad.Ifc4 AppliedLoad;
+				protected internal IfcStructuralCurveActivityTypeEnum.Ifc4 PredefinedType;
+				protected internal IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				internal protected SET HasAssignments_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

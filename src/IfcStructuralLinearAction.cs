@@ -99,6 +99,8 @@ public partial interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterf
 			/// step.
 			/// </summary>
 			protected internal global::com.solnero.ifctoolbox.ifc.IfcStructuralReaction.Ifc2x3 CausedBy;
+			protected internal global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc2x3 ProjectedOrTrue;
+			protected internal global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
 			/// <summary>
 			/// The inverse slots below are written only through a(name, value) and cleared by a().
 			/// No setter of this class changes them.
@@ -1123,6 +1125,9 @@ public partial interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterfac
 			protected internal global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 Representation;
 			protected internal global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad.Ifc4 AppliedLoad;
 			protected internal global::com.solnero.step.core.BOOLEAN DestabilizingLoad;
+			protected internal global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc4 ProjectedOrTrue;
+			protected internal global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveActivityTypeEnum.Ifc4 PredefinedType;
+			protected internal global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
 			protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 			protected internal global::com.solnero.step.core.SET Nests_Inverse;
 			protected internal global::com.solnero.step.core.SET IsNestedBy_Inverse;

@@ -167,6 +167,8 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcStructuralLoad$Ifc2x3;>;")]
                 protected internal LIST SubsequentAppliedLoads;
+                protected internal IfcProjectedOrTrueLengthEnum.Ifc2x3 ProjectedOrTrue;
+                protected internal IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal SET HasAssignments_Inverse;

@@ -160,6 +160,9 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
 
             [Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcRatioMeasure$Ifc4;>;")]
             protected internal LIST SelfWeightCoefficients;
+            protected internal IfcLoadGroupTypeEnum.Ifc4 PredefinedType;
+            protected internal IfcActionTypeEnum.Ifc4 ActionType;
+            protected internal IfcActionSourceTypeEnum.Ifc4 ActionSource;
 
             [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
             protected internal SET HasAssignments_Inverse;

@@ -109,6 +109,9 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.ifctoolbox.ifc.IfcRatioMeasure.Ifc2x3 Coefficient;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Purpose;
+                protected internal com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum.Ifc2x3 PredefinedType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcActionTypeEnum.Ifc2x3 ActionType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum.Ifc2x3 ActionSource;
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
@@ -1168,6 +1171,9 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.ifctoolbox.ifc.IfcRatioMeasure.Ifc4 Coefficient;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Purpose;
+                protected internal com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum.Ifc4 PredefinedType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcActionTypeEnum.Ifc4 ActionType;
+                protected internal com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum.Ifc4 ActionSource;
 
                 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;

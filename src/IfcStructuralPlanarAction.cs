@@ -76,6 +76,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcStructuralLoad.Ifc2x3 AppliedLoad;
 				protected internal com.solnero.step.core.BOOLEAN DestabilizingLoad;
 				protected internal IfcStructuralReaction.Ifc2x3 CausedBy;
+				protected internal IfcProjectedOrTrueLengthEnum.Ifc2x3 ProjectedOrTrue;
+				protected internal IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]
@@ -1761,6 +1763,9 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcProductRepresentation.Ifc4 Representation;
 				protected internal IfcStructuralLoad.Ifc4 AppliedLoad;
 				protected internal com.solnero.step.core.BOOLEAN DestabilizingLoad;
+				protected internal IfcProjectedOrTrueLengthEnum.Ifc4 ProjectedOrTrue;
+				protected internal IfcStructuralSurfaceActivityTypeEnum.Ifc4 PredefinedType;
+				protected internal IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

@@ -101,6 +101,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		protected internal BOOLEAN DestabilizingLoad;
 		
 		protected internal IfcStructuralReaction.Ifc2x3 CausedBy;
+		protected internal IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
 		
 		
 		protected internal SET HasAssignments_Inverse;
@@ -1090,6 +1091,7 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		protected internal IfcStructuralLoad.Ifc4 AppliedLoad;
 
 		protected internal BOOLEAN DestabilizingLoad;
+		protected internal IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
 		
 		
 		

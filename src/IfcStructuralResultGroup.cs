@@ -115,6 +115,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcStructuralLoadGroup.Ifc2x3 ResultForLoadGroup;
 
 				protected internal BOOLEAN IsLinear;
+				protected internal IfcAnalysisTheoryTypeEnum.Ifc2x3 TheoryType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse;
@@ -1303,6 +1304,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcStructuralLoadGroup.Ifc4 ResultForLoadGroup;
 
 				protected internal BOOLEAN IsLinear;
+				protected internal IfcAnalysisTheoryTypeEnum.Ifc4 TheoryType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal SET HasAssignments_Inverse;

@@ -150,6 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.LIST BaseCosts;
 
 				protected internal IfcPhysicalQuantity.Ifc4 BaseQuantity;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcSubContractResourceTypeEnum.Ifc4 PredefinedType;
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;

@@ -78,6 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcSurfaceStyleElementSelect$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET Styles;
+				protected internal IfcSurfaceSide.Ifc2x3 Side;
 
 				[LineNumberTable(new byte[]
 				{
@@ -634,6 +635,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcSurfaceStyleElementSelect$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET Styles;
+				protected internal IfcSurfaceSide.Ifc4 Side;
 
 				[LineNumberTable(new byte[]
 				{

@@ -119,6 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcColourOrFactor.Ifc2x3 SpecularColour;
 				
 				protected internal IfcSpecularHighlightSelect.Ifc2x3 SpecularHighlight;
+				protected internal IfcReflectanceMethodEnum.Ifc2x3 ReflectanceMethod;
 
 				[LineNumberTable(new byte[] {160, 171, 136})]
 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -812,6 +813,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcColourOrFactor.Ifc4 SpecularColour;
 				
 				protected internal IfcSpecularHighlightSelect.Ifc4 SpecularHighlight;
+				protected internal IfcReflectanceMethodEnum.Ifc4 ReflectanceMethod;
 
 				[LineNumberTable(new byte[] {163, 85, 136})]
 [MethodImpl(MethodImplOptions.NoInlining)]

@@ -59,6 +59,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// getStepParameter write after "#".
 				/// </summary>
 				private int stepLineNumber;
+				protected internal IfcSwitchingDeviceTypeEnum.Ifc2x3 PredefinedType;
 
 				protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId = null;
 
@@ -817,6 +818,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				private java.util.HashSet changeListeners;
 
 				private int stepLineNumber;
+				protected internal IfcSwitchingDeviceTypeEnum.Ifc4 PredefinedType;
 
 				protected internal IfcGloballyUniqueId.Ifc4 GlobalId = null;
 

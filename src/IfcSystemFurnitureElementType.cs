@@ -1186,6 +1186,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 
 				protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+				protected internal com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementTypeEnum.Ifc4 PredefinedType;
 
 				protected internal SET HasAssignments_Inverse;
 

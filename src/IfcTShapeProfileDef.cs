@@ -120,6 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
         protected internal com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc2x3 FlangeSlope;
 
         protected internal com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 CentreOfGravityInY;
+        protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
         public Instance()
         {
@@ -875,6 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
         protected internal com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4 WebSlope;
 
         protected internal com.solnero.ifctoolbox.ifc.IfcPlaneAngleMeasure.Ifc4 FlangeSlope;
+        protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 
         protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
 

@@ -156,6 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc2x3 Tag;
 
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcTankTypeEnum.Ifc2x3 PredefinedType;
 
 				// The inverse sets below are assigned by name through a(string, object). Only the
 				// relationship records fill them, never this class's own setters.
@@ -1581,6 +1582,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Tag;
 
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcTankTypeEnum.Ifc4 PredefinedType;
 
 				// The inverse sets are filled by name through a(string, object) from the
 				// relationship records.

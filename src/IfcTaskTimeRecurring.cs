@@ -165,6 +165,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal j.IfcPositiveRatioMeasure.Ifc4 Completion;
 
                 protected internal j.IfcRecurrencePattern.Ifc4 Recurrance;
+                protected internal j.IfcTaskDurationEnum.Ifc4 DurationType;
+                protected internal j.IfcDataOriginEnum.Ifc4 DataOrigin;
 
                 [LineNumberTable(new byte[] { 161, 4, 136 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]

@@ -140,6 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcText.Ifc4 LongDescription;
 				protected internal IfcLabel.Ifc4 ProcessType;
 				protected internal IfcLabel.Ifc4 WorkMethod;
+				protected internal IfcTaskTypeEnum.Ifc4 PredefinedType;
 				protected internal SET HasAssignments_Inverse;
 				protected internal SET Nests_Inverse;
 				protected internal SET IsNestedBy_Inverse;

@@ -125,6 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.LIST ElectronicMailAddresses;
 
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 WWWHomePageURL;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc2x3 Purpose;
 
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPerson$Ifc2x3;>;")]
 				protected internal global::com.solnero.step.core.SET OfPerson_Inverse;
@@ -1160,6 +1161,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcURIReference$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.LIST MessagingIDs;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcAddressTypeEnum.Ifc4 Purpose;
 
 				[global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPerson$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET OfPerson_Inverse;

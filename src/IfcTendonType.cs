@@ -137,6 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcPositiveLengthMeasure.Ifc4 NominalDiameter;
                 protected internal IfcAreaMeasure.Ifc4 CrossSectionArea;
                 protected internal IfcPositiveLengthMeasure.Ifc4 SheethDiameter;
+                protected internal IfcTendonTypeEnum.Ifc4 PredefinedType;
                 protected internal SET HasAssignments_Inverse;
                 protected internal SET Nests_Inverse;
                 protected internal SET IsNestedBy_Inverse;

@@ -43,6 +43,7 @@ namespace com.solnero.ifctoolbox.ifc {
           private int lineNumber;
           protected internal IfcPresentableText.Ifc2x3 Literal;
           protected internal IfcAxis2Placement.Ifc2x3 Placement;
+          protected internal IfcTextPath.Ifc2x3 Path;
           protected internal SET/*<IfcPresentationLayerAssignment>*/ LayerAssignments_Inverse;
           protected internal SET/*<IfcStyledItem>*/ StyledByItem_Inverse;
 
@@ -429,6 +430,7 @@ namespace com.solnero.ifctoolbox.ifc {
           private int lineNumber;
           protected internal IfcPresentableText.Ifc4 Literal;
           protected internal IfcAxis2Placement.Ifc4 Placement;
+          protected internal IfcTextPath.Ifc4 Path;
           protected internal SET/*<IfcPresentationLayerAssignment>*/ LayerAssignment_Inverse;
           protected internal SET/*<IfcStyledItem>*/ StyledByItem_Inverse;
 

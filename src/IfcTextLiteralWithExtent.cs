@@ -83,6 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPlanarExtent.Ifc2x3 Extent;
 
 				protected internal IfcBoxAlignment.Ifc2x3 BoxAlignment;
+				protected internal IfcTextPath.Ifc2x3 Path;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc2x3;>;")]
 				protected internal SET LayerAssignments_Inverse;
@@ -774,6 +775,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPlanarExtent.Ifc4 Extent;
 
 				protected internal IfcBoxAlignment.Ifc4 BoxAlignment;
+				protected internal IfcTextPath.Ifc4 Path;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
 				protected internal SET LayerAssignment_Inverse;

@@ -142,6 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.LIST ApplicableDates;
 
 				protected internal com.solnero.ifctoolbox.ifc.IfcTimeSeries.Ifc2x3 TimeSeries;
+				protected internal IfcTimeSeriesScheduleTypeEnum.Ifc2x3 TimeSeriesScheduleType;
 
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;

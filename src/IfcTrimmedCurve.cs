@@ -141,6 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.SET Trim2;
 
 				protected internal global::com.solnero.step.core.BOOLEAN SenseAgreement;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcTrimmingPreference.Ifc2x3 MasterRepresentation;
 
 				// Inverse sets have no public setter. They are filled only by a(String, Object)
 				// under the names "LayerAssignments" and "StyledByItem".
@@ -880,6 +881,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.step.core.SET Trim2;
 
 				protected internal global::com.solnero.step.core.BOOLEAN SenseAgreement;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcTrimmingPreference.Ifc4 MasterRepresentation;
 
 				// Filled only by a(String, Object) under the singular name "LayerAssignment".
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]

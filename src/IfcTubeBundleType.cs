@@ -55,6 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.LIST RepresentationMaps;
                 protected internal IfcLabel.Ifc2x3 Tag;
                 protected internal IfcLabel.Ifc2x3 ElementType;
+                protected internal IfcTubeBundleTypeEnum.Ifc2x3 PredefinedType;
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
                 protected internal com.solnero.step.core.SET IsDecomposedBy_Inverse;
                 protected internal com.solnero.step.core.SET Decomposes_Inverse;
@@ -1294,6 +1295,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.step.core.LIST RepresentationMaps;
                 protected internal IfcLabel.Ifc4 Tag;
                 protected internal IfcLabel.Ifc4 ElementType;
+                protected internal IfcTubeBundleTypeEnum.Ifc4 PredefinedType;
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
                 protected internal com.solnero.step.core.SET Nests_Inverse;
                 protected internal com.solnero.step.core.SET IsNestedBy_Inverse;

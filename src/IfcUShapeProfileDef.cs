@@ -93,6 +93,7 @@ protected internal IfcPositiveLengthMeasure.Ifc2x3 FilletRadius;
 protected internal IfcPositiveLengthMeasure.Ifc2x3 EdgeRadius;
 protected internal IfcPlaneAngleMeasure.Ifc2x3 FlangeSlope;
 protected internal IfcPositiveLengthMeasure.Ifc2x3 CentreOfGravityInX;
+protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
@@ -891,6 +892,7 @@ protected internal IfcPositiveLengthMeasure.Ifc4 FlangeThickness;
 protected internal IfcNonNegativeLengthMeasure.Ifc4 FilletRadius;
 protected internal IfcNonNegativeLengthMeasure.Ifc4 EdgeRadius;
 protected internal IfcPlaneAngleMeasure.Ifc4 FlangeSlope;
+protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 protected internal com.solnero.step.core.SET HasExternalReference_Inverse;
 [global::IKVM.Attributes.SignatureAttribute("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcProfileProperties$Ifc4;>;")]

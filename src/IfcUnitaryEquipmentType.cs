@@ -110,6 +110,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 Tag;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ElementType;
+                protected internal IfcUnitaryEquipmentTypeEnum.Ifc2x3 PredefinedType;
 
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 
@@ -1414,6 +1415,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Tag;
 
                 protected internal com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ElementType;
+                protected internal IfcUnitaryEquipmentTypeEnum.Ifc4 PredefinedType;
 
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 

@@ -67,6 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc2x3 Tag;
 				protected internal IfcLabel.Ifc2x3 ElementType;
+				protected internal IfcValveTypeEnum.Ifc2x3 PredefinedType;
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 				protected internal com.solnero.step.core.SET IsDecomposedBy_Inverse;
 				protected internal com.solnero.step.core.SET Decomposes_Inverse;
@@ -1043,6 +1044,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc4 Tag;
 				protected internal IfcLabel.Ifc4 ElementType;
+				protected internal IfcValveTypeEnum.Ifc4 PredefinedType;
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
 				protected internal com.solnero.step.core.SET Nests_Inverse;
 				protected internal com.solnero.step.core.SET IsNestedBy_Inverse;

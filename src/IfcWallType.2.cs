@@ -54,6 +54,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			protected internal LIST RepresentationMaps;
 			protected internal IfcLabel.Ifc4 Tag;
 			protected internal IfcLabel.Ifc4 ElementType;
+			protected internal IfcWallTypeEnum.Ifc4 PredefinedType;
 			protected internal SET HasAssignments_Inverse;
 			protected internal SET Nests_Inverse;
 			protected internal SET IsNestedBy_Inverse;

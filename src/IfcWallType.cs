@@ -80,6 +80,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			protected internal LIST RepresentationMaps;
 			protected internal IfcLabel.Ifc2x3 Tag;
 			protected internal IfcLabel.Ifc2x3 ElementType;
+			protected internal IfcWallTypeEnum.Ifc2x3 PredefinedType;
 			protected internal SET HasAssignments_Inverse;
 			protected internal SET IsDecomposedBy_Inverse;
 			protected internal SET Decomposes_Inverse;

@@ -105,6 +105,8 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 ElementType;
 				protected internal global::com.solnero.step.core.BOOLEAN ParameterTakesPrecedence;
 				protected internal IfcLabel.Ifc4 UserDefinedPartitioningType;
+				protected internal IfcWindowTypeEnum.Ifc4 PredefinedType;
+				protected internal IfcWindowTypePartitioningEnum.Ifc4 PartitioningType;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]

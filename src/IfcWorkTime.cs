@@ -108,6 +108,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcDate.Ifc4 Start;
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcDate.Ifc4 Finish;
+				protected internal global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4 DataOrigin;
 				
 				[LineNumberTable(new byte[]{125, 136})]
 				[MethodImpl(MethodImplOptions.NoInlining)]

@@ -80,6 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 FlangeThickness;
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 FilletRadius;
 				protected internal IfcPositiveLengthMeasure.Ifc2x3 EdgeRadius;
+				protected internal IfcProfileTypeEnum.Ifc2x3 ProfileType;
 
 				// Constructors
 				[LineNumberTable(new byte[] { 160, 117, 136 })]
@@ -675,6 +676,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcPositiveLengthMeasure.Ifc4 FlangeThickness;
 				protected internal IfcNonNegativeLengthMeasure.Ifc4 FilletRadius;
 				protected internal IfcNonNegativeLengthMeasure.Ifc4 EdgeRadius;
+				protected internal IfcProfileTypeEnum.Ifc4 ProfileType;
 				// Inverse side of external reference relationships pointing at this profile. Set
 				// by name through a(string, object), and null when none was assigned.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]

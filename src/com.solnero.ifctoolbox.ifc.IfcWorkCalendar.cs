@@ -193,6 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcWorkTime$Ifc4;>;")]
                 protected internal SET ExceptionTimes;
+                protected internal IfcWorkCalendarTypeEnum.Ifc4 PredefinedType;
 
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
                 protected internal SET HasAssignments_Inverse;

@@ -133,6 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3 FinishTime;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 UserDefinedControlType;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcWorkControlTypeEnum.Ifc2x3 WorkControlType;
                 
                 // The inverse sets below are written only through the name-keyed setter and
                 // cleared by the reset method. Their getters hand out a new SET object rather than

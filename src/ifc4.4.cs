@@ -65,6 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4 StartTime;
                 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4 FinishTime;
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcWorkScheduleTypeEnum.Ifc4 PredefinedType;
                 
                 // Ifc4 keeps twelve inverse sets, against six in 2x3. They are filled through the
                 // name-keyed setter and cleared by the reset method.

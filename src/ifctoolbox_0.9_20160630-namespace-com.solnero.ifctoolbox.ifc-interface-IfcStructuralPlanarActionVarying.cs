@@ -145,6 +145,8 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcShapeAspect.Ifc2x3 VaryingAppliedLoadLocation;
                 [Signature("Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcStructuralLoad$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.LIST SubsequentAppliedLoads;
+                protected internal IfcProjectedOrTrueLengthEnum.Ifc2x3 ProjectedOrTrue;
+                protected internal IfcGlobalOrLocalEnum.Ifc2x3 GlobalOrLocal;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
                 protected internal com.solnero.step.core.SET HasAssignments_Inverse;
                 [Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDecomposes$Ifc2x3;>;")]

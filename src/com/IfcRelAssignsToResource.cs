@@ -100,6 +100,7 @@ namespace com
 							protected internal com.solnero.step.core.SET RelatedObjects;
 							
 							protected internal IfcResource.Ifc2x3 RelatingResource;
+							protected internal IfcObjectTypeEnum.Ifc2x3 RelatedObjectsType;
 							
 							// Adds this relationship to the object's HasAssignments set. A null
 							// object, or one whose b("HasAssignments") is false, is left
@@ -1077,6 +1078,7 @@ namespace com
 							protected internal com.solnero.step.core.SET RelatedObjects;
 							
 							protected internal IfcResourceSelect.Ifc4 RelatingResource;
+							protected internal IfcObjectTypeEnum.Ifc4 RelatedObjectsType;
 							
 							[LineNumberTable(new byte[]{164, 192, 131, 146, 146, 149, 188})]
 							[MethodImpl(MethodImplOptions.NoInlining)]
