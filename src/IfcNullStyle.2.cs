@@ -142,6 +142,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcNullStyle_internal : Enum
 			{
+				private static IfcNullStyle_internal nullConstant;
+				private static IfcNullStyle_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void __clinit()
@@ -309,6 +311,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcNullStyle_internal : Enum
 			{
+				private static IfcNullStyle_internal nullConstant;
+				private static IfcNullStyle_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void __clinit()

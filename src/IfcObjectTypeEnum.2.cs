@@ -194,6 +194,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcObjectTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcObjectTypeEnum_internal[] a;
+				private static IfcObjectTypeEnum_internal fif;
+				private static IfcObjectTypeEnum_internal fig;
+				private static IfcObjectTypeEnum_internal fih;
+				private static IfcObjectTypeEnum_internal fii;
+				private static IfcObjectTypeEnum_internal fij;
+				private static IfcObjectTypeEnum_internal fik;
+				private static IfcObjectTypeEnum_internal fil;
+				private static IfcObjectTypeEnum_internal fim;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void initializeClass()
@@ -519,6 +528,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcObjectTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcObjectTypeEnum_internal[] a;
+				private static IfcObjectTypeEnum_internal fio;
+				private static IfcObjectTypeEnum_internal fip;
+				private static IfcObjectTypeEnum_internal fiq;
+				private static IfcObjectTypeEnum_internal fir;
+				private static IfcObjectTypeEnum_internal fis;
+				private static IfcObjectTypeEnum_internal fit;
+				private static IfcObjectTypeEnum_internal fiu;
+				private static IfcObjectTypeEnum_internal fiv;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void initializeClass()

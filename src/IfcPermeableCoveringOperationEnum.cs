@@ -124,6 +124,12 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             [global::IKVM.Attributes.Signature(@"Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcPermeableCoveringOperationEnum$Ifc2x3$IfcPermeableCoveringOperationEnum_internal;>;")][global::IKVM.Attributes.SourceFile(@"SourceFile")][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcPermeableCoveringOperationEnum_internal : global::java.lang.Enum {
+                private static IfcPermeableCoveringOperationEnum_internal[] a;
+                private static IfcPermeableCoveringOperationEnum_internal fpg;
+                private static IfcPermeableCoveringOperationEnum_internal fph;
+                private static IfcPermeableCoveringOperationEnum_internal fpi;
+                private static IfcPermeableCoveringOperationEnum_internal fpj;
+                private static IfcPermeableCoveringOperationEnum_internal fpk;
                 [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void staticInit() {
@@ -329,6 +335,12 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             [global::IKVM.Attributes.Signature(@"Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcPermeableCoveringOperationEnum$Ifc4$IfcPermeableCoveringOperationEnum_internal;>;")][global::IKVM.Attributes.SourceFile(@"SourceFile")][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcPermeableCoveringOperationEnum_internal : global::java.lang.Enum {
+                private static IfcPermeableCoveringOperationEnum_internal[] a;
+                private static IfcPermeableCoveringOperationEnum_internal fpm;
+                private static IfcPermeableCoveringOperationEnum_internal fpn;
+                private static IfcPermeableCoveringOperationEnum_internal fpo;
+                private static IfcPermeableCoveringOperationEnum_internal fpp;
+                private static IfcPermeableCoveringOperationEnum_internal fpq;
                 [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void staticInit() {

@@ -125,6 +125,16 @@ namespace com.solnero.ifctoolbox.ifc
 #endif
 			public sealed partial class IfcPipeFittingTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcPipeFittingTypeEnum_internal[] a;
+				private static IfcPipeFittingTypeEnum_internal ftf;
+				private static IfcPipeFittingTypeEnum_internal ftg;
+				private static IfcPipeFittingTypeEnum_internal fth;
+				private static IfcPipeFittingTypeEnum_internal fti;
+				private static IfcPipeFittingTypeEnum_internal ftj;
+				private static IfcPipeFittingTypeEnum_internal ftk;
+				private static IfcPipeFittingTypeEnum_internal ftl;
+				private static IfcPipeFittingTypeEnum_internal ftm;
+				private static IfcPipeFittingTypeEnum_internal ftn;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(20)]
 				private IfcPipeFittingTypeEnum_internal(string _param1, int _param2)
@@ -357,6 +367,16 @@ namespace com.solnero.ifctoolbox.ifc
 #endif
 			public sealed partial class IfcPipeFittingTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcPipeFittingTypeEnum_internal[] a;
+				private static IfcPipeFittingTypeEnum_internal ftp;
+				private static IfcPipeFittingTypeEnum_internal ftq;
+				private static IfcPipeFittingTypeEnum_internal ftr;
+				private static IfcPipeFittingTypeEnum_internal fts;
+				private static IfcPipeFittingTypeEnum_internal ftt;
+				private static IfcPipeFittingTypeEnum_internal ftu;
+				private static IfcPipeFittingTypeEnum_internal ftv;
+				private static IfcPipeFittingTypeEnum_internal ftw;
+				private static IfcPipeFittingTypeEnum_internal ftx;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(91)]
 				private IfcPipeFittingTypeEnum_internal(string _param1, int _param2)

@@ -119,6 +119,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcPlateTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcPlateTypeEnum_internal[] a;
+				private static IfcPlateTypeEnum_internal fwk;
+				private static IfcPlateTypeEnum_internal fwl;
+				private static IfcPlateTypeEnum_internal fwm;
+				private static IfcPlateTypeEnum_internal fwn;
 				[LineNumberTable(20), MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcPlateTypeEnum_internal(string b, int c)
 					: base(b, c)
@@ -291,6 +296,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcPlateTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcPlateTypeEnum_internal[] a;
+				private static IfcPlateTypeEnum_internal fwp;
+				private static IfcPlateTypeEnum_internal fwq;
+				private static IfcPlateTypeEnum_internal fwr;
+				private static IfcPlateTypeEnum_internal fws;
 				[LineNumberTable(86), MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcPlateTypeEnum_internal(string b, int c)
 					: base(b, c)

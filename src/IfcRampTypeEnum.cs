@@ -99,6 +99,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[System.Serializable]
 			public sealed partial class IfcRampTypeEnum_internal:__Enum
 			{
+				private static IfcRampTypeEnum_internal straightRunRamp;
+				private static IfcRampTypeEnum_internal twoStraightRunRamp;
+				private static IfcRampTypeEnum_internal quarterTurnRamp;
+				private static IfcRampTypeEnum_internal twoQuarterTurnRamp;
+				private static IfcRampTypeEnum_internal halfTurnRamp;
+				private static IfcRampTypeEnum_internal spiralRamp;
+				private static IfcRampTypeEnum_internal userDefined;
+				private static IfcRampTypeEnum_internal notDefined;
+				private static IfcRampTypeEnum_internal[] enumValues;
 				private IfcRampTypeEnum_internal(System.String str, int i):base(str, i)
 				{
 					System.GC.KeepAlive(this);
@@ -277,6 +286,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[System.Serializable]
 			public sealed partial class IfcRampTypeEnum_internal:__Enum
 			{
+				private static IfcRampTypeEnum_internal straightRunRamp;
+				private static IfcRampTypeEnum_internal twoStraightRunRamp;
+				private static IfcRampTypeEnum_internal quarterTurnRamp;
+				private static IfcRampTypeEnum_internal twoQuarterTurnRamp;
+				private static IfcRampTypeEnum_internal halfTurnRamp;
+				private static IfcRampTypeEnum_internal spiralRamp;
+				private static IfcRampTypeEnum_internal userDefined;
+				private static IfcRampTypeEnum_internal notDefined;
+				private static IfcRampTypeEnum_internal[] enumValues;
 				private IfcRampTypeEnum_internal(System.String str, int i):base(str, i)
 				{
 					System.GC.KeepAlive(this);

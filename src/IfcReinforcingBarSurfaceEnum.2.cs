@@ -170,6 +170,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable, global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum), global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcReinforcingBarSurfaceEnum$Ifc2x3$IfcReinforcingBarSurfaceEnum_internal;>;"), global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcReinforcingBarSurfaceEnum_internal : global::java.lang.Enum
 			{
+				private static IfcReinforcingBarSurfaceEnum_internal[] a;
+				private static IfcReinforcingBarSurfaceEnum_internal gsl;
+				private static IfcReinforcingBarSurfaceEnum_internal gsm;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
 				public static void staticInit()
 				{
@@ -394,6 +397,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable, global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum), global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcReinforcingBarSurfaceEnum$Ifc4$IfcReinforcingBarSurfaceEnum_internal;>;"), global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcReinforcingBarSurfaceEnum_internal : global::java.lang.Enum
 			{
+				private static IfcReinforcingBarSurfaceEnum_internal[] a;
+				private static IfcReinforcingBarSurfaceEnum_internal gso;
+				private static IfcReinforcingBarSurfaceEnum_internal gsp;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
 				public static void staticInit()
 				{

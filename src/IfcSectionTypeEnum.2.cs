@@ -179,6 +179,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcSectionTypeEnum_internal : global::java.lang.Enum
 			{
+                private static IfcSectionTypeEnum_internal uniformValue;
+                private static IfcSectionTypeEnum_internal taperedValue;
+                private static IfcSectionTypeEnum_internal[] allValues;
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
@@ -413,6 +416,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcSectionTypeEnum_internal : global::java.lang.Enum
 			{
+                private static IfcSectionTypeEnum_internal uniformValue;
+                private static IfcSectionTypeEnum_internal taperedValue;
+                private static IfcSectionTypeEnum_internal[] allValues;
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]

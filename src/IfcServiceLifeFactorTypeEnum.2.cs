@@ -148,6 +148,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcServiceLifeFactorTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcServiceLifeFactorTypeEnum_internal[] a;
+				private static IfcServiceLifeFactorTypeEnum_internal hst;
+				private static IfcServiceLifeFactorTypeEnum_internal hsu;
+				private static IfcServiceLifeFactorTypeEnum_internal hsv;
+				private static IfcServiceLifeFactorTypeEnum_internal hsw;
+				private static IfcServiceLifeFactorTypeEnum_internal hsx;
+				private static IfcServiceLifeFactorTypeEnum_internal hsy;
+				private static IfcServiceLifeFactorTypeEnum_internal hsz;
+				private static IfcServiceLifeFactorTypeEnum_internal hta;
+				private static IfcServiceLifeFactorTypeEnum_internal htb;
 				[global::System.Runtime.CompilerServices.SpecialName, global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public static void initialize()
 				{

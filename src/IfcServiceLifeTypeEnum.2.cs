@@ -141,6 +141,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcServiceLifeTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcServiceLifeTypeEnum_internal[] a;
+				private static IfcServiceLifeTypeEnum_internal htd;
+				private static IfcServiceLifeTypeEnum_internal hte;
+				private static IfcServiceLifeTypeEnum_internal htf;
+				private static IfcServiceLifeTypeEnum_internal htg;
+				private static IfcServiceLifeTypeEnum_internal hth;
 				[global::System.Runtime.CompilerServices.SpecialName, global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public static void initialize()
 				{

@@ -116,6 +116,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile"), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcStructuralCurveActivityTypeEnum$Ifc4$IfcStructuralCurveActivityTypeEnum_internal;>;"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), InnerClass((string)null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Serializable]
 			public sealed partial class IfcStructuralCurveActivityTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcStructuralCurveActivityTypeEnum_internal[] allValues;
+				private static IfcStructuralCurveActivityTypeEnum_internal constInstance;
+				private static IfcStructuralCurveActivityTypeEnum_internal linearInstance;
+				private static IfcStructuralCurveActivityTypeEnum_internal polygonalInstance;
+				private static IfcStructuralCurveActivityTypeEnum_internal equidistantInstance;
+				private static IfcStructuralCurveActivityTypeEnum_internal sinusInstance;
+				private static IfcStructuralCurveActivityTypeEnum_internal parabolaInstance;
+				private static IfcStructuralCurveActivityTypeEnum_internal discreteInstance;
+				private static IfcStructuralCurveActivityTypeEnum_internal userDefinedInstance;
+				private static IfcStructuralCurveActivityTypeEnum_internal notDefinedInstance;
 				[LineNumberTable(20), MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcStructuralCurveActivityTypeEnum_internal(string name, int primordial) : base(name, primordial)
 				{

@@ -24,6 +24,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSystemFurnitureElementTypeEnum$Ifc4$IfcSystemFurnitureElementTypeEnum_internal;>;")]
 			public sealed partial class IfcSystemFurnitureElementTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcSystemFurnitureElementTypeEnum_internal[] a;
+				private static IfcSystemFurnitureElementTypeEnum_internal ixm;
+				private static IfcSystemFurnitureElementTypeEnum_internal ixn;
+				private static IfcSystemFurnitureElementTypeEnum_internal ixo;
+				private static IfcSystemFurnitureElementTypeEnum_internal ixp;
 				[LineNumberTable(20)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcSystemFurnitureElementTypeEnum_internal(string name0, int ordinal) : base(name0, ordinal)

@@ -148,6 +148,13 @@ namespace com.solnero.ifctoolbox.ifc
       [InnerClass((string) null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
       public sealed partial class IfcTankTypeEnum_internal : java.lang.Enum
       {
+        private static IfcTankTypeEnum_internal[] allValues;
+        private static IfcTankTypeEnum_internal preformed;
+        private static IfcTankTypeEnum_internal sectional;
+        private static IfcTankTypeEnum_internal expansion;
+        private static IfcTankTypeEnum_internal pressureVessel;
+        private static IfcTankTypeEnum_internal userDefined;
+        private static IfcTankTypeEnum_internal notDefined;
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
         public static void initialize()
@@ -369,6 +376,16 @@ namespace com.solnero.ifctoolbox.ifc
       [InnerClass((string) null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
       public sealed partial class IfcTankTypeEnum_internal : java.lang.Enum
       {
+        private static IfcTankTypeEnum_internal basin;
+        private static IfcTankTypeEnum_internal breakPressure;
+        private static IfcTankTypeEnum_internal expansion;
+        private static IfcTankTypeEnum_internal feedAndExpansion;
+        private static IfcTankTypeEnum_internal pressureVessel;
+        private static IfcTankTypeEnum_internal storage;
+        private static IfcTankTypeEnum_internal vessel;
+        private static IfcTankTypeEnum_internal userDefined;
+        private static IfcTankTypeEnum_internal notDefined;
+        private static IfcTankTypeEnum_internal[] allValues;
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
         public static void initialize()

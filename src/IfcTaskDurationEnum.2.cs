@@ -135,6 +135,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcTaskDurationEnum$Ifc4$IfcTaskDurationEnum_internal;>;"), SourceFile("SourceFile"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcTaskDurationEnum_internal : global::java.lang.Enum
 			{
+				private static IfcTaskDurationEnum_internal elapsedTime;
+				private static IfcTaskDurationEnum_internal workTime;
+				private static IfcTaskDurationEnum_internal notDefined;
+				private static IfcTaskDurationEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
 				public static void ensureInitialized()
 				{

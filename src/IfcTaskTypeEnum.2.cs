@@ -132,6 +132,21 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcTaskTypeEnum$Ifc4$IfcTaskTypeEnum_internal;>;"), SourceFile("SourceFile"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcTaskTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcTaskTypeEnum_internal[] allValues;
+				private static IfcTaskTypeEnum_internal attendance;
+				private static IfcTaskTypeEnum_internal construction;
+				private static IfcTaskTypeEnum_internal demolition;
+				private static IfcTaskTypeEnum_internal dismantle;
+				private static IfcTaskTypeEnum_internal disposal;
+				private static IfcTaskTypeEnum_internal installation;
+				private static IfcTaskTypeEnum_internal logistic;
+				private static IfcTaskTypeEnum_internal maintenance;
+				private static IfcTaskTypeEnum_internal move;
+				private static IfcTaskTypeEnum_internal operation;
+				private static IfcTaskTypeEnum_internal removal;
+				private static IfcTaskTypeEnum_internal renovation;
+				private static IfcTaskTypeEnum_internal userDefined;
+				private static IfcTaskTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
 				public static void ensureInitialized()
 				{

@@ -139,6 +139,13 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
             public sealed partial class IfcTendonTypeEnum_internal : java.lang.Enum
             {
+                private static IfcTendonTypeEnum_internal[] a;
+                private static IfcTendonTypeEnum_internal jca;
+                private static IfcTendonTypeEnum_internal jcb;
+                private static IfcTendonTypeEnum_internal jcc;
+                private static IfcTendonTypeEnum_internal jcd;
+                private static IfcTendonTypeEnum_internal jce;
+                private static IfcTendonTypeEnum_internal jcf;
                 [SpecialName]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public static void jcg()
@@ -389,6 +396,13 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public sealed partial class IfcTendonTypeEnum_internal : java.lang.Enum
             {
+                private static IfcTendonTypeEnum_internal[] a;
+                private static IfcTendonTypeEnum_internal jch;
+                private static IfcTendonTypeEnum_internal jci;
+                private static IfcTendonTypeEnum_internal jcj;
+                private static IfcTendonTypeEnum_internal jck;
+                private static IfcTendonTypeEnum_internal jcl;
+                private static IfcTendonTypeEnum_internal jcm;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void jcn()

@@ -170,6 +170,20 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcThermalLoadSourceEnum_internal : java.lang.Enum
 			{
+				private static IfcThermalLoadSourceEnum_internal[] a;
+				private static IfcThermalLoadSourceEnum_internal jfj;
+				private static IfcThermalLoadSourceEnum_internal jfk;
+				private static IfcThermalLoadSourceEnum_internal jfl;
+				private static IfcThermalLoadSourceEnum_internal jfm;
+				private static IfcThermalLoadSourceEnum_internal jfn;
+				private static IfcThermalLoadSourceEnum_internal jfo;
+				private static IfcThermalLoadSourceEnum_internal jfp;
+				private static IfcThermalLoadSourceEnum_internal jfq;
+				private static IfcThermalLoadSourceEnum_internal jfr;
+				private static IfcThermalLoadSourceEnum_internal jfs;
+				private static IfcThermalLoadSourceEnum_internal jft;
+				private static IfcThermalLoadSourceEnum_internal jfu;
+				private static IfcThermalLoadSourceEnum_internal jfv;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void ensureLoaded()

@@ -163,6 +163,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcThermalLoadTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcThermalLoadTypeEnum_internal[] a;
+				private static IfcThermalLoadTypeEnum_internal jfx;
+				private static IfcThermalLoadTypeEnum_internal jfy;
+				private static IfcThermalLoadTypeEnum_internal jfz;
+				private static IfcThermalLoadTypeEnum_internal jga;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void ensureLoaded()

@@ -145,6 +145,14 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcTimeSeriesDataTypeEnum_internal : java.lang.Enum
             {
+                private static IfcTimeSeriesDataTypeEnum_internal[] a;
+                private static IfcTimeSeriesDataTypeEnum_internal jgi;
+                private static IfcTimeSeriesDataTypeEnum_internal jgj;
+                private static IfcTimeSeriesDataTypeEnum_internal jgk;
+                private static IfcTimeSeriesDataTypeEnum_internal jgl;
+                private static IfcTimeSeriesDataTypeEnum_internal jgm;
+                private static IfcTimeSeriesDataTypeEnum_internal jgn;
+                private static IfcTimeSeriesDataTypeEnum_internal jgo;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void jgp()
@@ -396,6 +404,14 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcTimeSeriesDataTypeEnum_internal : java.lang.Enum
             {
+                private static IfcTimeSeriesDataTypeEnum_internal[] a;
+                private static IfcTimeSeriesDataTypeEnum_internal jgq;
+                private static IfcTimeSeriesDataTypeEnum_internal jgr;
+                private static IfcTimeSeriesDataTypeEnum_internal jgs;
+                private static IfcTimeSeriesDataTypeEnum_internal jgt;
+                private static IfcTimeSeriesDataTypeEnum_internal jgu;
+                private static IfcTimeSeriesDataTypeEnum_internal jgv;
+                private static IfcTimeSeriesDataTypeEnum_internal jgw;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void jgx()

@@ -139,6 +139,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcTransportElementTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcTransportElementTypeEnum_internal[] a;
+				private static IfcTransportElementTypeEnum_internal jjq;
+				private static IfcTransportElementTypeEnum_internal jjr;
+				private static IfcTransportElementTypeEnum_internal jjs;
+				private static IfcTransportElementTypeEnum_internal jjt;
+				private static IfcTransportElementTypeEnum_internal jju;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureInitialized()

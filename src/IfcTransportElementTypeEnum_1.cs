@@ -137,6 +137,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcTransportElementTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcTransportElementTypeEnum_internal[] a;
+				private static IfcTransportElementTypeEnum_internal jjw;
+				private static IfcTransportElementTypeEnum_internal jjx;
+				private static IfcTransportElementTypeEnum_internal jjy;
+				private static IfcTransportElementTypeEnum_internal jjz;
+				private static IfcTransportElementTypeEnum_internal jka;
+				private static IfcTransportElementTypeEnum_internal jkb;
+				private static IfcTransportElementTypeEnum_internal jkc;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureInitialized()

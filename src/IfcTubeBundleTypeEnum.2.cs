@@ -103,6 +103,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcTubeBundleTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcTubeBundleTypeEnum_internal[] a;
+				private static IfcTubeBundleTypeEnum_internal jlk;
+				private static IfcTubeBundleTypeEnum_internal jll;
+				private static IfcTubeBundleTypeEnum_internal jlm;
 				private IfcTubeBundleTypeEnum_internal(string name, int ordinal)
 					: base(name, ordinal)
 				{
@@ -243,6 +247,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcTubeBundleTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcTubeBundleTypeEnum_internal[] a;
+				private static IfcTubeBundleTypeEnum_internal jlo;
+				private static IfcTubeBundleTypeEnum_internal jlp;
+				private static IfcTubeBundleTypeEnum_internal jlq;
 				private IfcTubeBundleTypeEnum_internal(string name, int ordinal)
 					: base(name, ordinal)
 				{

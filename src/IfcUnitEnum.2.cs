@@ -204,6 +204,37 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcUnitEnum_internal : java.lang.Enum
 			{
+				private static IfcUnitEnum_internal[] a;
+				private static IfcUnitEnum_internal jmt;
+				private static IfcUnitEnum_internal jmu;
+				private static IfcUnitEnum_internal jmv;
+				private static IfcUnitEnum_internal jmw;
+				private static IfcUnitEnum_internal jmx;
+				private static IfcUnitEnum_internal jmy;
+				private static IfcUnitEnum_internal jmz;
+				private static IfcUnitEnum_internal jna;
+				private static IfcUnitEnum_internal jnb;
+				private static IfcUnitEnum_internal jnc;
+				private static IfcUnitEnum_internal jnd;
+				private static IfcUnitEnum_internal jne;
+				private static IfcUnitEnum_internal jnf;
+				private static IfcUnitEnum_internal jng;
+				private static IfcUnitEnum_internal jnh;
+				private static IfcUnitEnum_internal jni;
+				private static IfcUnitEnum_internal jnj;
+				private static IfcUnitEnum_internal jnk;
+				private static IfcUnitEnum_internal jnl;
+				private static IfcUnitEnum_internal jnm;
+				private static IfcUnitEnum_internal jnn;
+				private static IfcUnitEnum_internal jno;
+				private static IfcUnitEnum_internal jnp;
+				private static IfcUnitEnum_internal jnq;
+				private static IfcUnitEnum_internal jnr;
+				private static IfcUnitEnum_internal jns;
+				private static IfcUnitEnum_internal jnt;
+				private static IfcUnitEnum_internal jnu;
+				private static IfcUnitEnum_internal jnv;
+				private static IfcUnitEnum_internal jnw;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void jnx()
@@ -840,6 +871,37 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcUnitEnum_internal : java.lang.Enum
 			{
+				private static IfcUnitEnum_internal[] a;
+				private static IfcUnitEnum_internal jny;
+				private static IfcUnitEnum_internal jnz;
+				private static IfcUnitEnum_internal joa;
+				private static IfcUnitEnum_internal job;
+				private static IfcUnitEnum_internal joc;
+				private static IfcUnitEnum_internal jod;
+				private static IfcUnitEnum_internal joe;
+				private static IfcUnitEnum_internal jof;
+				private static IfcUnitEnum_internal jog;
+				private static IfcUnitEnum_internal joh;
+				private static IfcUnitEnum_internal joi;
+				private static IfcUnitEnum_internal joj;
+				private static IfcUnitEnum_internal jok;
+				private static IfcUnitEnum_internal jol;
+				private static IfcUnitEnum_internal jom;
+				private static IfcUnitEnum_internal jon;
+				private static IfcUnitEnum_internal joo;
+				private static IfcUnitEnum_internal jop;
+				private static IfcUnitEnum_internal joq;
+				private static IfcUnitEnum_internal jor;
+				private static IfcUnitEnum_internal jos;
+				private static IfcUnitEnum_internal jot;
+				private static IfcUnitEnum_internal jou;
+				private static IfcUnitEnum_internal jov;
+				private static IfcUnitEnum_internal jow;
+				private static IfcUnitEnum_internal jox;
+				private static IfcUnitEnum_internal joy;
+				private static IfcUnitEnum_internal joz;
+				private static IfcUnitEnum_internal jpa;
+				private static IfcUnitEnum_internal jpb;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void jpc()

@@ -193,6 +193,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcVoidingFeatureTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcVoidingFeatureTypeEnum_internal[] allValues;
+				private static IfcVoidingFeatureTypeEnum_internal cutout;
+				private static IfcVoidingFeatureTypeEnum_internal notch;
+				private static IfcVoidingFeatureTypeEnum_internal hole;
+				private static IfcVoidingFeatureTypeEnum_internal miter;
+				private static IfcVoidingFeatureTypeEnum_internal chamfer;
+				private static IfcVoidingFeatureTypeEnum_internal edge;
+				private static IfcVoidingFeatureTypeEnum_internal userDefined;
+				private static IfcVoidingFeatureTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.SpecialName]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public static void ensureInitialized()

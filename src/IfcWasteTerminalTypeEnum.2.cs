@@ -21,6 +21,19 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(Modifiers.Enum | Modifiers.Public | Modifiers.Final | Modifiers.Super)]
 			public sealed partial class IfcWasteTerminalTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcWasteTerminalTypeEnum_internal[] a;
+				private static IfcWasteTerminalTypeEnum_internal jxn;
+				private static IfcWasteTerminalTypeEnum_internal jxo;
+				private static IfcWasteTerminalTypeEnum_internal jxp;
+				private static IfcWasteTerminalTypeEnum_internal jxq;
+				private static IfcWasteTerminalTypeEnum_internal jxr;
+				private static IfcWasteTerminalTypeEnum_internal jxs;
+				private static IfcWasteTerminalTypeEnum_internal jxt;
+				private static IfcWasteTerminalTypeEnum_internal jxu;
+				private static IfcWasteTerminalTypeEnum_internal jxv;
+				private static IfcWasteTerminalTypeEnum_internal jxw;
+				private static IfcWasteTerminalTypeEnum_internal jxx;
+				private static IfcWasteTerminalTypeEnum_internal jxy;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void EnsureClassInit()
@@ -345,6 +358,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(Modifiers.Enum | Modifiers.Public | Modifiers.Final | Modifiers.Super)]
 			public sealed partial class IfcWasteTerminalTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcWasteTerminalTypeEnum_internal[] a;
+				private static IfcWasteTerminalTypeEnum_internal jya;
+				private static IfcWasteTerminalTypeEnum_internal jyb;
+				private static IfcWasteTerminalTypeEnum_internal jyc;
+				private static IfcWasteTerminalTypeEnum_internal jyd;
+				private static IfcWasteTerminalTypeEnum_internal jye;
+				private static IfcWasteTerminalTypeEnum_internal jyf;
+				private static IfcWasteTerminalTypeEnum_internal jyg;
+				private static IfcWasteTerminalTypeEnum_internal jyh;
+				private static IfcWasteTerminalTypeEnum_internal jyi;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void EnsureClassInit()

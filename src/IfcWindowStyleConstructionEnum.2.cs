@@ -86,6 +86,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcWindowStyleConstructionEnum_internal : global::java.lang.Enum
 			{
+				private static IfcWindowStyleConstructionEnum_internal aluminium;
+				private static IfcWindowStyleConstructionEnum_internal highGradeSteel;
+				private static IfcWindowStyleConstructionEnum_internal steel;
+				private static IfcWindowStyleConstructionEnum_internal wood;
+				private static IfcWindowStyleConstructionEnum_internal aluminiumWood;
+				private static IfcWindowStyleConstructionEnum_internal plastic;
+				private static IfcWindowStyleConstructionEnum_internal otherConstruction;
+				private static IfcWindowStyleConstructionEnum_internal notDefined;
+				private static IfcWindowStyleConstructionEnum_internal[] allValues;
 				/// <summary>
 				/// The constructor is private, so only the eight constants built in the static
 				/// constructor ever exist.
@@ -265,6 +274,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcWindowStyleConstructionEnum_internal : global::java.lang.Enum
 			{
+				private static IfcWindowStyleConstructionEnum_internal aluminium;
+				private static IfcWindowStyleConstructionEnum_internal highGradeSteel;
+				private static IfcWindowStyleConstructionEnum_internal steel;
+				private static IfcWindowStyleConstructionEnum_internal wood;
+				private static IfcWindowStyleConstructionEnum_internal aluminiumWood;
+				private static IfcWindowStyleConstructionEnum_internal plastic;
+				private static IfcWindowStyleConstructionEnum_internal otherConstruction;
+				private static IfcWindowStyleConstructionEnum_internal notDefined;
+				private static IfcWindowStyleConstructionEnum_internal[] allValues;
 				/// <summary>
 				/// Being private keeps the eight constants below the only instances.
 				/// </summary>

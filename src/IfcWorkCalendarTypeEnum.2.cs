@@ -170,6 +170,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcWorkCalendarTypeEnum_internal : Enum
 			{
+				private static IfcWorkCalendarTypeEnum_internal[] a;
+				private static IfcWorkCalendarTypeEnum_internal kdu;
+				private static IfcWorkCalendarTypeEnum_internal kdv;
+				private static IfcWorkCalendarTypeEnum_internal kdw;
+				private static IfcWorkCalendarTypeEnum_internal kdx;
+				private static IfcWorkCalendarTypeEnum_internal kdy;
 				[SpecialName]
 				public static void kdz()
 				{

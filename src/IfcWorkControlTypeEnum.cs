@@ -169,6 +169,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcWorkControlTypeEnum_internal : Enum
 			{
+				private static IfcWorkControlTypeEnum_internal[] a;
+				private static IfcWorkControlTypeEnum_internal kea;
+				private static IfcWorkControlTypeEnum_internal keb;
+				private static IfcWorkControlTypeEnum_internal kec;
+				private static IfcWorkControlTypeEnum_internal ked;
+				private static IfcWorkControlTypeEnum_internal kee;
 				[SpecialName]
 				public static void kef()
 				{

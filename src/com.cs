@@ -137,6 +137,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcUnitaryEquipmentTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcUnitaryEquipmentTypeEnum_internal[] a;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqd;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqe;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqf;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqg;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqh;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqi;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureClassInitialized()
@@ -384,6 +391,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcUnitaryEquipmentTypeEnum_internal : global::java.lang.Enum
 			{
+				private static IfcUnitaryEquipmentTypeEnum_internal[] a;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqk;
+				private static IfcUnitaryEquipmentTypeEnum_internal jql;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqm;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqn;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqo;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqp;
+				private static IfcUnitaryEquipmentTypeEnum_internal jqq;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureClassInitialized()

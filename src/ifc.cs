@@ -156,6 +156,19 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcMechanicalFastenerTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcMechanicalFastenerTypeEnum_internal[] a;
+				private static IfcMechanicalFastenerTypeEnum_internal fdo;
+				private static IfcMechanicalFastenerTypeEnum_internal fdp;
+				private static IfcMechanicalFastenerTypeEnum_internal fdq;
+				private static IfcMechanicalFastenerTypeEnum_internal fdr;
+				private static IfcMechanicalFastenerTypeEnum_internal fds;
+				private static IfcMechanicalFastenerTypeEnum_internal fdt;
+				private static IfcMechanicalFastenerTypeEnum_internal fdu;
+				private static IfcMechanicalFastenerTypeEnum_internal fdv;
+				private static IfcMechanicalFastenerTypeEnum_internal fdw;
+				private static IfcMechanicalFastenerTypeEnum_internal fdx;
+				private static IfcMechanicalFastenerTypeEnum_internal fdy;
+				private static IfcMechanicalFastenerTypeEnum_internal fdz;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void fea()
@@ -481,6 +494,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcMedicalDeviceTypeEnum$Ifc4$IfcMedicalDeviceTypeEnum_internal;>;")]
 			public sealed partial class IfcMedicalDeviceTypeEnum_internal : java.lang.Enum
 			{
+				private static IfcMedicalDeviceTypeEnum_internal[] a;
+				private static IfcMedicalDeviceTypeEnum_internal fen;
+				private static IfcMedicalDeviceTypeEnum_internal feo;
+				private static IfcMedicalDeviceTypeEnum_internal fep;
+				private static IfcMedicalDeviceTypeEnum_internal feq;
+				private static IfcMedicalDeviceTypeEnum_internal fer;
+				private static IfcMedicalDeviceTypeEnum_internal fes;
+				private static IfcMedicalDeviceTypeEnum_internal fet;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void feu()

@@ -15,6 +15,14 @@ namespace com.solnero.ifctoolbox.ifc {
             [Serializable]
             [global::IKVM.Attributes.SourceFile("SourceFile")]
             public sealed partial class IfcStairFlightTypeEnum_internal : java.lang.Enum {
+                private static IfcStairFlightTypeEnum_internal[] a;
+                private static IfcStairFlightTypeEnum_internal idb;
+                private static IfcStairFlightTypeEnum_internal idd;
+                private static IfcStairFlightTypeEnum_internal idf;
+                private static IfcStairFlightTypeEnum_internal idg;
+                private static IfcStairFlightTypeEnum_internal idh;
+                private static IfcStairFlightTypeEnum_internal idj;
+                private static IfcStairFlightTypeEnum_internal idk;
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(20)]
                 private IfcStairFlightTypeEnum_internal(string b, int c) : base(b, c) {
@@ -244,6 +252,14 @@ namespace com.solnero.ifctoolbox.ifc {
             [Serializable]
             [global::IKVM.Attributes.SourceFile("SourceFile")]
             public sealed partial class IfcStairFlightTypeEnum_internal : java.lang.Enum {
+                private static IfcStairFlightTypeEnum_internal[] a;
+                private static IfcStairFlightTypeEnum_internal idm;
+                private static IfcStairFlightTypeEnum_internal idn;
+                private static IfcStairFlightTypeEnum_internal ido;
+                private static IfcStairFlightTypeEnum_internal idp;
+                private static IfcStairFlightTypeEnum_internal idq;
+                private static IfcStairFlightTypeEnum_internal idu;
+                private static IfcStairFlightTypeEnum_internal idv;
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(89)]
                 private IfcStairFlightTypeEnum_internal(string b, int c) : base(b, c) {
