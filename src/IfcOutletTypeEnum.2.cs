@@ -7,6 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : ENUM, IfcOutletTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcOutletTypeEnum.Ifc2x3.IfcOutletTypeEnum_internal value;
 			public override object clone()
 			{
 				// The copy holds the same constant as this instance. Enum constants are single
@@ -161,6 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		public partial class Ifc4 : ENUM, IfcOutletTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcOutletTypeEnum.Ifc4.IfcOutletTypeEnum_internal value;
 			/// <summary>
 			/// The copy holds the same constant as this instance, and a null value stays null.
 			/// </summary>

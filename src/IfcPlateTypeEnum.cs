@@ -21,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcPlateTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			private IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal value;
 			// The copy shares the same constant, which is enough because each constant exists only
 			// once.
 			[LineNumberTable(new byte[] { 11, 102, 108 }), MethodImpl(MethodImplOptions.NoInlining)]
@@ -211,6 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcPlateTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			private IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 77, 102, 108 }), MethodImpl(MethodImplOptions.NoInlining)]
 			public override object clone()
 			{

@@ -10,6 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc2x3 : ENUM, IfcProcedureTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
         {
+            private IfcProcedureTypeEnum.Ifc2x3.IfcProcedureTypeEnum_internal value;
             /// <summary>
             /// The copy shares the same constant as this object. Constants are single shared
             /// instances, so only the wrapper is duplicated.
@@ -281,6 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial class Ifc4 : ENUM, IfcProcedureTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
         {
+            private IfcProcedureTypeEnum.Ifc4.IfcProcedureTypeEnum_internal value;
             /// <summary>
             /// Produces a new wrapper holding the same constant. Changing the copy's value later
             /// does not affect this object.

@@ -21,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcProfileTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcProfileTypeEnum.Ifc2x3.IfcProfileTypeEnum_internal value;
 			// Copies only the wrapped constant, so changing the copy's value never touches this
 			// instance.
 			[LineNumberTable(new byte[]
@@ -259,6 +260,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcProfileTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcProfileTypeEnum.Ifc4.IfcProfileTypeEnum_internal value;
 			// Same copying rule as the Ifc2x3 wrapper. The value is shared and the wrapper is new.
 			[LineNumberTable(new byte[]
 			{

@@ -21,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcProjectOrderRecordTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcProjectOrderRecordTypeEnum.Ifc2x3.IfcProjectOrderRecordTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				14,

@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static), SourceFile("SourceFile"), Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcReflectanceMethodEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcReflectanceMethodEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface
 		{
+			private IfcReflectanceMethodEnum.Ifc2x3.IfcReflectanceMethodEnum_internal value;
 			// This is the Ifc2x3 list of reflectance methods, modelled as a Java enum: ten fixed
 			// singleton constants, ordered 0 to 9.
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), Serializable, SourceFile("SourceFile"), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcReflectanceMethodEnum$Ifc2x3$IfcReflectanceMethodEnum_internal;>;")]
@@ -329,6 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static), SourceFile("SourceFile"), Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcReflectanceMethodEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcReflectanceMethodEnum, com.solnero.step.core.CloneableObject, com.solnero.step.core.TypeInterface
 		{
+			private IfcReflectanceMethodEnum.Ifc4.IfcReflectanceMethodEnum_internal value;
 			// This is the Ifc4 list. It has the same ten names and ordinals as Ifc2x3 but is a
 			// distinct type.
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), Serializable, SourceFile("SourceFile"), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcReflectanceMethodEnum$Ifc4$IfcReflectanceMethodEnum_internal;>;")]

@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}), global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				9,
@@ -257,6 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}), global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal value;
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				73,

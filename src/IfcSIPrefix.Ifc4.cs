@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSIPrefix, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			private IfcSIPrefix.Ifc4.IfcSIPrefix_internal value;
 			/// <summary>
 			/// Leaves the value null until setValue or one of the other constructors assigns it.
 			/// While it is null, toString gives "null", but getStepParameter has nothing to write.

@@ -9,6 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial class Ifc2x3 : ENUM, IfcSIUnitName, TypeInterface
         {
+            private IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal value;
 
             public override object clone()
             {
@@ -481,6 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial class Ifc4 : ENUM, IfcSIUnitName, TypeInterface
         {
+            private IfcSIUnitName.Ifc4.IfcSIUnitName_internal value;
 
             public override object clone()
             {

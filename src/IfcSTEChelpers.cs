@@ -11,6 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcProjectedOrTrueLengthEnum, com.solnero.step.core.TypeInterface
         {
+            private IfcProjectedOrTrueLengthEnum.Ifc2x3.IfcProjectedOrTrueLengthEnum_internal value;
             public Ifc2x3()
             {
             }
@@ -188,6 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial class Ifc4 : com.solnero.step.core.ENUM, IfcProjectedOrTrueLengthEnum, com.solnero.step.core.TypeInterface
         {
+            private IfcProjectedOrTrueLengthEnum.Ifc4.IfcProjectedOrTrueLengthEnum_internal value;
 
             public Ifc4()
             {
@@ -349,6 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc4 : com.solnero.step.core.ENUM, IfcProjectionElementTypeEnum, com.solnero.step.core.TypeInterface
         {
+            private IfcProjectionElementTypeEnum.Ifc4.IfcProjectionElementTypeEnum_internal value;
             
             /// <summary>
             /// The copy shares the singleton enum constant, and a null value is carried over

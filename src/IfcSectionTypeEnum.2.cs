@@ -15,6 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum
 		{
+			private IfcSectionTypeEnum.Ifc2x3.IfcSectionTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{9, 102, 108})]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override object clone()
@@ -267,6 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum
 		{
+			private IfcSectionTypeEnum.Ifc4.IfcSectionTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
 				73,

@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSensorTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcSensorTypeEnum.Ifc2x3.IfcSensorTypeEnum_internal value;
 			// Sensor kinds for Ifc2x3: 15 constants, with USERDEFINED and NOTDEFINED last. Each
 			// constant is created once in the static constructor and is the only instance with its
 			// name.
@@ -461,6 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSensorTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcSensorTypeEnum.Ifc4.IfcSensorTypeEnum_internal value;
 			// Sensor kinds for Ifc4: 22 constants, with USERDEFINED and NOTDEFINED last. Each
 			// constant is created once in the static constructor and is the only instance with its
 			// name.

@@ -27,6 +27,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcStateEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcStateEnum.Ifc2x3.IfcStateEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				12,
@@ -323,6 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcStateEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcStateEnum.Ifc4.IfcStateEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				79,

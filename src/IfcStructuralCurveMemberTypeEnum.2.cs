@@ -21,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public class Ifc4 : com.solnero.step.core.ENUM, IfcStructuralCurveMemberTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			private IfcStructuralCurveMemberTypeEnum.Ifc4.IfcStructuralCurveMemberTypeEnum_internal value;
 			[LineNumberTable(new byte[] { 14, 102, 108 })]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override object clone()

@@ -17,6 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc4 : ENUM, IfcSystemFurnitureElementTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcSystemFurnitureElementTypeEnum.Ifc4.IfcSystemFurnitureElementTypeEnum_internal value;
 			[System.Serializable]
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

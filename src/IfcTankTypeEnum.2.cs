@@ -23,6 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
     [SourceFile("SourceFile")]
     public partial class Ifc2x3 : ENUM, IfcTankTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
     {
+      private IfcTankTypeEnum.Ifc2x3.IfcTankTypeEnum_internal value;
       [LineNumberTable(new byte[] {13, 102, 108})]
       [MethodImpl(MethodImplOptions.NoInlining)]
       public override object clone()
@@ -264,6 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
     [SourceFile("SourceFile")]
     public partial class Ifc4 : ENUM, IfcTankTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
     {
+      private IfcTankTypeEnum.Ifc4.IfcTankTypeEnum_internal value;
       [LineNumberTable(new byte[] {84, 102, 108})]
       [MethodImpl(MethodImplOptions.NoInlining)]
       public override object clone()

@@ -18,6 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc2x3 : ENUM, IfcTendonTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
         {
+            private IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal value;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(new byte[] { 13, 102, 108 })]
             public override object clone()
@@ -279,6 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial class Ifc4 : ENUM, IfcTendonTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
         {
+            private IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal value;
             [LineNumberTable(new byte[] { 81, 102, 108 })]
             [MethodImpl(MethodImplOptions.NoInlining)]
             public override object clone()

@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc {
     [InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new String[]{"com.solnero.ifctoolbox.ifc.IfcTrimmingPreference", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})] 
     [SourceFile("SourceFile")] 
     public partial class Ifc2x3 : ENUM, IfcTrimmingPreference, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface {
+      private IfcTrimmingPreference.Ifc2x3.IfcTrimmingPreference_internal value;
       [MethodImpl(MethodImplOptions.NoInlining)]
       [LineNumberTable(new byte[]{10, 102, 108})]
       public override Object clone()
@@ -211,6 +212,7 @@ namespace com.solnero.ifctoolbox.ifc {
     [InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new String[]{"com.solnero.ifctoolbox.ifc.IfcTrimmingPreference", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})] 
     [SourceFile("SourceFile")] 
     public partial class Ifc4 : ENUM, IfcTrimmingPreference, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface {
+      private IfcTrimmingPreference.Ifc4.IfcTrimmingPreference_internal value;
       [MethodImpl(MethodImplOptions.NoInlining)]
       [LineNumberTable(new byte[]{75, 102, 108})]
       public override Object clone()

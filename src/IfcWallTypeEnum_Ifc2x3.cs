@@ -19,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcWallTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcWallTypeEnum.Ifc2x3.IfcWallTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{14, 102, 108})]
 			public override object clone() {
@@ -227,6 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcWallTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcWallTypeEnum.Ifc4.IfcWallTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{87, 102, 108})]
 			public override object clone() {

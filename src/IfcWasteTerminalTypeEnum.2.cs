@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal value;
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcWasteTerminalTypeEnum$Ifc2x3$IfcWasteTerminalTypeEnum_internal;>;")]
 			[global::IKVM.Attributes.InnerClass(null, Modifiers.Enum | Modifiers.Public | Modifiers.Static | Modifiers.Final)]
@@ -351,6 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.TypeInterface
 		{
+			private IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal value;
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcWasteTerminalTypeEnum$Ifc4$IfcWasteTerminalTypeEnum_internal;>;")]
 			[global::IKVM.Attributes.InnerClass(null, Modifiers.Enum | Modifiers.Public | Modifiers.Static | Modifiers.Final)]

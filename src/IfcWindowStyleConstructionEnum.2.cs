@@ -6,6 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial class Ifc2x3 : ENUM, global::com.solnero.ifctoolbox.ifc.IfcWindowStyleConstructionEnum, TypeInterface
 		{
+			private IfcWindowStyleConstructionEnum.Ifc2x3.IfcWindowStyleConstructionEnum_internal value;
 			public override object clone()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcWindowStyleConstructionEnum.Ifc2x3 copy = new global::com.solnero.ifctoolbox.ifc.IfcWindowStyleConstructionEnum.Ifc2x3();
@@ -205,6 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		public partial class Ifc4 : ENUM, global::com.solnero.ifctoolbox.ifc.IfcWindowStyleConstructionEnum, TypeInterface
 		{
+			private IfcWindowStyleConstructionEnum.Ifc4.IfcWindowStyleConstructionEnum_internal value;
 			public override object clone()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcWindowStyleConstructionEnum.Ifc4 copy = new global::com.solnero.ifctoolbox.ifc.IfcWindowStyleConstructionEnum.Ifc4();

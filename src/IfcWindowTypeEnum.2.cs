@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc4 : ENUM, IfcWindowTypeEnum, RootInterface, TypeInterface
         {
+            private IfcWindowTypeEnum.Ifc4.IfcWindowTypeEnum_internal value;
             /// <summary>
             /// Constants are shared single instances, so the copy refers to the same constant. An
             /// unset value copies as null.

@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc
     {
         public partial class Ifc4 : ENUM, IfcWindowTypePartitioningEnum, RootInterface, TypeInterface
         {
+            private IfcWindowTypePartitioningEnum.Ifc4.IfcWindowTypePartitioningEnum_internal value;
             /// <summary>
             /// Constants are shared single instances, so the copy refers to the same constant
             /// rather than a new one. An unset value copies as null.

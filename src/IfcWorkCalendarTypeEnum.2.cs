@@ -19,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc4 : ENUM, IfcWorkCalendarTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				12,

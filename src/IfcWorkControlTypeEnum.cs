@@ -19,6 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial class Ifc2x3 : ENUM, IfcWorkControlTypeEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal value;
 			[LineNumberTable(new byte[]
 			{
 				159,

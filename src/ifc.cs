@@ -21,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc4 : ENUM, IfcMechanicalFastenerTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal value;
 			[LineNumberTable(new byte[]{19, 102, 108})]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override object clone()
@@ -373,6 +374,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		public partial class Ifc4 : ENUM, IfcMedicalDeviceTypeEnum, CloneableObject, java.lang.Cloneable.__Interface, RootInterface, TypeInterface
 		{
+			private IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[]{14, 102, 108})]
 			public override object clone()
