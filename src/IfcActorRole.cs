@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// drops an emptied set. This check is therefore the normal path and not only a
 					// guard. Each listener is told once per setter call, even when the new value
 					// equals the old one.
-					if ((System.Object) listeners != null)
+					if ((global::System.Object) listeners != null)
 					{
 						global::java.util.Iterator iterator = listeners.iterator();
 						while (iterator.hasNext())
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// the attribute order changes.
 					string prefix = global::java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString());
 					string stepLine = global::java.lang.String.instancehelper_concat(prefix, "IFCACTORROLE(");
-					if ((System.Object) Role != null)
+					if ((global::System.Object) Role != null)
 					{
 						string parameter = new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object) ((RootInterface) Role).getStepParameter(false))).append(",").toString();
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, parameter);
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, "$,");
 					}
-					if ((System.Object) UserDefinedRole != null)
+					if ((global::System.Object) UserDefinedRole != null)
 					{
 						string parameter = new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object) ((RootInterface) UserDefinedRole).getStepParameter(false))).append(",").toString();
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, parameter);
@@ -288,7 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, "$,");
 					}
-					if ((System.Object) Description != null)
+					if ((global::System.Object) Description != null)
 					{
 						string parameter = new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object) ((RootInterface) Description).getStepParameter(false))).toString();
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, parameter);
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
 				public override void  addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if ((System.Object) listeners == null)
+					if ((global::System.Object) listeners == null)
 					{
 						// The set is created only when the first listener arrives. With capacity 1
 						// and load factor 1.0 it stays small for the usual single listener. Adding
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
 				public override void  removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if ((System.Object) listeners != null)
+					if ((global::System.Object) listeners != null)
 					{
 						listeners.remove((object) ocl);
 						// An emptied set is dropped to null, which keeps the "no listeners means
@@ -383,15 +383,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// clone list and the step line number are not carried over, so the copy starts
 					// at step line number 0. Null attributes stay null in the copy.
 					global::com.solnero.ifctoolbox.ifc.IfcActorRole.Ifc2x3.Instance instance = new global::com.solnero.ifctoolbox.ifc.IfcActorRole.Ifc2x3.Instance();
-					if ((System.Object) this.Role != null)
+					if ((global::System.Object) this.Role != null)
 					{
 						instance.setRole((global::com.solnero.ifctoolbox.ifc.IfcRoleEnum) this.Role.clone());
 					}
-					if ((System.Object) this.UserDefinedRole != null)
+					if ((global::System.Object) this.UserDefinedRole != null)
 					{
 						instance.setUserDefinedRole((global::com.solnero.ifctoolbox.ifc.IfcLabel) this.UserDefinedRole.clone());
 					}
-					if ((System.Object) this.Description != null)
+					if ((global::System.Object) this.Description != null)
 					{
 						instance.setDescription((global::com.solnero.ifctoolbox.ifc.IfcText) this.Description.clone());
 					}
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1), global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), MethodImpl(MethodImplOptions.NoInlining)]
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcRoleEnum getRoleBridge()
 				{
 					// Callers using the untyped IfcActorRole interface reach the same field as the
@@ -424,7 +424,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::com.solnero.ifctoolbox.ifc.IfcRoleEnum com.solnero.ifctoolbox.ifc.IfcActorRole.getRole() { return getRoleBridge(); } 
 
 				[global::IKVM.Attributes.LineNumberTable(1), global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), MethodImpl(MethodImplOptions.NoInlining)]
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcActorRole.getDescription() { return getDescriptionBridge(); } 
 
 				[global::IKVM.Attributes.LineNumberTable(1), global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), MethodImpl(MethodImplOptions.NoInlining)]
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getUserDefinedRoleBridge()
 				{
 					return this.getUserDefinedRole();
@@ -511,7 +511,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// drops an emptied set. This check is therefore the normal path and not only a
 					// guard. Each listener is told once per setter call, even when the new value
 					// equals the old one.
-					if ((System.Object) listeners != null)
+					if ((global::System.Object) listeners != null)
 					{
 						global::java.util.Iterator iterator = listeners.iterator();
 						while (iterator.hasNext())
@@ -728,7 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// positions read in a(ArrayList) and listed by b() and c().
 					string prefix = global::java.lang.String.newhelper(new global::java.lang.StringBuilder("#").append(stepLineNumber).append("= ").toString());
 					string stepLine = global::java.lang.String.instancehelper_concat(prefix, "IFCACTORROLE(");
-					if ((System.Object) Role != null)
+					if ((global::System.Object) Role != null)
 					{
 						string parameter = new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object) ((RootInterface) Role).getStepParameter(false))).append(",").toString();
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, parameter);
@@ -737,7 +737,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, "$,");
 					}
-					if ((System.Object) UserDefinedRole != null)
+					if ((global::System.Object) UserDefinedRole != null)
 					{
 						string parameter = new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object) ((RootInterface) UserDefinedRole).getStepParameter(false))).append(",").toString();
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, parameter);
@@ -746,7 +746,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, "$,");
 					}
-					if ((System.Object) Description != null)
+					if ((global::System.Object) Description != null)
 					{
 						string parameter = new global::java.lang.StringBuilder(global::java.lang.String.valueOf((object) ((RootInterface) Description).getStepParameter(false))).toString();
 						stepLine = global::java.lang.String.instancehelper_concat(stepLine, parameter);
@@ -793,7 +793,7 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
 				public override void  addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if ((System.Object) listeners == null)
+					if ((global::System.Object) listeners == null)
 					{
 						// The set is created only when the first listener arrives. With capacity 1
 						// and load factor 1.0 it stays small for the usual single listener. Adding
@@ -810,7 +810,7 @@ namespace com.solnero.ifctoolbox.ifc
 				                      	}), MethodImpl(MethodImplOptions.NoInlining)]
 				public override void  removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
-					if ((System.Object) listeners != null)
+					if ((global::System.Object) listeners != null)
 					{
 						listeners.remove((object) ocl);
 						// An emptied set is dropped to null, which keeps the "no listeners means
@@ -841,15 +841,15 @@ namespace com.solnero.ifctoolbox.ifc
 					// clone list, the step line number and the inverse set are not carried over,
 					// so the copy starts at step line number 0 with no external references.
 					global::com.solnero.ifctoolbox.ifc.IfcActorRole.Ifc4.Instance instance = new global::com.solnero.ifctoolbox.ifc.IfcActorRole.Ifc4.Instance();
-					if ((System.Object) this.Role != null)
+					if ((global::System.Object) this.Role != null)
 					{
 						instance.setRole((global::com.solnero.ifctoolbox.ifc.IfcRoleEnum) this.Role.clone());
 					}
-					if ((System.Object) this.UserDefinedRole != null)
+					if ((global::System.Object) this.UserDefinedRole != null)
 					{
 						instance.setUserDefinedRole((global::com.solnero.ifctoolbox.ifc.IfcLabel) this.UserDefinedRole.clone());
 					}
-					if ((System.Object) this.Description != null)
+					if ((global::System.Object) this.Description != null)
 					{
 						instance.setDescription((global::com.solnero.ifctoolbox.ifc.IfcText) this.Description.clone());
 					}
@@ -880,7 +880,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// object). Otherwise the result is a new SET built from the stored one, not
 					// the stored object itself. The stored value must be an ArrayList or the cast
 					// throws.
-					if ((System.Object) this.HasExternalReference_Inverse != null)
+					if ((global::System.Object) this.HasExternalReference_Inverse != null)
 					{
 						return new global::com.solnero.step.core.SET((global::java.util.ArrayList) this.HasExternalReference_Inverse);
 					}
@@ -891,7 +891,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1), global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), MethodImpl(MethodImplOptions.NoInlining)]
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcRoleEnum getRoleBridge()
 				{
 					// Callers using the untyped IfcActorRole interface reach the same field as the
@@ -903,7 +903,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::com.solnero.ifctoolbox.ifc.IfcRoleEnum com.solnero.ifctoolbox.ifc.IfcActorRole.getRole() { return getRoleBridge(); } 
 
 				[global::IKVM.Attributes.LineNumberTable(1), global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), MethodImpl(MethodImplOptions.NoInlining)]
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
@@ -913,7 +913,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcActorRole.getDescription() { return getDescriptionBridge(); } 
 
 				[global::IKVM.Attributes.LineNumberTable(1), global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), MethodImpl(MethodImplOptions.NoInlining)]
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getUserDefinedRoleBridge()
 				{
 					return this.getUserDefinedRole();

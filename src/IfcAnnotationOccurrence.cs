@@ -49,5 +49,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// from this side.
 		/// </summary>
 		SET getStyledByItem_Inverse();
+		public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcAnnotationOccurrence, IfcStyledItem.Ifc2x3, IfcStyledItem, IfcRepresentationItem.Ifc2x3, IfcRepresentationItem, IfcLayeredItem.Ifc2x3, IfcLayeredItem
+		{
+		}
 	}
 }

@@ -440,5 +440,8 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 			}
 		}
+		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBoundedSurface, IfcSurface.Ifc4, IfcSurface, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcSurfaceOrFaceSurface.Ifc4, IfcSurfaceOrFaceSurface
+		{
+		}
 	}
 }

@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
     })]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
-            public class Instance : InternalAccessClass, Ifc2x3
+            public class Instance : InternalAccessClass, IfcCompositeCurve.Ifc2x3
             {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjects;
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc
         })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 
-                public Instance(Ifc2x3 icci)
+                public Instance(IfcCompositeCurve.Ifc2x3 icci)
                 {
                     
                     // This copies through the other curve's getSegments, which returns a fresh
@@ -612,12 +612,12 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcCompositeCurve.Ifc2x3.Instance copy = new IfcCompositeCurve.Ifc2x3.Instance();
                     if (Segments != null)
                     {
-                        ((Ifc2x3) ((IfcCompositeCurve.Ifc2x3.Instance) copy)).setSegments(
+                        ((IfcCompositeCurve.Ifc2x3) ((IfcCompositeCurve.Ifc2x3.Instance) copy)).setSegments(
                             (LIST) Segments.clone());
                     }
                     if (SelfIntersect != null)
                     {
-                        ((Ifc2x3) ((IfcCompositeCurve.Ifc2x3.Instance) copy)).setSelfIntersect(
+                        ((IfcCompositeCurve.Ifc2x3) ((IfcCompositeCurve.Ifc2x3.Instance) copy)).setSelfIntersect(
                             (LOGICAL) SelfIntersect.clone());
                     }
                     return copy;
@@ -834,7 +834,7 @@ namespace com.solnero.ifctoolbox.ifc
 })]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
-            public class Instance : InternalAccessClass, Ifc4
+            public class Instance : InternalAccessClass, IfcCompositeCurve.Ifc4
             {
                 [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private global::java.util.ArrayList cloneableObjects;
@@ -1052,7 +1052,7 @@ namespace com.solnero.ifctoolbox.ifc
             162, 148, 136, 108, 108, 104
         })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public Instance(Ifc4 icci)
+                public Instance(IfcCompositeCurve.Ifc4 icci)
                 {
                     
                     // This copies through the other curve's getSegments, which returns a fresh
@@ -1310,12 +1310,12 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcCompositeCurve.Ifc4.Instance copy = new IfcCompositeCurve.Ifc4.Instance();
                     if (Segments != null)
                     {
-                        ((Ifc4) ((IfcCompositeCurve.Ifc4.Instance) copy)).setSegments(
+                        ((IfcCompositeCurve.Ifc4) ((IfcCompositeCurve.Ifc4.Instance) copy)).setSegments(
                             (LIST) Segments.clone());
                     }
                     if (SelfIntersect != null)
                     {
-                        ((Ifc4) ((IfcCompositeCurve.Ifc4.Instance) copy)).setSelfIntersect(
+                        ((IfcCompositeCurve.Ifc4) ((IfcCompositeCurve.Ifc4.Instance) copy)).setSelfIntersect(
                             (LOGICAL) SelfIntersect.clone());
                     }
                     return copy;

@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc {
         public partial class Ifc2x3 : com.solnero.step.core.ENUM, ifc.IfcDocumentStatusEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
             protected ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal value;
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 12, 102, 108})]
             public override object clone() {
@@ -36,7 +36,7 @@ namespace com.solnero.ifctoolbox.ifc {
             
             // The value starts unset. Until setValue is called, toString gives "null" and
             // getStepParameter cannot be used.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 159, 173, 136})]
             public Ifc2x3() {
@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 return @value;
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 7, 108})]
             public override void setValue(string str) {
@@ -57,14 +57,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 @value = ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.valueOf(str);
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 159, 177, 136, 103})]
             public Ifc2x3(ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal idseiidse) {
                 this.@value = idseiidse;
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 159, 182, 136, 105})]
             public Ifc2x3(string str) {
@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 @value = ((ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal)(obj));
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(69)]
             public override string toString() {
                 // An unset value yields the four-letter text "null", not a null reference.
@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 return "IfcDocumentStatusEnum";
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 159, 123, 162, 127, 21})]
             public override string getStepParameter(bool b) {
@@ -115,7 +115,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1)]
@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 return this.__nb129fa9544914a1db8f5f131();
             }
             
-            [System.Serializable()]
+            [global::System.Serializable()]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             [global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcDocumentStatusEnum$Ifc2x3$IfcDocumentStatusEnum" +
@@ -151,12 +151,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 private static readonly IfcDocumentStatusEnum_internal csv;
                 private static readonly IfcDocumentStatusEnum_internal[] a;
                 
-                [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName()]
                 public static void csw() {
                 }
                 
-                [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(20)]
                 private IfcDocumentStatusEnum_internal(string b, int c) : 
                         base(b, c) {
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return b;
                 }
                 
-                [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 public static ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal valueOf(string str) {
                     // A name matches only by exact spelling and case, so "FINAL" parses while
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc {
         public partial class Ifc4 : com.solnero.step.core.ENUM, ifc.IfcDocumentStatusEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface {
             protected ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal value;
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 79, 102, 108})]
             public override object clone() {
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
             
             // The value starts unset, exactly as for the Ifc2x3 no-argument constructor.
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 48, 136})]
             public Ifc4() {
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 return @value;
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 74, 108})]
             public override void setValue(string str) {
@@ -291,14 +291,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 @value = ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.valueOf(str);
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 52, 136, 103})]
             public Ifc4(ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal idseiidse) {
                 this.@value = idseiidse;
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 57, 136, 105})]
             public Ifc4(string str) {
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 @value = ((ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal)(obj));
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(136)]
             public override string toString() {
                 // This also returns the text "null" when no value is set.
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 return "IfcDocumentStatusEnum";
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 159, 106, 130, 127, 21})]
             public override string getStepParameter(bool b) {
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
             }
             
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1)]
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 return this.__nb129fa9544914a1db8f5f131();
             }
             
-            [System.Serializable()]
+            [global::System.Serializable()]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             [global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcDocumentStatusEnum$Ifc4$IfcDocumentStatusEnum" +
@@ -381,12 +381,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 private static readonly IfcDocumentStatusEnum_internal ctb;
                 private static readonly IfcDocumentStatusEnum_internal[] a;
                 
-                [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName()]
                 public static void ctc() {
                 }
                 
-                [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(87)]
                 private IfcDocumentStatusEnum_internal(string b, int c) : 
                         base(b, c) {
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return b;
                 }
                 
-                [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 public static ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal valueOf(string str) {
                     // Uses the same exact, case-sensitive match as the Ifc2x3 enum. An unknown

@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// overwrite the shared allValues table. The length 9 is fixed here and must
 					// change together with the number of constants.
 					IfcDuctFittingTypeEnum.Ifc2x3.IfcDuctFittingTypeEnum_internal[] array = new IfcDuctFittingTypeEnum.Ifc2x3.IfcDuctFittingTypeEnum_internal[9];
-					System.Array.Copy(IfcDuctFittingTypeEnum.Ifc2x3.IfcDuctFittingTypeEnum_internal.allValues, 0, array, 0, 9);
+					global::System.Array.Copy(IfcDuctFittingTypeEnum.Ifc2x3.IfcDuctFittingTypeEnum_internal.allValues, 0, array, 0, 9);
 					return array;
 				}
 				
@@ -399,7 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Returns a copy so the shared table cannot be changed by callers; the 9 must
 					// track the constant count.
 					IfcDuctFittingTypeEnum.Ifc4.IfcDuctFittingTypeEnum_internal[] array = new IfcDuctFittingTypeEnum.Ifc4.IfcDuctFittingTypeEnum_internal[9];
-					System.Array.Copy(IfcDuctFittingTypeEnum.Ifc4.IfcDuctFittingTypeEnum_internal.allValues, 0, array, 0, 9);
+					global::System.Array.Copy(IfcDuctFittingTypeEnum.Ifc4.IfcDuctFittingTypeEnum_internal.allValues, 0, array, 0, 9);
 					return array;
 				}
 				

@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		,IfcFlowTerminalType.Ifc2x3
 	{
 	void setPredefinedType( IfcElectricApplianceTypeEnum ieate) ;
-	public partial class Instance :InternalAccessClass ,Ifc2x3
+	public partial class Instance :InternalAccessClass ,IfcElectricApplianceType.Ifc2x3
 	{
 		protected internal IfcGloballyUniqueId.Ifc2x3 GlobalId ;
 		protected internal IfcOwnerHistory.Ifc2x3 OwnerHistory ;
@@ -963,7 +963,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		,IfcFlowTerminalType.Ifc4
 	{
 	void setPredefinedType( IfcElectricApplianceTypeEnum ieate) ;
-	public partial class Instance :InternalAccessClass ,Ifc4
+	public partial class Instance :InternalAccessClass ,IfcElectricApplianceType.Ifc4
 	{
 		protected internal IfcGloballyUniqueId.Ifc4 GlobalId ;
 		protected internal IfcOwnerHistory.Ifc4 OwnerHistory ;

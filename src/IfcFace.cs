@@ -45,7 +45,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void removeAllBounds(java.util.Collection c);
 
 			[InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFace$Ifc2x3" }), SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc2x3
+			public class Instance : InternalAccessClass, IfcFace.Ifc2x3
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList deps;
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// used-in links and inverse links are not carried over.
 					var ifc2x3 = new IfcFace.Ifc2x3.Instance();
 					if (Bounds != null)
-						((Ifc2x3)ifc2x3).setBounds((SET)Bounds.clone());
+						((IfcFace.Ifc2x3)ifc2x3).setBounds((SET)Bounds.clone());
 					return ifc2x3;
 				}
 
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
 			SET getHasTextureMaps_Inverse();
 
 			[InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFace$Ifc4" }), SourceFile("SourceFile")]
-			public class Instance : InternalAccessClass, Ifc4
+			public class Instance : InternalAccessClass, IfcFace.Ifc4
 			{
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList depz;
@@ -698,7 +698,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// used-in links and inverse links are not carried over.
 					var ifc4 = new IfcFace.Ifc4.Instance();
 					if (Bounds != null)
-						((Ifc4)ifc4).setBounds((SET)Bounds.clone());
+						((IfcFace.Ifc4)ifc4).setBounds((SET)Bounds.clone());
 					return ifc4;
 				}
 

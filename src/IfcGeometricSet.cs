@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			[ImplementsAttribute(new System.String[]{ "com.solnero.ifctoolbox.ifc.IfcGeometricSet$Ifc2x3" })]
 			[InnerClass(null, Modifiers.Static | Modifiers.Public)]
-			public class Instance:InternalAccessClass, Ifc2x3
+			public class Instance:InternalAccessClass, IfcGeometricSet.Ifc2x3
 			{
 				// Raw parameter list, held only through d() and b(ArrayList). Nothing in this
 				// class reads it, and a() discards it.
@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// copied, and no change event fires.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{ 122, 136, 140 })]
-				public Instance(Ifc2x3 igsi)
+				public Instance(IfcGeometricSet.Ifc2x3 igsi)
 				{
 					Elements = igsi.getElements();
 				}
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			[ImplementsAttribute(new System.String[]{ "com.solnero.ifctoolbox.ifc.IfcGeometricSet$Ifc4" })]
 			[InnerClass(null, Modifiers.Static | Modifiers.Public)]
-			public class Instance:InternalAccessClass, Ifc4
+			public class Instance:InternalAccessClass, IfcGeometricSet.Ifc4
 			{
 				[SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")] private java.util.ArrayList stepParameters;
 				[SignatureAttribute("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")] private java.util.HashSet listeners;
@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// event fires.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{ 161, 246, 136, 140 })]
-				public Instance(Ifc4 igsi)
+				public Instance(IfcGeometricSet.Ifc4 igsi)
 				{
 					Elements = igsi.getElements();
 				}
