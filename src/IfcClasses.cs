@@ -46,6 +46,7 @@ com.solnero.step.core.SET getServicedBySystems_Inverse();
 [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcSpace", "com.solnero.ifctoolbox.ifc.IfcSpatialStructureElement$Ifc2x3" })]
 [IKVM.Attributes.SourceFileAttribute("SourceFile")]
 public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcSpace, IfcSpatialStructureElement.Ifc2x3, IfcProduct.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProduct, IfcSpatialStructureElement {
+IfcInternalOrExternalEnum.Ifc2x3 getInteriorOrExteriorSpace();
 // This narrows the shared getter to the Ifc2x3 measure type. The setter still accepts the shared
 // type and casts it.
 IfcLengthMeasure.Ifc2x3 getElevationWithFlooring();
@@ -1002,6 +1003,7 @@ return getRepresentationBridge();
 [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcSpace", "com.solnero.ifctoolbox.ifc.IfcSpaceBoundarySelect$Ifc4", "com.solnero.ifctoolbox.ifc.IfcSpatialStructureElement$Ifc4" })]
 [IKVM.Attributes.SourceFileAttribute("SourceFile")]
 public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcSpace, IfcSpaceBoundarySelect.Ifc4, IfcSpaceBoundarySelect, IfcSpatialStructureElement.Ifc4, IfcSpatialElement.Ifc4, IfcProduct.Ifc4, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcProduct, IfcProductSelect.Ifc4, IfcProductSelect, IfcSpatialElement, IfcSpatialStructureElement {
+IfcSpaceTypeEnum.Ifc4 getPredefinedType();
 IfcLengthMeasure.Ifc4 getElevationWithFlooring();
 void setElevationWithFlooring(IfcLengthMeasure ilm);
 void setPredefinedType(IfcSpaceTypeEnum iste);

@@ -927,6 +927,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial interface Ifc4 : ClassInterface_Ifc4, IfcElementComponentType.Ifc4, IfcMechanicalFastenerType
         {
+            IfcMechanicalFastenerTypeEnum.Ifc4 getPredefinedType();
             IfcPositiveLengthMeasure.Ifc4 getNominalDiameter();
             void setNominalDiameter(IfcPositiveLengthMeasure iplm);
             IfcPositiveLengthMeasure.Ifc4 getNominalLength();

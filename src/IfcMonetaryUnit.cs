@@ -21,6 +21,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 	[SourceFile("SourceFile")]
 	public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcMonetaryUnit, IfcUnit.Ifc2x3, IfcUnit
 	{
+		IfcCurrencyEnum.Ifc2x3 getCurrency();
 		// Takes the common IfcCurrencyEnum type, but Instance casts it to the Ifc2x3 form, so only
 		// that form may be passed.
 		void setCurrency(IfcCurrencyEnum ice);

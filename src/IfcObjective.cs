@@ -935,6 +935,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstraint.Ifc4, IfcConstraint, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcObjective
 		{
+			IfcLogicalOperatorEnum.Ifc4 getLogicalAggregator();
 			// Returns a list of constraints here. Element type is checked on the set and add
 			// paths.
 			[Signature("()Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcConstraint$Ifc4;>;")]

@@ -51,6 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcProcedure, IfcProcess.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProcess
 		{
+			IfcProcedureTypeEnum.Ifc2x3 getProcedureType();
 			
 			/// <returns>the procedureID</returns>
 			IfcIdentifier.Ifc2x3 getProcedureID();
@@ -850,6 +851,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcProcedure, IfcProcess.Ifc4, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcProcess, IfcProcessSelect.Ifc4, IfcProcessSelect
 		{
+			IfcProcedureTypeEnum.Ifc4 getPredefinedType();
 			
 			/// <param name="ipte">predefinedType</param>
 			void setPredefinedType(IfcProcedureTypeEnum ipte);

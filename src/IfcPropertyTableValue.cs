@@ -822,6 +822,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 		public interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, IfcPropertyTableValue, IfcSimpleProperty.Ifc4, IfcProperty.Ifc4, IfcProperty, IfcPropertyAbstraction.Ifc4, IfcPropertyAbstraction, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcSimpleProperty
 		{
+			IfcCurveInterpolationEnum.Ifc4 getCurveInterpolation();
 			void setCurveInterpolation(IfcCurveInterpolationEnum icie);
 			new IfcUnit.Ifc4 getDefinedUnit();
 			new void setDefinedUnit(IfcUnit iu);

@@ -1156,6 +1156,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcFurnishingElementType.Ifc4, IfcElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, IfcRoot.Ifc4, com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcTypeObject, com.solnero.ifctoolbox.ifc.IfcTypeProduct, com.solnero.ifctoolbox.ifc.IfcFurnishingElementType, com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementType
 		{
+			com.solnero.ifctoolbox.ifc.IfcSystemFurnitureElementTypeEnum.Ifc4 getPredefinedType();
 			/// <summary>
 			/// The enum setter exists only in this schema and throws for a value of another type.
 			/// </summary>

@@ -85,8 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 			void setTotalFloat(IfcTimeMeasure itm);
 			IfcLabel.Ifc2x3 getUserDefinedControlType();
 			void setUserDefinedControlType(IfcLabel il);
-			// WorkControlType has only a setter here, so reading it back must go through the
-			// implementing class.
+			IfcWorkControlTypeEnum.Ifc2x3 getWorkControlType();
 			void setWorkControlType(IfcWorkControlTypeEnum iwcte);
 		}
 

@@ -8,6 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcWorkControl.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcControl, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcWorkControl, global::com.solnero.ifctoolbox.ifc.IfcWorkSchedule
         {
+            global::com.solnero.ifctoolbox.ifc.IfcWorkScheduleTypeEnum.Ifc4 getPredefinedType();
             
             // Ifc4 replaces the 2x3 work control type pair with one predefined schedule type.
             void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcWorkScheduleTypeEnum iwste);

@@ -17,7 +17,7 @@ namespace com
                 public interface IfcSurfaceTexture : ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
                 {
                     
-                    // The Ifc2x3 variant adds the texture type setter, which appears only here.
+                    // The Ifc2x3 variant adds the texture type getter and setter, which appear only here.
                     [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract)]
                     [global::IKVM.Attributes.SourceFile("SourceFile")]
                     [global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcSurfaceTexture" })]
@@ -41,6 +41,8 @@ namespace com
                         
                         // Present only in Ifc2x3; the Ifc4 variant has mode and parameter members
                         // instead.
+                        IfcSurfaceTextureEnum.Ifc2x3 getTextureType();
+                        
                         void setTextureType(IfcSurfaceTextureEnum iste);
                     }
                     
