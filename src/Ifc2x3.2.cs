@@ -26,6 +26,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory
 		{
+			new IfcChangeActionEnum.Ifc2x3 getChangeAction();
+			new IfcStateEnum.Ifc2x3 getState();
 			// Setters are redeclared with the base parameter type, so the version-specific class
 			// can keep a single implementation of each.
 			new void setChangeAction(global::com.solnero.ifctoolbox.ifc.IfcChangeActionEnum icae);

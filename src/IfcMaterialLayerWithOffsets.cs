@@ -64,6 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcMaterialLayer.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMaterialDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMaterialDefinition, global::com.solnero.ifctoolbox.ifc.IfcMaterialSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMaterialSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectReferenceSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectReferenceSelect, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, global::com.solnero.ifctoolbox.ifc.IfcMaterialLayer, global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerWithOffsets
 		{
+			new IfcLayerSetDirectionEnum.Ifc4 getOffsetDirection();
 			void setOffsetDirection(IfcLayerSetDirectionEnum ilsde);
 
 			LIST getOffsetValues();

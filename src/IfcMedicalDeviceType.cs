@@ -52,6 +52,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
     public partial interface Ifc4 : ClassInterface_Ifc4, IfcFlowTerminalType.Ifc4, IfcMedicalDeviceType
     {    
+    new IfcMedicalDeviceTypeEnum.Ifc4 getPredefinedType();
         
     /// <summary>
     /// Redeclared here with the same signature as in IfcMedicalDeviceType. Instance implements it

@@ -55,6 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcConstraint, global::com.solnero.ifctoolbox.ifc.IfcMetric
 		{
+			new IfcBenchmarkEnum.Ifc2x3 getBenchmark();
 			void setBenchmark(IfcBenchmarkEnum ibe);
 
 			// This redeclares the getter with the Ifc2x3 return type. The setter takes any
@@ -827,6 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcConstraint.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcConstraint, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, global::com.solnero.ifctoolbox.ifc.IfcMetric
 		{
+			new IfcBenchmarkEnum.Ifc4 getBenchmark();
 			void setBenchmark(IfcBenchmarkEnum ibe);
 
 			// This narrows the inherited getter to the Ifc4 variant, while the setter still takes

@@ -53,6 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstraint.Ifc2x3, IfcConstraint, IfcObjective
 		{
+			new IfcObjectiveEnum.Ifc2x3 getObjectiveQualifier();
 			// Returns a single metric in this schema. The later schema's counterpart is a list of
 			// constraints.
 			IfcMetric.Ifc2x3 getBenchmarkValues();
@@ -935,6 +936,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstraint.Ifc4, IfcConstraint, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcObjective
 		{
+			new IfcObjectiveEnum.Ifc4 getObjectiveQualifier();
 			IfcLogicalOperatorEnum.Ifc4 getLogicalAggregator();
 			// Returns a list of constraints here. Element type is checked on the set and add
 			// paths.

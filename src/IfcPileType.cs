@@ -124,6 +124,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Abstract | Modifiers.Interface | Modifiers.Static)]
 		public partial interface Ifc4 : ClassInterface_Ifc4, IfcBuildingElementType.Ifc4, IfcPileType, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, RootInterface, IfcTypeObject, IfcTypeProduct
 		{
+			new IfcPileTypeEnum.Ifc4 getPredefinedType();
 			// Redeclared here; Instance implements it by casting the argument to
 			// IfcPileTypeEnum.Ifc4.
 			void setPredefinedType(IfcPileTypeEnum ipte);

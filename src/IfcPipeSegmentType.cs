@@ -89,6 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcFlowSegmentType$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcPipeSegmentType" }), SourceFile("SourceFile"), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
         public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcFlowSegmentType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowSegmentType, IfcPipeSegmentType
         {
+            new IfcPipeSegmentTypeEnum.Ifc2x3 getPredefinedType();
             // Redeclared so that Ifc2x3 code sees setPredefinedType as its own member. The
             // Instance implementation requires the Ifc2x3 enum.
             void setPredefinedType(IfcPipeSegmentTypeEnum ipste);
@@ -1421,6 +1422,7 @@ namespace com.solnero.ifctoolbox.ifc
         [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcFlowSegmentType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcPipeSegmentType" }), SourceFile("SourceFile"), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
         public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcFlowSegmentType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowSegmentType, IfcPipeSegmentType
         {
+            new IfcPipeSegmentTypeEnum.Ifc4 getPredefinedType();
             // Redeclared for Ifc4. The Instance implementation requires the Ifc4 enum.
             void setPredefinedType(IfcPipeSegmentTypeEnum ipste);
 

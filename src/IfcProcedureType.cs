@@ -82,6 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         public partial interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcProcedureType, global::com.solnero.ifctoolbox.ifc.IfcTypeProcess.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProcessSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProcessSelect, global::com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcTypeObject, global::com.solnero.ifctoolbox.ifc.IfcTypeProcess
         {
+            new IfcProcedureTypeEnum.Ifc4 getPredefinedType();
             // This is redeclared on the Ifc4 interface so that Ifc4 code can set the predefined
             // type without going through the general interface.
             void setPredefinedType(IfcProcedureTypeEnum ipte);

@@ -16,6 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcProfileDef, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect
         {
+            new IfcProfileTypeEnum.Ifc4 getProfileType();
 
             new IfcLabel.Ifc4 getProfileName();
 
@@ -371,6 +372,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcProfileDef
         {
+            new IfcProfileTypeEnum.Ifc2x3 getProfileType();
 
             new IfcLabel.Ifc2x3 getProfileName();
 

@@ -56,6 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcControl.Ifc2x3, IfcControl, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProjectOrderRecord
         {
+            new IfcProjectOrderRecordTypeEnum.Ifc2x3 getPredefinedType();
             void setPredefinedType(IfcProjectOrderRecordTypeEnum paramIfcProjectOrderRecordTypeEnum);
             // In this schema version the list holds Ifc2x3 relations only. The setters still
             // accept the general type and check it at run time.

@@ -6,6 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		public partial interface Ifc4 : ClassInterface_Ifc4, IfcProtectiveDeviceType, IfcFlowControllerType.Ifc4
 		{
+			new IfcProtectiveDeviceTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcProtectiveDeviceTypeEnum ipdte);
 			public partial class Instance : InternalAccessClass, IfcProtectiveDeviceType.Ifc4
 			{

@@ -36,6 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 		SET getHasAssociations_Inverse();
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, IfcProtectiveDeviceType, IfcFlowControllerType.Ifc2x3
 		{
+			new IfcProtectiveDeviceTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(IfcProtectiveDeviceTypeEnum ipdte);
 			public partial class Instance : InternalAccessClass, IfcProtectiveDeviceType.Ifc2x3
 			{

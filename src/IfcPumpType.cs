@@ -83,6 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial interface Ifc2x3 : IfcPumpType, IfcFlowMovingDeviceType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, ClassInterface_Ifc2x3, IfcFlowMovingDeviceType, IfcDistributionFlowElementType
         {
+            new IfcPumpTypeEnum.Ifc2x3 getPredefinedType();
             void setPredefinedType(IfcPumpTypeEnum ipte);
 
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
@@ -1331,6 +1332,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial interface Ifc4 : IfcPumpType, IfcFlowMovingDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, ClassInterface_Ifc4, IfcFlowMovingDeviceType, IfcDistributionFlowElementType
         {
+            new IfcPumpTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcPumpTypeEnum ipte);
 
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]

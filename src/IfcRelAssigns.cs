@@ -34,6 +34,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelAssigns, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot
 		{
+			new IfcObjectTypeEnum.Ifc2x3 getRelatedObjectsType();
 			new com.solnero.step.core.SET getRelatedObjects();
 			new void setRelatedObjects(com.solnero.step.core.SET set);
 			new void addRelatedObjects(IfcObjectDefinition iod);
@@ -54,6 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcRelAssigns, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot
 		{
+			new IfcObjectTypeEnum.Ifc4 getRelatedObjectsType();
 			new com.solnero.step.core.SET getRelatedObjects();
 			new void setRelatedObjects(com.solnero.step.core.SET set);
 			new void addRelatedObjects(IfcObjectDefinition iod);

@@ -44,6 +44,7 @@ namespace com.solnero.ifctoolbox.ifc
     [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Abstract | Modifiers.Interface)]
     public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnects.Ifc2x3, IfcRelConnects, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelSequence
     {
+      new IfcSequenceEnum.Ifc2x3 getSequenceType();
       
       new IfcProcess.Ifc2x3 getRelatedProcess();
       
@@ -752,6 +753,7 @@ namespace com.solnero.ifctoolbox.ifc
     [SourceFile("SourceFile")]
     public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnects.Ifc4, IfcRelConnects, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, IfcRelSequence
     {
+      new IfcSequenceEnum.Ifc4 getSequenceType();
       
       new IfcProcess.Ifc4 getRelatedProcess();
       

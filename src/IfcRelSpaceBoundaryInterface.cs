@@ -49,6 +49,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnects.Ifc2x3, IfcRelConnects, IfcRelationship.Ifc2x3, IfcRelationship, IfcRoot.Ifc2x3, IfcRoot, IfcRelSpaceBoundary
 		{
+			new IfcInternalOrExternalEnum.Ifc2x3 getInternalOrExternalBoundary();
+			new IfcPhysicalOrVirtualEnum.Ifc2x3 getPhysicalOrVirtualBoundary();
 			new IfcConnectionGeometry.Ifc2x3 getConnectionGeometry();
 
 			new void setConnectionGeometry(IfcConnectionGeometry icg);
@@ -881,6 +883,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcRelConnects.Ifc4, IfcRelConnects, IfcRelationship.Ifc4, IfcRelationship, IfcRoot.Ifc4, IfcRoot, IfcRelSpaceBoundary
 		{
+			new IfcInternalOrExternalEnum.Ifc4 getInternalOrExternalBoundary();
+			new IfcPhysicalOrVirtualEnum.Ifc4 getPhysicalOrVirtualBoundary();
 			new IfcConnectionGeometry.Ifc4 getConnectionGeometry();
 
 			new void setConnectionGeometry(IfcConnectionGeometry icg);

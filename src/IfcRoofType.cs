@@ -139,6 +139,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
   public partial interface Ifc4 : ClassInterface_Ifc4, IfcBuildingElementType.Ifc4, IfcRoofType
    
   {
+    new IfcRoofTypeEnum.Ifc4 getPredefinedType();
     void setPredefinedType(IfcRoofTypeEnum irte);
     /// Inner class to be used for instantiation of resource objects.
     public partial class Instance : InternalAccessClass , IfcRoofType.Ifc4

@@ -23,6 +23,8 @@ namespace com.solnero.ifctoolbox.ifc {
         [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcNamedUnit$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcSIUnit" })]
         [IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcNamedUnit.Ifc2x3, IfcNamedUnit, IfcUnit.Ifc2x3, IfcUnit, IfcSIUnit {
+            new IfcSIUnitName.Ifc2x3 getName();
+            new IfcSIPrefix.Ifc2x3 getPrefix();
             // Re-declared here so the Ifc2x3 view exposes the setters alongside the inherited
             // named-unit members.
             void setName(IfcSIUnitName isiun);
@@ -372,6 +374,8 @@ namespace com.solnero.ifctoolbox.ifc {
         [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcNamedUnit$Ifc4", "com.solnero.ifctoolbox.ifc.IfcSIUnit" })]
         [IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcNamedUnit.Ifc4, IfcNamedUnit, IfcUnit.Ifc4, IfcUnit, IfcSIUnit {
+            new IfcSIUnitName.Ifc4 getName();
+            new IfcSIPrefix.Ifc4 getPrefix();
             // Re-declared here so the Ifc4 view exposes the setters alongside the inherited
             // named-unit members.
             void setName(IfcSIUnitName isiun);

@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcSchedulingTime
 		{
+			new IfcDataOriginEnum.Ifc4 getDataOrigin();
 			/// <summary>
 			/// The data-origin setter is redeclared here, while its getter comes only from the base
 			/// contract.

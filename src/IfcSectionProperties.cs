@@ -21,6 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcSectionProperties
 		{
+			new IfcSectionTypeEnum.Ifc2x3 getSectionType();
 			public partial class Instance : InternalAccessClass, IfcSectionProperties.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcSectionProperties
 			{
 				private ArrayList cloneList;
@@ -360,6 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcPreDefinedProperties.Ifc4, IfcPreDefinedProperties, IfcPropertyAbstraction.Ifc4, IfcPropertyAbstraction, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcSectionProperties
 		{
+			new IfcSectionTypeEnum.Ifc4 getSectionType();
 			public partial class Instance : InternalAccessClass, IfcSectionProperties.Ifc4, ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcPreDefinedProperties.Ifc4, IfcPreDefinedProperties, IfcPropertyAbstraction.Ifc4, IfcPropertyAbstraction, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect, IfcSectionProperties
 			{
 				private ArrayList cloneList;

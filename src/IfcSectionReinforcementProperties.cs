@@ -61,6 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties
         {
+            new IfcReinforcingBarRoleEnum.Ifc2x3 getReinforcementRole();
             [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcReinforcementBarProperties$Ifc2x3;>;")]
             new global::com.solnero.step.core.SET getCrossSectionReinforcementDefinitions();
 
@@ -736,6 +737,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcPreDefinedProperties.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPreDefinedProperties, global::com.solnero.ifctoolbox.ifc.IfcPropertyAbstraction.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcPropertyAbstraction, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties
         {
+            new IfcReinforcingBarRoleEnum.Ifc4 getReinforcementRole();
             [global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcReinforcementBarProperties$Ifc4;>;")]
             new global::com.solnero.step.core.SET getCrossSectionReinforcementDefinitions();
 

@@ -68,6 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcControl.Ifc2x3, IfcControl, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcServiceLife
 		{
+			new IfcServiceLifeTypeEnum.Ifc2x3 getServiceLifeType();
 			new IfcTimeMeasure.Ifc2x3 getServiceLifeDuration();
 
 			new void setServiceLifeDuration(IfcTimeMeasure itm);

@@ -66,6 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcPropertySetDefinition.Ifc2x3, IfcPropertyDefinition.Ifc2x3, IfcPropertyDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcPropertySetDefinition, IfcServiceLifeFactor
 		{
+			new IfcServiceLifeFactorTypeEnum.Ifc2x3 getPredefinedType();
 			new IfcMeasureValue.Ifc2x3 getLowerValue();
 
 			void setLowerValue(IfcMeasureValue imv);

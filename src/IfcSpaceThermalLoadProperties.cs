@@ -82,6 +82,9 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
     [global::IKVM.Attributes.SourceFile("SourceFile")]
     public partial interface Ifc2x3 : com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject
      , global::java.lang.Cloneable.__Interface , com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.Ifc2x3 , com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.Ifc2x3 , com.solnero.ifctoolbox.ifc.IfcPropertyDefinition, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3 , com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition, com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties {
+        new IfcThermalLoadTypeEnum.Ifc2x3 getThermalLoadType();
+        new IfcPropertySourceEnum.Ifc2x3 getPropertySource();
+        new IfcThermalLoadSourceEnum.Ifc2x3 getThermalLoadSource();
         
         global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure.Ifc2x3 getApplicableValueRatio();
         

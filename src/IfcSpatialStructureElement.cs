@@ -54,6 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public interface Ifc2x3 : IfcProduct.Ifc2x3, IfcObject.Ifc2x3, IfcSpatialStructureElement
 		{
+			new IfcElementCompositionEnum.Ifc2x3 getCompositionType();
 			void  setCompositionType(IfcElementCompositionEnum iece);
 			// Narrows the return to the 2x3 label type, so callers holding this variant need no
 			// cast.
@@ -74,6 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public interface Ifc4 : IfcSpatialElement.Ifc4, IfcSpatialStructureElement
 		{
+			new IfcElementCompositionEnum.Ifc4 getCompositionType();
 			new void  setCompositionType(IfcElementCompositionEnum iece);
 		}
 	}

@@ -129,6 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass(null, (global::IKVM.Attributes.Modifiers) 1545)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcSpatialElementType.Ifc4, IfcSpatialElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcSpatialZoneType {
+			new IfcSpatialZoneTypeEnum.Ifc4 getPredefinedType();
 			
 			// This narrows the return type, so Ifc4 callers get the Ifc4 label without a cast.
 			IfcLabel.Ifc4 getLongName();

@@ -96,6 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcBuildingElementType.Ifc2x3, IfcBuildingElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcStairFlightType
 		{
+			new IfcStairFlightTypeEnum.Ifc2x3 getPredefinedType();
 			// Redeclared here with the base enum type. The implementation casts it to the Ifc2x3
 			// kind.
 			void setPredefinedType(IfcStairFlightTypeEnum isfte);
@@ -1853,6 +1854,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcStairFlightType
 		{
+			new IfcStairFlightTypeEnum.Ifc4 getPredefinedType();
 			// Redeclared here with the base enum type. The implementation casts it to the Ifc4
 			// kind.
 			void setPredefinedType(IfcStairFlightTypeEnum isfte);

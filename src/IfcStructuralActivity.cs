@@ -44,6 +44,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public interface Ifc2x3 : IfcProduct.Ifc2x3, IfcStructuralActivity
 		{
+			new IfcGlobalOrLocalEnum.Ifc2x3 getGlobalOrLocal();
 			// Each variant narrows the applied load to its own version's load interface, while the
 			// setter still accepts the shared type.
 			new IfcStructuralLoad.Ifc2x3 getAppliedLoad();
@@ -59,6 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public interface Ifc4 : IfcProduct.Ifc4, IfcStructuralActivity
 		{
+			new IfcGlobalOrLocalEnum.Ifc4 getGlobalOrLocal();
 			new IfcStructuralLoad.Ifc4 getAppliedLoad();
 			new void  setAppliedLoad(IfcStructuralLoad isl);
 			new void  setGlobalOrLocal(IfcGlobalOrLocalEnum igole);

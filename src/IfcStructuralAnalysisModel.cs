@@ -99,6 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc2x3 : IfcSystem.Ifc2x3, IfcStructuralAnalysisModel, ClassInterface_Ifc2x3, RootInterface, ClassInterface, CloneableObject, Cloneable.__Interface
 		{
+			new IfcAnalysisModelTypeEnum.Ifc2x3 getPredefinedType();
 			// Narrowed to the Ifc2x3 result group variant. Elements of the other schema are
 			// rejected by the setter's cast check.
 			[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStructuralResultGroup$Ifc2x3;>;")]
@@ -1562,6 +1563,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc4 : IfcSystem.Ifc4, IfcStructuralAnalysisModel, ClassInterface_Ifc4, RootInterface, ClassInterface, CloneableObject, Cloneable.__Interface
 		{
+			new IfcAnalysisModelTypeEnum.Ifc4 getPredefinedType();
 			// Narrowed to the Ifc4 result group variant.
 			[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcStructuralResultGroup$Ifc4;>;")]
 			SET getHasResults();

@@ -109,6 +109,8 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcStructuralAction, global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProduct.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcProduct, global::com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProductSelect, global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity, global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveAction
 		{
+			new IfcStructuralCurveActivityTypeEnum.Ifc4 getPredefinedType();
+			new IfcProjectedOrTrueLengthEnum.Ifc4 getProjectedOrTrue();
 			
 			void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveActivityTypeEnum iscate);
 			

@@ -65,6 +65,7 @@ public partial interface IfcStructuralLinearAction : global::com.solnero.step.co
 	global::com.solnero.step.core.SET getReferencedBy_Inverse();
 
 public partial interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcStructuralAction, global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcProduct.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcProduct, global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity, global::com.solnero.ifctoolbox.ifc.IfcStructuralLinearAction{
+		new IfcProjectedOrTrueLengthEnum.Ifc2x3 getProjectedOrTrue();
 
 		/// <summary>
 		/// Redeclaring with new hides the member of the same signature inherited from the base

@@ -61,6 +61,9 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial interface Ifc2x3 : com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcGroup.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcGroup, com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcObject, com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup
         {
+            new IfcActionSourceTypeEnum.Ifc2x3 getActionSource();
+            new IfcActionTypeEnum.Ifc2x3 getActionType();
+            new IfcLoadGroupTypeEnum.Ifc2x3 getPredefinedType();
             new void setActionSource(com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum iaste);
 
             new void setActionType(com.solnero.ifctoolbox.ifc.IfcActionTypeEnum iate);
@@ -1123,6 +1126,9 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial interface Ifc4 : com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcGroup.Ifc4, com.solnero.ifctoolbox.ifc.IfcGroup, com.solnero.ifctoolbox.ifc.IfcObject.Ifc4, com.solnero.ifctoolbox.ifc.IfcObject, com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, com.solnero.ifctoolbox.ifc.IfcObjectDefinition, com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, com.solnero.ifctoolbox.ifc.IfcRoot, com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup
         {
+            new IfcActionSourceTypeEnum.Ifc4 getActionSource();
+            new IfcActionTypeEnum.Ifc4 getActionType();
+            new IfcLoadGroupTypeEnum.Ifc4 getPredefinedType();
             new void setActionSource(com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum iaste);
 
             new void setActionType(com.solnero.ifctoolbox.ifc.IfcActionTypeEnum iate);

@@ -51,6 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcStructuralAction.Ifc2x3, IfcStructuralAction, IfcStructuralActivity.Ifc2x3, IfcProduct.Ifc2x3, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcProduct, IfcStructuralActivity, IfcStructuralPlanarAction
 		{
+			new IfcProjectedOrTrueLengthEnum.Ifc2x3 getProjectedOrTrue();
 			void setProjectedOrTrue(IfcProjectedOrTrueLengthEnum ipotle);
 			
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]

@@ -73,6 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcGroup.Ifc2x3, IfcGroup, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcStructuralResultGroup
 		{
+			new IfcAnalysisTheoryTypeEnum.Ifc2x3 getTheoryType();
 			BOOLEAN getIsLinear();
 
 			void setIsLinear(BOOLEAN boolean);
@@ -1262,6 +1263,7 @@ namespace com.solnero.ifctoolbox.ifc
 			IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect,
 			IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcStructuralResultGroup
 		{
+			new IfcAnalysisTheoryTypeEnum.Ifc4 getTheoryType();
 			BOOLEAN getIsLinear();
 
 			void setIsLinear(BOOLEAN boolean);

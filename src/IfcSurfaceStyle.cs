@@ -41,6 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcPresentationStyle$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcSurfaceStyle" })]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcPresentationStyle.Ifc2x3, IfcPresentationStyle, IfcPresentationStyleSelect.Ifc2x3, IfcPresentationStyleSelect, IfcSurfaceStyle
 		{
+			new IfcSurfaceSide.Ifc2x3 getSide();
 			void setSide(IfcSurfaceSide iss);
 
 			[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcSurfaceStyleElementSelect$Ifc2x3;>;")]
@@ -598,6 +599,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcPresentationStyle$Ifc4", "com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect$Ifc4", "com.solnero.ifctoolbox.ifc.IfcSurfaceStyle" })]
 		public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcPresentationStyle.Ifc4, IfcPresentationStyle, IfcStyleAssignmentSelect.Ifc4, IfcStyleAssignmentSelect, IfcPresentationStyleSelect.Ifc4, IfcPresentationStyleSelect, IfcSurfaceStyle
 		{
+			new IfcSurfaceSide.Ifc4 getSide();
 			void setSide(IfcSurfaceSide iss);
 
 			[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcSurfaceStyleElementSelect$Ifc4;>;")]

@@ -58,6 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Interface | Modifiers.Static | Modifiers.Abstract)]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcSurfaceStyleRendering, IfcSurfaceStyleShading.Ifc2x3, IfcSurfaceStyleElementSelect.Ifc2x3, IfcSurfaceStyleElementSelect, IfcSurfaceStyleShading
 		{
+			new IfcReflectanceMethodEnum.Ifc2x3 getReflectanceMethod();
 			new IfcColourOrFactor.Ifc2x3 getDiffuseColour();
 			
 			void  setDiffuseColour(IfcColourOrFactor icof);
@@ -752,6 +753,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Interface | Modifiers.Static | Modifiers.Abstract)]
 		public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcSurfaceStyleRendering, IfcSurfaceStyleShading.Ifc4, IfcPresentationItem.Ifc4, IfcPresentationItem, IfcSurfaceStyleElementSelect.Ifc4, IfcSurfaceStyleElementSelect, IfcSurfaceStyleShading
 		{
+			new IfcReflectanceMethodEnum.Ifc4 getReflectanceMethod();
 			new IfcColourOrFactor.Ifc4 getDiffuseColour();
 			
 			void  setDiffuseColour(IfcColourOrFactor icof);

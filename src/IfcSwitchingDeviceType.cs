@@ -43,6 +43,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// parser cast to the 2x3 types.
 		/// </summary>
 		public interface Ifc2x3: IfcSwitchingDeviceType, ClassInterface_Ifc2x3, IfcFlowControllerType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcElementType.Ifc2x3, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcRoot.Ifc2x3 {
+			new IfcSwitchingDeviceTypeEnum.Ifc2x3 getPredefinedType();
 			void setPredefinedType(IfcSwitchingDeviceTypeEnum isdte);
 
 			public partial class Instance: InternalAccessClass, IfcSwitchingDeviceType.Ifc2x3 {
@@ -810,6 +811,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// parser cast to the Ifc4 types.
 		/// </summary>
 		public interface Ifc4: IfcSwitchingDeviceType, ClassInterface_Ifc4, IfcFlowControllerType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcElementType.Ifc4, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcRoot.Ifc4 {
+			new IfcSwitchingDeviceTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcSwitchingDeviceTypeEnum isdte);
 
 			public partial class Instance: InternalAccessClass, IfcSwitchingDeviceType.Ifc4 {

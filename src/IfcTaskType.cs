@@ -111,6 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcTaskType, IfcTypeProcess.Ifc4, IfcProcessSelect.Ifc4, IfcProcessSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProcess
 		{
+			new IfcTaskTypeEnum.Ifc4 getPredefinedType();
 			
 			/// <summary>
 			/// Setter for attribute PredefinedType

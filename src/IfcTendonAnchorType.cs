@@ -116,6 +116,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [SourceFile(@"SourceFile")]
         [InnerClass(null, Modifiers.Public | Modifiers.Abstract | Modifiers.Interface | Modifiers.Static)]
         public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcReinforcingElementType.Ifc4, IfcElementComponentType.Ifc4, IfcElementComponentType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcReinforcingElementType, IfcTendonAnchorType {
+            new IfcTendonAnchorTypeEnum.Ifc4 getPredefinedType();
             
             // Redeclared here so that the interface names this setter with the tendon anchor type
             // enum parameter.

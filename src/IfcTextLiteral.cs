@@ -27,6 +27,7 @@ namespace com.solnero.ifctoolbox.ifc {
       /// Is used for Ifc2x3 Implementations.
       /// </remarks>
       public partial interface Ifc2x3 : ClassInterface_Ifc2x3, IfcGeometricRepresentationItem.Ifc2x3, IfcTextLiteral {
+      new IfcTextPath.Ifc2x3 getPath();
       //Getter and Setters
         IfcPresentableText.Ifc2x3 getLiteral();
         new void setLiteral(IfcPresentableText ipt);
@@ -414,6 +415,7 @@ namespace com.solnero.ifctoolbox.ifc {
       /// Is used for Ifc4 Implementations.
       /// </remarks>
       public partial interface Ifc4 : ClassInterface_Ifc4, IfcGeometricRepresentationItem.Ifc4, IfcTextLiteral {
+      new IfcTextPath.Ifc4 getPath();
       //Getter and Setters
         IfcPresentableText.Ifc4 getLiteral();
         new void setLiteral(IfcPresentableText ipt);

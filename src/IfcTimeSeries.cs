@@ -81,6 +81,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcMetricValueSelect.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcMetricValueSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectReferenceSelect.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectReferenceSelect, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcTimeSeries
 		{
+			new IfcDataOriginEnum.Ifc2x3 getDataOrigin();
+			new IfcTimeSeriesDataTypeEnum.Ifc2x3 getTimeSeriesDataType();
 			/// <remarks>
 			/// no javadoc available
 			/// </remarks>
@@ -166,6 +168,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMetricValueSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcMetricValueSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectReferenceSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectReferenceSelect, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect, java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcTimeSeries
 		{
+			new IfcDataOriginEnum.Ifc4 getDataOrigin();
+			new IfcTimeSeriesDataTypeEnum.Ifc4 getTimeSeriesDataType();
 			/// <remarks>
 			/// no javadoc available
 			/// </remarks>

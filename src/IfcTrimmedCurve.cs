@@ -66,6 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBoundedCurve.Ifc2x3, IfcBoundedCurve, IfcCurve.Ifc2x3, IfcCurve, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc2x3, IfcGeometricSetSelect, IfcCurveOrEdgeCurve.Ifc2x3, IfcCurveOrEdgeCurve, IfcTrimmedCurve
 		{
+			new IfcTrimmingPreference.Ifc2x3 getMasterRepresentation();
 			// Hides the base getter with the Ifc2x3 curve type. Callers holding the base
 			// IfcTrimmedCurve reach it through the explicit forwarding member in Instance.
 			new global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc2x3 getBasisCurve();
@@ -808,6 +809,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBoundedCurve.Ifc4, IfcBoundedCurve, IfcCurve.Ifc4, IfcCurve, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcCurveOrEdgeCurve.Ifc4, IfcCurveOrEdgeCurve, IfcTrimmedCurve
 		{
+			new IfcTrimmingPreference.Ifc4 getMasterRepresentation();
 			// Hides the base getter with the Ifc4 curve type. Callers holding the base
 			// IfcTrimmedCurve reach it through the explicit forwarding member in Instance.
 			new global::com.solnero.ifctoolbox.ifc.IfcCurve.Ifc4 getBasisCurve();

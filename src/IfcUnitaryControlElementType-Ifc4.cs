@@ -121,6 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile( "SourceFile" )]
 		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcDistributionControlElementType.Ifc4, IfcDistributionControlElementType, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcUnitaryControlElementType
 		{
+			new IfcUnitaryControlElementTypeEnum.Ifc4 getPredefinedType();
 
 			void setPredefinedType( IfcUnitaryControlElementTypeEnum iucete );
 

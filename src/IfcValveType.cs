@@ -46,6 +46,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial interface Ifc2x3:ClassInterface_Ifc2x3, IfcFlowControllerType.Ifc2x3, IfcValveType
 		{
+			new IfcValveTypeEnum.Ifc2x3 getPredefinedType();
 			void  setPredefinedType(IfcValveTypeEnum ivte);
 			
 			public partial class Instance:InternalAccessClass, Ifc2x3
@@ -1023,6 +1024,7 @@ namespace com.solnero.ifctoolbox.ifc
 		
 		public partial interface Ifc4:ClassInterface_Ifc4, IfcFlowControllerType.Ifc4, IfcValveType
 		{
+			new IfcValveTypeEnum.Ifc4 getPredefinedType();
 			void  setPredefinedType(IfcValveTypeEnum ivte);
 			
 			public partial class Instance:InternalAccessClass, Ifc4

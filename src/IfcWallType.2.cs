@@ -28,6 +28,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 	, IfcTypeProduct
 	, IfcWallType
 {
+		new IfcWallTypeEnum.Ifc4 getPredefinedType();
 		void setPredefinedType(IfcWallTypeEnum iwte);
 		public partial class Instance : InternalAccessClass, IfcWallType.Ifc4{
 			/// <summary>

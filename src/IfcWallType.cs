@@ -54,6 +54,7 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 	, IfcTypeProduct
 	, IfcWallType
 {
+		new IfcWallTypeEnum.Ifc2x3 getPredefinedType();
 		void setPredefinedType(IfcWallTypeEnum iwte);
 		public partial class Instance : InternalAccessClass, IfcWallType.Ifc2x3{
 			/// <summary>

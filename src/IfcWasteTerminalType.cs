@@ -77,6 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClassAttribute(null, Modifiers.Public | Modifiers.Static | Modifiers.Abstract | Modifiers.Interface)]
         public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcFlowTerminalType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcWasteTerminalType
         {
+            new IfcWasteTerminalTypeEnum.Ifc2x3 getPredefinedType();
             // Redeclared here so the edition interface exposes the setter alongside the inherited
             // getters.
             void setPredefinedType(IfcWasteTerminalTypeEnum iwtte);
@@ -1436,6 +1437,7 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClassAttribute(null, Modifiers.Public | Modifiers.Static | Modifiers.Abstract | Modifiers.Interface)]
         public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcFlowTerminalType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTerminalType, IfcWasteTerminalType
         {
+            new IfcWasteTerminalTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcWasteTerminalTypeEnum iwtte);
             // Concrete entity for the newer edition. Its behaviour matches the older-edition
             // Instance except for the attribute types and the inverse names.

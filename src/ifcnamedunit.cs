@@ -22,6 +22,7 @@ public interface IfcNamedUnit : com.solnero.step.core.ClassInterface, com.solner
 	[SourceFile("SourceFile")]
 	public interface Ifc2x3 : IfcNamedUnit, ClassInterface_Ifc2x3, IfcUnit.Ifc2x3
 	{
+		new IfcUnitEnum.Ifc2x3 getUnitType();
 		new IfcDimensionalExponents.Ifc2x3 getDimensions();
 		
 		// Setter takes the general exponents type; the caller keeps editions consistent.
@@ -36,6 +37,7 @@ public interface IfcNamedUnit : com.solnero.step.core.ClassInterface, com.solner
 	[SourceFile("SourceFile")]
 	public interface Ifc4 : IfcNamedUnit, ClassInterface_Ifc4, IfcUnit.Ifc4
 	{
+		new IfcUnitEnum.Ifc4 getUnitType();
 		// Ifc4 view narrows getDimensions to the Ifc4 exponents type.
 		new IfcDimensionalExponents.Ifc4 getDimensions();
 		
