@@ -776,7 +776,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The copy starts with no listeners, no line number and no inverse sets. Each
 					// present value is cloned and then passed through the setters, so the cloned
 					// profiles get their back link to the copy.
-					Ifc4.Instance instance = new Instance();
+					IfcMaterialProfileSet.Ifc4.Instance instance = new Instance();
 					if (Name != null)
 					{
 						instance.setName((IfcLabel)Name.clone());

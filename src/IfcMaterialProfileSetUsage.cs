@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// notification changes the set while it is being iterated.
 						while (iterator.hasNext())
 						{
-							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((RootInterface)this);
+							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc {
 						Iterator iterator = this.changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((CloneableObject)(object)this);
+							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

@@ -134,11 +134,11 @@ namespace com.solnero.ifctoolbox.ifc
 				string result;
 				if (num != 0)
 				{
-					result = global::java.lang.String.newhelper(new StringBuilder("IFCMOTORCONNECTIONTYPEENUM(.").append(this.value.toString()).append(".)").toString());
+					result = global::java.lang.String.newhelper(new java.lang.StringBuilder("IFCMOTORCONNECTIONTYPEENUM(.").append(this.value.toString()).append(".)").toString());
 				}
 				else
 				{
-					result = new StringBuilder(".").append(this.value.toString()).append(".").toString();
+					result = new java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 				}
 				return result;
 			}
@@ -385,11 +385,11 @@ namespace com.solnero.ifctoolbox.ifc
 				string result;
 				if (num != 0)
 				{
-					result = global::java.lang.String.newhelper(new StringBuilder("IFCMOTORCONNECTIONTYPEENUM(.").append(this.value.toString()).append(".)").toString());
+					result = global::java.lang.String.newhelper(new java.lang.StringBuilder("IFCMOTORCONNECTIONTYPEENUM(.").append(this.value.toString()).append(".)").toString());
 				}
 				else
 				{
-					result = new StringBuilder(".").append(this.value.toString()).append(".").toString();
+					result = new java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 				}
 				return result;
 			}

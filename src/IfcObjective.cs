@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// that adds or removes listeners on this object during the loop modifies
 						// the set while it is being iterated.
 						while (iterator.hasNext())
-							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((object)this);
+							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 					}
 				}
 
@@ -1019,7 +1019,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
-							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((object)this);
+							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 					}
 				}
 

@@ -800,7 +800,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// inverse sets, parameterObjects and the line number are not carried over, so
 					// the copy writes "#0" until a(int) assigns it a number. The copy has no
 					// listeners yet, so the setter events go nowhere.
-					Ifc2x3.Instance instance = new Ifc2x3.Instance();
+					IfcOrderAction.Ifc2x3.Instance instance = new IfcOrderAction.Ifc2x3.Instance();
 					if (GlobalId != null)
 					{
 						((IfcOrderAction) instance).setGlobalId((IfcGloballyUniqueId) GlobalId.clone());
@@ -843,7 +843,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (ActionID != null)
 					{
-						((Ifc2x3) instance).setActionID((IfcIdentifier) ActionID.clone());
+						((IfcOrderAction.Ifc2x3) instance).setActionID((IfcIdentifier) ActionID.clone());
 					}
 					return instance;
 				}

@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
                         java.util.Iterator iterator = this.changeListeners.iterator();
                         while (iterator.hasNext())
                         {
-                            ((com.solnero.step.core.ObjectChangeListener) ((com.solnero.step.core.ObjectChangeListener) iterator.next())).ifcModelObjectChange((com.solnero.step.core.CloneableObject) this);
+                            ((com.solnero.step.core.ObjectChangeListener) ((com.solnero.step.core.ObjectChangeListener) iterator.next())).ifcModelObjectChange(this);
                         }
                     }
                 }
@@ -1321,7 +1321,7 @@ namespace com.solnero.ifctoolbox.ifc
                         java.util.Iterator iterator = this.changeListeners.iterator();
                         while (iterator.hasNext())
                         {
-                            ((com.solnero.step.core.ObjectChangeListener) ((com.solnero.step.core.ObjectChangeListener) iterator.next())).ifcModelObjectChange((com.solnero.step.core.CloneableObject) this);
+                            ((com.solnero.step.core.ObjectChangeListener) ((com.solnero.step.core.ObjectChangeListener) iterator.next())).ifcModelObjectChange(this);
                         }
                     }
                 }

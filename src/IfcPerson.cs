@@ -422,7 +422,7 @@ namespace com.solnero.ifctoolbox.ifc
 						Iterator iterator = objectChangeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((CloneableObject)this);
+							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -1867,7 +1867,7 @@ namespace com.solnero.ifctoolbox.ifc
 						Iterator iterator = objectChangeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((CloneableObject)this);
+							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

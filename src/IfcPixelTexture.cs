@@ -273,8 +273,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// returns a fresh list, so the list itself is not shared, but the list
 					// elements and all other attribute objects are shared with the source.
 					// Listeners and the step line number are not copied.
-					RepeatS = ipti.getRepeatS();
-					RepeatT = ipti.getRepeatT();
+					RepeatS = ((IfcSurfaceTexture.Ifc2x3)ipti).getRepeatS();
+					RepeatT = ((IfcSurfaceTexture.Ifc2x3)ipti).getRepeatT();
 					TextureType = ((IfcSurfaceTexture.Ifc2x3)ipti).getTextureType();
 					TextureTransform = ((IfcSurfaceTexture.Ifc2x3)ipti).getTextureTransform();
 					Width = ipti.getWidth();
@@ -962,8 +962,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// Pixel come from getters that return fresh lists, while the elements and the
 					// other attribute objects are shared with the source. Listeners, inverse sets
 					// and the step line number are not copied.
-					RepeatS = ipti.getRepeatS();
-					RepeatT = ipti.getRepeatT();
+					RepeatS = ((IfcSurfaceTexture.Ifc4)ipti).getRepeatS();
+					RepeatT = ((IfcSurfaceTexture.Ifc4)ipti).getRepeatT();
 					Mode = ((IfcSurfaceTexture.Ifc4)ipti).getMode();
 					TextureTransform = ((IfcSurfaceTexture.Ifc4)ipti).getTextureTransform();
 					Parameter = ((IfcSurfaceTexture.Ifc4)ipti).getParameter();

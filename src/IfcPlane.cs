@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override object clone()
 				{
-					Ifc2x3.Instance instance = new Ifc2x3.Instance();
+					IfcPlane.Ifc2x3.Instance instance = new IfcPlane.Ifc2x3.Instance();
 					IfcAxis2Placement3D.Ifc2x3 position = Position;
 					if (position != null)
 					{
@@ -509,7 +509,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override object clone()
 				{
-					Ifc4.Instance instance = new Ifc4.Instance();
+					IfcPlane.Ifc4.Instance instance = new IfcPlane.Ifc4.Instance();
 					IfcAxis2Placement3D.Ifc4 position = Position;
 					if (position != null)
 					{

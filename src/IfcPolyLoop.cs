@@ -424,10 +424,10 @@ namespace com.solnero.ifctoolbox.ifc
 					// The copy starts with no listeners, so the setPolygon call fires nothing.
 					// Only the polygon is carried over; the line number, parameter objects and
 					// inverse sets start unset.
-					Ifc2x3.Instance instance = new Ifc2x3.Instance();
+					IfcPolyLoop.Ifc2x3.Instance instance = new IfcPolyLoop.Ifc2x3.Instance();
 					if (this.Polygon != null)
 					{
-						((Ifc2x3)instance).setPolygon((LIST)this.Polygon.clone());
+						((IfcPolyLoop.Ifc2x3)instance).setPolygon((LIST)this.Polygon.clone());
 					}
 					return instance;
 				}
@@ -997,10 +997,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same as the 2x3 clone: only the polygon list goes to the new instance, and a
 					// null polygon stays null.
-					Ifc4.Instance instance = new Ifc4.Instance();
+					IfcPolyLoop.Ifc4.Instance instance = new IfcPolyLoop.Ifc4.Instance();
 					if (this.Polygon != null)
 					{
-						((Ifc4)instance).setPolygon((LIST)this.Polygon.clone());
+						((IfcPolyLoop.Ifc4)instance).setPolygon((LIST)this.Polygon.clone());
 					}
 					return instance;
 				}

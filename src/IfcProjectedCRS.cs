@@ -621,17 +621,17 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag5 = this.MapProjection != null;
 					if (flag5)
 					{
-						((Ifc4)copy).setMapProjection((IfcIdentifier)this.MapProjection.clone());
+						((IfcProjectedCRS.Ifc4)copy).setMapProjection((IfcIdentifier)this.MapProjection.clone());
 					}
 					bool flag6 = this.MapZone != null;
 					if (flag6)
 					{
-						((Ifc4)copy).setMapZone((IfcIdentifier)this.MapZone.clone());
+						((IfcProjectedCRS.Ifc4)copy).setMapZone((IfcIdentifier)this.MapZone.clone());
 					}
 					bool flag7 = this.MapUnit != null;
 					if (flag7)
 					{
-						((Ifc4)copy).setMapUnit((IfcNamedUnit)((CloneableObject)this.MapUnit).clone());
+						((IfcProjectedCRS.Ifc4)copy).setMapUnit((IfcNamedUnit)((CloneableObject)this.MapUnit).clone());
 					}
 					return copy;
 				}

@@ -50,7 +50,7 @@ protected internal virtual void fireChangeEvent() {
 if(changeListeners != null) {
 global::java.util.Iterator i = changeListeners.iterator();
 while (i.hasNext()){
-((global::com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange((global::com.solnero.step.core.RootInterface)this);
+((global::com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange(this);
 }
 }
 }

@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// during this loop changes the set while it is being iterated.
 						for (iterator = this.changeListeners.iterator(); iterator.hasNext(); )
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)(object)this);
+							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -772,7 +772,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// during this loop changes the set while it is being iterated.
 						for (iterator = this.changeListeners.iterator(); iterator.hasNext(); )
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)(object)this);
+							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

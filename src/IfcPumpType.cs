@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if ((object)this.gis != null) {
                         java.util.Iterator f = this.gis.iterator();
                         while (f.hasNext()) {
-                            ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)this);
+                            ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                         }
                     }
 
@@ -1499,7 +1499,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if ((object)this.giv != null) {
                         java.util.Iterator f = this.giv.iterator();
                         while (f.hasNext()) {
-                            ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)this);
+                            ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                         }
                     }
 

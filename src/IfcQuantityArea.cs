@@ -1024,7 +1024,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (this.Formula != null)
                     {
                         text = String.instancehelper_concat(text,
-                            ((object)this.Formula.getStepParameter(false)));
+                            (this.Formula.getStepParameter(false)));
                     }
                     else
                     {

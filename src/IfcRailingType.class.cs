@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						java.util.Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
-							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc2x3.Instance)this);
+							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 					}
 				}
 
@@ -1447,7 +1447,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						java.util.Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
-							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)(com.solnero.ifctoolbox.ifc.IfcRailingType.Ifc4.Instance)this);
+							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 					}
 				}
 

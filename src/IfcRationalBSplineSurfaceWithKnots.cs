@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((ObjectChangeListener) iterator.next()).ifcModelObjectChange((CloneableObject) this);
+							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

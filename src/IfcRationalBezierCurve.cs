@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// stay null. The copy has no listeners, no inverse sets and line number 0.
                 /// </summary>
                 public override object clone() {
-                    Ifc2x3.Instance instance = new Ifc2x3.Instance();
+                    IfcRationalBezierCurve.Ifc2x3.Instance instance = new IfcRationalBezierCurve.Ifc2x3.Instance();
                     bool flag = this.Degree != null;
                     if (flag) {
                         ((IfcBSplineCurve)instance).setDegree((com.solnero.step.core.INTEGER)this.Degree.clone());

@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = this.changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject) this);
+							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

@@ -120,7 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           Iterator iterator = this.listeners.iterator();
           while (iterator.hasNext())
-            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((CloneableObject) this);
+            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
         
         public virtual IfcText.Ifc2x3 getDescription()
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           Iterator iterator = this.listeners.iterator();
           while (iterator.hasNext())
-            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((CloneableObject) this);
+            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
         
         public virtual IfcText.Ifc4 getDescription()

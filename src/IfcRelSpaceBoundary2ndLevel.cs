@@ -737,7 +737,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override object clone()
 				{
-					Ifc4.Instance instance = new Ifc4.Instance();
+					IfcRelSpaceBoundary2ndLevel.Ifc4.Instance instance = new IfcRelSpaceBoundary2ndLevel.Ifc4.Instance();
 					if (GlobalId != null)
 					{
 						((IfcRelConnects)instance).setGlobalId((IfcGloballyUniqueId)GlobalId.clone());

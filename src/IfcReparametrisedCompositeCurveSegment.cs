@@ -70,6 +70,8 @@ namespace com.solnero.ifctoolbox.ifc
 				// getStepParameter use it as is.
 				private int stepLineNumber = 0;
 
+				protected internal IfcTransitionCode.Ifc4 Transition = default(IfcTransitionCode.Ifc4);
+
 				protected internal com.solnero.step.core.BOOLEAN SameSense = default(com.solnero.step.core.BOOLEAN);
 
 				protected internal IfcCurve.Ifc4 ParentCurve = default(IfcCurve.Ifc4);

@@ -148,7 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
 						Iterator iterator = this.hso.iterator();
 						while (iterator.hasNext())
 						{
-							((ObjectChangeListener)iterator.next()).ifcModelObjectChange((CloneableObject)this);
+							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

@@ -915,19 +915,19 @@ namespace com.solnero.ifctoolbox.ifc
 					Instance instance = new Instance();
 					if (GlobalId != null)
 					{
-						((IfcDistributionElementType)((Ifc4)instance)).setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
+						((IfcDistributionElementType)((IfcSolarDeviceType.Ifc4)instance)).setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
 					}
 					if (OwnerHistory != null)
 					{
-						((IfcDistributionElementType)((Ifc4)instance)).setOwnerHistory((IfcOwnerHistory)((CloneableObject)OwnerHistory).clone());
+						((IfcDistributionElementType)((IfcSolarDeviceType.Ifc4)instance)).setOwnerHistory((IfcOwnerHistory)((CloneableObject)OwnerHistory).clone());
 					}
 					if (Name != null)
 					{
-						((IfcDistributionElementType)((Ifc4)instance)).setName((IfcLabel)Name.clone());
+						((IfcDistributionElementType)((IfcSolarDeviceType.Ifc4)instance)).setName((IfcLabel)Name.clone());
 					}
 					if (Description != null)
 					{
-						((IfcDistributionElementType)((Ifc4)instance)).setDescription((IfcText)Description.clone());
+						((IfcDistributionElementType)((IfcSolarDeviceType.Ifc4)instance)).setDescription((IfcText)Description.clone());
 					}
 					if (ApplicableOccurrence != null)
 					{
@@ -935,23 +935,23 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (HasPropertySets != null)
 					{
-						((IfcDistributionElementType)((Ifc4)instance)).setHasPropertySets((SET)HasPropertySets.clone());
+						((IfcDistributionElementType)((IfcSolarDeviceType.Ifc4)instance)).setHasPropertySets((SET)HasPropertySets.clone());
 					}
 					if (RepresentationMaps != null)
 					{
-						((IfcDistributionElementType)((Ifc4)instance)).setRepresentationMaps((LIST)RepresentationMaps.clone());
+						((IfcDistributionElementType)((IfcSolarDeviceType.Ifc4)instance)).setRepresentationMaps((LIST)RepresentationMaps.clone());
 					}
 					if (Tag != null)
 					{
-						((IfcDistributionElementType)((Ifc4)instance)).setTag((IfcLabel)Tag.clone());
+						((IfcDistributionElementType)((IfcSolarDeviceType.Ifc4)instance)).setTag((IfcLabel)Tag.clone());
 					}
 					if (ElementType != null)
 					{
-						((IfcDistributionElementType)((Ifc4)instance)).setElementType((IfcLabel)ElementType.clone());
+						((IfcDistributionElementType)((IfcSolarDeviceType.Ifc4)instance)).setElementType((IfcLabel)ElementType.clone());
 					}
 					if (PredefinedType != null)
 					{
-						((Ifc4)instance).setPredefinedType((IfcSolarDeviceTypeEnum)PredefinedType.clone());
+						((IfcSolarDeviceType.Ifc4)instance).setPredefinedType((IfcSolarDeviceTypeEnum)PredefinedType.clone());
 					}
 					return instance;
 				}

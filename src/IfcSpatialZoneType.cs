@@ -355,7 +355,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (this.changeListeners != null) {
 						Iterator iterator = this.changeListeners.iterator();
 						while (iterator.hasNext()) {
-							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((object) this);
+							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The constructor stores the constant as given, with no check, so passing null
 				// creates an instance whose STEP output throws.
-				this.@value = (java.lang.Enum)iscmteiiscmte;
+				this.@value = iscmteiiscmte;
 			}
 
 			[LineNumberTable(new byte[]

@@ -856,7 +856,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{162, 101, 102, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118, 104, 118}), MethodImpl(MethodImplOptions.NoInlining)]
 				public override object clone()
 				{
-					Ifc4.Instance instance = new Ifc4.Instance();
+					IfcStructuralCurveReaction.Ifc4.Instance instance = new IfcStructuralCurveReaction.Ifc4.Instance();
 					if (GlobalId != null)
 					{
 						((IfcStructuralCurveReaction) instance).setGlobalId((IfcGloballyUniqueId) GlobalId.clone());

@@ -162,7 +162,7 @@ protected internal virtual void fireChangeEvent(){
 				if (changeListeners != null){
 					global::java.util.Iterator itr = changeListeners.iterator();
 					while (itr.hasNext()){
-						((global::com.solnero.step.core.ObjectChangeListener)itr.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.ObjectChangeListener)itr.next()).ifcModelObjectChange(this);
 					}
 				}
 			}
@@ -1180,7 +1180,7 @@ protected internal virtual void fireChangeEvent(){
 				if (changeListeners != null){
 					global::java.util.Iterator itr = changeListeners.iterator();
 					while (itr.hasNext()){
-						((global::com.solnero.step.core.ObjectChangeListener)itr.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+						((global::com.solnero.step.core.ObjectChangeListener)itr.next()).ifcModelObjectChange(this);
 					}
 				}
 			}

@@ -521,11 +521,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.DestabilizingLoad = ((IfcStructuralAction.Ifc2x3)islavi).getDestabilizingLoad();
                     this.CausedBy = ((IfcStructuralAction.Ifc2x3)islavi).getCausedBy();
                     this.ProjectedOrTrue = ((IfcStructuralLinearAction.Ifc2x3)islavi).getProjectedOrTrue();
-                    this.VaryingAppliedLoadLocation = ((Ifc2x3)islavi).getVaryingAppliedLoadLocation();
+                    this.VaryingAppliedLoadLocation = ((IfcStructuralLinearActionVarying.Ifc2x3)islavi).getVaryingAppliedLoadLocation();
                     // This goes through the source's getter, so for an Instance source the list is
                     // a new LIST built from the source's list. The list object is then not shared,
                     // though its elements are.
-                    this.SubsequentAppliedLoads = ((Ifc2x3)islavi).getSubsequentAppliedLoads();
+                    this.SubsequentAppliedLoads = ((IfcStructuralLinearActionVarying.Ifc2x3)islavi).getSubsequentAppliedLoads();
                     // The fields above were set directly, so the back links are made here in one
                     // step.
                     this.connectInverseReferences();

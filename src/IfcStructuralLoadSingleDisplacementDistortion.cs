@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

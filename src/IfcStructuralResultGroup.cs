@@ -857,27 +857,27 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralResultGroup.Ifc2x3.Instance copy = new Instance();
 					if (this.GlobalId != null)
 					{
-						((IfcGroup.Ifc2x3) copy).setGlobalId((IfcGloballyUniqueId) this.GlobalId.clone());
+						((IfcGroup) copy).setGlobalId((IfcGloballyUniqueId) this.GlobalId.clone());
 					}
 
 					if (this.OwnerHistory != null)
 					{
-						((IfcGroup.Ifc2x3) copy).setOwnerHistory((IfcOwnerHistory) ((CloneableObject) this.OwnerHistory).clone());
+						((IfcGroup) copy).setOwnerHistory((IfcOwnerHistory) ((CloneableObject) this.OwnerHistory).clone());
 					}
 
 					if (this.Name != null)
 					{
-						((IfcGroup.Ifc2x3) copy).setName((IfcLabel) this.Name.clone());
+						((IfcGroup) copy).setName((IfcLabel) this.Name.clone());
 					}
 
 					if (this.Description != null)
 					{
-						((IfcGroup.Ifc2x3) copy).setDescription((IfcText) this.Description.clone());
+						((IfcGroup) copy).setDescription((IfcText) this.Description.clone());
 					}
 
 					if (this.ObjectType != null)
 					{
-						((IfcGroup.Ifc2x3) copy).setObjectType((IfcLabel) this.ObjectType.clone());
+						((IfcGroup) copy).setObjectType((IfcLabel) this.ObjectType.clone());
 					}
 
 					if (this.TheoryType != null)
@@ -2108,27 +2108,27 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralResultGroup.Ifc4.Instance copy = new Instance();
 					if (this.GlobalId != null)
 					{
-						((IfcGroup.Ifc4) copy).setGlobalId((IfcGloballyUniqueId) this.GlobalId.clone());
+						((IfcGroup) copy).setGlobalId((IfcGloballyUniqueId) this.GlobalId.clone());
 					}
 
 					if (this.OwnerHistory != null)
 					{
-						((IfcGroup.Ifc4) copy).setOwnerHistory((IfcOwnerHistory) ((CloneableObject) this.OwnerHistory).clone());
+						((IfcGroup) copy).setOwnerHistory((IfcOwnerHistory) ((CloneableObject) this.OwnerHistory).clone());
 					}
 
 					if (this.Name != null)
 					{
-						((IfcGroup.Ifc4) copy).setName((IfcLabel) this.Name.clone());
+						((IfcGroup) copy).setName((IfcLabel) this.Name.clone());
 					}
 
 					if (this.Description != null)
 					{
-						((IfcGroup.Ifc4) copy).setDescription((IfcText) this.Description.clone());
+						((IfcGroup) copy).setDescription((IfcText) this.Description.clone());
 					}
 
 					if (this.ObjectType != null)
 					{
-						((IfcGroup.Ifc4) copy).setObjectType((IfcLabel) this.ObjectType.clone());
+						((IfcGroup) copy).setObjectType((IfcLabel) this.ObjectType.clone());
 					}
 
 					if (this.TheoryType != null)

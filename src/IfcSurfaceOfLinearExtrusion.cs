@@ -462,11 +462,11 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (this.ExtrudedDirection != null)
 					{
-						((Ifc2x3)instance).setExtrudedDirection((IfcDirection)((CloneableObject)this.ExtrudedDirection).clone());
+						((IfcSurfaceOfLinearExtrusion.Ifc2x3)instance).setExtrudedDirection((IfcDirection)((CloneableObject)this.ExtrudedDirection).clone());
 					}
 					if (this.Depth != null)
 					{
-						((Ifc2x3)instance).setDepth((IfcLengthMeasure)this.Depth.clone());
+						((IfcSurfaceOfLinearExtrusion.Ifc2x3)instance).setDepth((IfcLengthMeasure)this.Depth.clone());
 					}
 					return instance;
 				}
@@ -1018,11 +1018,11 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (this.ExtrudedDirection != null)
 					{
-						((Ifc4)instance).setExtrudedDirection((IfcDirection)((CloneableObject)this.ExtrudedDirection).clone());
+						((IfcSurfaceOfLinearExtrusion.Ifc4)instance).setExtrudedDirection((IfcDirection)((CloneableObject)this.ExtrudedDirection).clone());
 					}
 					if (this.Depth != null)
 					{
-						((Ifc4)instance).setDepth((IfcLengthMeasure)this.Depth.clone());
+						((IfcSurfaceOfLinearExtrusion.Ifc4)instance).setDepth((IfcLengthMeasure)this.Depth.clone());
 					}
 					return instance;
 				}

@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
                         f.Iterator iterator = changeListeners.iterator();
                         while (iterator.hasNext())
                         {
-                            ((i.ObjectChangeListener)iterator.next()).ifcModelObjectChange((i.RootInterface)this);
+                            ((i.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
                     }
                 }

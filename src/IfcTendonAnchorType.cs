@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::java.util.Iterator iterator = this.listeners.iterator();
                         for (
                         ; iterator.hasNext(); ) {
-                            ((com.solnero.step.core.ObjectChangeListener)(iterator.next())).ifcModelObjectChange(((object)(this)));
+                            ((com.solnero.step.core.ObjectChangeListener)(iterator.next())).ifcModelObjectChange(this);
                         }
                     }
                 }

@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc {
         // This is a deep copy of the three explicit attributes. The line number, listeners,
         // cloneable list and inverse sets are not carried over, so the copy starts at line number
         // 0.
-        Ifc2x3.Instance newIfc = new Ifc2x3.Instance();
+        IfcTextLiteral.Ifc2x3.Instance newIfc = new IfcTextLiteral.Ifc2x3.Instance();
 
         if (Literal != null) {
           newIfc.setLiteral((IfcPresentableText) Literal.clone());
@@ -694,7 +694,7 @@ namespace com.solnero.ifctoolbox.ifc {
       public override Object clone()
       {
         // Copies the attributes deeply, but not the line number, listeners or inverse sets.
-        Ifc4.Instance newIfc = new Ifc4.Instance();
+        IfcTextLiteral.Ifc4.Instance newIfc = new IfcTextLiteral.Ifc4.Instance();
 
         if (Literal != null) {
           newIfc.setLiteral((IfcPresentableText) Literal.clone());

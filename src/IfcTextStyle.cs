@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
             // ifcModelObjectChange changes the set during this iteration. The HashSet iterator
             // then fails on the next step.
             while (e.hasNext())
-              ((ObjectChangeListener) e.next()).ifcModelObjectChange((CloneableObject) this);
+              ((ObjectChangeListener) e.next()).ifcModelObjectChange(this);
           }
         }
 
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
           // listener set while being notified.
           Iterator iterator = this.listeners.iterator();
           while (iterator.hasNext())
-            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((CloneableObject) this);
+            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
 
         public virtual IfcLabel.Ifc4 getName()

@@ -245,10 +245,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public override object clone()
 				{
-					Ifc4 obj = new Instance();
+					IfcTextureVertexList.Ifc4 obj = new Instance();
 					if (TexCoordsList != null)
 					{
-						((Ifc4)obj).setTexCoordsList((LIST)TexCoordsList.clone());
+						((IfcTextureVertexList.Ifc4)obj).setTexCoordsList((LIST)TexCoordsList.clone());
 					}
 					return obj;
 				}

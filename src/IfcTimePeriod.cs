@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
                         Iterator enumerator = this.listeners.iterator();
                         while (enumerator.hasNext())
                         {
-                            ((ObjectChangeListener)enumerator.next()).ifcModelObjectChange((RootInterface)this);
+                            ((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
                         }
                     }
                 }

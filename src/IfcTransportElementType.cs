@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 						
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((object)((global::com.solnero.ifctoolbox.ifc.IfcTransportElementType.Ifc2x3.Instance)(object)this));
+							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -1388,7 +1388,7 @@ namespace com.solnero.ifctoolbox.ifc
 						
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((object)((global::com.solnero.ifctoolbox.ifc.IfcTransportElementType.Ifc4.Instance)(object)this));
+							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

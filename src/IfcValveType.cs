@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
 			new IfcValveTypeEnum.Ifc2x3 getPredefinedType();
 			void  setPredefinedType(IfcValveTypeEnum ivte);
 			
-			public partial class Instance:InternalAccessClass, Ifc2x3
+			public partial class Instance:InternalAccessClass, IfcValveType.Ifc2x3
 			{
 				/// <summary>
 				/// Valve type for the Ifc2x3 edition. Every setter casts its argument to the Ifc2x3
@@ -1027,7 +1027,7 @@ namespace com.solnero.ifctoolbox.ifc
 			new IfcValveTypeEnum.Ifc4 getPredefinedType();
 			void  setPredefinedType(IfcValveTypeEnum ivte);
 			
-			public partial class Instance:InternalAccessClass, Ifc4
+			public partial class Instance:InternalAccessClass, IfcValveType.Ifc4
 			{
 				/// <summary>
 				/// Valve type for the Ifc4 edition. ApplicableOccurrence is an IfcIdentifier here,

@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = this.changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject) this);
+							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -1612,7 +1612,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = this.changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject) this);
+							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

@@ -564,7 +564,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Clones each set attribute into a fresh instance. The copy gets no inverse
 					// relations, no listeners and step line number 0. Its setters fire events, but
 					// the new instance has no listeners yet.
-					Ifc2x3.Instance instance = new Ifc2x3.Instance();
+					IfcZone.Ifc2x3.Instance instance = new IfcZone.Ifc2x3.Instance();
 					if (GlobalId != null)
 						instance.setGlobalId((IfcGloballyUniqueId) GlobalId.clone());
 					if (OwnerHistory != null)
