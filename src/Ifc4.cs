@@ -92,13 +92,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 definition)
 				{
-					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverseAttribute("DefinesType"))
+					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
-						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseAttribute("DefinesType") == null)
+						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 						{
-							((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+							((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -120,9 +120,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc4 definition)
 				{
-					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverseAttribute("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseAttribute("DefinesType") != null)
+					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseAttribute("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -151,13 +151,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.InternalAccessClass definition = (com.solnero.ifctoolbox.ifc.InternalAccessClass)(IfcPropertySetDefinition)iterator.next();
-							if (definition.hasInverseAttribute("DefinesType"))
+							if (definition.hasInverse("DefinesType"))
 							{
-								if (definition.getInverseAttribute("DefinesType") == null)
+								if (definition.getInverseValue("DefinesType") == null)
 								{
-									definition.setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+									definition.setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)definition.getInverseAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+								((com.solnero.step.core.SET)definition.getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -331,11 +331,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Slots 0 to 9 follow the attribute order used by the exchange line,
-				/// getAttributeTypeNames and getAttributeClasses, so all four must change together.
+				/// getParameterTypes and getAttributeTypes, so all four must change together.
 				/// Slot 4 must hold an IfcIdentifier here. Fewer than ten entries make get throw
 				/// IndexOutOfBoundsException, and a slot of the wrong class fails its cast.
 				/// </summary>
-				internal sealed override void initialize(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)parameters.get(1);
@@ -355,7 +355,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Property set definitions keep whatever DefinesType entries they hold.
 				/// getStepLine afterwards writes ten $ values.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -382,10 +382,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Nine inverse names are known in this schema, and any other name throws
-				/// RuntimeException. hasInverseAttribute lets callers check first, which
+				/// RuntimeException. hasInverse lets callers check first, which
 				/// addDefinesTypeInverse does on the definition side.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					switch (name)
 					{
@@ -420,7 +420,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					switch (name)
 					{
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Unknown names give false instead of an exception; DefinesType is not among the
 				/// names here.
 				/// </summary>
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					switch (name)
 					{
@@ -471,10 +471,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Index 4 is IfcIdentifier here, where the 2x3 class uses IfcLabel. Only this
-				/// array carries the element types of the two collections; getAttributeClasses
+				/// array carries the element types of the two collections; getAttributeTypes
 				/// lists plain SET and LIST.
 				/// </summary>
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[10]
 					{
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Slot 1 is the concrete owner history Instance class, while the other slots are
 				/// the Ifc4 interfaces.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[10]
 					{
@@ -555,12 +555,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList getParameterList()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void setParameterList(java.util.ArrayList list)
+				internal sealed override void setList(java.util.ArrayList list)
 				{
 					parameterList = list;
 				}
@@ -796,7 +796,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Like the property set getter, each inverse getter returns a copy or null. The
-				/// inverses are set from outside through setInverseAttribute.
+				/// inverses are set from outside through setInverseValue.
 				/// </summary>
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
 				{

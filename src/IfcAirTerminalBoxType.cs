@@ -153,13 +153,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void addDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverseAttribute("DefinesType"))
+					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType"))
 					{
-						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseAttribute("DefinesType") == null)
+						if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") == null)
 						{
-							((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+							((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -181,9 +181,9 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void removeDefinesTypeInverse(IfcPropertySetDefinition.Ifc2x3 definition)
 				{
-					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverseAttribute("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseAttribute("DefinesType") != null)
+					if (definition != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).hasInverse("DefinesType") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseAttribute("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)definition).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -212,13 +212,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							com.solnero.ifctoolbox.ifc.InternalAccessClass definition = (com.solnero.ifctoolbox.ifc.InternalAccessClass)(IfcPropertySetDefinition)iterator.next();
-							if (definition.hasInverseAttribute("DefinesType"))
+							if (definition.hasInverse("DefinesType"))
 							{
-								if (definition.getInverseAttribute("DefinesType") == null)
+								if (definition.getInverseValue("DefinesType") == null)
 								{
-									definition.setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+									definition.setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)definition.getInverseAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+								((com.solnero.step.core.SET)definition.getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -392,11 +392,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Slots 0 to 9 follow the attribute order of the exchange line,
-				/// getAttributeTypeNames and getAttributeClasses, so moving one entry means moving
+				/// getParameterTypes and getAttributeTypes, so moving one entry means moving
 				/// it in all four places. A list shorter than ten entries makes get throw
 				/// IndexOutOfBoundsException, and a slot of the wrong class fails its cast.
 				/// </summary>
-				internal sealed override void initialize(java.util.ArrayList parameters)
+				internal sealed override void setParameterList(java.util.ArrayList parameters)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)parameters.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)parameters.get(1);
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// number. DefinesType entries held by property set definitions are left as they
 				/// are. A later getStepLine writes every attribute as $.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					listeners = null;
 					parameterList = null;
@@ -439,10 +439,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Only the five inverse names of this schema are accepted, and any other name
-				/// throws RuntimeException. Callers test with hasInverseAttribute first, as
+				/// throws RuntimeException. Callers test with hasInverse first, as
 				/// addDefinesTypeInverse does on definitions.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					switch (name)
 					{
@@ -465,7 +465,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					switch (name)
 					{
@@ -487,7 +487,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Answers false instead of throwing for unknown names; DefinesType is not one of
 				/// the names here.
 				/// </summary>
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					switch (name)
 					{
@@ -504,9 +504,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Index 4 is IfcLabel in this schema. The element types of the two collections
-				/// appear only here, while getAttributeClasses gives plain SET and LIST.
+				/// appear only here, while getAttributeTypes gives plain SET and LIST.
 				/// </summary>
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[10]
 					{
@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Slot 1 holds the concrete owner history Instance class, and the other slots hold
 				/// the schema interfaces.
 				/// </summary>
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[10]
 					{
@@ -587,12 +587,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(stepLineNumber).toString();
 				}
 
-				internal sealed override java.util.ArrayList getParameterList()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return parameterList;
 				}
 
-				internal sealed override void setParameterList(java.util.ArrayList list)
+				internal sealed override void setList(java.util.ArrayList list)
 				{
 					parameterList = list;
 				}
@@ -827,7 +827,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// The inverse getters return copies, just like getHasPropertySets. The inverses
-				/// themselves are filled from outside through setInverseAttribute.
+				/// themselves are filled from outside through setInverseValue.
 				/// </summary>
 				public virtual com.solnero.step.core.SET getHasAssignments_Inverse()
 				{

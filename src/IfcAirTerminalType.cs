@@ -126,13 +126,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null argument or a target without DefinesType is ignored. The inverse set
 					// is created on first use, because a freshly read object may still hold null
 					// there.
-					if (ipsdi != null && ((InternalAccessClass)ipsdi).hasAttribute("DefinesType"))
+					if (ipsdi != null && ((InternalAccessClass)ipsdi).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)ipsdi).getAttribute("DefinesType") == null)
+						if (((InternalAccessClass)ipsdi).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)ipsdi).setAttribute("DefinesType", new SET());
+							((InternalAccessClass)ipsdi).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)ipsdi).getAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+						((SET)((InternalAccessClass)ipsdi).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -157,10 +157,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Removal is attempted only when the inverse set already exists, so unlinking
 					// an object that was never linked does nothing.
-					if (ipsdi != null && ((InternalAccessClass)ipsdi).hasAttribute("DefinesType")
-						&& ((InternalAccessClass)ipsdi).getAttribute("DefinesType") != null)
+					if (ipsdi != null && ((InternalAccessClass)ipsdi).hasInverse("DefinesType")
+						&& ((InternalAccessClass)ipsdi).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)ipsdi).getAttribute("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)ipsdi).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// This registers this object in the DefinesType inverse set of each property set
-				/// it holds. The constructors and setParameters assign the fields directly and skip
+				/// it holds. The constructors and setParameterList assign the fields directly and skip
 				/// the setters, so without this call the property sets would not know this type
 				/// uses them.
 				/// </summary>
@@ -192,15 +192,15 @@ namespace com.solnero.ifctoolbox.ifc
 						{
 							IfcPropertySetDefinition ipsi;
 							// Property sets that do not declare a DefinesType attribute are passed
-							// over silently. hasAttribute answers false for unknown names, whereas
-							// getAttribute and setAttribute would throw.
-							if (((InternalAccessClass)(ipsi = (IfcPropertySetDefinition)iterator.next())).hasAttribute("DefinesType"))
+							// over silently. hasInverse answers false for unknown names, whereas
+							// getInverseValue and setInverseValue would throw.
+							if (((InternalAccessClass)(ipsi = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsi).getAttribute("DefinesType") == null)
+								if (((InternalAccessClass)ipsi).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ipsi).setAttribute("DefinesType", new SET());
+									((InternalAccessClass)ipsi).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ipsi).getAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+								((SET)((InternalAccessClass)ipsi).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -403,11 +403,11 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// The list positions 0 to 9 follow the attribute order written by getStepLine and
-				/// listed in getOtherSchemaReferences, so all three must change together. The
+				/// listed in getParameterTypes, so all three must change together. The
 				/// fields are assigned without firing change events, and only the back-links are
 				/// built afterwards.
 				/// </summary>
-				internal sealed override void setParameters(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)arrayList.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)arrayList.get(1);
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Every reference is released, including listeners and inverse sets. The
 				/// DefinesType sets of the held property sets are left as they are.
 				/// </summary>
-				internal sealed override void freeMemory()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					frefs = null;
@@ -449,9 +449,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Only the inverse names listed here are accepted. Any other name throws, so a
-				/// caller that is unsure should ask hasAttribute first.
+				/// caller that is unsure should ask hasInverse first.
 				/// </summary>
-				internal sealed override void setAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override object getAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -510,9 +510,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// This returns false instead of throwing for unknown names, which lets other
-				/// objects probe before calling getAttribute or setAttribute.
+				/// objects probe before calling getInverseValue or setInverseValue.
 				/// </summary>
-				internal sealed override bool hasAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -538,10 +538,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The entries follow the same ten-position order used by setParameters(ArrayList)
+				/// The entries follow the same ten-position order used by setParameterList(ArrayList)
 				/// and getStepLine.
 				/// </summary>
-				internal sealed override string[] getOtherSchemaReferences()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcAirTerminalTypeEnum" };
 				}
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This lists the runtime classes for the same ten positions. For owner history it
 				/// names the Instance class and not the interface.
 				/// </summary>
-				internal sealed override java.lang.Class[] getOtherSchemaDataTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value, ikvm.@internal.ClassLiteral<IfcAirTerminalTypeEnum.Ifc2x3>.Value };
 				}
@@ -660,12 +660,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(lineNumber).toString();
 				}
 
-				internal sealed override ArrayList getFrefs()
+				internal sealed override ArrayList getList()
 				{
 					return frefs;
 				}
 
-				internal sealed override void setFrefs(ArrayList arrayList)
+				internal sealed override void setList(ArrayList arrayList)
 				{
 					frefs = arrayList;
 				}
@@ -913,7 +913,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// All the inverse getters return a copy or null. The inverse sets themselves are
-				/// filled by other objects through setAttribute.
+				/// filled by other objects through setInverseValue.
 				/// </summary>
 				public virtual SET getHasAssignments_Inverse()
 				{
@@ -1267,13 +1267,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void applyInverseAttribute(IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
-					if (ipsdi != null && ((InternalAccessClass)ipsdi).hasAttribute("DefinesType"))
+					if (ipsdi != null && ((InternalAccessClass)ipsdi).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)ipsdi).getAttribute("DefinesType") == null)
+						if (((InternalAccessClass)ipsdi).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)ipsdi).setAttribute("DefinesType", new SET());
+							((InternalAccessClass)ipsdi).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)ipsdi).getAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+						((SET)((InternalAccessClass)ipsdi).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 					}
 				}
 
@@ -1292,10 +1292,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void removeInverseAttribute(IfcPropertySetDefinition.Ifc4 ipsdi)
 				{
-					if (ipsdi != null && ((InternalAccessClass)ipsdi).hasAttribute("DefinesType")
-						&& ((InternalAccessClass)ipsdi).getAttribute("DefinesType") != null)
+					if (ipsdi != null && ((InternalAccessClass)ipsdi).hasInverse("DefinesType")
+						&& ((InternalAccessClass)ipsdi).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)ipsdi).getAttribute("DefinesType")).remove((object)this);
+						((SET)((InternalAccessClass)ipsdi).getInverseValue("DefinesType")).remove((object)this);
 					}
 				}
 
@@ -1324,13 +1324,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ipsi;
-							if (((InternalAccessClass)(ipsi = (IfcPropertySetDefinition)iterator.next())).hasAttribute("DefinesType"))
+							if (((InternalAccessClass)(ipsi = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsi).getAttribute("DefinesType") == null)
+								if (((InternalAccessClass)ipsi).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ipsi).setAttribute("DefinesType", new SET());
+									((InternalAccessClass)ipsi).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)ipsi).getAttribute("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
+								((SET)((InternalAccessClass)ipsi).getInverseValue("DefinesType")).add((com.solnero.step.core.CloneableObject)this);
 							}
 						}
 					}
@@ -1390,7 +1390,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// In this schema version ApplicableOccurrence is an IfcIdentifier, not an
-				/// IfcLabel, so the constructor, setParameters and clone all cast to IfcIdentifier.
+				/// IfcLabel, so the constructor, setParameterList and clone all cast to IfcIdentifier.
 				/// </summary>
 				public virtual void setApplicableOccurrence(IfcIdentifier ii)
 				{
@@ -1518,9 +1518,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// The list positions 0 to 9 must match the attribute order of getStepLine and
-				/// getOtherSchemaReferences.
+				/// getParameterTypes.
 				/// </summary>
-				internal sealed override void setParameters(ArrayList arrayList)
+				internal sealed override void setParameterList(ArrayList arrayList)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)arrayList.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)arrayList.get(1);
@@ -1535,7 +1535,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initCrossRefs();
 				}
 
-				internal sealed override void freeMemory()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					frefs = null;
@@ -1563,7 +1563,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This version carries nine inverse attributes, and any name outside them throws.
 				/// </summary>
-				internal sealed override void setAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1614,7 +1614,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override object getAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1656,7 +1656,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(message);
 				}
 
-				internal sealed override bool hasAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (java.lang.String.instancehelper_equals(name, "HasAssignments"))
 					{
@@ -1697,12 +1697,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getOtherSchemaReferences()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcAirTerminalTypeEnum" };
 				}
 
-				internal sealed override java.lang.Class[] getOtherSchemaDataTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcText.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcIdentifier.Ifc4>.Value, ikvm.@internal.ClassLiteral<SET>.Value, ikvm.@internal.ClassLiteral<LIST>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value, ikvm.@internal.ClassLiteral<IfcAirTerminalTypeEnum.Ifc4>.Value };
 				}
@@ -1806,12 +1806,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new java.lang.StringBuilder("#").append(lineNumber).toString();
 				}
 
-				internal sealed override ArrayList getFrefs()
+				internal sealed override ArrayList getList()
 				{
 					return frefs;
 				}
 
-				internal sealed override void setFrefs(ArrayList arrayList)
+				internal sealed override void setList(ArrayList arrayList)
 				{
 					frefs = arrayList;
 				}

@@ -74,14 +74,14 @@ namespace com.solnero.ifctoolbox.ifc
       void setOuterBoundary(IfcCurve ic);
 
       // Concrete Ifc2x3 fill area. Every public mutator fires a change event. The loader paths
-      // (setParameters, the copy constructor) and removeFromModel assign fields directly and
+      // (setParameterList, the copy constructor) and reset assign fields directly and
       // notify nobody.
       [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcAnnotationFillArea$Ifc2x3"})]
       [SourceFile("SourceFile")]
       [InnerClass(null, Modifiers.Public | Modifiers.Static)]
       public class Instance : InternalAccessClass, IfcAnnotationFillArea.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcAnnotationFillArea, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem
       {
-        // Set and read only through setCloneList and getCloneList. This class never fills it
+        // Set and read only through setList and getList. This class never fills it
         // itself.
         [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
         private ArrayList cloneList;
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {160, 113, 114, 146})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal override void setParameters(ArrayList ary)
+        internal override void setParameterList(ArrayList ary)
         {
           this.OuterBoundary = (IfcCurve.Ifc2x3) ary.get(0);
           this.InnerBoundaries = (SET) ary.get(1);
@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         // Detaches the entity by dropping its listeners, clone list, attributes and inverse sets.
         // No change event fires, and later calls see null fields.
-        internal override void removeFromModel()
+        internal override void reset()
         {
           this.listeningModel = (HashSet) null;
           this.cloneList = (ArrayList) null;
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
         // stored.
         [LineNumberTable(new byte[] {160, 137, 109, 109, 109, 141})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override void setInverseParameter(string attribute, object parameter)
+        internal override void setInverseValue(string attribute, object parameter)
         {
           if (java.lang.String.instancehelper_equals(attribute, "LayerAssignments"))
           {
@@ -242,11 +242,11 @@ namespace com.solnero.ifctoolbox.ifc
           }
         }
 
-        // Reads back the inverse sets under the same two names that setInverseParameter accepts.
+        // Reads back the inverse sets under the same two names that setInverseValue accepts.
         // It returns the stored set itself, not a copy, and throws for any other name.
         [LineNumberTable(new byte[] {160, 150, 109, 103, 109, 103})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override object getInverseAASet(string attribute)
+        internal override object getInverseValue(string attribute)
         {
           if (java.lang.String.instancehelper_equals(attribute, "LayerAssignments"))
             return (object) this.LayerAssignments_Inverse;
@@ -260,7 +260,7 @@ namespace com.solnero.ifctoolbox.ifc
         // name gives false rather than an exception.
         [LineNumberTable(new byte[] {160, 162, 109, 98, 109, 98})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool refersToOptimized(string name)
+        internal override bool hasInverse(string name)
         {
           if (java.lang.String.instancehelper_equals(name, "LayerAssignments"))
             return true;
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         // Declared attribute types in exchange-file order: the outer curve first, then the set of
-        // inner curves. This must match the slot order used by setParameters(ArrayList) and
+        // inner curves. This must match the slot order used by setParameterList(ArrayList) and
         // getStepLine.
         [LineNumberTable(292)]
         internal override string[] getParameterTypes()
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(300)]
         [Signature("()[Ljava/lang/Class<*>;")]
-        internal override Class[] getParameterTypesOptimized()
+        internal override Class[] getAttributeTypes()
         {
           return new Class[2]
           {
@@ -330,13 +330,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal override ArrayList getCloneList()
+        internal override ArrayList getList()
         {
           return this.cloneList;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal override void setCloneList(ArrayList ary)
+        internal override void setList(ArrayList ary)
         {
           this.cloneList = ary;
         }
@@ -646,13 +646,13 @@ namespace com.solnero.ifctoolbox.ifc
         [LineNumberTable(new byte[] {162, 96, 114, 146})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal override void setParameters(ArrayList attribs)
+        internal override void setParameterList(ArrayList attribs)
         {
           this.OuterBoundary = (IfcCurve.Ifc4) attribs.get(0);
           this.InnerBoundaries = (SET) attribs.get(1);
         }
 
-        internal override void removeFromModel()
+        internal override void reset()
         {
           this.listeningModel = (HashSet) null;
           this.cloneList = (ArrayList) null;
@@ -666,7 +666,7 @@ namespace com.solnero.ifctoolbox.ifc
         // here.
         [LineNumberTable(new byte[] {162, 120, 109, 109, 109, 141})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override void setInverseParameter(string attribute, object parameter)
+        internal override void setInverseValue(string attribute, object parameter)
         {
           if (java.lang.String.instancehelper_equals(attribute, "LayerAssignment"))
           {
@@ -688,7 +688,7 @@ namespace com.solnero.ifctoolbox.ifc
         // name.
         [LineNumberTable(new byte[] {162, 133, 109, 103, 109, 103})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override object getInverseAASet(string attribute)
+        internal override object getInverseValue(string attribute)
         {
           if (java.lang.String.instancehelper_equals(attribute, "LayerAssignment"))
             return (object) this.LayerAssignment_Inverse;
@@ -700,7 +700,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(new byte[] {162, 145, 109, 98, 109, 98})]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal override bool refersToOptimized(string name)
+        internal override bool hasInverse(string name)
         {
           if (java.lang.String.instancehelper_equals(name, "LayerAssignment"))
             return true;
@@ -721,7 +721,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         [LineNumberTable(795)]
         [Signature("()[Ljava/lang/Class<*>;")]
-        internal override Class[] getParameterTypesOptimized()
+        internal override Class[] getAttributeTypes()
         {
           return new Class[2]
           {
@@ -761,13 +761,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-        internal override ArrayList getCloneList()
+        internal override ArrayList getList()
         {
           return this.cloneList;
         }
 
         [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-        internal override void setCloneList(ArrayList ary)
+        internal override void setList(ArrayList ary)
         {
           this.cloneList = ary;
         }

@@ -264,11 +264,11 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This fills the fields from a parsed attribute list by position. Index 0 is
 				/// Description and index 6 is Identifier, in the same order as getStepLine,
-				/// getParameterNames and getParameterTypes. Setters are bypassed, so no change
+				/// getParameterTypes and getParameterTypes. Setters are bypassed, so no change
 				/// event fires. A list shorter than seven entries throws from get, and an entry of
 				/// another schema version fails its cast.
 				/// </summary>
-				internal sealed override void initialize(global::java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(global::java.util.ArrayList arrayList)
 				{
 					this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3)arrayList.get(0);
 					this.ApprovalDateTime = (global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3)arrayList.get(1);
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// call getStepLine writes all attributes as "$" and the inverse getters return
 				/// null.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneListeners = null;
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// including Ifc4-only ones such as ApprovedObjects, throws a RuntimeException. The
 				/// comparison is case-sensitive.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object obj)
+				internal sealed override void setInverseValue(string name, object obj)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "Actors"))
 					{
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// This returns the stored set itself, not a copy, so callers here can modify it.
 				/// An unknown name throws instead of returning null.
 				/// </summary>
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					object result;
 					
@@ -358,11 +358,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// This is the non-throwing check that callers can use before getInverseAttribute
-				/// or setInverseAttribute. The names listed here must stay identical to those two
+				/// This is the non-throwing check that callers can use before getInverseValue
+				/// or setInverseValue. The names listed here must stay identical to those two
 				/// methods.
 				/// </summary>
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					bool result;
 					
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return result;
 				}
 				
-				internal sealed override string[] getParameterNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are type names, not attribute names, so the same name repeats (three
 					// IfcLabel entries). Entry i must describe the same slot as arrayList.get(i)
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override global::java.lang.Class[] getParameterTypes()
 				{
 					// This is the runtime class of each of the seven slots in the same order as
-					// getParameterNames. The Ifc2x3 variants are used so that values from the
+					// getParameterTypes. The Ifc2x3 variants are used so that values from the
 					// other schema version do not match.
 					return new global::java.lang.Class[] { ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcDateTimeSelect.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcText.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3).TypeHandle) };
 				}
@@ -505,7 +505,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return result;
 				}
 				
-				internal sealed override global::java.util.ArrayList getCloneListeners()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return this.cloneListeners;
 				}
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The list is stored as given, not copied. The caller and this record share it.
 				/// </summary>
-				internal sealed override void setCloneListeners(global::java.util.ArrayList list)
+				internal sealed override void setList(global::java.util.ArrayList list)
 				{
 					this.cloneListeners = list;
 				}
@@ -981,7 +981,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// attribute order (Identifier first, GivingApproval last), not the Ifc2x3 order.
 				/// It assigns fields directly, so listeners are not notified.
 				/// </summary>
-				internal sealed override void initialize(global::java.util.ArrayList arrayList)
+				internal sealed override void setParameterList(global::java.util.ArrayList arrayList)
 				{
 					this.Identifier = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)arrayList.get(0);
 					this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)arrayList.get(1);
@@ -998,7 +998,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// The Ifc4 teardown is the same. All nine attributes, five inverse sets and both
 				/// listener collections become null.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.changeListeners = null;
 					this.cloneListeners = null;
@@ -1023,7 +1023,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// ApprovedResources, IsRelatedWith and Relates. Actors is not accepted here and
 				/// throws a RuntimeException.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object obj)
+				internal sealed override void setInverseValue(string name, object obj)
 				{
 					if (global::java.lang.String.instancehelper_equals(name, "HasExternalReferences"))
 					{
@@ -1053,7 +1053,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					object result;
 					
@@ -1087,9 +1087,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// The Ifc4 name list must match setInverseAttribute and getInverseAttribute above.
+				/// The Ifc4 name list must match setInverseValue and getInverseValue above.
 				/// </summary>
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					bool result;
 					
@@ -1120,7 +1120,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return result;
 				}
 				
-				internal sealed override string[] getParameterNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These entries are positional and must line up with initialize and
 					// getStepLine. The duplicated IfcLabel, IfcText and IfcActorSelect entries are
@@ -1131,7 +1131,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override global::java.lang.Class[] getParameterTypes()
 				{
 					// This is the runtime class of each of the nine Ifc4 slots, in the same order
-					// as getParameterNames.
+					// as getParameterTypes.
 					return new global::java.lang.Class[] { ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcDateTime.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc4).TypeHandle), ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcActorSelect.Ifc4).TypeHandle) };
 				}
 				
@@ -1140,7 +1140,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// In the Ifc4 layout, the nine attributes are written in the order Identifier,
 					// Name, Description, TimeOfApproval, Status, Level, Qualifier,
 					// RequestingApproval, GivingApproval. This order differs from Ifc2x3 and must
-					// match initialize and getParameterNames.
+					// match initialize and getParameterTypes.
 					string text = new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").append("IFCAPPROVAL(").toString();
 					
 					if (this.Identifier != null)
@@ -1242,12 +1242,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return result;
 				}
 				
-				internal sealed override global::java.util.ArrayList getCloneListeners()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return this.cloneListeners;
 				}
 				
-				internal sealed override void setCloneListeners(global::java.util.ArrayList list)
+				internal sealed override void setList(global::java.util.ArrayList list)
 				{
 					this.cloneListeners = list;
 				}

@@ -57,13 +57,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void inverseRelationAdd(IfcApproval.Ifc4 i)
 				{
-					if (i != null && ((InternalAccessClass) i).hasInverseReferences("IsRelatedWith"))
+					if (i != null && ((InternalAccessClass) i).hasInverse("IsRelatedWith"))
 					{
-						if (((InternalAccessClass) i).getInverseReferences("IsRelatedWith") == null)
+						if (((InternalAccessClass) i).getInverseValue("IsRelatedWith") == null)
 						{
-							((InternalAccessClass) i).addInverseReference("IsRelatedWith", new SET());
+							((InternalAccessClass) i).setInverseValue("IsRelatedWith", new SET());
 						}
-						((SET) ((InternalAccessClass) i).getInverseReferences("IsRelatedWith")).add(this);
+						((SET) ((InternalAccessClass) i).getInverseValue("IsRelatedWith")).add(this);
 					}
 				}
 
@@ -86,9 +86,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void inverseRelationRemove(IfcApproval.Ifc4 i)
 				{
-					if (i != null && ((InternalAccessClass) i).hasInverseReferences("IsRelatedWith") && ((InternalAccessClass) i).getInverseReferences("IsRelatedWith") != null)
+					if (i != null && ((InternalAccessClass) i).hasInverse("IsRelatedWith") && ((InternalAccessClass) i).getInverseValue("IsRelatedWith") != null)
 					{
-						((SET) ((InternalAccessClass) i).getInverseReferences("IsRelatedWith")).remove(this);
+						((SET) ((InternalAccessClass) i).getInverseValue("IsRelatedWith")).remove(this);
 					}
 				}
 
@@ -111,13 +111,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				private void updateInverseReferences()
 				{
-					if (RelatingApproval != null && ((InternalAccessClass) RelatingApproval).hasInverseReferences("Relates"))
+					if (RelatingApproval != null && ((InternalAccessClass) RelatingApproval).hasInverse("Relates"))
 					{
-						if (((InternalAccessClass) RelatingApproval).getInverseReferences("Relates") == null)
+						if (((InternalAccessClass) RelatingApproval).getInverseValue("Relates") == null)
 						{
-							((InternalAccessClass) RelatingApproval).addInverseReference("Relates", new SET());
+							((InternalAccessClass) RelatingApproval).setInverseValue("Relates", new SET());
 						}
-						((SET) ((InternalAccessClass) RelatingApproval).getInverseReferences("Relates")).add(this);
+						((SET) ((InternalAccessClass) RelatingApproval).getInverseValue("Relates")).add(this);
 					}
 					if (RelatedApprovals != null)
 					{
@@ -125,13 +125,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcApproval approval = (IfcApproval) iterator.next();
-							if (((InternalAccessClass) approval).hasInverseReferences("IsRelatedWith"))
+							if (((InternalAccessClass) approval).hasInverse("IsRelatedWith"))
 							{
-								if (((InternalAccessClass) approval).getInverseReferences("IsRelatedWith") == null)
+								if (((InternalAccessClass) approval).getInverseValue("IsRelatedWith") == null)
 								{
-									((InternalAccessClass) approval).addInverseReference("IsRelatedWith", new SET());
+									((InternalAccessClass) approval).setInverseValue("IsRelatedWith", new SET());
 								}
-								((SET) ((InternalAccessClass) approval).getInverseReferences("IsRelatedWith")).add(this);
+								((SET) ((InternalAccessClass) approval).getInverseValue("IsRelatedWith")).add(this);
 							}
 						}
 					}
@@ -204,19 +204,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setRelatingApproval(IfcApproval ia)
 				{
 					IfcApproval.Ifc4 approval = RelatingApproval;
-					if (approval != null && ((InternalAccessClass) approval).hasInverseReferences("Relates") && ((InternalAccessClass) approval).getInverseReferences("Relates") != null)
+					if (approval != null && ((InternalAccessClass) approval).hasInverse("Relates") && ((InternalAccessClass) approval).getInverseValue("Relates") != null)
 					{
-						((SET) ((InternalAccessClass) approval).getInverseReferences("Relates")).remove(this);
+						((SET) ((InternalAccessClass) approval).getInverseValue("Relates")).remove(this);
 					}
 					RelatingApproval = (IfcApproval.Ifc4) ia;
 					approval = RelatingApproval;
-					if (approval != null && ((InternalAccessClass) approval).hasInverseReferences("Relates"))
+					if (approval != null && ((InternalAccessClass) approval).hasInverse("Relates"))
 					{
-						if (((InternalAccessClass) approval).getInverseReferences("Relates") == null)
+						if (((InternalAccessClass) approval).getInverseValue("Relates") == null)
 						{
-							((InternalAccessClass) approval).addInverseReference("Relates", new SET());
+							((InternalAccessClass) approval).setInverseValue("Relates", new SET());
 						}
-						((SET) ((InternalAccessClass) approval).getInverseReferences("Relates")).add(this);
+						((SET) ((InternalAccessClass) approval).getInverseValue("Relates")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Parameter order follows Ifc4: name, description, relating approval, related set.
 				/// This is a different order from Ifc2x3.
 				/// </summary>
-				internal override void setParametersInternal(ArrayList parameter)
+				internal override void setParameterList(ArrayList parameter)
 				{
 					Name = (IfcLabel.Ifc4) parameter.get(0);
 					Description = (IfcText.Ifc4) parameter.get(1);
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Only this object's fields are cleared. Approvals keep this object in their
 				/// back-reference sets.
 				/// </summary>
-				internal override void onDelete()
+				internal override void reset()
 				{
 					externalObjectChangeListeners = null;
 					inverseReferencesFrom = null;
@@ -287,25 +287,25 @@ namespace com.solnero.ifctoolbox.ifc
 					RelatedApprovals = null;
 				}
 
-				internal override void addInverseReference(string attributeName, object inverseReference)
+				internal override void setInverseValue(string attributeName, object inverseReference)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName)
 						.toString();
 					throw new RuntimeException(text);
 				}
 
-				internal override object getInverseReferences(string exp)
+				internal override object getInverseValue(string exp)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(exp).toString();
 					throw new RuntimeException(text);
 				}
 
-				internal override bool hasInverseReferences(string exp)
+				internal override bool hasInverse(string exp)
 				{
 					return false;
 				}
 
-				internal override string[] stepTypes()
+				internal override string[] getParameterTypes()
 				{
 					return new string[4]
 					{
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal override Class[] stepClasses()
+				internal override Class[] getAttributeTypes()
 				{
 					return new Class[4]
 					{
@@ -353,12 +353,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal override ArrayList getInverseReferencesFrom()
+				internal override ArrayList getList()
 				{
 					return inverseReferencesFrom;
 				}
 
-				internal override void setInverseReferencesFrom(ArrayList parameter)
+				internal override void setList(ArrayList parameter)
 				{
 					inverseReferencesFrom = parameter;
 				}

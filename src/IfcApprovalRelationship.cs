@@ -74,21 +74,21 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The back-reference is kept only when the approval reports it supports
 					// "IsRelatedWith"; otherwise it is skipped without error.
-					if (RelatedApproval != null && ((InternalAccessClass) RelatedApproval).hasInverseReferences("IsRelatedWith"))
+					if (RelatedApproval != null && ((InternalAccessClass) RelatedApproval).hasInverse("IsRelatedWith"))
 					{
-						if (((InternalAccessClass) RelatedApproval).getInverseReferences("IsRelatedWith") == null)
+						if (((InternalAccessClass) RelatedApproval).getInverseValue("IsRelatedWith") == null)
 						{
-							((InternalAccessClass) RelatedApproval).addInverseReference("IsRelatedWith", new SET());
+							((InternalAccessClass) RelatedApproval).setInverseValue("IsRelatedWith", new SET());
 						}
-						((SET) ((InternalAccessClass) RelatedApproval).getInverseReferences("IsRelatedWith")).add(this);
+						((SET) ((InternalAccessClass) RelatedApproval).getInverseValue("IsRelatedWith")).add(this);
 					}
-					if (RelatingApproval != null && ((InternalAccessClass) RelatingApproval).hasInverseReferences("Relates"))
+					if (RelatingApproval != null && ((InternalAccessClass) RelatingApproval).hasInverse("Relates"))
 					{
-						if (((InternalAccessClass) RelatingApproval).getInverseReferences("Relates") == null)
+						if (((InternalAccessClass) RelatingApproval).getInverseValue("Relates") == null)
 						{
-							((InternalAccessClass) RelatingApproval).addInverseReference("Relates", new SET());
+							((InternalAccessClass) RelatingApproval).setInverseValue("Relates", new SET());
 						}
-						((SET) ((InternalAccessClass) RelatingApproval).getInverseReferences("Relates")).add(this);
+						((SET) ((InternalAccessClass) RelatingApproval).getInverseValue("Relates")).add(this);
 					}
 				}
 
@@ -152,21 +152,21 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcApproval.Ifc2x3 approval = RelatedApproval;
 					// No removal is needed when the old approval has no set yet, since this object
 					// cannot be in it.
-					if (approval != null && ((InternalAccessClass) approval).hasInverseReferences("IsRelatedWith") && ((InternalAccessClass) approval).getInverseReferences("IsRelatedWith") != null)
+					if (approval != null && ((InternalAccessClass) approval).hasInverse("IsRelatedWith") && ((InternalAccessClass) approval).getInverseValue("IsRelatedWith") != null)
 					{
-						((SET) ((InternalAccessClass) approval).getInverseReferences("IsRelatedWith")).remove(this);
+						((SET) ((InternalAccessClass) approval).getInverseValue("IsRelatedWith")).remove(this);
 					}
 					// The cast throws when the argument is not an Ifc2x3 approval, and by then
 					// this object has already left the old approval's set.
 					RelatedApproval = (IfcApproval.Ifc2x3) ia;
 					approval = RelatedApproval;
-					if (approval != null && ((InternalAccessClass) approval).hasInverseReferences("IsRelatedWith"))
+					if (approval != null && ((InternalAccessClass) approval).hasInverse("IsRelatedWith"))
 					{
-						if (((InternalAccessClass) approval).getInverseReferences("IsRelatedWith") == null)
+						if (((InternalAccessClass) approval).getInverseValue("IsRelatedWith") == null)
 						{
-							((InternalAccessClass) approval).addInverseReference("IsRelatedWith", new SET());
+							((InternalAccessClass) approval).setInverseValue("IsRelatedWith", new SET());
 						}
-						((SET) ((InternalAccessClass) approval).getInverseReferences("IsRelatedWith")).add(this);
+						((SET) ((InternalAccessClass) approval).getInverseValue("IsRelatedWith")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -174,19 +174,19 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setRelatingApproval(IfcApproval ia)
 				{
 					IfcApproval.Ifc2x3 approval = RelatingApproval;
-					if (approval != null && ((InternalAccessClass) approval).hasInverseReferences("Relates") && ((InternalAccessClass) approval).getInverseReferences("Relates") != null)
+					if (approval != null && ((InternalAccessClass) approval).hasInverse("Relates") && ((InternalAccessClass) approval).getInverseValue("Relates") != null)
 					{
-						((SET) ((InternalAccessClass) approval).getInverseReferences("Relates")).remove(this);
+						((SET) ((InternalAccessClass) approval).getInverseValue("Relates")).remove(this);
 					}
 					RelatingApproval = (IfcApproval.Ifc2x3) ia;
 					approval = RelatingApproval;
-					if (approval != null && ((InternalAccessClass) approval).hasInverseReferences("Relates"))
+					if (approval != null && ((InternalAccessClass) approval).hasInverse("Relates"))
 					{
-						if (((InternalAccessClass) approval).getInverseReferences("Relates") == null)
+						if (((InternalAccessClass) approval).getInverseValue("Relates") == null)
 						{
-							((InternalAccessClass) approval).addInverseReference("Relates", new SET());
+							((InternalAccessClass) approval).setInverseValue("Relates", new SET());
 						}
-						((SET) ((InternalAccessClass) approval).getInverseReferences("Relates")).add(this);
+						((SET) ((InternalAccessClass) approval).getInverseValue("Relates")).add(this);
 					}
 					fireChangeEvent();
 				}
@@ -232,9 +232,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Parameters arrive in STEP attribute order: related, relating, description, name.
-				/// This order matches stepTypes and stepClasses.
+				/// This order matches getParameterTypes and getAttributeTypes.
 				/// </summary>
-				internal override void setParametersInternal(ArrayList parameter)
+				internal override void setParameterList(ArrayList parameter)
 				{
 					RelatedApproval = (IfcApproval.Ifc2x3) parameter.get(0);
 					RelatingApproval = (IfcApproval.Ifc2x3) parameter.get(1);
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops only this object's own links. The approvals' back-reference sets are not
 				/// changed here.
 				/// </summary>
-				internal override void onDelete()
+				internal override void reset()
 				{
 					externalObjectChangeListeners = null;
 					inverseReferencesFrom = null;
@@ -259,27 +259,27 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// This entity has no inverse attributes of its own, so any name is rejected.
-				/// hasInverseReferences returning false keeps callers from reaching these methods.
+				/// hasInverse returning false keeps callers from reaching these methods.
 				/// </summary>
-				internal override void addInverseReference(string attributeName, object inverseReference)
+				internal override void setInverseValue(string attributeName, object inverseReference)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName)
 						.toString();
 					throw new RuntimeException(text);
 				}
 
-				internal override object getInverseReferences(string exp)
+				internal override object getInverseValue(string exp)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(exp).toString();
 					throw new RuntimeException(text);
 				}
 
-				internal override bool hasInverseReferences(string exp)
+				internal override bool hasInverse(string exp)
 				{
 					return false;
 				}
 
-				internal override string[] stepTypes()
+				internal override string[] getParameterTypes()
 				{
 					return new string[4]
 					{
@@ -290,7 +290,7 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				internal override Class[] stepClasses()
+				internal override Class[] getAttributeTypes()
 				{
 					return new Class[4]
 					{
@@ -333,12 +333,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal override ArrayList getInverseReferencesFrom()
+				internal override ArrayList getList()
 				{
 					return inverseReferencesFrom;
 				}
 
-				internal override void setInverseReferencesFrom(ArrayList parameter)
+				internal override void setList(ArrayList parameter)
 				{
 					inverseReferencesFrom = parameter;
 				}

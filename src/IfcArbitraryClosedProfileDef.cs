@@ -139,11 +139,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The parameter order is type, name, curve. This matches getAttributeTypeNames and
+				/// The parameter order is type, name, curve. This matches getParameterTypes and
 				/// the field order in getStepLine. The list must hold at least three entries, and
 				/// no change event is fired.
 				/// </summary>
-				internal sealed override void initialize(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc2x3)parameters.get(0);
 					this.ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(1);
@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference, including the listeners, so the instance can no longer
 				/// notify anyone. Any later getStepLine writes $ for each attribute.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.array = null;
@@ -166,19 +166,19 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This version has no inverse attributes, so any name is rejected.
 				/// </summary>
-				internal sealed override void setInverseAttribute(global::System.String name, global::System.Object inverse)
+				internal sealed override void setInverseValue(global::System.String name, global::System.Object inverse)
 				{
 					global::System.String value = new global::System.Text.StringBuilder().Append("Unknown inverse attribute: ").Append(name).ToString();
 					throw new global::java.lang.RuntimeException(value);
 				}
 
-				internal sealed override global::System.Object getInverseAttribute(global::System.String name)
+				internal sealed override global::System.Object getInverseValue(global::System.String name)
 				{
 					global::System.String value = new global::System.Text.StringBuilder().Append("Unknown inverse attribute: ").Append(name).ToString();
 					throw new global::java.lang.RuntimeException(value);
 				}
 
-				internal sealed override global::System.Boolean isInverseAttribute(global::System.String name)
+				internal sealed override global::System.Boolean hasInverse(global::System.String name)
 				{
 					return false;
 				}
@@ -187,7 +187,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Same order as the parameters in initialize and getStepLine; keep all three in
 				/// step.
 				/// </summary>
-				internal sealed override global::System.String[] getAttributeTypeNames()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[]
 					{
@@ -476,10 +476,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Same positional order as getAttributeTypeNames and getStepLine. The inverse sets
-				/// are not part of the parameters; they arrive through setInverseAttribute.
+				/// Same positional order as getParameterTypes and getStepLine. The inverse sets
+				/// are not part of the parameters; they arrive through setInverseValue.
 				/// </summary>
-				internal sealed override void initialize(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.ProfileType = (global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum.Ifc4)parameters.get(0);
 					this.ProfileName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(1);
@@ -489,7 +489,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// The inverse sets are cleared as well, so their getters return null afterwards.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.listeners = null;
 					this.array = null;
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Name matching is exact and case-sensitive. Any name other than the two inverse
 				/// attributes throws, and the set is stored as given.
 				/// </summary>
-				internal sealed override void setInverseAttribute(global::System.String name, global::System.Object inverse)
+				internal sealed override void setInverseValue(global::System.String name, global::System.Object inverse)
 				{
 					if (name.Equals("HasExternalReference"))
 					{
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(value);
 				}
 
-				internal sealed override global::System.Object getInverseAttribute(global::System.String name)
+				internal sealed override global::System.Object getInverseValue(global::System.String name)
 				{
 					if (name.Equals("HasExternalReference"))
 					{
@@ -535,10 +535,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Must accept exactly the names that setInverseAttribute and getInverseAttribute
+				/// Must accept exactly the names that setInverseValue and getInverseValue
 				/// handle.
 				/// </summary>
-				internal sealed override global::System.Boolean isInverseAttribute(global::System.String name)
+				internal sealed override global::System.Boolean hasInverse(global::System.String name)
 				{
 					if (name.Equals("HasExternalReference"))
 					{
@@ -551,7 +551,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override global::System.String[] getAttributeTypeNames()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new global::System.String[]
 					{

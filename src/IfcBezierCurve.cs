@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void initialize(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.Degree = (com.solnero.step.core.INTEGER)parameters.get(0);
 					this.ControlPointsList = (com.solnero.step.core.LIST)parameters.get(1);
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 					this.SelfIntersect = (com.solnero.step.core.LOGICAL)parameters.get(4);
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this._hsetObjectChangeListener = null;
 					this._listSelEntities = null;
@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseProperty(string propertyName, object value)
+				internal sealed override void setInverseValue(string propertyName, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(propertyName, "LayerAssignments"))
 					{
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseProperty(string propertyName)
+				internal sealed override object getInverseValue(string propertyName)
 				{
 					if (global::java.lang.String.instancehelper_equals(propertyName, "LayerAssignments"))
 					{
@@ -241,13 +241,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				internal sealed override bool isInverseProperty(string propertyName)
+				internal sealed override bool hasInverse(string propertyName)
 				{
 					return (global::java.lang.String.instancehelper_equals(propertyName, "LayerAssignments") || global::java.lang.String.instancehelper_equals(propertyName, "StyledByItem")) && true;
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(304)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "INTEGER", "LIST<IfcCartesianPoint>", "IfcBSplineCurveForm", "LOGICAL", "LOGICAL" };
 				}
@@ -327,13 +327,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getListSelEntities()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return this._listSelEntities;
 				}
 
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setListSelEntities(global::java.util.ArrayList _listSelEntities)
+				internal sealed override void setList(global::java.util.ArrayList _listSelEntities)
 				{
 					this._listSelEntities = _listSelEntities;
 				}

@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, IfcCableSegmentType.Ifc2x3
 			{
-				// Used by the STEP reader and writer through getStepObjects and setStepObjects.
+				// Used by the STEP reader and writer through getList and setList.
 				// This class only stores the reference.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private  java.util.ArrayList _stepObjects;
@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal com.solnero.step.core.LIST RepresentationMaps;
 				protected internal IfcLabel.Ifc2x3 Tag;
 				protected internal IfcLabel.Ifc2x3 ElementType;
-				// The fields ending in _Inverse are filled only through setInverseAttribute, by
+				// The fields ending in _Inverse are filled only through setInverseValue, by
 				// the relation entities that point at this type. None of them is written to the
 				// STEP line.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
@@ -127,13 +127,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{162, 174, 131, 146, 146, 149, 188})]
 				private  void addDefinesType(IfcPropertySetDefinition.Ifc2x3 ipsd)
 				{
-					if (ipsd != null && ((InternalAccessClass)ipsd).hasInverseAttribute("DefinesType"))
+					if (ipsd != null && ((InternalAccessClass)ipsd).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)ipsd).getInverseAttribute("DefinesType") == null)
+						if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)ipsd).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseAttribute("DefinesType")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -161,9 +161,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{162, 201, 131, 146, 146, 220})]
 				private  void removeDefinesType(IfcPropertySetDefinition.Ifc2x3 ipsd)
 				{
-					if (ipsd != null && ((InternalAccessClass)ipsd).hasInverseAttribute("DefinesType") && ((InternalAccessClass)ipsd).getInverseAttribute("DefinesType") != null)
+					if (ipsd != null && ((InternalAccessClass)ipsd).hasInverse("DefinesType") && ((InternalAccessClass)ipsd).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseAttribute("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Rebuilds the DefinesType back-links for every property set in the current field.
 				// It is used after the fields have been assigned directly, by the copy
-				// constructor, setParameters and loadParameters, because those bypass
+				// constructor, setParameters and setParameterList, because those bypass
 				// setHasPropertySets.
 				[LineNumberTable(new byte[]{161, 95, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
 				private  void linkPropertySets()
@@ -203,20 +203,20 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)iterator.next();
 							// A definition that reports no DefinesType inverse is skipped without
 							// any error.
-							if (((InternalAccessClass)ipsd).hasInverseAttribute("DefinesType"))
+							if (((InternalAccessClass)ipsd).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsd).getInverseAttribute("DefinesType") == null)
+								if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ipsd).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseAttribute("DefinesType")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
 				}
 
 				// Every mutating public member ends by calling this method. The direct-assignment
-				// paths do not call it: setParameters, loadParameters, the copy constructor and
+				// paths do not call it: setParameters, setParameterList, the copy constructor and
 				// destruct.
 				[LineNumberTable(new byte[]{162, 9, 136, 122, 39, 168})]
 				protected internal virtual void fireChangeEvent()
@@ -448,11 +448,11 @@ namespace com.solnero.ifctoolbox.ifc
 				// Loader entry point. The list must hold at least 10 entries in STEP attribute
 				// order: index 0 is GlobalId, index 5 is HasPropertySets and index 9 is
 				// PredefinedType. A missing entry throws from get. A null entry leaves that
-				// attribute null. The order must stay in step with getAttributeTypeNames,
-				// getAttributeClasses and getStepLine.
+				// attribute null. The order must stay in step with getParameterTypes,
+				// getAttributeTypes and getStepLine.
 				[LineNumberTable(new byte[]{160, 255, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override  void loadParameters(java.util.ArrayList al)
+				internal sealed override  void setParameterList(java.util.ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc2x3)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc2x3)al.get(1);
@@ -472,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference, including listeners and inverse sets, so the object no
 				// longer holds anything. It fires no event, and it does not remove this object
 				// from the DefinesType sets of its property set definitions.
-				internal sealed override  void destruct()
+				internal sealed override  void reset()
 				{
 					_stepObjectChangeListeners = null;
 					_stepObjects = null;
@@ -498,7 +498,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// value is cast to SET, so other objects throw an invalid cast. A null value
 				// clears the relation.
 				[LineNumberTable(new byte[]{161, 42, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override  void setInverseAttribute(string attributeName, object inverseAttribute)
+				internal sealed override  void setInverseValue(string attributeName, object inverseAttribute)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -525,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 						ObjectTypeOf_Inverse = (com.solnero.step.core.SET)inverseAttribute;
 						return;
 					}
-					// An unknown name is an error here. hasInverseAttribute returns false for the
+					// An unknown name is an error here. hasInverse returns false for the
 					// same name, so callers should ask that method first, as addDefinesType does.
 					string message = "Unknown inverse attribute: " + attributeName;
 					throw new java.lang.RuntimeException(message);
@@ -535,7 +535,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// addDefinesType does on definitions. It returns null when the relation is known
 				// but not yet created, and throws when the name is unknown.
 				[LineNumberTable(new byte[]{161, 61, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override  object getInverseAttribute(string attributeName)
+				internal sealed override  object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -564,7 +564,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Lists the same five names as the two methods above. Keep all three in step when
 				// adding a relation.
 				[LineNumberTable(new byte[]{161, 79, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override  bool hasInverseAttribute(string attributeName)
+				internal sealed override  bool hasInverse(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -592,16 +592,16 @@ namespace com.solnero.ifctoolbox.ifc
 				// Schema type names, one per explicit attribute, in STEP order: 10 entries, with
 				// index 4 being the ApplicableOccurrence label.
 				[LineNumberTable(486)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCableSegmentTypeEnum"};
 				}
 
-				// Expected run-time classes, in the same order as getAttributeTypeNames. For
+				// Expected run-time classes, in the same order as getParameterTypes. For
 				// OwnerHistory, the concrete Instance class is given rather than the interface.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value, ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcText.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<com.solnero.step.core.SET>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcCableSegmentTypeEnum.Ifc2x3>.Value};
 				}
@@ -721,13 +721,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getStepObjects()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return _stepObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setStepObjects(java.util.ArrayList al)
+				internal sealed override void setList(java.util.ArrayList al)
 				{
 					_stepObjects = al;
 				}
@@ -1371,7 +1371,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 Name;
 				protected internal IfcText.Ifc4 Description;
 				// In IFC4 this attribute is an identifier, not a label. The constructor,
-				// setParameters and loadParameters all cast index 4 accordingly.
+				// setParameters and setParameterList all cast index 4 accordingly.
 				protected internal IfcIdentifier.Ifc4 ApplicableOccurrence;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPropertySetDefinition$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasPropertySets;
@@ -1381,7 +1381,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcLabel.Ifc4 ElementType;
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET HasAssignments_Inverse;
-				// The nine fields ending in _Inverse are filled only through setInverseAttribute.
+				// The nine fields ending in _Inverse are filled only through setInverseValue.
 				// They are kept in memory and not written to the STEP line.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelNests$Ifc4;>;")]
 				protected internal com.solnero.step.core.SET Nests_Inverse;
@@ -1413,13 +1413,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{166, 150, 131, 146, 146, 149, 188})]
 				private  void addDefinesType(IfcPropertySetDefinition.Ifc4 ipsd)
 				{
-					if (ipsd != null && ((InternalAccessClass)ipsd).hasInverseAttribute("DefinesType"))
+					if (ipsd != null && ((InternalAccessClass)ipsd).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)ipsd).getInverseAttribute("DefinesType") == null)
+						if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 						{
-							((InternalAccessClass)ipsd).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+							((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 						}
-						((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseAttribute("DefinesType")).add(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -1446,9 +1446,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{166, 177, 131, 146, 146, 220})]
 				private  void removeDefinesType(IfcPropertySetDefinition.Ifc4 ipsd)
 				{
-					if (ipsd != null && ((InternalAccessClass)ipsd).hasInverseAttribute("DefinesType") && ((InternalAccessClass)ipsd).getInverseAttribute("DefinesType") != null)
+					if (ipsd != null && ((InternalAccessClass)ipsd).hasInverse("DefinesType") && ((InternalAccessClass)ipsd).getInverseValue("DefinesType") != null)
 					{
-						((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseAttribute("DefinesType")).remove(this);
+						((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -1471,7 +1471,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Rebuilds back-links after direct field assignment in the copy constructor,
-				// setParameters and loadParameters. Elements are cast with no null test.
+				// setParameters and setParameterList. Elements are cast with no null test.
 				[LineNumberTable(new byte[]{165, 71, 139, 154, 146, 146, 149, 252, 56, 235, 76})]
 				private  void linkPropertySets()
 				{
@@ -1481,13 +1481,13 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)iterator.next();
-							if (((InternalAccessClass)ipsd).hasInverseAttribute("DefinesType"))
+							if (((InternalAccessClass)ipsd).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsd).getInverseAttribute("DefinesType") == null)
+								if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
 								{
-									((InternalAccessClass)ipsd).setInverseAttribute("DefinesType", new com.solnero.step.core.SET());
+									((InternalAccessClass)ipsd).setInverseValue("DefinesType", new com.solnero.step.core.SET());
 								}
-								((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseAttribute("DefinesType")).add(this);
+								((com.solnero.step.core.SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1703,11 +1703,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// The list must hold at least 10 entries in STEP order, and index 4 must be an
-				// Ifc4 identifier. Keep this order in step with getAttributeTypeNames,
-				// getAttributeClasses and getStepLine.
+				// Ifc4 identifier. Keep this order in step with getParameterTypes,
+				// getAttributeTypes and getStepLine.
 				[LineNumberTable(new byte[]{164, 203, 114, 114, 114, 114, 114, 114, 114, 114, 114, 115, 104})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override  void loadParameters(java.util.ArrayList al)
+				internal sealed override  void setParameterList(java.util.ArrayList al)
 				{
 					GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
 					OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
@@ -1724,7 +1724,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all attribute, listener and inverse references, including the four
 				// relations that exist only in IFC4. It fires no event.
-				internal sealed override  void destruct()
+				internal sealed override  void reset()
 				{
 					_stepObjectChangeListeners = null;
 					_stepObjects = null;
@@ -1753,7 +1753,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// throws. Nests, IsNestedBy, HasContext, Types and ReferencedBy are not accepted
 				// by the Ifc2x3 Instance, which uses ObjectTypeOf instead of Types.
 				[LineNumberTable(new byte[]{164, 250, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 109, 141})]
-				internal sealed override  void setInverseAttribute(string attributeName, object inverseAttribute)
+				internal sealed override  void setInverseValue(string attributeName, object inverseAttribute)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -1808,7 +1808,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// place. It returns null when the relation is not yet created and throws for an
 				// unknown name.
 				[LineNumberTable(new byte[]{165, 21, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103, 109, 103})]
-				internal sealed override  object getInverseAttribute(string attributeName)
+				internal sealed override  object getInverseValue(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -1852,7 +1852,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Keep this name list identical to the two dispatch methods above.
 				[LineNumberTable(new byte[]{165, 47, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98, 109, 98})]
-				internal sealed override  bool hasInverseAttribute(string attributeName)
+				internal sealed override  bool hasInverse(string attributeName)
 				{
 					if (java.lang.String.instancehelper_equals(attributeName, "HasAssignments"))
 					{
@@ -1896,7 +1896,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// 10 entries in STEP order. Index 4 is IfcIdentifier, where the Ifc2x3 Instance
 				// has IfcLabel.
 				[LineNumberTable(1486)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcCableSegmentTypeEnum"};
 				}
@@ -1905,7 +1905,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Instance class.
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1494)]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[]{ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value, ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcText.Ifc4>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<com.solnero.step.core.SET>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcLabel.Ifc4>.Value, ClassLiteral<IfcCableSegmentTypeEnum.Ifc4>.Value};
 				}
@@ -2015,13 +2015,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getStepObjects()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return _stepObjects;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setStepObjects(java.util.ArrayList al)
+				internal sealed override void setList(java.util.ArrayList al)
 				{
 					_stepObjects = al;
 				}

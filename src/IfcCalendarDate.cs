@@ -186,10 +186,10 @@ namespace com.solnero.ifctoolbox.ifc
 					146
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void initializeAttributes(ArrayList attributes)
+				internal sealed override void setParameterList(ArrayList attributes)
 				{
-					// Indexes 0, 1 and 2 must follow the same order as getAttributeTypeNames and
-					// getAttributeClasses. The list needs at least three entries, and each entry
+					// Indexes 0, 1 and 2 must follow the same order as getParameterTypes and
+					// getAttributeTypes. The list needs at least three entries, and each entry
 					// must be the matching Ifc2x3 type or the cast throws.
 					DayComponent = (IfcDayInMonthNumber.Ifc2x3)attributes.get(0);
 					MonthComponent = (IfcMonthInYearNumber.Ifc2x3)attributes.get(1);
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Clears all references, including listeners and the clone list. After this the
 				// components read as null and getStepLine writes "$" for each of them.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneList = null;
@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(206)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This entity has no inverse attributes, so any name is rejected.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
@@ -218,13 +218,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(214)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					// Always false, which matches the two inverse accessors above that always
 					// throw.
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(234)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(242)]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[]
 					{
@@ -313,13 +313,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getCloneList()
+				internal sealed override ArrayList getList()
 				{
 					return cloneList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCloneList(ArrayList list)
+				internal sealed override void setList(ArrayList list)
 				{
 					cloneList = list;
 				}

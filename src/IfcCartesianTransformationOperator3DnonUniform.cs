@@ -131,15 +131,15 @@ public override int getStepLineNumber(){
 return stepLineNumber;
 }
  [LineNumberTable( 333)]
-internal sealed override System.String[] getAttributeTypeNames(){
-// The order of these names must stay in step with getAttributeClasses, setAttributes and
+internal sealed override System.String[] getParameterTypes(){
+// The order of these names must stay in step with getAttributeTypes, setParameterList and
 // getStepLine, because all four are matched by index.
 return new System.String[]{"IfcDirection", "IfcDirection", "IfcCartesianPoint", "DOUBLE", "IfcDirection", "DOUBLE", "DOUBLE"};
 }
  [LineNumberTable( 341)][Signature("()[Ljava/lang/Class<*>;")]
-internal sealed override java.lang.Class[] getAttributeClasses(){
-// The entries are matched by index with getAttributeTypeNames. The classes name the Ifc2x3
-// instance types, so values built from them fit the casts in setAttributes.
+internal sealed override java.lang.Class[] getAttributeTypes(){
+// The entries are matched by index with getParameterTypes. The classes name the Ifc2x3
+// instance types, so values built from them fit the casts in setParameterList.
 return new java.lang.Class[]{ClassLiteral<IfcDirection.Ifc2x3.Instance>.Value, ClassLiteral<IfcDirection.Ifc2x3.Instance>.Value, ClassLiteral<IfcCartesianPoint.Ifc2x3.Instance>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ClassLiteral<IfcDirection.Ifc2x3.Instance>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value};
 }
  [LineNumberTable(new byte[] { 161, 156, 108, 104})]
@@ -198,17 +198,17 @@ Scale3 = @double;
 fireChangeEvent();
 }
  [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList getReferencingObjects(){
+internal sealed override java.util.ArrayList getList(){
 return referencingObjects;
 }
  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void setReferencingObjects(java.util.ArrayList objects){
+internal sealed override void setList(java.util.ArrayList objects){
 referencingObjects = objects;
 }
  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 [LineNumberTable(new byte[] { 160, 144, 114, 114, 114, 114, 114, 114, 146})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal sealed override void setAttributes(java.util.ArrayList arrayList){
+internal sealed override void setParameterList(java.util.ArrayList arrayList){
 Axis1 = (IfcDirection.Ifc2x3) arrayList.get(0);
 Axis2 = (IfcDirection.Ifc2x3) arrayList.get(1);
 LocalOrigin = (IfcCartesianPoint.Ifc2x3) arrayList.get(2);
@@ -220,7 +220,7 @@ Scale3 = (com.solnero.step.core.DOUBLE) arrayList.get(6);
 
 // Drops every reference, including listeners and inverse sets. After this, getters return null,
 // getStepLine writes "$" in all seven positions, and fireChangeEvent does nothing.
-internal sealed override void destruct(){
+internal sealed override void reset(){
 theObjectChangeListeners = null;
 referencingObjects = null;
 Axis1 = null;
@@ -235,7 +235,7 @@ StyledByItem_Inverse = null;
 }
  [LineNumberTable(new byte[] { 160, 178, 109, 109, 109, 141})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal sealed override void setInverseAttribute(System.String name, object value){
+internal sealed override void setInverseValue(System.String name, object value){
 if (name.Equals("LayerAssignments")){
 LayerAssignments_Inverse = (com.solnero.step.core.SET) value;
 return;
@@ -250,7 +250,7 @@ throw new RuntimeException(message);
 
  [LineNumberTable(new byte[] { 160, 191, 109, 103, 109, 103})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal sealed override object getInverseAttribute(System.String name){
+internal sealed override object getInverseValue(System.String name){
 if (name.Equals("LayerAssignments"))
 return LayerAssignments_Inverse;
 if (name.Equals("StyledByItem")){
@@ -262,7 +262,7 @@ throw new RuntimeException(message);
 
  [LineNumberTable(new byte[] { 160, 203, 109, 98, 109, 98})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal sealed override bool isInverseAttribute(System.String name){
+internal sealed override bool hasInverse(System.String name){
 if (name.Equals("LayerAssignments")){
 return true;
 }
@@ -544,13 +544,13 @@ public override int getStepLineNumber(){
 return stepLineNumber;
 }
  [LineNumberTable( 903)]
-internal sealed override System.String[] getAttributeTypeNames(){
+internal sealed override System.String[] getParameterTypes(){
 return new System.String[]{"IfcDirection", "IfcDirection", "IfcCartesianPoint", "DOUBLE", "IfcDirection", "DOUBLE", "DOUBLE"};
 }
  [LineNumberTable( 911)][Signature("()[Ljava/lang/Class<*>;")]
-internal sealed override java.lang.Class[] getAttributeClasses(){
-// The entries are matched by index with getAttributeTypeNames, and the classes name the Ifc4
-// instance types expected by setAttributes.
+internal sealed override java.lang.Class[] getAttributeTypes(){
+// The entries are matched by index with getParameterTypes, and the classes name the Ifc4
+// instance types expected by setParameterList.
 return new java.lang.Class[]{ClassLiteral<IfcDirection.Ifc4.Instance>.Value, ClassLiteral<IfcDirection.Ifc4.Instance>.Value, ClassLiteral<IfcCartesianPoint.Ifc4.Instance>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ClassLiteral<IfcDirection.Ifc4.Instance>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value, ClassLiteral<com.solnero.step.core.DOUBLE>.Value};
 }
  [LineNumberTable(new byte[] { 163, 214, 108, 104})]
@@ -605,17 +605,17 @@ Scale3 = @double;
 fireChangeEvent();
 }
  [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-internal sealed override java.util.ArrayList getReferencingObjects(){
+internal sealed override java.util.ArrayList getList(){
 return referencingObjects;
 }
  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-internal sealed override void setReferencingObjects(java.util.ArrayList objects){
+internal sealed override void setList(java.util.ArrayList objects){
 referencingObjects = objects;
 }
  [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 [LineNumberTable(new byte[] { 162, 202, 114, 114, 114, 114, 114, 114, 146})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal sealed override void setAttributes(java.util.ArrayList arrayList){
+internal sealed override void setParameterList(java.util.ArrayList arrayList){
 Axis1 = (IfcDirection.Ifc4) arrayList.get(0);
 Axis2 = (IfcDirection.Ifc4) arrayList.get(1);
 LocalOrigin = (IfcCartesianPoint.Ifc4) arrayList.get(2);
@@ -625,7 +625,7 @@ Scale2 = (com.solnero.step.core.DOUBLE) arrayList.get(5);
 Scale3 = (com.solnero.step.core.DOUBLE) arrayList.get(6);
 }
 
-internal sealed override void destruct(){
+internal sealed override void reset(){
 theObjectChangeListeners = null;
 referencingObjects = null;
 Axis1 = null;
@@ -640,7 +640,7 @@ StyledByItem_Inverse = null;
 }
  [LineNumberTable(new byte[] { 162, 236, 109, 109, 109, 141})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal sealed override void setInverseAttribute(System.String name, object value){
+internal sealed override void setInverseValue(System.String name, object value){
 if (name.Equals("LayerAssignment")){
 LayerAssignment_Inverse = (com.solnero.step.core.SET) value;
 return;
@@ -655,7 +655,7 @@ throw new RuntimeException(message);
 
  [LineNumberTable(new byte[] { 162, 249, 109, 103, 109, 103})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal sealed override object getInverseAttribute(System.String name){
+internal sealed override object getInverseValue(System.String name){
 if (name.Equals("LayerAssignment"))
 return LayerAssignment_Inverse;
 if (name.Equals("StyledByItem")){
@@ -667,7 +667,7 @@ throw new RuntimeException(message);
 
  [LineNumberTable(new byte[] { 163, 5, 109, 98, 109, 98})]
 [MethodImpl(MethodImplOptions.NoInlining)]
-internal sealed override bool isInverseAttribute(System.String name){
+internal sealed override bool hasInverse(System.String name){
 if (name.Equals("LayerAssignment")){
 return true;
 }

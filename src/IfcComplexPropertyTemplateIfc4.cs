@@ -66,13 +66,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// </summary>
                 private void addPartOfComplexTemplate(IfcPropertyTemplate.Ifc4 f)
                 {
-                    if (f != null && ((InternalAccessClass)f).isAttribute("PartOfComplexTemplate") == true)
+                    if (f != null && ((InternalAccessClass)f).hasInverse("PartOfComplexTemplate") == true)
                     {
-                        if (((InternalAccessClass)f).getAttribute("PartOfComplexTemplate") == null)
+                        if (((InternalAccessClass)f).getInverseValue("PartOfComplexTemplate") == null)
                         {
-                            ((InternalAccessClass)f).setInverse("PartOfComplexTemplate", new SET());
+                            ((InternalAccessClass)f).setInverseValue("PartOfComplexTemplate", new SET());
                         }
-                        ((SET)((InternalAccessClass)f).getAttribute("PartOfComplexTemplate")).add((CloneableObject)this);
+                        ((SET)((InternalAccessClass)f).getInverseValue("PartOfComplexTemplate")).add((CloneableObject)this);
                     }
                 }
 
@@ -101,11 +101,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// </summary>
                 private void removePartOfComplexTemplate(IfcPropertyTemplate.Ifc4 f)
                 {
-                    if (f != null && ((InternalAccessClass)f).isAttribute("PartOfComplexTemplate") == true)
+                    if (f != null && ((InternalAccessClass)f).hasInverse("PartOfComplexTemplate") == true)
                     {
-                        if (((InternalAccessClass)f).getAttribute("PartOfComplexTemplate") != null)
+                        if (((InternalAccessClass)f).getInverseValue("PartOfComplexTemplate") != null)
                         {
-                            ((SET)((InternalAccessClass)f).getAttribute("PartOfComplexTemplate")).remove(this);
+                            ((SET)((InternalAccessClass)f).getInverseValue("PartOfComplexTemplate")).remove(this);
                         }
                     }
                 }
@@ -141,13 +141,13 @@ namespace com.solnero.ifctoolbox.ifc {
                         while (it.hasNext())
                         {
                             IfcPropertyTemplate i = (IfcPropertyTemplate) it.next();
-                            if (((InternalAccessClass)i).isAttribute("PartOfComplexTemplate") == true)
+                            if (((InternalAccessClass)i).hasInverse("PartOfComplexTemplate") == true)
                             {
-                                if (((InternalAccessClass)i).getAttribute("PartOfComplexTemplate") == null)
+                                if (((InternalAccessClass)i).getInverseValue("PartOfComplexTemplate") == null)
                                 {
-                                    ((InternalAccessClass)i).setInverse("PartOfComplexTemplate", new SET());
+                                    ((InternalAccessClass)i).setInverseValue("PartOfComplexTemplate", new SET());
                                 }
-                                ((SET)((InternalAccessClass)i).getAttribute("PartOfComplexTemplate")).add((CloneableObject)this);
+                                ((SET)((InternalAccessClass)i).getInverseValue("PartOfComplexTemplate")).add((CloneableObject)this);
                             }
                         }
                     }
@@ -542,10 +542,10 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Fills the attributes from the parsed list in schema order: index 0 is GlobalId
                 /// through index 6, which is HasPropertyTemplates. This order must stay in step
-                /// with getAttributeTypes, getAttributeClasses and getStepLine. A list with fewer
+                /// with getAttributeTypes, getAttributeTypes and getStepLine. A list with fewer
                 /// than 7 entries throws on get.
                 /// </summary>
-                internal sealed override void promote(ArrayList currentAttribute) 
+                internal sealed override void setParameterList(ArrayList currentAttribute) 
                 {
                     GlobalId = (IfcGloballyUniqueId.Ifc4) currentAttribute.get(0);
                     OwnerHistory = (IfcOwnerHistory.Ifc4) currentAttribute.get(1);
@@ -563,7 +563,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		        /// Drops every reference, including listeners and inverse sets. Other templates
 		        /// still holding this object in their own inverse sets are not touched.
 		        /// </summary>
-		        internal sealed override void clean() 
+		        internal sealed override void reset() 
                 {
                         changeListeners = null;
                         currentAttribute = null;
@@ -584,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Accepts only the four inverse names listed here, and any other name throws. The
                 /// names carry no _Inverse suffix, unlike the field names.
                 /// </summary>
-                internal sealed override void setInverse(string s, object o)
+                internal sealed override void setInverseValue(string s, object o)
                 {
                     if (s.Equals("HasContext"))
                     {
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		        /// Only inverse attributes can be read by name. Forward attributes such as Name
 		        /// throw the same "Unknown inverse attribute" error.
 		        /// </summary>
-		        internal sealed override object getAttribute(string attr) 
+		        internal sealed override object getInverseValue(string attr) 
                 {
                     if (attr.Equals("HasContext"))
                     {
@@ -637,9 +637,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 }		
                 /// <summary>
                 /// Answers true only for the four inverse names, so callers can test a name before
-                /// calling getAttribute or setInverse without risking the throw.
+                /// calling getInverseValue or setInverseValue without risking the throw.
                 /// </summary>
-                internal sealed override bool isAttribute(string attr) 
+                internal sealed override bool hasInverse(string attr) 
                 {
 		            if (attr.Equals("HasContext"))
                     {
@@ -676,7 +676,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Index 1 names the concrete Instance class for OwnerHistory, while the other
                 /// entries name the interfaces.
                 /// </summary>
-                internal sealed override java.lang.Class[] getAttributeClasses()
+                internal sealed override java.lang.Class[] getAttributeTypes()
                 {
                     java.lang.Class[] classes =  {typeof(IfcGloballyUniqueId.Ifc4),typeof(IfcOwnerHistory.Ifc4.Instance),typeof(IfcLabel.Ifc4),typeof(IfcText.Ifc4),typeof(IfcLabel.Ifc4),typeof(IfcComplexPropertyTemplateTypeEnum.Ifc4),typeof(SET)};
                     return classes;
@@ -770,12 +770,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override ArrayList getPromote()
+                internal sealed override ArrayList getList()
                 {
                     return currentAttribute;
                 }
  		
-                internal sealed override void setPromote(ArrayList al)
+                internal sealed override void setList(ArrayList al)
                 {
                     currentAttribute = al;
                 }

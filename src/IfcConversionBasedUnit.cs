@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public partial class Instance : InternalAccessClass, com.solnero.ifctoolbox.ifc.IfcConversionBasedUnit.Ifc2x3, com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcConversionBasedUnit, com.solnero.ifctoolbox.ifc.IfcNamedUnit.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcNamedUnit, com.solnero.ifctoolbox.ifc.IfcUnit.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcUnit
 			{
-				// Handed in and read back through setCloneableObjects and getCloneableObjects.
+				// Handed in and read back through setList and getList.
 				// This class never reads or fills it itself.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList cloneableObjects;
@@ -197,13 +197,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Positional load. Index 0 is dimensions, 1 is unit type, 2 is name and 3 is
-				// conversion factor. This order must match getAttributeTypeNames,
-				// getAttributeClasses and the field order in getStepLine. The list needs at least
+				// conversion factor. This order must match getParameterTypes,
+				// getAttributeTypes and the field order in getStepLine. The list needs at least
 				// four entries, otherwise get throws.
 				[LineNumberTable(new byte[]{160, 76, 114, 114, 114, 146})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setAttributes(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					Dimensions = (IfcDimensionalExponents.Ifc2x3) parameters.get(0);
 					UnitType = (IfcUnitEnum.Ifc2x3) parameters.get(1);
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops listeners, the cloneable list and all attributes so the object holds no
 				// references. Later getters return null, and getStepLine writes "$" for every
 				// field.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// with an exception.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort) 215)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort) 223)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new global::java.lang.RuntimeException(message);
@@ -244,15 +244,15 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Always false here, matching the two inverse-attribute accessors that throw for
 				// any name.
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 				
-				// Schema type names in attribute order. Keep them aligned with setAttributes and
-				// getAttributeClasses.
+				// Schema type names in attribute order. Keep them aligned with setParameterList and
+				// getAttributeTypes.
 				[LineNumberTable((ushort) 243)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {"IfcDimensionalExponents", "IfcUnitEnum", "IfcLabel", "IfcMeasureWithUnit"};
 				}
@@ -261,12 +261,12 @@ namespace com.solnero.ifctoolbox.ifc
 				// while unit type and label map to the version interfaces.
 				[LineNumberTable((ushort) 251)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[] {ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDimensionalExponents.Ifc2x3.Instance>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3.Instance>.Value};
 				}
 				
-				// Writes "#n= IFCCONVERSIONBASEDUNIT(a,b,c,d);" with fields in setAttributes
+				// Writes "#n= IFCCONVERSIONBASEDUNIT(a,b,c,d);" with fields in setParameterList
 				// order. A null field is written as "$". With all four null and line number 12 the
 				// result is "#12= IFCCONVERSIONBASEDUNIT($,$,$,$);". The last field has no
 				// trailing comma.
@@ -326,13 +326,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getCloneableObjects()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return cloneableObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCloneableObjects(global::java.util.ArrayList objects)
+				internal sealed override void setList(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				protected internal IfcMeasureWithUnit.Ifc4 ConversionFactor;
 				
-				// Set only through setInverseAttribute("HasExternalReference", ...). It is not
+				// Set only through setInverseValue("HasExternalReference", ...). It is not
 				// copied by the copy constructor or by clone.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcExternalReferenceRelationship$Ifc4;>;")]
 				protected internal global::com.solnero.step.core.SET HasExternalReference_Inverse;
@@ -618,7 +618,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[]{161, 236, 114, 114, 114, 146})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setAttributes(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					Dimensions = (IfcDimensionalExponents.Ifc4) parameters.get(0);
 					UnitType = (IfcUnitEnum.Ifc4) parameters.get(1);
@@ -628,7 +628,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Also drops the inverse set, in addition to the fields cleared in the Ifc2x3
 				// variant.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					cloneableObjects = null;
@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// cast to SET, and any other name throws.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{162, 7, 109, 141})]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name.Equals("HasExternalReference"))
 					{
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{162, 18, 109, 103})]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("HasExternalReference"))
 					{
@@ -666,11 +666,11 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
-				// Must accept exactly the names that setInverseAttribute and getInverseAttribute
+				// Must accept exactly the names that setInverseValue and getInverseValue
 				// accept.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{162, 28, 109, 98})]
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("HasExternalReference"))
 					{
@@ -680,14 +680,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[LineNumberTable((ushort) 668)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] {"IfcDimensionalExponents", "IfcUnitEnum", "IfcLabel", "IfcMeasureWithUnit"};
 				}
 				
 				[LineNumberTable((ushort) 676)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[] {ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcDimensionalExponents.Ifc4.Instance>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc4.Instance>.Value};
 				}
@@ -749,13 +749,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getCloneableObjects()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return cloneableObjects;
 				}
 				
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCloneableObjects(global::java.util.ArrayList objects)
+				internal sealed override void setList(global::java.util.ArrayList objects)
 				{
 					cloneableObjects = objects;
 				}

@@ -19,12 +19,13 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public class Ifc2x3 : com.solnero.step.core.ENUM, IfcCooledBeamTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 11, 102, 108 })]
 			public override object clone()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum copy;
-				((global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum)(global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3)(copy = new global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3())).setValue((global::System.Object)base.value);
+				((global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum)(global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3)(copy = new global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3())).setValue((global::System.Object)this.value);
 				return copy;
 			}
 
@@ -37,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public virtual global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal getValue()
 			{
-				return base.value;
+				return this.value;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -48,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// name with case counting. Text such as "active" or " ACTIVE" is rejected with an
 				// exception, and a null string is rejected as well. On failure the previously held
 				// value is left unchanged.
-				base.value = global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal.valueOf(str);
+				this.value = global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal.valueOf(str);
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -57,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The constant is stored as given, and null is accepted, which leaves the instance
 				// empty.
-				base.value = icbteiicbte;
+				this.value = icbteiicbte;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -75,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// The cast accepts only this class's own nested constants or null. A constant from
 				// the Ifc4 class, or any other object, fails with a cast exception even when its
 				// name is the same.
-				base.value = (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal)obj;
+				this.value = (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc2x3.IfcCooledBeamTypeEnum_internal)obj;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -84,11 +85,11 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// A missing value prints as the word "null" instead of throwing, so toString is
 				// safe to call on an empty instance, while getStepParameter is not.
-				if (base.value == null)
+				if (this.value == null)
 				{
 					return "null";
 				}
-				return base.value.toString();
+				return this.value.toString();
 			}
 
 			public override global::System.String getClassName()
@@ -109,13 +110,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// With b true the value is wrapped as a typed parameter, so ACTIVE becomes
 					// IFCCOOLEDBEAMTYPEENUM(.ACTIVE.). A value must be set first, because
-					// base.value.toString() is called with no null check, unlike toString().
-					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(base.value.toString()).append(".)").toString());
+					// this.value.toString() is called with no null check, unlike toString().
+					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(this.value.toString()).append(".)").toString());
 				}
 				// With b false only the bare enumeration literal is written, so PASSIVE becomes
 				// .PASSIVE. The surrounding dots are the exchange-file form of an enumeration and
 				// must stay on both sides.
-				return new global::java.lang.StringBuilder(".").append(base.value.toString()).append(".").toString();
+				return new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 			}
 
 			[global::IKVM.Attributes.HideFromJava]
@@ -239,12 +240,13 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public class Ifc4 : com.solnero.step.core.ENUM, IfcCooledBeamTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{
+			protected global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 77, 102, 108 })]
 			public override object clone()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum copy;
-				((global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum)(global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4)(copy = new global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4())).setValue((global::System.Object)base.value);
+				((global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum)(global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4)(copy = new global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4())).setValue((global::System.Object)this.value);
 				return copy;
 			}
 
@@ -258,7 +260,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public virtual global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal getValue()
 			{
-				return base.value;
+				return this.value;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -267,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The same parsing rule holds as for the Ifc2x3 class: only the exact names
 				// ACTIVE, PASSIVE, USERDEFINED and NOTDEFINED are accepted.
-				base.value = global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal.valueOf(str);
+				this.value = global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal.valueOf(str);
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -275,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal icbteiicbte)
 			{
 				// Null is accepted here and leaves the instance empty.
-				base.value = icbteiicbte;
+				this.value = icbteiicbte;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -291,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Only Ifc4 constants are accepted here. An Ifc2x3 constant with the same name
 				// fails the cast, because the two nested enumerations are distinct types.
-				base.value = (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal)obj;
+				this.value = (global::com.solnero.ifctoolbox.ifc.IfcCooledBeamTypeEnum.Ifc4.IfcCooledBeamTypeEnum_internal)obj;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -299,11 +301,11 @@ namespace com.solnero.ifctoolbox.ifc
 			public override global::System.String toString()
 			{
 				// As in the Ifc2x3 class, an empty instance prints as "null" here.
-				if (base.value == null)
+				if (this.value == null)
 				{
 					return "null";
 				}
-				return base.value.toString();
+				return this.value.toString();
 			}
 
 			public override global::System.String getClassName()
@@ -323,11 +325,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same wrapping as in the Ifc2x3 class, so NOTDEFINED becomes
 					// IFCCOOLEDBEAMTYPEENUM(.NOTDEFINED.). A value must be set first, because this
 					// branch does not check for null.
-					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(base.value.toString()).append(".)").toString());
+					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCCOOLEDBEAMTYPEENUM(.").append(this.value.toString()).append(".)").toString());
 				}
 				// The bare form, so USERDEFINED becomes .USERDEFINED. The text comes from the
 				// constant name, so renaming a constant changes what is written.
-				return new global::java.lang.StringBuilder(".").append(base.value.toString()).append(".").toString();
+				return new global::java.lang.StringBuilder(".").append(this.value.toString()).append(".").toString();
 			}
 
 			[global::IKVM.Attributes.HideFromJava]

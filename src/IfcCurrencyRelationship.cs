@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RateSource = ilii;
 				}
 
-				internal sealed override void initialize(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Slot order is relating unit, related unit, rate, date, source, the same
 					// order getStepLine writes. Each slot is cast to the Ifc2x3 type, so an object
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Releases listeners, references and all attributes, leaving the object empty.
 				/// Only the line number is kept.
 				/// </summary>
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					references = null;
@@ -180,31 +180,31 @@ namespace com.solnero.ifctoolbox.ifc
 					RateSource = null;
 				}
 
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					// This entity has no inverse attributes, so every name is rejected;
-					// isInverseAttribute returns false to match.
+					// hasInverse returns false to match.
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + name);
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + name);
 				}
 
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
 
 				internal sealed override string[] getAttributeTypes()
 				{
-					// Entries run parallel to initialize's slots and to getAttributeClasses; a
+					// Entries run parallel to initialize's slots and to getAttributeTypes; a
 					// change to one of the three must be made in all of them.
 					return new string[] { "IfcMonetaryUnit", "IfcMonetaryUnit", "IfcPositiveRatioMeasure", "IfcDateAndTime", "IfcLibraryInformation" };
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					// The monetary unit, date and library entries name concrete Instance classes,
 					// while the ratio measure names only its version interface.
@@ -249,9 +249,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override global::java.util.ArrayList getReferences() { return references; }
+				internal sealed override global::java.util.ArrayList getList() { return references; }
 
-				internal sealed override void setReferences(global::java.util.ArrayList list) { references = list; }
+				internal sealed override void setList(global::java.util.ArrayList list) { references = list; }
 
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{
@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RateSource = ilii;
 				}
 
-				internal sealed override void initialize(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					// Ifc4 adds Name and Description in front, so the currency attributes move to
 					// slots 2 to 6. Keep this order in step with getStepLine and
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc
 					RateSource = (IfcLibraryInformation.Ifc4)parameters.get(6);
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = null;
 					references = null;
@@ -519,17 +519,17 @@ namespace com.solnero.ifctoolbox.ifc
 					RateSource = null;
 				}
 
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + name);
 				}
 
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					throw new global::java.lang.RuntimeException("Unknown inverse attribute: " + name);
 				}
 
-				internal sealed override bool isInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return false;
 				}
@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcLabel", "IfcText", "IfcMonetaryUnit", "IfcMonetaryUnit", "IfcPositiveRatioMeasure", "IfcDateTime", "IfcLibraryInformation" };
 				}
 
-				internal sealed override global::java.lang.Class[] getAttributeClasses()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -576,9 +576,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return "#" + stepLineNumber;
 				}
 
-				internal sealed override global::java.util.ArrayList getReferences() { return references; }
+				internal sealed override global::java.util.ArrayList getList() { return references; }
 
-				internal sealed override void setReferences(global::java.util.ArrayList list) { references = list; }
+				internal sealed override void setList(global::java.util.ArrayList list) { references = list; }
 
 				public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
 				{

@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// and index 1 the invisible length. A value of the wrong type fails at the cast.
 				/// No change event is fired here, unlike the public setters.
 				/// </summary>
-				internal override sealed void setAttributes(global::java.util.ArrayList parameters)
+				internal override sealed void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.VisibleSegmentLength = ((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4)((object)(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)parameters.get(0)));
 					this.InvisibleSegmentLength = ((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4)((object)(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)parameters.get(1)));
@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// Drops every reference so the object can be collected. Any later step output
 				/// shows "$" for both values.
 				/// </summary>
-				internal override sealed void destruct()
+				internal override sealed void reset()
 				{
 					this.changeListeners = null;
 					this.invAttributes = null;
@@ -104,30 +104,30 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This entity has no inverse attributes, so every name is rejected.
 				/// </summary>
-				internal override sealed void setInverseAttribute(global::System.String name, object value)
+				internal override sealed void setInverseValue(global::System.String name, object value)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal override sealed object getInverseAttribute(global::System.String name)
+				internal override sealed object getInverseValue(global::System.String name)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal override sealed bool isInverseAttribute(global::System.String name)
+				internal override sealed bool hasInverse(global::System.String name)
 				{
 					return false;
 				}
 
-				internal override sealed global::System.String[] getAttributeTypeNames()
+				internal override sealed global::System.String[] getParameterTypes()
 				{
-					// The order must match getAttributeClasses and the argument order in
-					// setAttributes and getStepLine.
+					// The order must match getAttributeTypes and the argument order in
+					// setParameterList and getStepLine.
 					global::System.String[] s = {"IfcLengthMeasure","IfcPositiveLengthMeasure"};
 					return s;
 				}
 
-				internal override sealed global::java.lang.Class[] getAttributeClasses()
+				internal override sealed global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[]{global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc4).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4).TypeHandle)};
 				}
@@ -169,12 +169,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal override sealed global::java.util.ArrayList getInvAttributes()
+				internal override sealed global::java.util.ArrayList getList()
 				{
 					return invAttributes;
 				}
 
-				internal override sealed void setInvAttributes(global::java.util.ArrayList attributes)
+				internal override sealed void setList(global::java.util.ArrayList attributes)
 				{
 					this.invAttributes = attributes;
 				}
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// index 1 the invisible length. A value of the wrong type fails at the cast.
 				/// Listeners are not notified.
 				/// </summary>
-				internal override sealed void setAttributes(global::java.util.ArrayList parameters)
+				internal override sealed void setParameterList(global::java.util.ArrayList parameters)
 				{
 					this.VisibleSegmentLength = ((global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3)((object)(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure)parameters.get(0)));
 					this.InvisibleSegmentLength = ((global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3)((object)(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure)parameters.get(1)));
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Drops every reference. Any later step output shows "$" for both values.
 				/// </summary>
-				internal override sealed void destruct()
+				internal override sealed void reset()
 				{
 					this.changeListeners = null;
 					this.invAttributes = null;
@@ -353,30 +353,30 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This entity has no inverse attributes, so every name is rejected.
 				/// </summary>
-				internal override sealed void setInverseAttribute(global::System.String name, object value)
+				internal override sealed void setInverseValue(global::System.String name, object value)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal override sealed object getInverseAttribute(global::System.String name)
+				internal override sealed object getInverseValue(global::System.String name)
 				{
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString());
 				}
 
-				internal override sealed bool isInverseAttribute(global::System.String name)
+				internal override sealed bool hasInverse(global::System.String name)
 				{
 					return false;
 				}
 
-				internal override sealed global::System.String[] getAttributeTypeNames()
+				internal override sealed global::System.String[] getParameterTypes()
 				{
-					// The order must match getAttributeClasses and the argument order in
-					// setAttributes and getStepLine.
+					// The order must match getAttributeTypes and the argument order in
+					// setParameterList and getStepLine.
 					global::System.String[] s = {"IfcLengthMeasure","IfcPositiveLengthMeasure"};
 					return s;
 				}
 
-				internal override sealed global::java.lang.Class[] getAttributeClasses()
+				internal override sealed global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[]{global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure.Ifc2x3).TypeHandle), global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3).TypeHandle)};
 				}
@@ -415,12 +415,12 @@ namespace com.solnero.ifctoolbox.ifc
 					return new global::java.lang.StringBuilder().append("#").append(stepLineNumber).toString();
 				}
 
-				internal override sealed global::java.util.ArrayList getInvAttributes()
+				internal override sealed global::java.util.ArrayList getList()
 				{
 					return invAttributes;
 				}
 
-				internal override sealed void setInvAttributes(global::java.util.ArrayList attributes)
+				internal override sealed void setList(global::java.util.ArrayList attributes)
 				{
 					this.invAttributes = attributes;
 				}

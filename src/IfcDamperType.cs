@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public class Instance : InternalAccessClass, IfcDamperType.Ifc2x3
 			{
 				// Raw parsed values for this line, held apart from the typed attributes; see
-				// getData and setData.
+				// getList and setList.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private java.util.ArrayList stepData = null;
 
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
 				private java.util.HashSet changeListeners = null;
 
-				// Zero until setLineNumber is called; used by getStepLine, getStepParameter and
+				// Zero until setStepLineNumber is called; used by getStepLine, getStepParameter and
 				// toString.
 				private int stepLineNumber = 0;
 
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcLabel.Ifc2x3 ElementType = null;
 
-				// Inverse sets are filled from the other side through setInverse; this class never
+				// Inverse sets are filled from the other side through setInverseValue; this class never
 				// adds to them itself.
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssigns$Ifc2x3;>;")]
 				protected internal SET HasAssignments_Inverse = null;
@@ -588,16 +588,16 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </param>
 				private void reassignType(IfcPropertySetDefinition.Ifc2x3 propertySet)
 				{
-					// inverseExists is asked first because getInverse, as written in this class,
+					// hasInverse is asked first because getInverseValue, as written in this class,
 					// throws a RuntimeException for names it does not know. Property sets without
 					// a DefinesType inverse are passed over, and a null entry is skipped.
-					if (propertySet != null && ((InternalAccessClass)propertySet).inverseExists("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
 						// The DefinesType set is created on first use, so a property set that was
 						// never linked starts with a SET holding only this type.
-						if (((InternalAccessClass)propertySet).getInverse("DefinesType") == null)
-							((InternalAccessClass)propertySet).setInverse("DefinesType", new SET());
-						((SET)((InternalAccessClass)propertySet).getInverse("DefinesType")).add(this);
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -632,10 +632,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Unlinking does nothing when the entry is null, has no DefinesType inverse,
 					// or has never been given a DefinesType set.
-					if (propertySet != null && ((InternalAccessClass)propertySet).inverseExists("DefinesType") &&
-							((InternalAccessClass)propertySet).getInverse("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") &&
+							((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).getInverse("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -666,7 +666,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private void reassignType()
 				{
 					// Called after fields were written directly (copy constructor, setParameters,
-					// setAttributes), so the stored property sets point back at this type without
+					// setParameterList), so the stored property sets point back at this type without
 					// going through setHasPropertySets. Nothing is unlinked first.
 					if (HasPropertySets != null)
 					{
@@ -677,11 +677,11 @@ namespace com.solnero.ifctoolbox.ifc
 							// Same linking as the per-entry overload, except that entries are not
 							// checked for null here; every member of HasPropertySets must be
 							// non-null when this runs.
-							if (((InternalAccessClass)ipsd).inverseExists("DefinesType"))
+							if (((InternalAccessClass)ipsd).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsd).getInverse("DefinesType") == null)
-									((InternalAccessClass)ipsd).setInverse("DefinesType", new SET());
-								((SET)((InternalAccessClass)ipsd).getInverse("DefinesType")).add(this);
+								if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
+									((InternalAccessClass)ipsd).setInverseValue("DefinesType", new SET());
+								((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -1448,14 +1448,14 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <param name="i">
 				/// line number of IfcDamperType in the IFC-SPF file.
 				/// </param>
-				internal sealed override void setLineNumber(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					// Any int is stored unchecked, including zero, a negative number or a number
 					// already used by another entity.
 					stepLineNumber = i;
 				}
 
-				internal sealed override void setInverse(string name, object obj)
+				internal sealed override void setInverseValue(string name, object obj)
 				{
 					// Names are matched exactly and case-sensitively. A null name throws
 					// NullReferenceException from Equals, and an unknown name throws a
@@ -1489,7 +1489,7 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(s);
 				}
 
-				internal sealed override object getInverse(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					// Returns the stored SET itself, not a copy as the public getX_Inverse getters
 					// do, so callers of this method can add to it in place. Null when it was never
@@ -1518,9 +1518,9 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(s);
 				}
 
-				// Must list exactly the names that setInverse and getInverse accept; other code
+				// Must list exactly the names that setInverseValue and getInverseValue accept; other code
 				// asks this first so that those two never throw.
-				internal sealed override bool inverseExists(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("HasAssignments"))
 						return true;
@@ -1535,7 +1535,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getOrderings()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Ten type names in attribute order. "IfcLabel" appears at positions 2, 4, 7
 					// and 8 (zero-based), so only the position tells Name, ApplicableOccurrence,
@@ -1546,9 +1546,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
-					// Parallel to getOrderings: entry i is the class expected for attribute i. The
+					// Parallel to getParameterTypes: entry i is the class expected for attribute i. The
 					// owner-history slot names the Instance class, while the value slots name the
 					// interfaces.
 					return
@@ -1564,29 +1564,29 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepParameter(bool b)
 				{
 					// Other lines refer to this entity as "#" plus its line number, e.g. "#12".
-					// Before setLineNumber runs this gives "#0".
+					// Before setStepLineNumber runs this gives "#0".
 					return "#" + stepLineNumber;
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getData()
+				internal sealed override java.util.ArrayList getList()
 				{
-					// stepData is kept apart from the attributes. setData stores the list only,
-					// setAttributes copies values from a list into the fields, and neither updates
+					// stepData is kept apart from the attributes. setList stores the list only,
+					// setParameterList copies values from a list into the fields, and neither updates
 					// the other.
 					return stepData;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setData(java.util.ArrayList data)
+				internal sealed override void setList(java.util.ArrayList data)
 				{
 					stepData = data;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributes(java.util.ArrayList data)
+				internal sealed override void setParameterList(java.util.ArrayList data)
 				{
-					// data must hold at least ten entries in getOrderings order, and each cast
+					// data must hold at least ten entries in getParameterTypes order, and each cast
 					// fails for a value of the wrong type or schema version. Fields are set
 					// directly, so no change events fire; reassignType then links the property
 					// sets.
@@ -1603,7 +1603,7 @@ namespace com.solnero.ifctoolbox.ifc
 					reassignType();
 				}
 
-				internal sealed override void clearAll()
+				internal sealed override void reset()
 				{
 					// Only this object's own fields are reset: listeners, raw data, attributes and
 					// inverse sets. The line number is kept, and the DefinesType sets held by
@@ -1789,7 +1789,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelAssociates$Ifc4;>;")]
 				protected internal SET HasAssociations_Inverse = null;
 
-				// Filled through setInverse under the name "Types".
+				// Filled through setInverseValue under the name "Types".
 				[Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc4;>;")]
 				protected internal SET Types_Inverse = null;
 
@@ -2046,14 +2046,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void reassignType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					// Same guard as the IFC2X3 form: inverseExists comes before getInverse so that
+					// Same guard as the IFC2X3 form: hasInverse comes before getInverseValue so that
 					// an unknown name is never asked for, and the DefinesType set is created on
 					// first use.
-					if (propertySet != null && ((InternalAccessClass)propertySet).inverseExists("DefinesType"))
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType"))
 					{
-						if (((InternalAccessClass)propertySet).getInverse("DefinesType") == null)
-							((InternalAccessClass)propertySet).setInverse("DefinesType", new SET());
-						((SET)((InternalAccessClass)propertySet).getInverse("DefinesType")).add(this);
+						if (((InternalAccessClass)propertySet).getInverseValue("DefinesType") == null)
+							((InternalAccessClass)propertySet).setInverseValue("DefinesType", new SET());
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -2074,10 +2074,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private void removeReassignType(IfcPropertySetDefinition.Ifc4 propertySet)
 				{
-					if (propertySet != null && ((InternalAccessClass)propertySet).inverseExists("DefinesType") &&
-							((InternalAccessClass)propertySet).getInverse("DefinesType") != null)
+					if (propertySet != null && ((InternalAccessClass)propertySet).hasInverse("DefinesType") &&
+							((InternalAccessClass)propertySet).getInverseValue("DefinesType") != null)
 					{
-						((SET)((InternalAccessClass)propertySet).getInverse("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)propertySet).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -2106,11 +2106,11 @@ namespace com.solnero.ifctoolbox.ifc
 							IfcPropertySetDefinition ipsd = (IfcPropertySetDefinition)i.next();
 							// Entries are not null-checked here, unlike the per-entry overload;
 							// HasPropertySets must hold no null members when this runs.
-							if (((InternalAccessClass)ipsd).inverseExists("DefinesType"))
+							if (((InternalAccessClass)ipsd).hasInverse("DefinesType"))
 							{
-								if (((InternalAccessClass)ipsd).getInverse("DefinesType") == null)
-									((InternalAccessClass)ipsd).setInverse("DefinesType", new SET());
-								((SET)((InternalAccessClass)ipsd).getInverse("DefinesType")).add(this);
+								if (((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null)
+									((InternalAccessClass)ipsd).setInverseValue("DefinesType", new SET());
+								((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -2417,7 +2417,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelDefinesByType$Ifc4;>;")]
 				public virtual SET getTypes_Inverse()
 				{
-					// Not to be confused with getTypes, which lists the classes of the ten
+					// Not to be confused with getAttributeTypes, which lists the classes of the ten
 					// attributes.
 					if (Types_Inverse != null)
 						return new SET((java.util.ArrayList)Types_Inverse);
@@ -2841,12 +2841,12 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <param name="i">
 				/// line number of IfcDamperType in the IFC-SPF file.
 				/// </param>
-				internal sealed override void setLineNumber(int i)
+				internal sealed override void setStepLineNumber(int i)
 				{
 					stepLineNumber = i;
 				}
 
-				internal sealed override void setInverse(string name, object obj)
+				internal sealed override void setInverseValue(string name, object obj)
 				{
 					// IFC4 knows nine inverse names; Types takes the place of ObjectTypeOf, and
 					// Nests, IsNestedBy, HasContext and ReferencedBy exist only here. Unknown
@@ -2902,7 +2902,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Returns the stored SET itself, so callers can add to it in place; the public
 				// getters return copies instead.
-				internal sealed override object getInverse(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name.Equals("HasAssignments"))
 					{
@@ -2944,8 +2944,8 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new java.lang.RuntimeException(s);
 				}
 
-				// Must stay in step with the nine names handled by setInverse and getInverse.
-				internal sealed override bool inverseExists(string name)
+				// Must stay in step with the nine names handled by setInverseValue and getInverseValue.
+				internal sealed override bool hasInverse(string name)
 				{
 					if (name.Equals("HasAssignments"))
 						return true;
@@ -2968,7 +2968,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getOrderings()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Position 4 is IfcIdentifier here, where IFC2X3 has IfcLabel; the other nine
 					// match.
@@ -2978,9 +2978,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getTypes()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
-					// Parallel to getOrderings; position 4 expects IfcIdentifier.Ifc4 and position
+					// Parallel to getParameterTypes; position 4 expects IfcIdentifier.Ifc4 and position
 					// 1 names the owner-history Instance class.
 					return
 					new java.lang.Class[] { ikvm.@internal.ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
@@ -2999,19 +2999,19 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getData()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return stepData;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setData(java.util.ArrayList data)
+				internal sealed override void setList(java.util.ArrayList data)
 				{
 					stepData = data;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setAttributes(java.util.ArrayList data)
+				internal sealed override void setParameterList(java.util.ArrayList data)
 				{
 					// Same ten-entry layout as the IFC2X3 form, with IFC4 variants; index 4 must
 					// be an IfcIdentifier.Ifc4. No events fire, and the property sets are linked
@@ -3029,7 +3029,7 @@ namespace com.solnero.ifctoolbox.ifc
 					reassignType();
 				}
 
-				internal sealed override void clearAll()
+				internal sealed override void reset()
 				{
 					// Resets the same groups as the IFC2X3 form plus the four IFC4-only inverses;
 					// the line number and the property sets' DefinesType entries are left as they

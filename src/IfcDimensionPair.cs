@@ -48,30 +48,30 @@ namespace com.solnero.ifctoolbox.ifc
 				private void initParentsAfterLoading()
 				{
 					// Back-links are added only when the callout reports the inverse attribute as
-					// set; a callout whose isSet returns false gets no entry, so its inverse set
+					// set; a callout whose hasInverse returns false gets no entry, so its inverse set
 					// will not list this pair.
-					if (RelatingDraughtingCallout != null && ((InternalAccessClass) (object) RelatingDraughtingCallout).isSet("IsRelatedToCallout"))
+					if (RelatingDraughtingCallout != null && ((InternalAccessClass) (object) RelatingDraughtingCallout).hasInverse("IsRelatedToCallout"))
 					{
 						// The inverse set is created lazily, so a callout with no relationships
 						// yet holds null rather than an empty set; it must be created here before
 						// adding.
-						if (((InternalAccessClass) (object) RelatingDraughtingCallout).getInverse("IsRelatedToCallout") == null)
+						if (((InternalAccessClass) (object) RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") == null)
 						{
-							((InternalAccessClass) (object) RelatingDraughtingCallout).setInverse("IsRelatedToCallout", new com.solnero.step.core.SET());
+							((InternalAccessClass) (object) RelatingDraughtingCallout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET());
 						}
-						com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatingDraughtingCallout).getInverse("IsRelatedToCallout");
+						com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout");
 						// Calling this twice for the same pair does not duplicate the entry as
 						// long as the inverse set behaves as a set, but it is not removed from any
 						// previously linked callout.
 						set.add((com.solnero.step.core.CloneableObject) this);
 					}
-					if (RelatedDraughtingCallout != null && ((InternalAccessClass) (object) RelatedDraughtingCallout).isSet("IsRelatedFromCallout"))
+					if (RelatedDraughtingCallout != null && ((InternalAccessClass) (object) RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout"))
 					{
-						if (((InternalAccessClass) (object) RelatedDraughtingCallout).getInverse("IsRelatedFromCallout") == null)
+						if (((InternalAccessClass) (object) RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") == null)
 						{
-							((InternalAccessClass) (object) RelatedDraughtingCallout).setInverse("IsRelatedFromCallout", new com.solnero.step.core.SET());
+							((InternalAccessClass) (object) RelatedDraughtingCallout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET());
 						}
-						com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatedDraughtingCallout).getInverse("IsRelatedFromCallout");
+						com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout");
 						set.add((com.solnero.step.core.CloneableObject) this);
 					}
 				}
@@ -146,11 +146,11 @@ namespace com.solnero.ifctoolbox.ifc
 					// The old callout must be unlinked before the field is overwritten; once
 					// reassigned, the reference needed to find and remove this pair from its
 					// inverse set is gone.
-					if (RelatedDraughtingCallout != null && ((InternalAccessClass) (object) RelatedDraughtingCallout).isSet("IsRelatedFromCallout"))
+					if (RelatedDraughtingCallout != null && ((InternalAccessClass) (object) RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout"))
 					{
-						if (((InternalAccessClass) (object) RelatedDraughtingCallout).getInverse("IsRelatedFromCallout") != null)
+						if (((InternalAccessClass) (object) RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") != null)
 						{
-							com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatedDraughtingCallout).getInverse("IsRelatedFromCallout");
+							com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout");
 							// Removal only; the set is left in place even if it becomes empty.
 							set.remove(this);
 						}
@@ -158,13 +158,13 @@ namespace com.solnero.ifctoolbox.ifc
 					RelatedDraughtingCallout = (IfcDraughtingCallout.Ifc2x3) idc;
 					// Passing null clears the link: the old callout is unlinked above and nothing
 					// new is linked, but listeners are still notified.
-					if (RelatedDraughtingCallout != null && ((InternalAccessClass) (object) RelatedDraughtingCallout).isSet("IsRelatedFromCallout"))
+					if (RelatedDraughtingCallout != null && ((InternalAccessClass) (object) RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout"))
 					{
-						if (((InternalAccessClass) (object) RelatedDraughtingCallout).getInverse("IsRelatedFromCallout") == null)
+						if (((InternalAccessClass) (object) RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") == null)
 						{
-							((InternalAccessClass) (object) RelatedDraughtingCallout).setInverse("IsRelatedFromCallout", new com.solnero.step.core.SET());
+							((InternalAccessClass) (object) RelatedDraughtingCallout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET());
 						}
-						com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatedDraughtingCallout).getInverse("IsRelatedFromCallout");
+						com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout");
 						set.add((com.solnero.step.core.CloneableObject) this);
 					}
 					// Listeners are told after both the field and the back-links are updated, so a
@@ -183,22 +183,22 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same unlink, assign, relink order as the related side, but against the
 					// IsRelatedToCallout inverse of the relating callout.
-					if (RelatingDraughtingCallout != null && ((InternalAccessClass) (object) RelatingDraughtingCallout).isSet("IsRelatedToCallout"))
+					if (RelatingDraughtingCallout != null && ((InternalAccessClass) (object) RelatingDraughtingCallout).hasInverse("IsRelatedToCallout"))
 					{
-						if (((InternalAccessClass) (object) RelatingDraughtingCallout).getInverse("IsRelatedToCallout") != null)
+						if (((InternalAccessClass) (object) RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") != null)
 						{
-							com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatingDraughtingCallout).getInverse("IsRelatedToCallout");
+							com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout");
 							set.remove(this);
 						}
 					}
 					RelatingDraughtingCallout = (IfcDraughtingCallout.Ifc2x3) idc;
-					if (RelatingDraughtingCallout != null && ((InternalAccessClass) (object) RelatingDraughtingCallout).isSet("IsRelatedToCallout"))
+					if (RelatingDraughtingCallout != null && ((InternalAccessClass) (object) RelatingDraughtingCallout).hasInverse("IsRelatedToCallout"))
 					{
-						if (((InternalAccessClass) (object) RelatingDraughtingCallout).getInverse("IsRelatedToCallout") == null)
+						if (((InternalAccessClass) (object) RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") == null)
 						{
-							((InternalAccessClass) (object) RelatingDraughtingCallout).setInverse("IsRelatedToCallout", new com.solnero.step.core.SET());
+							((InternalAccessClass) (object) RelatingDraughtingCallout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET());
 						}
-						com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatingDraughtingCallout).getInverse("IsRelatedToCallout");
+						com.solnero.step.core.SET set = (com.solnero.step.core.SET) ((InternalAccessClass) (object) RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout");
 						set.add((com.solnero.step.core.CloneableObject) this);
 					}
 					fireChangeEvent();
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
 				                 	{
 				                 		114, 114, 114, 114, 114, 104
 				                 	})]
-				internal sealed override void setList(java.util.ArrayList args)
+				internal sealed override void setParameterList(java.util.ArrayList args)
 				{
 					// Positions follow the attribute order used in the exchange-file line: 0 name,
 					// 1 description, 2 relating callout, 3 related callout. A list shorter than
@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 					initParentsAfterLoading();
 				}
 
-				internal sealed override void clearReferences()
+				internal sealed override void reset()
 				{
 					// Drops every outgoing reference without touching the callouts' inverse sets,
 					// so callouts may still list this pair afterwards.
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(189)]
-				internal sealed override void setInverse(string inverseAttributeName, object value)
+				internal sealed override void setInverseValue(string inverseAttributeName, object value)
 				{
 					// This entity has no inverse attributes of its own, so any name is rejected.
 					string text = "Unknown inverse attribute: " + inverseAttributeName;
@@ -296,30 +296,30 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(197)]
-				internal sealed override object getInverse(string inverseAttributeName)
+				internal sealed override object getInverseValue(string inverseAttributeName)
 				{
 					string text = "Unknown inverse attribute: " + inverseAttributeName;
 					throw new java.lang.RuntimeException(text);
 				}
 
-				internal sealed override bool isSet(string attrName)
+				internal sealed override bool hasInverse(string attrName)
 				{
 					// Always false because there are no inverse attributes; callers therefore
-					// never try getInverse on this type.
+					// never try getInverseValue on this type.
 					return false;
 				}
 
 				[LineNumberTable(240)]
-				internal sealed override string[] getAttributeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Entries are type names, not attribute names, and line up index for index
-					// with getAttributeClasses and with setList.
+					// with getAttributeTypes and with setParameterList.
 					return new string[] {"IfcLabel", "IfcText", "IfcDraughtingCallout", "IfcDraughtingCallout"};
 				}
 
 				[LineNumberTable(248)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override java.lang.Class[] getAttributeClasses()
+				internal sealed override java.lang.Class[] getAttributeTypes()
 				{
 					return new java.lang.Class[]
 					       	{
@@ -396,13 +396,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getChildren()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return localChildren;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setChildren(java.util.ArrayList indata)
+				internal sealed override void setList(java.util.ArrayList indata)
 				{
 					localChildren = indata;
 				}

@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
             public class Instance : InternalAccessClass, Ifc2x3
             {
-                // Only held here and handed out through get/setinternalAccessableAttributes. clone
+                // Only held here and handed out through get/setList. clone
                 // does not copy it.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
                 private List<com.solnero.step.core.CloneableObject> fAids;
@@ -78,19 +78,19 @@ namespace com.solnero.ifctoolbox.ifc
                     // Adds this relationship to the inverse sets of whichever callouts are already
                     // assigned. It removes nothing, so callers assign the fields directly first
                     // and call this afterwards, in place of the setters.
-                    if ((this.RelatingDraughtingCallout != null) && ((InternalAccessClass)this.RelatingDraughtingCallout).containsInverseList("IsRelatedToCallout"))
+                    if ((this.RelatingDraughtingCallout != null) && ((InternalAccessClass)this.RelatingDraughtingCallout).hasInverse("IsRelatedToCallout"))
                     {
-                        if (((InternalAccessClass)this.RelatingDraughtingCallout).getInverseList("IsRelatedToCallout") == null)
-                            ((InternalAccessClass)this.RelatingDraughtingCallout).setInverseList("IsRelatedToCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
+                        if (((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") == null)
+                            ((InternalAccessClass)this.RelatingDraughtingCallout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
                         ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
-                            ((InternalAccessClass)this.RelatingDraughtingCallout).getInverseList("IsRelatedToCallout")).add(this);
+                            ((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout")).add(this);
                     }
-                    if ((this.RelatedDraughtingCallout != null) && ((InternalAccessClass)this.RelatedDraughtingCallout).containsInverseList("IsRelatedFromCallout"))
+                    if ((this.RelatedDraughtingCallout != null) && ((InternalAccessClass)this.RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout"))
                     {
-                        if (((InternalAccessClass)this.RelatedDraughtingCallout).getInverseList("IsRelatedFromCallout") == null)
-                            ((InternalAccessClass)this.RelatedDraughtingCallout).setInverseList("IsRelatedFromCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
+                        if (((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") == null)
+                            ((InternalAccessClass)this.RelatedDraughtingCallout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
                         ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
-                            ((InternalAccessClass)this.RelatedDraughtingCallout).getInverseList("IsRelatedFromCallout")).add(this);
+                            ((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout")).add(this);
                     }
                 }
 
@@ -168,20 +168,20 @@ namespace com.solnero.ifctoolbox.ifc
                     // afterwards the old reference is gone. Without this, the old callout's
                     // IsRelatedFromCallout set would keep pointing at this relationship. Passing
                     // null only unlinks.
-                    if ((this.RelatedDraughtingCallout != null) && ((InternalAccessClass)this.RelatedDraughtingCallout).containsInverseList("IsRelatedFromCallout")
-                        && (((InternalAccessClass)this.RelatedDraughtingCallout).getInverseList("IsRelatedFromCallout") != null))
+                    if ((this.RelatedDraughtingCallout != null) && ((InternalAccessClass)this.RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout")
+                        && (((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") != null))
                         ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
-                            ((InternalAccessClass)this.RelatedDraughtingCallout).getInverseList("IsRelatedFromCallout")).remove(this);
+                            ((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout")).remove(this);
                     this.RelatedDraughtingCallout = ((IfcDraughtingCallout.Ifc2x3)paramIfcDraughtingCallout);
                     // Link into the new callout's IsRelatedFromCallout set, creating the set on
-                    // first use. A callout whose containsInverseList returns false for this name
+                    // first use. A callout whose hasInverse returns false for this name
                     // gets no back link. Listeners are notified only after both sides agree.
-                    if ((this.RelatedDraughtingCallout != null) && ((InternalAccessClass)this.RelatedDraughtingCallout).containsInverseList("IsRelatedFromCallout"))
+                    if ((this.RelatedDraughtingCallout != null) && ((InternalAccessClass)this.RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout"))
                     {
-                        if (((InternalAccessClass)this.RelatedDraughtingCallout).getInverseList("IsRelatedFromCallout") == null)
-                            ((InternalAccessClass)this.RelatedDraughtingCallout).setInverseList("IsRelatedFromCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
+                        if (((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") == null)
+                            ((InternalAccessClass)this.RelatedDraughtingCallout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
                         ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
-                            ((InternalAccessClass)this.RelatedDraughtingCallout).getInverseList("IsRelatedFromCallout")).add(this);
+                            ((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout")).add(this);
                     }
                     fireChangeEvent();
                 }
@@ -197,17 +197,17 @@ namespace com.solnero.ifctoolbox.ifc
                     // Same unlink-then-link order as setRelatedDraughtingCallout, but on the
                     // relating side through IsRelatedToCallout. The old callout must be detached
                     // before the field changes.
-                    if ((this.RelatingDraughtingCallout != null) && ((InternalAccessClass)this.RelatingDraughtingCallout).containsInverseList("IsRelatedToCallout")
-                        && (((InternalAccessClass)this.RelatingDraughtingCallout).getInverseList("IsRelatedToCallout") != null))
+                    if ((this.RelatingDraughtingCallout != null) && ((InternalAccessClass)this.RelatingDraughtingCallout).hasInverse("IsRelatedToCallout")
+                        && (((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") != null))
                         ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
-                            ((InternalAccessClass)this.RelatingDraughtingCallout).getInverseList("IsRelatedToCallout")).remove(this);
+                            ((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout")).remove(this);
                     this.RelatingDraughtingCallout = ((IfcDraughtingCallout.Ifc2x3)paramIfcDraughtingCallout);
-                    if ((this.RelatingDraughtingCallout != null) && ((InternalAccessClass)this.RelatingDraughtingCallout).containsInverseList("IsRelatedToCallout"))
+                    if ((this.RelatingDraughtingCallout != null) && ((InternalAccessClass)this.RelatingDraughtingCallout).hasInverse("IsRelatedToCallout"))
                     {
-                        if (((InternalAccessClass)this.RelatingDraughtingCallout).getInverseList("IsRelatedToCallout") == null)
-                            ((InternalAccessClass)this.RelatingDraughtingCallout).setInverseList("IsRelatedToCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
+                        if (((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") == null)
+                            ((InternalAccessClass)this.RelatingDraughtingCallout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
                         ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
-                            ((InternalAccessClass)this.RelatingDraughtingCallout).getInverseList("IsRelatedToCallout")).add(this);
+                            ((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout")).add(this);
                     }
                     fireChangeEvent();
                 }
@@ -262,9 +262,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {
                160, 102, 114, 114, 114, 114, 104
            })]
-                internal sealed override void setParameters(List<com.solnero.step.core.CloneableObject> paramArrayList)
+                internal sealed override void setParameterList(List<com.solnero.step.core.CloneableObject> paramArrayList)
                 {
-                    // Entries must come in the order of getExpectedParameterTypes: Name,
+                    // Entries must come in the order of getParameterTypes: Name,
                     // Description, Relating, Related. A list with fewer than four entries throws
                     // ArgumentOutOfRangeException, and a wrong type throws InvalidCastException.
                     // Null entries are accepted. No change event is fired.
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Clears the references without unlinking this from the callouts' inverse sets and
                 // without notifying listeners.
-                internal sealed override void setNullAttributes()
+                internal sealed override void reset()
                 {
                     this.changeListeners = null;
                     this.fAids = null;
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [LineNumberTable(241)]
-                internal sealed override void setInverseList(string paramString, object paramObject)
+                internal sealed override void setInverseValue(string paramString, object paramObject)
                 {
                     // Any name fails, for example "Unknown inverse attribute: X".
                     string str = new StringBuilder().append("Unknown inverse attribute: ").append(paramString).toString();
@@ -298,30 +298,30 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [LineNumberTable(249)]
-                internal sealed override object getInverseList(string paramString)
+                internal sealed override object getInverseValue(string paramString)
                 {
                     string str = new StringBuilder().append("Unknown inverse attribute: ").append(paramString).toString();
                     throw new RuntimeException(str);
                 }
 
                 // This entity declares no inverse attributes of its own. So this is always false,
-                // and getInverseList and setInverseList throw for every name.
-                internal sealed override bool containsInverseList(string paramString)
+                // and getInverseValue and setInverseValue throw for every name.
+                internal sealed override bool hasInverse(string paramString)
                 {
                     return false;
                 }
 
                 [LineNumberTable(292)]
-                internal sealed override string[] getExpectedParameterTypes()
+                internal sealed override string[] getParameterTypes()
                 {
-                    // This order has to match the list indices in setParameters and the output
+                    // This order has to match the list indices in setParameterList and the output
                     // order of getStepLine.
                     return new string[] { "IfcLabel", "IfcText", "IfcDraughtingCallout", "IfcDraughtingCallout" };
                 }
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(300)]
-                internal sealed override Type[] getExpectedParameterClasses()
+                internal sealed override Type[] getAttributeTypes()
                 {
                     // The callout slots name the concrete Instance class, while the label and text
                     // slots name the Ifc2x3 interfaces.
@@ -376,13 +376,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override List<com.solnero.step.core.CloneableObject> getinternalAccessableAttributes()
+                internal sealed override List<com.solnero.step.core.CloneableObject> getList()
                 {
                     return this.fAids;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setinternalAccessableAttributes(List<com.solnero.step.core.CloneableObject> paramArrayList)
+                internal sealed override void setList(List<com.solnero.step.core.CloneableObject> paramArrayList)
                 {
                     this.fAids = paramArrayList;
                 }

@@ -80,11 +80,11 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// use. Null input, or a set without that inverse attribute, is ignored.
 		/// </summary>
 		private void addChildTypeDefinition(IfcPropertySetDefinition.Ifc2x3 ipsd) {
-			if((ipsd != null) && ((InternalAccessClass)ipsd).includeAttributesCheck("DefinesType")) {
-			    if(((InternalAccessClass)ipsd).getInverseAttributeValue("DefinesType") == null) {
-			        ((InternalAccessClass)ipsd).setInverseAttributeValue("DefinesType", new SET());
+			if((ipsd != null) && ((InternalAccessClass)ipsd).hasInverse("DefinesType")) {
+			    if(((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null) {
+			        ((InternalAccessClass)ipsd).setInverseValue("DefinesType", new SET());
 			    }
-				((SET)((InternalAccessClass)ipsd).getInverseAttributeValue("DefinesType")).add(this);
+				((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 			}
 		}
 		
@@ -103,8 +103,8 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// inverse SET was never created is ignored.
 		/// </summary>
 		private void removeChildTypeDefinition(IfcPropertySetDefinition.Ifc2x3 ipsd) {
-			if((ipsd != null) && ((InternalAccessClass)ipsd).includeAttributesCheck("DefinesType") && (((InternalAccessClass)ipsd).getInverseAttributeValue("DefinesType") != null)) {
-				((SET)((InternalAccessClass)ipsd).getInverseAttributeValue("DefinesType")).remove(this);
+			if((ipsd != null) && ((InternalAccessClass)ipsd).hasInverse("DefinesType") && (((InternalAccessClass)ipsd).getInverseValue("DefinesType") != null)) {
+				((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).remove(this);
 			}
 		}
 		
@@ -128,11 +128,11 @@ namespace com.solnero.ifctoolbox.ifc {
 				Iterator chi = HasPropertySets.iterator(); 
 				while(chi.hasNext()) {
 					IfcPropertySetDefinition childTypeObject_0;
-					if(((InternalAccessClass)(childTypeObject_0 = (IfcPropertySetDefinition)chi.next())).includeAttributesCheck("DefinesType")) {
-						if(((InternalAccessClass)childTypeObject_0).getInverseAttributeValue("DefinesType") == null) {
-				   			((InternalAccessClass)childTypeObject_0).setInverseAttributeValue("DefinesType", new SET());
+					if(((InternalAccessClass)(childTypeObject_0 = (IfcPropertySetDefinition)chi.next())).hasInverse("DefinesType")) {
+						if(((InternalAccessClass)childTypeObject_0).getInverseValue("DefinesType") == null) {
+				   			((InternalAccessClass)childTypeObject_0).setInverseValue("DefinesType", new SET());
 				   		}
-				   		((SET)((InternalAccessClass)childTypeObject_0).getInverseAttributeValue("DefinesType")).add(this);
+				   		((SET)((InternalAccessClass)childTypeObject_0).getInverseValue("DefinesType")).add(this);
 					}
 				}
 			}
@@ -311,10 +311,10 @@ namespace com.solnero.ifctoolbox.ifc {
 		
 		/// <summary>
 		/// Positions 0 to 9 follow the attribute order of the exchange-file line. They must stay in
-		/// step with getAttributeTypes, getAttributeClasses and getStepLine. The fields are
+		/// step with getAttributeTypes, getAttributeTypes and getStepLine. The fields are
 		/// assigned directly, so no change event fires during parsing.
 		/// </summary>
-		internal sealed override void parseAttributes(ArrayList /* <CloneableObject> */ v) {
+		internal sealed override void setParameterList(ArrayList /* <CloneableObject> */ v) {
 			GlobalId = (IfcGloballyUniqueId.Ifc2x3)v.get(0);
 			OwnerHistory = (IfcOwnerHistory.Ifc2x3)v.get(1);
 			Name = (IfcLabel.Ifc2x3)v.get(2);
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// Also drops listeners and the cached step attributes, so the object no longer notifies
 		/// anyone after this.
 		/// </summary>
-		internal sealed override void clearAllAttributes() {
+		internal sealed override void reset() {
 			_listeners = null;
 			_stepAttributes = null;
 			GlobalId = null;
@@ -354,9 +354,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		
 		/// <summary>
 		/// Accepts only the five inverse names of this version and throws for any other name. Call
-		/// includeAttributesCheck first when the name is not known in advance.
+		/// hasInverse first when the name is not known in advance.
 		/// </summary>
-		internal sealed override void setInverseAttributeValue(string name, object value) {
+		internal sealed override void setInverseValue(string name, object value) {
 			if(name.Equals("HasAssignments")) {
 				HasAssignments_Inverse = (SET)value;
 			} else if(name.Equals("IsDecomposedBy")) {
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 		}
 		
-		internal sealed override object getInverseAttributeValue(string name) {
+		internal sealed override object getInverseValue(string name) {
 			if(name.Equals("HasAssignments")) {
 				return HasAssignments_Inverse;
 			} else if(name.Equals("IsDecomposedBy")) {
@@ -391,10 +391,10 @@ namespace com.solnero.ifctoolbox.ifc {
 		}
 		
 		/// <summary>
-		/// True exactly for the names that get/setInverseAttributeValue accept, so callers can
+		/// True exactly for the names that get/setInverseValue accept, so callers can
 		/// probe without catching an exception.
 		/// </summary>
-		internal sealed override bool includeAttributesCheck(string name) {
+		internal sealed override bool hasInverse(string name) {
 			if(name.Equals("HasAssignments")) {
 				return true;
 			} else if(name.Equals("IsDecomposedBy")) {
@@ -409,7 +409,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		}
 		
 		/// <summary>
-		/// Same order as parseAttributes. Position 4 is the applicable-occurrence label in this
+		/// Same order as setParameterList. Position 4 is the applicable-occurrence label in this
 		/// version.
 		/// </summary>
 		internal sealed override string[] getAttributeTypes() {
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// <summary>
 		/// Position 1 names the concrete owner-history class rather than its interface.
 		/// </summary>
-		internal sealed override Class[] getAttributeClasses() {
+		internal sealed override Class[] getAttributeTypes() {
 			return new Class[]{typeof(IfcGloballyUniqueId.Ifc2x3), typeof(IfcOwnerHistory.Ifc2x3.Instance), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(SET), typeof(LIST), typeof(IfcLabel.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(IfcElectricApplianceTypeEnum.Ifc2x3)};
 		}
 		
@@ -496,11 +496,11 @@ namespace com.solnero.ifctoolbox.ifc {
 			return (new StringBuilder("#" + _lineNr)).ToString();
 		}
 		
-		internal sealed override ArrayList /* <CloneableObject> */ getAttributes() {
+		internal sealed override ArrayList /* <CloneableObject> */ getList() {
 			return _stepAttributes;
 		}
 		
-		internal sealed override void setAttributes(ArrayList /* <CloneableObject> */ al) {
+		internal sealed override void setList(ArrayList /* <CloneableObject> */ al) {
 			_stepAttributes = al;
 		}
 		
@@ -995,11 +995,11 @@ namespace com.solnero.ifctoolbox.ifc {
 		}
 		
 		private void addChildTypeDefinition(IfcPropertySetDefinition.Ifc4 ipsd) {
-			if((ipsd != null) && ((InternalAccessClass)ipsd).includeAttributesCheck("DefinesType")) {
-			    if(((InternalAccessClass)ipsd).getInverseAttributeValue("DefinesType") == null) {
-			        ((InternalAccessClass)ipsd).setInverseAttributeValue("DefinesType", new SET());
+			if((ipsd != null) && ((InternalAccessClass)ipsd).hasInverse("DefinesType")) {
+			    if(((InternalAccessClass)ipsd).getInverseValue("DefinesType") == null) {
+			        ((InternalAccessClass)ipsd).setInverseValue("DefinesType", new SET());
 			    }
-				((SET)((InternalAccessClass)ipsd).getInverseAttributeValue("DefinesType")).add(this);
+				((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).add(this);
 			}
 		}
 		
@@ -1014,8 +1014,8 @@ namespace com.solnero.ifctoolbox.ifc {
 		}
 		
 		private void removeChildTypeDefinition(IfcPropertySetDefinition.Ifc4 ipsd) {
-			if((ipsd != null) && ((InternalAccessClass)ipsd).includeAttributesCheck("DefinesType") && (((InternalAccessClass)ipsd).getInverseAttributeValue("DefinesType") != null)) {
-				((SET)((InternalAccessClass)ipsd).getInverseAttributeValue("DefinesType")).remove(this);
+			if((ipsd != null) && ((InternalAccessClass)ipsd).hasInverse("DefinesType") && (((InternalAccessClass)ipsd).getInverseValue("DefinesType") != null)) {
+				((SET)((InternalAccessClass)ipsd).getInverseValue("DefinesType")).remove(this);
 			}
 		}
 		
@@ -1037,11 +1037,11 @@ namespace com.solnero.ifctoolbox.ifc {
 				Iterator chi = HasPropertySets.iterator(); 
 				while(chi.hasNext()) {
 					IfcPropertySetDefinition childTypeObject_0;
-					if(((InternalAccessClass)(childTypeObject_0 = (IfcPropertySetDefinition)chi.next())).includeAttributesCheck("DefinesType")) {
-						if(((InternalAccessClass)childTypeObject_0).getInverseAttributeValue("DefinesType") == null) {
-				   			((InternalAccessClass)childTypeObject_0).setInverseAttributeValue("DefinesType", new SET());
+					if(((InternalAccessClass)(childTypeObject_0 = (IfcPropertySetDefinition)chi.next())).hasInverse("DefinesType")) {
+						if(((InternalAccessClass)childTypeObject_0).getInverseValue("DefinesType") == null) {
+				   			((InternalAccessClass)childTypeObject_0).setInverseValue("DefinesType", new SET());
 				   		}
-				   		((SET)((InternalAccessClass)childTypeObject_0).getInverseAttributeValue("DefinesType")).add(this);
+				   		((SET)((InternalAccessClass)childTypeObject_0).getInverseValue("DefinesType")).add(this);
 					}
 				}
 			}
@@ -1198,10 +1198,10 @@ namespace com.solnero.ifctoolbox.ifc {
 		}
 		
 		/// <summary>
-		/// Positions 0 to 9 must match getAttributeTypes, getAttributeClasses and getStepLine.
+		/// Positions 0 to 9 must match getAttributeTypes, getAttributeTypes and getStepLine.
 		/// Position 4 is cast to IfcIdentifier.
 		/// </summary>
-		internal sealed override void parseAttributes(ArrayList /* <CloneableObject> */ v) {
+		internal sealed override void setParameterList(ArrayList /* <CloneableObject> */ v) {
 			GlobalId = (IfcGloballyUniqueId.Ifc4)v.get(0);
 			OwnerHistory = (IfcOwnerHistory.Ifc4)v.get(1);
 			Name = (IfcLabel.Ifc4)v.get(2);
@@ -1215,7 +1215,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			checkForDepTypeAttribute();
 		}
 		
-		internal sealed override void clearAllAttributes() {
+		internal sealed override void reset() {
 			_listeners = null;
 			_stepAttributes = null;
 			GlobalId = null;
@@ -1242,7 +1242,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// <summary>
 		/// Accepts only the nine IFC4 inverse names and throws for any other.
 		/// </summary>
-		internal sealed override void setInverseAttributeValue(string name, object value) {
+		internal sealed override void setInverseValue(string name, object value) {
 			if(name.Equals("HasAssignments")) {
 				HasAssignments_Inverse = (SET)value;
 			} else if(name.Equals("Nests")) {
@@ -1267,7 +1267,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 		}
 		
-		internal sealed override object getInverseAttributeValue(string name) {
+		internal sealed override object getInverseValue(string name) {
 			if(name.Equals("HasAssignments")) {
 				return HasAssignments_Inverse;
 			} else if(name.Equals("Nests")) {
@@ -1293,9 +1293,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		}
 		
 		/// <summary>
-		/// True exactly for the names accepted by get/setInverseAttributeValue.
+		/// True exactly for the names accepted by get/setInverseValue.
 		/// </summary>
-		internal sealed override bool includeAttributesCheck(string name) {
+		internal sealed override bool hasInverse(string name) {
 			if(name.Equals("HasAssignments")) {
 				return true;
 			} else if(name.Equals("Nests")) {
@@ -1321,7 +1321,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcElectricApplianceTypeEnum"};
 		}
 		
-		internal sealed override Class[] getAttributeClasses() {
+		internal sealed override Class[] getAttributeTypes() {
 			return new Class[]{typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(IfcIdentifier.Ifc4), typeof(SET), typeof(LIST), typeof(IfcLabel.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcElectricApplianceTypeEnum.Ifc4)};
 		}
 		
@@ -1391,11 +1391,11 @@ namespace com.solnero.ifctoolbox.ifc {
 			return (new StringBuilder("#" + _lineNr)).ToString();
 		}
 		
-		internal sealed override ArrayList /* <CloneableObject> */ getAttributes() {
+		internal sealed override ArrayList /* <CloneableObject> */ getList() {
 			return _stepAttributes;
 		}
 		
-		internal sealed override void setAttributes(ArrayList /* <CloneableObject> */ al) {
+		internal sealed override void setList(ArrayList /* <CloneableObject> */ al) {
 			_stepAttributes = al;
 		}
 		

@@ -122,17 +122,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 160, 80, 146 }), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void doSetParameters(java.util.ArrayList tmpParameters)
+				internal sealed override void setParameterList(java.util.ArrayList tmpParameters)
 				{
 					// Slot 0 is the only explicit attribute of a face, matching the single entry
-					// in doGetSetTypeNames; the value is cast to SET and stored without firing a
+					// in getParameterTypes; the value is cast to SET and stored without firing a
 					// change event.
 					Bounds = (SET)tmpParameters.get(0);
 				}
 
 				// Every reference is dropped, including listeners and inverse links, so the object
 				// should not be used afterwards.
-				internal sealed override void freeReferences()
+				internal sealed override void reset()
 				{
 					ocls = null;
 					deps = null;
@@ -142,10 +142,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 160, 102, 109, 109, 109, 141 }), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string attributeName, object data)
+				internal sealed override void setInverseValue(string attributeName, object data)
 				{
-					// The names accepted here must match those in getInverseAttribute and
-					// hasInverseAttribute. Any other name throws instead of being ignored.
+					// The names accepted here must match those in getInverseValue and
+					// hasInverse. Any other name throws instead of being ignored.
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 					{
 						LayerAssignments_Inverse = (SET)data;
@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 160, 115, 109, 103, 109, 103 }), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 						return LayerAssignments_Inverse;
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 160, 127, 109, 98, 109, 98 }), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool hasInverseAttribute(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignments"))
 						return true;
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(257)]
-				internal sealed override string[] doGetSetTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[1]
 					{
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(265)]
-				internal sealed override Class[] doGetSetTypes()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[1]
 					{
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void setStepLinenumber(int linenumber)
+				internal sealed override void setStepLineNumber(int linenumber)
 				{
 					stepFileLinenumber = linenumber;
 				}
@@ -243,13 +243,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getUsedin()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return deps;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setUsedin(java.util.ArrayList deps)
+				internal sealed override void setList(java.util.ArrayList deps)
 				{
 					this.deps = deps;
 				}
@@ -508,17 +508,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 162, 14, 146 }), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void doSetParameters(java.util.ArrayList tmpParameters)
+				internal sealed override void setParameterList(java.util.ArrayList tmpParameters)
 				{
 					// Slot 0 is the only explicit attribute of a face, matching the single entry
-					// in doGetSetTypeNames; the value is cast to SET and stored without firing a
+					// in getParameterTypes; the value is cast to SET and stored without firing a
 					// change event.
 					Bounds = (SET)tmpParameters.get(0);
 				}
 
 				// Every reference is dropped, including listeners and inverse links, so the object
 				// should not be used afterwards.
-				internal sealed override void freeReferences()
+				internal sealed override void reset()
 				{
 					ocpz = null;
 					depz = null;
@@ -531,10 +531,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] {
 					162, 37, 109, 109, 109, 109, 109, 141
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string attributeName, object data)
+				internal sealed override void setInverseValue(string attributeName, object data)
 				{
 					// This schema uses the singular "LayerAssignment" and adds "HasTextureMaps".
-					// The list must stay in step with getInverseAttribute and hasInverseAttribute.
+					// The list must stay in step with getInverseValue and hasInverse.
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 					{
 						LayerAssignment_Inverse = (SET)data;
@@ -559,7 +559,7 @@ namespace com.solnero.ifctoolbox.ifc
 					162, 52, 109, 103, 109, 103,
 					109, 103
 				}), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string attributeName)
+				internal sealed override object getInverseValue(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 						return LayerAssignment_Inverse;
@@ -573,7 +573,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(new byte[] { 162, 66, 109, 98, 109, 98, 109, 98 }), MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool hasInverseAttribute(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (String.instancehelper_equals(attributeName, "LayerAssignment"))
 						return true;
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(710)]
-				internal sealed override string[] doGetSetTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[1]
 					{
@@ -596,7 +596,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(718)]
-				internal sealed override Class[] doGetSetTypes()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[1]
 					{
@@ -634,7 +634,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return String.instancehelper_concat(text, ");");
 				}
 
-				internal sealed override void setStepLinenumber(int linenumber)
+				internal sealed override void setStepLineNumber(int linenumber)
 				{
 					stepFileLinenumber = linenumber;
 				}
@@ -648,13 +648,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override java.util.ArrayList getUsedin()
+				internal sealed override java.util.ArrayList getList()
 				{
 					return depz;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setUsedin(java.util.ArrayList deps)
+				internal sealed override void setList(java.util.ArrayList deps)
 				{
 					depz = deps;
 				}

@@ -100,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private HashSet change_listeners;
 
 				// Number of this entity in the exchange file. It stays 0 until
-				// set_step_line_number assigns one, and getStepLine and getStepParameter print it
+				// setStepLineNumber assigns one, and getStepLine and getStepParameter print it
 				// as is.
 				private int stepline;
 
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 						SET result;
 						if (flag)
 						{
-							// Copy of the back-reference set. Only set_inverse replaces the stored
+							// Copy of the back-reference set. Only setInverseValue replaces the stored
 							// set.
 							result = new SET(LayerAssignments_Inverse);
 						}
@@ -505,14 +505,14 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void set_parameters(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					Bounds = (SET)parameters.get(0);
 					FaceSurface = (IfcSurface.Ifc2x3)parameters.get(1);
 					SameSense = (BOOLEAN)parameters.get(2);
 				}
 
-				internal sealed override void dispose()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, without notifying anyone. The
 					// stepline number is kept.
@@ -535,10 +535,10 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void set_inverse(string attribute_name, object obj)
+				internal sealed override void setInverseValue(string attribute_name, object obj)
 				{
 					// Inverse names are case-sensitive. This edition uses the plural
-					// "LayerAssignments". An unknown name throws here, while has_inverse returns
+					// "LayerAssignments". An unknown name throws here, while hasInverse returns
 					// false for it.
 					bool flag = attribute_name.Equals("LayerAssignments");
 					if (flag)
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object get_inverse(string attribute_name)
+				internal sealed override object getInverseValue(string attribute_name)
 				{
 					// Returns the stored set itself, not a copy like the public getters do.
 					bool flag = attribute_name.Equals("LayerAssignments");
@@ -605,10 +605,10 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool has_inverse(string attribute_name)
+				internal sealed override bool hasInverse(string attribute_name)
 				{
 					// Answers without throwing. Callers can use it to test a name before
-					// set_inverse or get_inverse.
+					// setInverseValue or getInverseValue.
 					bool flag = attribute_name.Equals("LayerAssignments");
 					bool result;
 					if (flag)
@@ -630,9 +630,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return result;
 				}
 
-				// The order must match set_parameters and the argument order in getStepLine.
+				// The order must match setParameterList and the argument order in getStepLine.
 				[LineNumberTable(280)]
-				internal sealed override string[] get_explicit_attribute_types()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -644,7 +644,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(288)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] get_explicit_attribute_classes()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[]
 					{
@@ -708,7 +708,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				internal sealed override void set_step_line_number(int value)
+				internal sealed override void setStepLineNumber(int value)
 				{
 					stepline = value;
 				}
@@ -723,13 +723,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getChildChanges()
+				internal sealed override ArrayList getList()
 				{
 					return child_changeset;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setChildChanges(ArrayList value)
+				internal sealed override void setList(ArrayList value)
 				{
 					child_changeset = value;
 				}
@@ -1312,14 +1312,14 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void set_parameters(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					Bounds = (SET)parameters.get(0);
 					FaceSurface = (IfcSurface.Ifc4)parameters.get(1);
 					SameSense = (BOOLEAN)parameters.get(2);
 				}
 
-				internal sealed override void dispose()
+				internal sealed override void reset()
 				{
 					// Drops every reference, including listeners, without notifying anyone. The
 					// stepline number is kept.
@@ -1345,10 +1345,10 @@ namespace com.solnero.ifctoolbox.ifc
 					141
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void set_inverse(string attribute_name, object obj)
+				internal sealed override void setInverseValue(string attribute_name, object obj)
 				{
 					// This edition uses the singular "LayerAssignment", unlike Ifc2x3. An unknown
-					// name throws here, while has_inverse returns false for it.
+					// name throws here, while hasInverse returns false for it.
 					bool flag = attribute_name.Equals("LayerAssignment");
 					if (flag)
 					{
@@ -1389,7 +1389,7 @@ namespace com.solnero.ifctoolbox.ifc
 					103
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object get_inverse(string attribute_name)
+				internal sealed override object getInverseValue(string attribute_name)
 				{
 					// Returns the stored set itself, not a copy.
 					bool flag = attribute_name.Equals("LayerAssignment");
@@ -1434,7 +1434,7 @@ namespace com.solnero.ifctoolbox.ifc
 					98
 				})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool has_inverse(string attribute_name)
+				internal sealed override bool hasInverse(string attribute_name)
 				{
 					bool flag = attribute_name.Equals("LayerAssignment");
 					bool result;
@@ -1465,9 +1465,9 @@ namespace com.solnero.ifctoolbox.ifc
 					return result;
 				}
 
-				// The order must match set_parameters and the argument order in getStepLine.
+				// The order must match setParameterList and the argument order in getStepLine.
 				[LineNumberTable(787)]
-				internal sealed override string[] get_explicit_attribute_types()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[]
 					{
@@ -1479,7 +1479,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(795)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] get_explicit_attribute_classes()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[]
 					{
@@ -1539,7 +1539,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				internal sealed override void set_step_line_number(int value)
+				internal sealed override void setStepLineNumber(int value)
 				{
 					stepline = value;
 				}
@@ -1553,13 +1553,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getChildChanges()
+				internal sealed override ArrayList getList()
 				{
 					return child_changeset;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setChildChanges(ArrayList value)
+				internal sealed override void setList(ArrayList value)
 				{
 					child_changeset = value;
 				}

@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {160, 92, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				sealed internal override void setAttributes(global::java.util.ArrayList parameters)
+				sealed internal override void setParameterList(global::java.util.ArrayList parameters)
 				{
 				    // Index 0 is Name and index 1 is FillStyles, the same order as
 				    // getAttributeTypes and getStepLine. These are plain field writes with casts,
@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.get(0));this.FillStyles = ((global::com.solnero.step.core.SET)parameters.get(1));
 				}
 				
-				sealed internal override void destruct()
+				sealed internal override void reset()
 				{
 				    // Every reference is released, including listeners and the handle map, so the
 				    // object should not be written or used after this.
@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(227)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				sealed internal override void setInverseAttribute(string name, object value)
+				sealed internal override void setInverseValue(string name, object value)
 				{
 				    // This entity declares no inverse attributes, so any name is rejected with a
 				    // runtime exception.
@@ -192,21 +192,21 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(235)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				sealed internal override object getInverseAttribute(string name)
+				sealed internal override object getInverseValue(string name)
 				{
 				    // No name is valid because the entity has no inverse attributes.
 				    string str = new StringBuilder().Append("Unknown inverse attribute: ").Append(name).ToString();
 				    throw new global::java.lang.RuntimeException(str);
 				}
 				
-				sealed internal override bool isInverseAttribute(string name)
+				sealed internal override bool hasInverse(string name)
 				{
 				    // Always false, matching the throwing inverse getter and setter.
 				    return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(255)]
-				sealed internal override string[] getAttributeTypeNames()
+				sealed internal override string[] getParameterTypes()
 				{
 				    // Names are listed in record order: label first, then the fill-style set.
 				    return new string[] { "IfcLabel", "SET<IfcFillStyleSelect>" };
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(263)]
 				sealed internal override global::java.lang.Class[] getAttributeTypes()
 				{
-				    // The label class is the Ifc2x3 variant, which is the same type setAttributes
+				    // The label class is the Ifc2x3 variant, which is the same type setParameterList
 				    // casts index 0 to.
 				    return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value };
 				}
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // The Ifc2x3 record has only two attributes, Name and FillStyles, and no
 				    // ModelorDraughting slot. With line 12 and nothing set the result is "#12=
-				    // IFCFILLAREASTYLE($,$);". Attribute order here must match setAttributes and
+				    // IFCFILLAREASTYLE($,$);". Attribute order here must match setParameterList and
 				    // getAttributeTypes.
 				    string str = new StringBuilder().Append("#").Append(this._stepline).Append("= ").ToString() + "IFCFILLAREASTYLE(";
 				    if (this.Name != null) str = str + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)) + ","; else
@@ -254,13 +254,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				sealed internal override global::java.util.ArrayList getHandleMap()
+				sealed internal override global::java.util.ArrayList getList()
 				{
 				    return this._handleMap;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				sealed internal override void setHandleMap(global::java.util.ArrayList handleMap)
+				sealed internal override void setList(global::java.util.ArrayList handleMap)
 				{
 				    this._handleMap = handleMap;
 				}
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {162, 39, 114, 114, 146})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				sealed internal override void setAttributes(global::java.util.ArrayList parameters)
+				sealed internal override void setParameterList(global::java.util.ArrayList parameters)
 				{
 				    // Indexes 0, 1 and 2 are Name, FillStyles and ModelorDraughting, in the order
 				    // of getAttributeTypes and getStepLine. The fields are assigned directly, so
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(0));this.FillStyles = ((global::com.solnero.step.core.SET)parameters.get(1));this.ModelorDraughting = ((global::com.solnero.step.core.BOOLEAN)parameters.get(2));
 				}
 				
-				sealed internal override void destruct()
+				sealed internal override void reset()
 				{
 				    // This releases all references, including ModelorDraughting.
 				    this._objectchangelistener = null;this._handleMap = null;this.Name = null;this.FillStyles = null;this.ModelorDraughting = null;
@@ -538,7 +538,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(688)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				sealed internal override void setInverseAttribute(string name, object value)
+				sealed internal override void setInverseValue(string name, object value)
 				{
 				    // The Ifc4 entity likewise has no inverse attributes, so any name is rejected.
 				    string str = new StringBuilder().Append("Unknown inverse attribute: ").Append(name).ToString();
@@ -547,20 +547,20 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::IKVM.Attributes.LineNumberTable(696)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				sealed internal override object getInverseAttribute(string name)
+				sealed internal override object getInverseValue(string name)
 				{
 				    // Any name is rejected because no inverse attributes exist.
 				    string str = new StringBuilder().Append("Unknown inverse attribute: ").Append(name).ToString();
 				    throw new global::java.lang.RuntimeException(str);
 				}
 				
-				sealed internal override bool isInverseAttribute(string name)
+				sealed internal override bool hasInverse(string name)
 				{
 				    return false;
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(716)]
-				sealed internal override string[] getAttributeTypeNames()
+				sealed internal override string[] getParameterTypes()
 				{
 				    // Names are listed in record order, with BOOLEAN third, matching the Ifc4
 				    // getStepLine.
@@ -572,7 +572,7 @@ namespace com.solnero.ifctoolbox.ifc
 				sealed internal override global::java.lang.Class[] getAttributeTypes()
 				{
 				    // Classes are listed in the same order as parameters indexes 0 to 2 in
-				    // setAttributes.
+				    // setParameterList.
 				    return new global::java.lang.Class[] { global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.SET>.Value, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value };
 				}
 				
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    // The Ifc4 record carries three attributes, each followed by a comma except
 				    // the last. An unset attribute is written as "$", so with line 12 and nothing
 				    // set the result is "#12= IFCFILLAREASTYLE($,$,$);". Attribute order here must
-				    // match setAttributes and getAttributeTypes.
+				    // match setParameterList and getAttributeTypes.
 				    string str = new StringBuilder().Append("#").Append(this._stepline).Append("= ").ToString() + "IFCFILLAREASTYLE(";
 				    if (this.Name != null) str = str + global::java.lang.String.valueOf((object)((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false)) + ","; else
 				      str = str + "$,";
@@ -609,13 +609,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				sealed internal override global::java.util.ArrayList getHandleMap()
+				sealed internal override global::java.util.ArrayList getList()
 				{
 				    return this._handleMap;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				sealed internal override void setHandleMap(global::java.util.ArrayList handleMap)
+				sealed internal override void setList(global::java.util.ArrayList handleMap)
 				{
 				    this._handleMap = handleMap;
 				}

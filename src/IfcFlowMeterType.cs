@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			public partial class Instance : InternalAccessClass, IfcFlowMeterType.Ifc2x3, ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcFlowControllerType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowControllerType, IfcFlowMeterType
 			{
-				// This is the mutable Ifc2x3 entity record. setParameters, setValues and the copy
+				// This is the mutable Ifc2x3 entity record. setParameters, setParameterList and the copy
 				// constructor write the fields directly. Only the setters and the add and remove
 				// methods fire change events and run the type checks.
 				[Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -175,16 +175,16 @@ namespace com.solnero.ifctoolbox.ifc
 					// one without that inverse, is left alone. The peer must derive from
 					// InternalAccessClass or the cast throws InvalidCastException. Its inverse set
 					// is created on first use, and this type is then added to the set that
-					// getInverse returns.
+					// getInverseValue returns.
 					bool flag = att != null && ((InternalAccessClass)(object)att).hasInverse("DefinesType");
 					if (flag)
 					{
-						bool flag2 = ((InternalAccessClass)(object)att).getInverse("DefinesType") == null;
+						bool flag2 = ((InternalAccessClass)(object)att).getInverseValue("DefinesType") == null;
 						if (flag2)
 						{
-							((InternalAccessClass)(object)att).setInverse("DefinesType", new SET());
+							((InternalAccessClass)(object)att).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)(object)att).getInverse("DefinesType")).add(this);
+						((SET)((InternalAccessClass)(object)att).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -226,10 +226,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// All three checks guard the removal. A null peer, a peer without DefinesType,
 					// or one whose inverse set was never created is skipped without error.
-					bool flag = att != null && ((InternalAccessClass)(object)att).hasInverse("DefinesType") && ((InternalAccessClass)(object)att).getInverse("DefinesType") != null;
+					bool flag = att != null && ((InternalAccessClass)(object)att).hasInverse("DefinesType") && ((InternalAccessClass)(object)att).getInverseValue("DefinesType") != null;
 					if (flag)
 					{
-						((SET)((InternalAccessClass)(object)att).getInverse("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)(object)att).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -288,12 +288,12 @@ namespace com.solnero.ifctoolbox.ifc
 							bool flag2 = ((InternalAccessClass)(object)(att = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType");
 							if (flag2)
 							{
-								bool flag3 = ((InternalAccessClass)(object)att).getInverse("DefinesType") == null;
+								bool flag3 = ((InternalAccessClass)(object)att).getInverseValue("DefinesType") == null;
 								if (flag3)
 								{
-									((InternalAccessClass)(object)att).setInverse("DefinesType", new SET());
+									((InternalAccessClass)(object)att).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)(object)att).getInverse("DefinesType")).add(this);
+								((SET)((InternalAccessClass)(object)att).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -664,9 +664,9 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void setValues(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
-					// values is positional, in the order of getExplicitAttributeNames and of the
+					// values is positional, in the order of getParameterTypes and of the
 					// fields in getStepLine: 0 GlobalId, 1 OwnerHistory, 2 Name, 3 Description, 4
 					// ApplicableOccurrence, 5 HasPropertySets, 6 RepresentationMaps, 7 Tag, 8
 					// ElementType, 9 PredefinedType. The list needs at least ten entries, because
@@ -686,7 +686,7 @@ namespace com.solnero.ifctoolbox.ifc
 					updateInverseReferences();
 				}
 
-				internal sealed override void unsetAllValues()
+				internal sealed override void reset()
 				{
 					// This resets every attribute, inverse and listener field to null and fires no
 					// event. stepLineNumber is not reset.
@@ -724,7 +724,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void setInverse(string attribName, object value)
+				internal sealed override void setInverseValue(string attribName, object value)
 				{
 					// Names are this entity's inverse attribute names without the _Inverse suffix,
 					// and they are matched case-sensitively. A null value is accepted and clears
@@ -791,11 +791,11 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object getInverse(string attribName)
+				internal sealed override object getInverseValue(string attribName)
 				{
 					// This returns the stored set itself, not a copy, so a peer can add to it or
 					// remove from it directly. The public get..._Inverse methods return copies
-					// instead. Unknown names fail exactly as in setInverse.
+					// instead. Unknown names fail exactly as in setInverseValue.
 					bool flag = attribName.Equals("HasAssignments");
 					object result;
 					if (flag)
@@ -856,7 +856,7 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				internal sealed override bool hasInverse(string attribName)
 				{
-					// Unlike getInverse and setInverse, an unknown name yields false instead of
+					// Unlike getInverseValue and setInverseValue, an unknown name yields false instead of
 					// throwing. Callers that link property sets therefore ask hasInverse before
 					// touching an inverse.
 					bool flag = attribName.Equals("HasAssignments");
@@ -898,10 +898,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(486)]
-				internal sealed override string[] getExplicitAttributeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					// These are type names, not attribute names, one per explicit attribute.
-					// Position i matches values.get(i) in setValues and the i-th field in
+					// Position i matches values.get(i) in setParameterList and the i-th field in
 					// getStepLine, so all three must change together. IfcLabel appears four times,
 					// for Name (2), ApplicableOccurrence (4), Tag (7) and ElementType (8).
 					return new string[]
@@ -921,9 +921,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(494)]
-				internal sealed override global::java.lang.Class[] getExplicitAttributeTypes()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
-					// This uses the same ten positions as getExplicitAttributeNames. The
+					// This uses the same ten positions as getParameterTypes. The
 					// collection entries name only the raw SET and LIST classes, so element types
 					// are not expressed here.
 					return new global::java.lang.Class[]
@@ -993,7 +993,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					// This writes one exchange-file record: "#", the step line number, "= ", the
-					// entity keyword, then the ten explicit attributes in setValues order,
+					// entity keyword, then the ten explicit attributes in setParameterList order,
 					// separated by commas, with $ for each unset one. With stepLineNumber 12 and
 					// nothing set, the result is #12= IFCFLOWMETERTYPE($,$,$,$,$,$,$,$,$,$);
 					string text = new StringBuilder().append("#").append(stepLineNumber).append("= ").toString() + "IFCFLOWMETERTYPE(";
@@ -1107,13 +1107,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getCurrentList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return currentList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCurrentList(global::java.util.ArrayList list)
+				internal sealed override void setList(global::java.util.ArrayList list)
 				{
 					currentList = list;
 				}
@@ -1567,7 +1567,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual SET getHasAssignments_Inverse()
 				{
 					// This copies the set like getHasPropertySets does. It stays null until
-					// setInverse stores a set under "HasAssignments".
+					// setInverseValue stores a set under "HasAssignments".
 					bool flag = HasAssignments_Inverse != null;
 					object result;
 					if (flag)
@@ -2125,12 +2125,12 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = att != null && ((InternalAccessClass)(object)att).hasInverse("DefinesType");
 					if (flag)
 					{
-						bool flag2 = ((InternalAccessClass)(object)att).getInverse("DefinesType") == null;
+						bool flag2 = ((InternalAccessClass)(object)att).getInverseValue("DefinesType") == null;
 						if (flag2)
 						{
-							((InternalAccessClass)(object)att).setInverse("DefinesType", new SET());
+							((InternalAccessClass)(object)att).setInverseValue("DefinesType", new SET());
 						}
-						((SET)((InternalAccessClass)(object)att).getInverse("DefinesType")).add(this);
+						((SET)((InternalAccessClass)(object)att).getInverseValue("DefinesType")).add(this);
 					}
 				}
 
@@ -2170,10 +2170,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void doUnsetInverseForIfcPropertySetDefinition(IfcPropertySetDefinition.Ifc4 att)
 				{
-					bool flag = att != null && ((InternalAccessClass)(object)att).hasInverse("DefinesType") && ((InternalAccessClass)(object)att).getInverse("DefinesType") != null;
+					bool flag = att != null && ((InternalAccessClass)(object)att).hasInverse("DefinesType") && ((InternalAccessClass)(object)att).getInverseValue("DefinesType") != null;
 					if (flag)
 					{
-						((SET)((InternalAccessClass)(object)att).getInverse("DefinesType")).remove(this);
+						((SET)((InternalAccessClass)(object)att).getInverseValue("DefinesType")).remove(this);
 					}
 				}
 
@@ -2230,12 +2230,12 @@ namespace com.solnero.ifctoolbox.ifc
 							bool flag2 = ((InternalAccessClass)(object)(att = (IfcPropertySetDefinition)iterator.next())).hasInverse("DefinesType");
 							if (flag2)
 							{
-								bool flag3 = ((InternalAccessClass)(object)att).getInverse("DefinesType") == null;
+								bool flag3 = ((InternalAccessClass)(object)att).getInverseValue("DefinesType") == null;
 								if (flag3)
 								{
-									((InternalAccessClass)(object)att).setInverse("DefinesType", new SET());
+									((InternalAccessClass)(object)att).setInverseValue("DefinesType", new SET());
 								}
-								((SET)((InternalAccessClass)(object)att).getInverse("DefinesType")).add(this);
+								((SET)((InternalAccessClass)(object)att).getInverseValue("DefinesType")).add(this);
 							}
 						}
 					}
@@ -2585,9 +2585,9 @@ namespace com.solnero.ifctoolbox.ifc
 					115,
 					104
 				})]
-				internal sealed override void setValues(global::java.util.ArrayList values)
+				internal sealed override void setParameterList(global::java.util.ArrayList values)
 				{
-					// Positions 0 to 9 follow getExplicitAttributeNames and getStepLine, and index
+					// Positions 0 to 9 follow getParameterTypes and getStepLine, and index
 					// 4 must be an Ifc4 IfcIdentifier. Fewer than ten entries throws
 					// IndexOutOfBoundsException. No event fires.
 					GlobalId = (IfcGloballyUniqueId.Ifc4)values.get(0);
@@ -2603,7 +2603,7 @@ namespace com.solnero.ifctoolbox.ifc
 					updateInverseReferences();
 				}
 
-				internal sealed override void unsetAllValues()
+				internal sealed override void reset()
 				{
 					listenerList = null;
 					currentList = null;
@@ -2651,7 +2651,7 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					141
 				})]
-				internal sealed override void setInverse(string attribName, object value)
+				internal sealed override void setInverseValue(string attribName, object value)
 				{
 					// Nine inverse names are accepted, matched case-sensitively. Any other name
 					// throws RuntimeException with "Unknown inverse attribute: " and the name.
@@ -2754,10 +2754,10 @@ namespace com.solnero.ifctoolbox.ifc
 					109,
 					103
 				})]
-				internal sealed override object getInverse(string attribName)
+				internal sealed override object getInverseValue(string attribName)
 				{
 					// This returns the live stored set so peers can edit it. Unknown names throw
-					// as in setInverse.
+					// as in setInverseValue.
 					bool flag = attribName.Equals("HasAssignments");
 					object result;
 					if (flag)
@@ -2930,9 +2930,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[LineNumberTable(1486)]
-				internal sealed override string[] getExplicitAttributeNames()
+				internal sealed override string[] getParameterTypes()
 				{
-					// These are type names by position, kept aligned with setValues and
+					// These are type names by position, kept aligned with setParameterList and
 					// getStepLine. Position 4 is IfcIdentifier in this edition.
 					return new string[]
 					{
@@ -2951,7 +2951,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Signature("()[Ljava/lang/Class<*>;")]
 				[LineNumberTable(1494)]
-				internal sealed override global::java.lang.Class[] getExplicitAttributeTypes()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					return new global::java.lang.Class[]
 					{
@@ -3128,13 +3128,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getCurrentList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return currentList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setCurrentList(global::java.util.ArrayList list)
+				internal sealed override void setList(global::java.util.ArrayList list)
 				{
 					currentList = list;
 				}

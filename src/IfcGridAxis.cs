@@ -90,8 +90,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Signature("Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcVirtualGridIntersection$Ifc2x3;>;")]
 				protected internal com.solnero.step.core.SET HasIntersections_Inverse;
 				
-				// Raw parameter list as handed over through setParameterList. Nothing in this
-				// class reads it, except getParameterList.
+				// Raw parameter list as handed over through setList. Nothing in this
+				// class reads it, except getList.
 				[global::IKVM.Attributes.Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
 				private global::java.util.ArrayList parameterList;
 				
@@ -213,13 +213,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Position order is fixed: 0 is the tag, 1 the curve, 2 the sense flag, matching
-				// getAttributeTypeNames and the field order in getStepLine. A list shorter than
+				// getParameterTypes and the field order in getStepLine. A list shorter than
 				// three throws from ArrayList.get. A wrong element type throws
 				// InvalidCastException. No event fires.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 101, 114, 114, 146 })]
-				internal sealed override void initializeParameters(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					AxisTag = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3)parameters.@get(0);
 					AxisCurve = (com.solnero.ifctoolbox.ifc.IfcCurve.Ifc2x3)parameters.@get(1);
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Drops every reference this object holds, including listeners and
 				// back-references. Afterwards the getters return null and getStepLine writes "$"
 				// for every attribute.
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = (global::java.util.HashSet)null;
 					parameterList = (global::java.util.ArrayList)null;
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// does a value that is not a SET.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 129, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void setInverseAttribute(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "PartOfW"))
 					{
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Unknown names throw RuntimeException.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 146, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override global::System.Object getInverseAttribute(string attributeName)
+				internal sealed override global::System.Object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "PartOfW"))
 					{
@@ -297,11 +297,11 @@ namespace com.solnero.ifctoolbox.ifc
 					throw new global::java.lang.RuntimeException(new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString());
 				}
 				
-				// Accepts exactly the four names that setInverseAttribute and getInverseAttribute
+				// Accepts exactly the four names that setInverseValue and getInverseValue
 				// handle, so a caller can test a name here before calling them.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 162, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool isInverseAttribute(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "PartOfW"))
 					{
@@ -323,9 +323,9 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Names in attribute order, which must stay aligned with getAttributeTypes and
-				// initializeParameters.
+				// setParameterList.
 				[global::IKVM.Attributes.LineNumberTable(296)]
-				internal sealed override global::System.String[] getAttributeTypeNames()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcCurve", "IfcBoolean" };
 				}
@@ -372,13 +372,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getParameterList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return parameterList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
+				internal sealed override void setList(global::java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}
@@ -736,14 +736,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 64, 114, 114, 146 })]
-				internal sealed override void initializeParameters(global::java.util.ArrayList parameters)
+				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
 				{
 					AxisTag = (com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.@get(0);
 					AxisCurve = (com.solnero.ifctoolbox.ifc.IfcCurve.Ifc4)parameters.@get(1);
 					SameSense = (com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4)parameters.@get(2);
 				}
 				
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					changeListeners = (global::java.util.HashSet)null;
 					parameterList = (global::java.util.ArrayList)null;
@@ -759,7 +759,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Exact, case-sensitive names. Unknown names throw RuntimeException.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 92, 109, 109, 109, 109, 109, 109, 109, 141 })]
-				internal sealed override void setInverseAttribute(string attributeName, object value)
+				internal sealed override void setInverseValue(string attributeName, object value)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "PartOfW"))
 					{
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 109, 109, 103, 109, 103, 109, 103, 109, 103 })]
-				internal sealed override global::System.Object getInverseAttribute(string attributeName)
+				internal sealed override global::System.Object getInverseValue(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "PartOfW"))
 					{
@@ -809,7 +809,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 125, 109, 98, 109, 98, 109, 98, 109, 98 })]
-				internal sealed override bool isInverseAttribute(string attributeName)
+				internal sealed override bool hasInverse(string attributeName)
 				{
 					if (global::java.lang.String.instancehelper_equals(attributeName, "PartOfW"))
 					{
@@ -831,7 +831,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(771)]
-				internal sealed override global::System.String[] getAttributeTypeNames()
+				internal sealed override global::System.String[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcCurve", "IfcBoolean" };
 				}
@@ -871,13 +871,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[global::IKVM.Attributes.Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override global::java.util.ArrayList getParameterList()
+				internal sealed override global::java.util.ArrayList getList()
 				{
 					return parameterList;
 				}
 				
 				[global::IKVM.Attributes.Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(global::java.util.ArrayList parameters)
+				internal sealed override void setList(global::java.util.ArrayList parameters)
 				{
 					parameterList = parameters;
 				}

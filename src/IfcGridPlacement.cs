@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
                     PlacementRefDirection = ivgii2;
                 }
 
-                internal override void passValues(ArrayList lista)
+                internal override void setParameterList(ArrayList lista)
                 {
                     // Position in the list follows attribute order: index 0 is the location and
                     // index 1 the reference direction. The list needs at least two entries, and
@@ -122,7 +122,7 @@ namespace com.solnero.ifctoolbox.ifc
                     PlacementRefDirection = (IfcVirtualGridIntersection.Ifc2x3)lista.get(1);
                 }
 
-                internal override void resetAllVariables()
+                internal override void reset()
                 {
                     // Clears listeners and inverse sets together with the attributes, so a reused
                     // instance keeps no links or subscribers from its earlier state.
@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
                 internal override void setInverseValue(string s, object o)
                 {
                     // Only the two inverse names listed here are accepted; any other name prints a
-                    // stack trace and then throws. isInverse and getInverseValue must stay in step
+                    // stack trace and then throws. hasInverse and getInverseValue must stay in step
                     // with this list.
                     if (s.Equals("PlacesObject"))
                     {
@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Lets a caller check a name before calling setInverseValue or getInverseValue,
                 /// since both throw on unknown names.
                 /// </summary>
-                internal override bool isInverse(string s)
+                internal override bool hasInverse(string s)
                 {
                     if (s.Equals("PlacesObject"))
                     {
@@ -186,17 +186,17 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal override string[] getClassNames()
+                internal override string[] getParameterTypes()
                 {
                     // Both entries name the same type because, in 2x3, the location and the
                     // reference direction are both virtual grid intersections. The order must
-                    // match the indices used in passValues and in getClasses.
+                    // match the indices used in setParameterList and in getAttributeTypes.
                     return new string[] { "IfcVirtualGridIntersection", "IfcVirtualGridIntersection" };
                 }
 
-                internal override java.lang.Class[] getClasses()
+                internal override java.lang.Class[] getAttributeTypes()
                 {
-                    // Index order must match getClassNames and passValues: location first,
+                    // Index order must match getParameterTypes and setParameterList: location first,
                     // reference direction second.
                     return new java.lang.Class[] {ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcVirtualGridIntersection.Ifc2x3.Instance).TypeHandle),ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcVirtualGridIntersection.Ifc2x3.Instance).TypeHandle) };
                 }
@@ -240,12 +240,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + step_line;
                 }
 
-                internal override ArrayList getExplicitAttributes()
+                internal override ArrayList getList()
                 {
                     return ExplicitAttributes;
                 }
 
-                internal override void setExplicitAttributes(ArrayList ea)
+                internal override void setList(ArrayList ea)
                 {
                     ExplicitAttributes = ea;
                 }
@@ -431,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc
                     PlacementRefDirection = igpdsi;
                 }
 
-                internal override void passValues(ArrayList lista)
+                internal override void setParameterList(ArrayList lista)
                 {
                     // Index 0 is the location and index 1 the direction select. A value from the
                     // wrong schema version fails the cast.
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
                     PlacementRefDirection = (IfcGridPlacementDirectionSelect.Ifc4)lista.get(1);
                 }
 
-                internal override void resetAllVariables()
+                internal override void reset()
                 {
                     listeners = null;
                     ExplicitAttributes = null;
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
                     throw new java.lang.RuntimeException(msg);
                 }
 
-                internal override bool isInverse(string s)
+                internal override bool hasInverse(string s)
                 {
                     if (s.Equals("PlacesObject"))
                     {
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return false;
                 }
 
-                internal override string[] getClassNames()
+                internal override string[] getParameterTypes()
                 {
                     // The second attribute is a select type in this version, which is why its
                     // entry differs from the 2x3 list.
@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
                                         };
                 }
 
-                internal override java.lang.Class[] getClasses()
+                internal override java.lang.Class[] getAttributeTypes()
                 {
                     return new java.lang.Class[] {
                                           ikvm.runtime.Util.getClassFromTypeHandle(typeof(IfcVirtualGridIntersection.Ifc4.Instance).TypeHandle),
@@ -549,12 +549,12 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + step_line;
                 }
 
-                internal override ArrayList getExplicitAttributes()
+                internal override ArrayList getList()
                 {
                     return ExplicitAttributes;
                 }
 
-                internal override void setExplicitAttributes(ArrayList ea)
+                internal override void setList(ArrayList ea)
                 {
                     ExplicitAttributes = ea;
                 }

@@ -111,12 +111,12 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// The positions must match the order in getAttributeTypeNames, getAttributeClasses
+				/// The positions must match the order in getParameterTypes, getAttributeTypes
 				/// and getStepLine. A list with fewer than five entries, or an entry of another
 				/// type, makes the get or the cast throw. Values are stored directly, so no change
 				/// event fires.
 				/// </summary>
-				internal sealed override void setAttributes(ArrayList parameters) {
+				internal sealed override void setParameterList(ArrayList parameters) {
 					RepeatS = (com.solnero.step.core.BOOLEAN)parameters.get(0);
 					RepeatT = (com.solnero.step.core.BOOLEAN)parameters.get(1);
 					TextureType = (IfcSurfaceTextureEnum.Ifc2x3)parameters.get(2);
@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				///<summary>Reset all internal link attributes.</summary>
-				internal sealed override void destruct() {
+				internal sealed override void reset() {
 					m_listeners = null;
 					m_references = null;
 					RepeatS = null;
@@ -138,21 +138,21 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// <summary>
 				/// This schema version has no inverse attributes, so any name throws.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value) {
+				internal sealed override void setInverseValue(string name, object value) {
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override object getInverseAttribute(string name) {
+				internal sealed override object getInverseValue(string name) {
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool isInverseAttribute(string name) {
+				internal sealed override bool hasInverse(string name) {
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypeNames() {
+				internal sealed override string[] getParameterTypes() {
 					return new string[] { "BOOLEAN", "BOOLEAN", "IfcSurfaceTextureEnum", "IfcCartesianTransformationOperator2D", "IfcIdentifier" };
 				}
 
@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// The transform entry names the Instance class, while the other entries name
 				/// interfaces or value types.
 				/// </summary>
-				internal sealed override Class[] getAttributeClasses() {
+				internal sealed override Class[] getAttributeTypes() {
 					return new Class[] { ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<IfcSurfaceTextureEnum.Ifc2x3>.Value, ClassLiteral<IfcCartesianTransformationOperator2D.Ifc2x3.Instance>.Value, ClassLiteral<IfcIdentifier.Ifc2x3>.Value };
 				}
 
@@ -214,11 +214,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return new StringBuilder().append("#").append(this.m_stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList getReferences() {
+				internal sealed override ArrayList getList() {
 					return m_references;
 				}
 
-				internal sealed override void setReferences(ArrayList references) {
+				internal sealed override void setList(ArrayList references) {
 					m_references = references;
 				}
 
@@ -416,11 +416,11 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// The positions must match the order in getAttributeTypeNames, getAttributeClasses
+				/// The positions must match the order in getParameterTypes, getAttributeTypes
 				/// and getStepLine, six entries in all. Values go straight into the fields. The
 				/// LIST at index 4 is not type-checked and no change event fires.
 				/// </summary>
-				internal sealed override void setAttributes(ArrayList parameters) {
+				internal sealed override void setParameterList(ArrayList parameters) {
 					RepeatS = (com.solnero.step.core.BOOLEAN)parameters.get(0);
 					RepeatT = (com.solnero.step.core.BOOLEAN)parameters.get(1);
 					Mode = (IfcIdentifier.Ifc4)parameters.get(2);
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				///<summary>Reset all internal link attributes.</summary>
-				internal sealed override void destruct() {
+				internal sealed override void reset() {
 					m_listeners = null;
 					m_references = null;
 					RepeatS = null;
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// Names are compared exactly and are case-sensitive. Only "IsMappedBy" and
 				/// "UsedInStyles" are accepted, and any other name throws.
 				/// </summary>
-				internal sealed override void setInverseAttribute(string name, object value) {
+				internal sealed override void setInverseValue(string name, object value) {
 					if (java.lang.String.instancehelper_equals(name, "IsMappedBy")) {
 						IsMappedBy_Inverse = (com.solnero.step.core.SET)value;
 						return;
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override object getInverseAttribute(string name) {
+				internal sealed override object getInverseValue(string name) {
 					if (java.lang.String.instancehelper_equals(name, "IsMappedBy")) {
 						return IsMappedBy_Inverse;
 					}
@@ -472,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					throw new RuntimeException(message);
 				}
 
-				internal sealed override bool isInverseAttribute(string name) {
+				internal sealed override bool hasInverse(string name) {
 					if (java.lang.String.instancehelper_equals(name, "IsMappedBy")) {
 						return true;
 					}
@@ -482,11 +482,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypeNames() {
+				internal sealed override string[] getParameterTypes() {
 					return new string[] { "BOOLEAN", "BOOLEAN", "IfcIdentifier", "IfcCartesianTransformationOperator2D", "LIST<IfcIdentifier>", "IfcURIReference" };
 				}
 
-				internal sealed override Class[] getAttributeClasses() {
+				internal sealed override Class[] getAttributeTypes() {
 					return new Class[] { ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<com.solnero.step.core.BOOLEAN>.Value, ClassLiteral<IfcIdentifier.Ifc4>.Value, ClassLiteral<IfcCartesianTransformationOperator2D.Ifc4.Instance>.Value, ClassLiteral<com.solnero.step.core.LIST>.Value, ClassLiteral<IfcURIReference.Ifc4>.Value };
 				}
 
@@ -541,11 +541,11 @@ namespace com.solnero.ifctoolbox.ifc {
 					return new StringBuilder().append("#").append(this.m_stepLineNumber).toString();
 				}
 
-				internal sealed override ArrayList getReferences() {
+				internal sealed override ArrayList getList() {
 					return m_references;
 				}
 
-				internal sealed override void setReferences(ArrayList references) {
+				internal sealed override void setList(ArrayList references) {
 					m_references = references;
 				}
 

@@ -143,17 +143,17 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 68, 114, 114, 146 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					// Positions 0..2 map to Location, ItemReference and Name, in the order listed
-					// by getAttributeTypeNames. Unlike the newer schema's version, this one
+					// by getParameterTypes. Unlike the newer schema's version, this one
 					// registers no inverses.
 					this.Location = (IfcLabel.Ifc2x3)parameters.get(0);
 					this.ItemReference = (IfcIdentifier.Ifc2x3)parameters.get(1);
 					this.Name = (IfcLabel.Ifc2x3)parameters.get(2);
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					// Releases every reference, including the listeners and inverse sets. This
 					// does not remove the object from any other entity's inverse sets.
@@ -167,12 +167,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 93, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
 					if (name == "ReferenceIntoLibrary")
 					{
 						// This is the only inverse this schema version accepts. Any other name
-						// throws, so callers should check hasInverseAttribute first.
+						// throws, so callers should check hasInverse first.
 						this.ReferenceIntoLibrary_Inverse = (SET)value;
 						return;
 					}
@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 104, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name == "ReferenceIntoLibrary")
 					{
@@ -192,20 +192,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 114, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return name == "ReferenceIntoLibrary";
 				}
 
 				[LineNumberTable(178)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcIdentifier", "IfcLabel" };
 				}
 
 				[LineNumberTable(186)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					return new Class[] { ClassLiteral<IfcLabel.Ifc2x3>.Value, ClassLiteral<IfcIdentifier.Ifc2x3>.Value, ClassLiteral<IfcLabel.Ifc2x3>.Value };
 				}
@@ -261,13 +261,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getParameterList()
+				internal sealed override ArrayList getList()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(ArrayList parameterList)
+				internal sealed override void setList(ArrayList parameterList)
 				{
 					this.parameterList = parameterList;
 				}
@@ -452,13 +452,13 @@ namespace com.solnero.ifctoolbox.ifc
 					// so that add has a target. Nothing is done when there is no library or it
 					// does not report that inverse. No duplicate guard is shown here, so repeated
 					// calls rely on SET to keep entries unique.
-					if (this.ReferencedLibrary != null && ((InternalAccessClass)(object)this.ReferencedLibrary).hasInverseAttribute("HasLibraryReferences"))
+					if (this.ReferencedLibrary != null && ((InternalAccessClass)(object)this.ReferencedLibrary).hasInverse("HasLibraryReferences"))
 					{
-						if (((InternalAccessClass)(object)this.ReferencedLibrary).getInverseAttribute("HasLibraryReferences") == null)
+						if (((InternalAccessClass)(object)this.ReferencedLibrary).getInverseValue("HasLibraryReferences") == null)
 						{
-							((InternalAccessClass)(object)this.ReferencedLibrary).setInverseAttribute("HasLibraryReferences", new SET());
+							((InternalAccessClass)(object)this.ReferencedLibrary).setInverseValue("HasLibraryReferences", new SET());
 						}
-						((SET)((InternalAccessClass)(object)this.ReferencedLibrary).getInverseAttribute("HasLibraryReferences")).add(this);
+						((SET)((InternalAccessClass)(object)this.ReferencedLibrary).getInverseValue("HasLibraryReferences")).add(this);
 					}
 				}
 
@@ -539,9 +539,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// "HasLibraryReferences" set so the old library no longer lists it. Each check
 					// in the condition guards a step. The library may not expose that inverse, or
 					// its set may still be null, and in either case there is nothing to remove.
-					if (this.ReferencedLibrary != null && ((InternalAccessClass)(object)this.ReferencedLibrary).hasInverseAttribute("HasLibraryReferences") && ((InternalAccessClass)(object)this.ReferencedLibrary).getInverseAttribute("HasLibraryReferences") != null)
+					if (this.ReferencedLibrary != null && ((InternalAccessClass)(object)this.ReferencedLibrary).hasInverse("HasLibraryReferences") && ((InternalAccessClass)(object)this.ReferencedLibrary).getInverseValue("HasLibraryReferences") != null)
 					{
-						((SET)((InternalAccessClass)(object)this.ReferencedLibrary).getInverseAttribute("HasLibraryReferences")).remove(this);
+						((SET)((InternalAccessClass)(object)this.ReferencedLibrary).getInverseValue("HasLibraryReferences")).remove(this);
 					}
 					// The field must be assigned before registerInverseReferences runs, because
 					// that method adds this reference to whichever library the field holds at that
@@ -602,7 +602,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
 				[LineNumberTable(new byte[] { 161, 179, 114, 114, 114, 114, 114, 114, 104 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void initialize(ArrayList parameters)
+				internal sealed override void setParameterList(ArrayList parameters)
 				{
 					this.Location = (IfcURIReference.Ifc4)parameters.get(0);
 					this.Identification = (IfcIdentifier.Ifc4)parameters.get(1);
@@ -611,13 +611,13 @@ namespace com.solnero.ifctoolbox.ifc
 					this.Language = (IfcLanguageId.Ifc4)parameters.get(4);
 					this.ReferencedLibrary = (IfcLibraryInformation.Ifc4)parameters.get(5);
 					// Parameters are read by position in the schema order 0..5, Location through
-					// ReferencedLibrary. The order matches getAttributeTypeNames and
-					// getAttributeClasses. Reordering any of these breaks parsing, and a list
+					// ReferencedLibrary. The order matches getParameterTypes and
+					// getAttributeTypes. Reordering any of these breaks parsing, and a list
 					// shorter than six entries fails in get.
 					this.registerInverseReferences();
 				}
 
-				internal sealed override void destruct()
+				internal sealed override void reset()
 				{
 					this.ocListeners = null;
 					this.parameterList = null;
@@ -635,9 +635,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 211, 109, 109, 109, 141 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override void setInverseAttribute(string name, object value)
+				internal sealed override void setInverseValue(string name, object value)
 				{
-					// Accepts exactly the two inverse names reported by hasInverseAttribute. Any
+					// Accepts exactly the two inverse names reported by hasInverse. Any
 					// other name throws a RuntimeException.
 					if (name == "ExternalReferenceForResources")
 					{
@@ -654,7 +654,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 224, 109, 103, 109, 103 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override object getInverseAttribute(string name)
+				internal sealed override object getInverseValue(string name)
 				{
 					if (name == "ExternalReferenceForResources")
 					{
@@ -669,20 +669,20 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[LineNumberTable(new byte[] { 161, 236, 109, 98, 109, 98 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				internal sealed override bool hasInverseAttribute(string name)
+				internal sealed override bool hasInverse(string name)
 				{
 					return name == "ExternalReferenceForResources" || name == "LibraryRefForObjects";
 				}
 
 				[LineNumberTable(634)]
-				internal sealed override string[] getAttributeTypeNames()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcURIReference", "IfcIdentifier", "IfcLabel", "IfcText", "IfcLanguageId", "IfcLibraryInformation" };
 				}
 
 				[LineNumberTable(642)]
 				[Signature("()[Ljava/lang/Class<*>;")]
-				internal sealed override Class[] getAttributeClasses()
+				internal sealed override Class[] getAttributeTypes()
 				{
 					// The last entry names the concrete Instance class, not the interface, unlike
 					// the other five entries.
@@ -768,13 +768,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-				internal sealed override ArrayList getParameterList()
+				internal sealed override ArrayList getList()
 				{
 					return this.parameterList;
 				}
 
 				[Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-				internal sealed override void setParameterList(ArrayList parameterList)
+				internal sealed override void setList(ArrayList parameterList)
 				{
 					this.parameterList = parameterList;
 				}
