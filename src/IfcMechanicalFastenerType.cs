@@ -13,34 +13,34 @@ namespace com.solnero.ifctoolbox.ifc
         void setElementType(IfcLabel il);
         IfcGloballyUniqueId getGlobalId();
         void setGlobalId(IfcGloballyUniqueId igui);
-        SET<IfcPropertySetDefinition> getHasPropertySets();
-        void setHasPropertySets(SET<IfcPropertySetDefinition> set);
+        SET getHasPropertySets();
+        void setHasPropertySets(SET set);
         void addHasPropertySets(IfcPropertySetDefinition ipsd);
-        void addAllHasPropertySets(ICollection<IfcPropertySetDefinition> c);
+        void addAllHasPropertySets(java.util.Collection c);
         void clearHasPropertySets();
         void removeHasPropertySets(IfcPropertySetDefinition ipsd);
-        void removeAllHasPropertySets(ICollection<IfcPropertySetDefinition> c);
+        void removeAllHasPropertySets(java.util.Collection c);
         IfcLabel getName();
         void setName(IfcLabel il);
         IfcOwnerHistory getOwnerHistory();
         void setOwnerHistory(IfcOwnerHistory ioh);
-        LIST<IfcRepresentationMap> getRepresentationMaps();
-        void setRepresentationMaps(LIST<IfcRepresentationMap> list);
+        LIST getRepresentationMaps();
+        void setRepresentationMaps(LIST list);
         void addRepresentationMaps(IfcRepresentationMap irm);
-        void addAllRepresentationMaps(ICollection<IfcRepresentationMap> c);
+        void addAllRepresentationMaps(java.util.Collection c);
         void clearRepresentationMaps();
         void removeRepresentationMaps(IfcRepresentationMap irm);
-        void removeAllRepresentationMaps(ICollection<IfcRepresentationMap> c);
+        void removeAllRepresentationMaps(java.util.Collection c);
         IfcLabel getTag();
         void setTag(IfcLabel il);
-        SET<IfcRelAssigns> getHasAssignments_Inverse();
-        SET<IfcRelAssociates> getHasAssociations_Inverse();
+        SET getHasAssignments_Inverse();
+        SET getHasAssociations_Inverse();
 
         public interface Ifc2x3 : ClassInterface_Ifc2x3, IfcFastenerType.Ifc2x3, IfcMechanicalFastenerType
         {
             public class Instance : InternalAccessClass, IfcMechanicalFastenerType.Ifc2x3
             {
-                List<CloneableObject> inverseAttributes;
+                java.util.ArrayList inverseAttributes;
                 HashSet<ObjectChangeListener> changeListeners;
                 int stepLineNumber;
 
@@ -49,16 +49,16 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc2x3 Name;
                 protected internal IfcText.Ifc2x3 Description;
                 protected internal IfcLabel.Ifc2x3 ApplicableOccurrence;
-                protected internal SET<IfcPropertySetDefinition.Ifc2x3> HasPropertySets;
-                protected internal LIST<IfcRepresentationMap.Ifc2x3> RepresentationMaps;
+                protected internal SET HasPropertySets;
+                protected internal LIST RepresentationMaps;
                 protected internal IfcLabel.Ifc2x3 Tag;
                 protected internal IfcLabel.Ifc2x3 ElementType;
 
-                protected internal SET<IfcRelAssigns.Ifc2x3> HasAssignments_Inverse;
-                protected internal SET<IfcRelDecomposes.Ifc2x3> IsDecomposedBy_Inverse;
-                protected internal SET<IfcRelDecomposes.Ifc2x3> Decomposes_Inverse;
-                protected internal SET<IfcRelAssociates.Ifc2x3> HasAssociations_Inverse;
-                protected internal SET<IfcRelDefinesByType.Ifc2x3> ObjectTypeOf_Inverse;
+                protected internal SET HasAssignments_Inverse;
+                protected internal SET IsDecomposedBy_Inverse;
+                protected internal SET Decomposes_Inverse;
+                protected internal SET HasAssociations_Inverse;
+                protected internal SET ObjectTypeOf_Inverse;
 
                 public Instance()
                 {
@@ -77,9 +77,9 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             if (((InternalAccessClass)f).getInverseValue("DefinesType") == null)
                             {
-                                ((InternalAccessClass)f).setInverseValue("DefinesType", new SET<CloneableObject>());
+                                ((InternalAccessClass)f).setInverseValue("DefinesType", new SET());
                             }
-                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
+                            ((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
                         }
                     }
                 }
@@ -110,7 +110,7 @@ namespace com.solnero.ifctoolbox.ifc
                     {
                         if (((InternalAccessClass)f).hasInverse("DefinesType") == true && ((InternalAccessClass)f).getInverseValue("DefinesType") != null)
                         {
-                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).remove(this);
+                            ((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).remove(this);
                         }
                     }
                 }
@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (Object.Equals(HasPropertySets, null) != true)
                     {
-                        IEnumerator i = HasPropertySets.iterator();
+                        IEnumerator i = HasPropertySets.GetEnumerator();
                         while (i.MoveNext())
                         {
                             IfcPropertySetDefinition.Ifc2x3 f = (IfcPropertySetDefinition.Ifc2x3)i.Current;
@@ -146,9 +146,9 @@ namespace com.solnero.ifctoolbox.ifc
                                 {
                                     if (((InternalAccessClass)f).getInverseValue("DefinesType") == null)
                                     {
-                                        ((InternalAccessClass)f).setInverseValue("DefinesType", new SET<CloneableObject>());
+                                        ((InternalAccessClass)f).setInverseValue("DefinesType", new SET());
                                     }
-                                    ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
+                                    ((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
                                 }
                             }
                         }
@@ -224,11 +224,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// replaced would leave stale DefinesType entries on the old sets. A null argument
                 /// clears the field, and no new links are made.
                 /// </summary>
-                public virtual void setHasPropertySets(SET<IfcPropertySetDefinition> set)
+                public virtual void setHasPropertySets(SET set)
                 {
                     updateParentInverseAtt(HasPropertySets);
                     if (Object.Equals(set, null) != true)
-                        HasPropertySets = CollectionUtils.checkType<IfcPropertySetDefinition, IfcPropertySetDefinition.Ifc2x3>(set, typeof(IfcPropertySetDefinition.Ifc2x3));
+                        HasPropertySets = CollectionUtils.checkType(set, typeof(IfcPropertySetDefinition.Ifc2x3));
                     else
                         HasPropertySets = null;
                     updateChildInverseAtt(HasPropertySets);
@@ -244,10 +244,10 @@ namespace com.solnero.ifctoolbox.ifc
                     this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)ioh;
                     fireChangeEvent();
                 }
-                public virtual void setRepresentationMaps(LIST<IfcRepresentationMap> list)
+                public virtual void setRepresentationMaps(LIST list)
                 {
                     if (Object.Equals(list, null) != true)
-                        RepresentationMaps = CollectionUtils.checkType<IfcRepresentationMap, IfcRepresentationMap.Ifc2x3>(list, typeof(IfcRepresentationMap.Ifc2x3));
+                        RepresentationMaps = CollectionUtils.checkType(list, typeof(IfcRepresentationMap.Ifc2x3));
                     else
                         RepresentationMaps = null;
                     fireChangeEvent();
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// property sets get back-links. Listeners cannot exist yet, so the events reach no
                 /// one.
                 /// </summary>
-                public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il1, IfcText it, IfcLabel il2, SET<IfcPropertySetDefinition> set, LIST<IfcRepresentationMap> list, IfcLabel il3, IfcLabel il4)
+                public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il1, IfcText it, IfcLabel il2, SET set, LIST list, IfcLabel il3, IfcLabel il4)
                 {
                     this.setGlobalId(igui);
                     this.setOwnerHistory(ioh);
@@ -287,8 +287,8 @@ namespace com.solnero.ifctoolbox.ifc
                     Name = ((IfcRoot.Ifc2x3)imfti).getName();
                     Description = ((IfcRoot.Ifc2x3)imfti).getDescription();
                     ApplicableOccurrence = ((IfcTypeObject.Ifc2x3)imfti).getApplicableOccurrence();
-                    HasPropertySets = ((IfcElementComponentType.Ifc2x3)imfti).getHasPropertySets();
-                    RepresentationMaps = ((IfcElementComponentType.Ifc2x3)imfti).getRepresentationMaps();
+                    HasPropertySets = ((IfcTypeObject.Ifc2x3)imfti).getHasPropertySets();
+                    RepresentationMaps = ((IfcTypeProduct.Ifc2x3)imfti).getRepresentationMaps();
                     Tag = ((IfcTypeProduct.Ifc2x3)imfti).getTag();
                     ElementType = ((IfcElementType.Ifc2x3)imfti).getElementType();
                     initInverseAttributes();
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Assigns all fields directly without firing change events or unlinking property
                 /// sets held before. Only the new property sets get back-links.
                 /// </summary>
-                public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHistory.Ifc2x3 iohi, IfcLabel.Ifc2x3 ili1, IfcText.Ifc2x3 iti, IfcLabel.Ifc2x3 ili2, SET<IfcPropertySetDefinition.Ifc2x3> set, LIST<IfcRepresentationMap.Ifc2x3> list, IfcLabel.Ifc2x3 ili3, IfcLabel.Ifc2x3 ili4)
+                public virtual void setParameters(IfcGloballyUniqueId.Ifc2x3 iguii, IfcOwnerHistory.Ifc2x3 iohi, IfcLabel.Ifc2x3 ili1, IfcText.Ifc2x3 iti, IfcLabel.Ifc2x3 ili2, SET set, LIST list, IfcLabel.Ifc2x3 ili3, IfcLabel.Ifc2x3 ili4)
                 {
                     this.GlobalId = iguii;
                     this.OwnerHistory = iohi;
@@ -317,17 +317,17 @@ namespace com.solnero.ifctoolbox.ifc
                 /// is fired. Afterwards the DefinesType back-links of the property sets are
                 /// rebuilt.
                 /// </summary>
-                internal sealed override void setParameterList(List<CloneableObject> l)
+                internal sealed override void setParameterList(java.util.ArrayList l)
                 {
-                    GlobalId = (IfcGloballyUniqueId.Ifc2x3)l[0];
-                    OwnerHistory = (IfcOwnerHistory.Ifc2x3)l[1];
-                    Name = (IfcLabel.Ifc2x3)l[2];
-                    Description = (IfcText.Ifc2x3)l[3];
-                    ApplicableOccurrence = (IfcLabel.Ifc2x3)l[4];
-                    HasPropertySets = (SET<IfcPropertySetDefinition.Ifc2x3>)l[5];
-                    RepresentationMaps = (LIST<IfcRepresentationMap.Ifc2x3>)l[6];
-                    Tag = (IfcLabel.Ifc2x3)l[7];
-                    ElementType = (IfcLabel.Ifc2x3)l[8];
+                    GlobalId = (IfcGloballyUniqueId.Ifc2x3)l.get(0);
+                    OwnerHistory = (IfcOwnerHistory.Ifc2x3)l.get(1);
+                    Name = (IfcLabel.Ifc2x3)l.get(2);
+                    Description = (IfcText.Ifc2x3)l.get(3);
+                    ApplicableOccurrence = (IfcLabel.Ifc2x3)l.get(4);
+                    HasPropertySets = (SET)l.get(5);
+                    RepresentationMaps = (LIST)l.get(6);
+                    Tag = (IfcLabel.Ifc2x3)l.get(7);
+                    ElementType = (IfcLabel.Ifc2x3)l.get(8);
                     initInverseAttributes();
                 }
 
@@ -363,23 +363,23 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (parName.Equals("HasAssignments"))
                     {
-                        this.HasAssignments_Inverse = (SET<IfcRelAssigns.Ifc2x3>)o;
+                        this.HasAssignments_Inverse = (SET)o;
                     }
                     else if (parName.Equals("IsDecomposedBy"))
                     {
-                        this.IsDecomposedBy_Inverse = (SET<IfcRelDecomposes.Ifc2x3>)o;
+                        this.IsDecomposedBy_Inverse = (SET)o;
                     }
                     else if (parName.Equals("Decomposes"))
                     {
-                        this.Decomposes_Inverse = (SET<IfcRelDecomposes.Ifc2x3>)o;
+                        this.Decomposes_Inverse = (SET)o;
                     }
                     else if (parName.Equals("HasAssociations"))
                     {
-                        this.HasAssociations_Inverse = (SET<IfcRelAssociates.Ifc2x3>)o;
+                        this.HasAssociations_Inverse = (SET)o;
                     }
                     else if (parName.Equals("ObjectTypeOf"))
                     {
-                        this.ObjectTypeOf_Inverse = (SET<IfcRelDefinesByType.Ifc2x3>)o;
+                        this.ObjectTypeOf_Inverse = (SET)o;
                     }
                     else
                         throw new java.lang.RuntimeException("Unknown inverse attribute: " + parName);
@@ -449,11 +449,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 internal sealed override String[] getParameterTypes()
                 {
-                    return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel" };
+                    return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET", "LIST", "IfcLabel", "IfcLabel" };
                 }
-                internal sealed override Type[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getAttributeTypes()
                 {
-                    return new Type[] { typeof(IfcGloballyUniqueId.Ifc2x3), typeof(IfcOwnerHistory.Ifc2x3.Instance), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(SET<IfcPropertySetDefinition>), typeof(LIST<IfcRepresentationMap>), typeof(IfcLabel.Ifc2x3), typeof(IfcLabel.Ifc2x3) };
+                    return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc2x3), typeof(IfcOwnerHistory.Ifc2x3.Instance), typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(IfcLabel.Ifc2x3), typeof(SET), typeof(LIST), typeof(IfcLabel.Ifc2x3), typeof(IfcLabel.Ifc2x3) };
                 }
 
                 /// <summary>
@@ -509,11 +509,11 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     return "#" + stepLineNumber;
                 }
-                internal sealed override List<CloneableObject> getList()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return inverseAttributes;
                 }
-                internal sealed override void setList(List<CloneableObject> list)
+                internal sealed override void setList(java.util.ArrayList list)
                 {
                     inverseAttributes = list;
                 }
@@ -563,9 +563,9 @@ namespace com.solnero.ifctoolbox.ifc
                     if (Object.Equals(ApplicableOccurrence, null) != true)
                         cc.setApplicableOccurrence((IfcLabel)ApplicableOccurrence.clone());
                     if (Object.Equals(HasPropertySets, null) != true)
-                        cc.setHasPropertySets((SET<IfcPropertySetDefinition>)HasPropertySets.clone());
+                        cc.setHasPropertySets((SET)HasPropertySets.clone());
                     if (Object.Equals(RepresentationMaps, null) != true)
-                        cc.setRepresentationMaps((LIST<IfcRepresentationMap>)RepresentationMaps.clone());
+                        cc.setRepresentationMaps((LIST)RepresentationMaps.clone());
                     if (Object.Equals(Tag, null) != true)
                         cc.setTag((IfcLabel)Tag.clone());
                     if (Object.Equals(ElementType, null) != true)
@@ -590,17 +590,17 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns a new set, so changing the result does not alter this object or its
                 /// back-links. Returns null when the attribute is unset.
                 /// </summary>
-                public virtual SET<IfcPropertySetDefinition.Ifc2x3> getHasPropertySets()
+                public virtual SET getHasPropertySets()
                 {
                     if (Object.Equals(HasPropertySets, null) != true)
-                        return new SET<IfcPropertySetDefinition.Ifc2x3>(HasPropertySets);
+                        return new SET(HasPropertySets);
                     else
                         return null;
                 }
                 public virtual void addHasPropertySets(IfcPropertySetDefinition ipsd)
                 {
                     if (HasPropertySets == null)
-                        HasPropertySets = new SET<IfcPropertySetDefinition.Ifc2x3>();
+                        HasPropertySets = new SET();
                     HasPropertySets.add((IfcPropertySetDefinition.Ifc2x3)ipsd);
                     updateChildInverseAtt((IfcPropertySetDefinition.Ifc2x3)ipsd);
                     fireChangeEvent();
@@ -608,11 +608,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Checks the element types before adding, then links back from every element of c.
                 /// </summary>
-                public virtual void addAllHasPropertySets(ICollection<IfcPropertySetDefinition> c)
+                public virtual void addAllHasPropertySets(java.util.Collection c)
                 {
                     if (HasPropertySets == null)
-                        HasPropertySets = new SET<IfcPropertySetDefinition.Ifc2x3>();
-                    CollectionUtils.checkType<IfcPropertySetDefinition, IfcPropertySetDefinition.Ifc2x3>(c, typeof(IfcPropertySetDefinition.Ifc2x3));
+                        HasPropertySets = new SET();
+                    CollectionUtils.checkType(c, typeof(IfcPropertySetDefinition.Ifc2x3));
                     HasPropertySets.addAll(c);
                     updateChildInverseAtt(c);
                     fireChangeEvent();
@@ -645,11 +645,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Removes and unlinks each given set. Does nothing while the attribute is unset.
                 /// </summary>
-                public virtual void removeAllHasPropertySets(ICollection<IfcPropertySetDefinition> c)
+                public virtual void removeAllHasPropertySets(java.util.Collection c)
                 {
                     if (Object.Equals(HasPropertySets, null) != true)
                     {
-                        CollectionUtils.checkType<IfcPropertySetDefinition, IfcPropertySetDefinition.Ifc2x3>(c, typeof(IfcPropertySetDefinition.Ifc2x3));
+                        CollectionUtils.checkType(c, typeof(IfcPropertySetDefinition.Ifc2x3));
                         HasPropertySets.removeAll(c);
                         updateParentInverseAtt(c);
                         fireChangeEvent();
@@ -659,10 +659,10 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns a new list, so changes must go through the add and remove methods.
                 /// Returns null when unset.
                 /// </summary>
-                public virtual LIST<IfcRepresentationMap.Ifc2x3> getRepresentationMaps()
+                public virtual LIST getRepresentationMaps()
                 {
                     if (Object.Equals(RepresentationMaps, null) != true)
-                        return new LIST<IfcRepresentationMap.Ifc2x3>(RepresentationMaps);
+                        return new LIST(RepresentationMaps);
                     else
                         return null;
                 }
@@ -673,15 +673,15 @@ namespace com.solnero.ifctoolbox.ifc
                 public virtual void addRepresentationMaps(IfcRepresentationMap irm)
                 {
                     if (Object.Equals(RepresentationMaps, null) == true)
-                        RepresentationMaps = new LIST<IfcRepresentationMap.Ifc2x3>();
+                        RepresentationMaps = new LIST();
                     RepresentationMaps.add((IfcRepresentationMap.Ifc2x3)irm);
                     fireChangeEvent();
                 }
-                public virtual void addAllRepresentationMaps(ICollection<IfcRepresentationMap> c)
+                public virtual void addAllRepresentationMaps(java.util.Collection c)
                 {
                     if (Object.Equals(RepresentationMaps, null) == true)
-                        RepresentationMaps = new LIST<IfcRepresentationMap.Ifc2x3>();
-                    CollectionUtils.checkType<IfcRepresentationMap, IfcRepresentationMap.Ifc2x3>(c, typeof(IfcRepresentationMap.Ifc2x3));
+                        RepresentationMaps = new LIST();
+                    CollectionUtils.checkType(c, typeof(IfcRepresentationMap.Ifc2x3));
                     RepresentationMaps.addAll(c);
                     fireChangeEvent();
                 }
@@ -701,7 +701,7 @@ namespace com.solnero.ifctoolbox.ifc
                         fireChangeEvent();
                     }
                 }
-                public virtual void removeAllRepresentationMaps(ICollection<IfcRepresentationMap> c)
+                public virtual void removeAllRepresentationMaps(java.util.Collection c)
                 {
                     if (Object.Equals(RepresentationMaps, null) != true)
                     {
@@ -714,38 +714,38 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Each inverse getter returns a copy of the stored set, or null when no relation
                 /// has been recorded.
                 /// </summary>
-                public virtual SET<IfcRelAssigns.Ifc2x3> getHasAssignments_Inverse()
+                public virtual SET getHasAssignments_Inverse()
                 {
                     if (Object.Equals(HasAssignments_Inverse, null) != true)
-                        return new SET<IfcRelAssigns.Ifc2x3>(HasAssignments_Inverse);
+                        return new SET(HasAssignments_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelDecomposes.Ifc2x3> getIsDecomposedBy_Inverse()
+                public virtual SET getIsDecomposedBy_Inverse()
                 {
                     if (Object.Equals(IsDecomposedBy_Inverse, null) != true)
-                        return new SET<IfcRelDecomposes.Ifc2x3>(IsDecomposedBy_Inverse);
+                        return new SET(IsDecomposedBy_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelDecomposes.Ifc2x3> getDecomposes_Inverse()
+                public virtual SET getDecomposes_Inverse()
                 {
                     if (Object.Equals(Decomposes_Inverse, null) != true)
-                        return new SET<IfcRelDecomposes.Ifc2x3>(Decomposes_Inverse);
+                        return new SET(Decomposes_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelAssociates.Ifc2x3> getHasAssociations_Inverse()
+                public virtual SET getHasAssociations_Inverse()
                 {
                     if (Object.Equals(HasAssociations_Inverse, null) != true)
-                        return new SET<IfcRelAssociates.Ifc2x3>(HasAssociations_Inverse);
+                        return new SET(HasAssociations_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelDefinesByType.Ifc2x3> getObjectTypeOf_Inverse()
+                public virtual SET getObjectTypeOf_Inverse()
                 {
                     if (Object.Equals(ObjectTypeOf_Inverse, null) != true)
-                        return new SET<IfcRelDefinesByType.Ifc2x3>(ObjectTypeOf_Inverse);
+                        return new SET(ObjectTypeOf_Inverse);
                     else
                         return null;
                 }
@@ -936,7 +936,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public partial class Instance : InternalAccessClass, IfcMechanicalFastenerType.Ifc4
             {
-                List<CloneableObject> inverseAttributes;
+                java.util.ArrayList inverseAttributes;
                 HashSet<ObjectChangeListener> changeListeners;
                 int stepLineNumber;
 
@@ -945,23 +945,23 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal IfcLabel.Ifc4 Name;
                 protected internal IfcText.Ifc4 Description;
                 protected internal IfcIdentifier.Ifc4 ApplicableOccurrence;
-                protected internal SET<IfcPropertySetDefinition.Ifc4> HasPropertySets;
-                protected internal LIST<IfcRepresentationMap.Ifc4> RepresentationMaps;
+                protected internal SET HasPropertySets;
+                protected internal LIST RepresentationMaps;
                 protected internal IfcLabel.Ifc4 Tag;
                 protected internal IfcLabel.Ifc4 ElementType;
                 protected internal IfcPositiveLengthMeasure.Ifc4 NominalDiameter;
                 protected internal IfcPositiveLengthMeasure.Ifc4 NominalLength;
                 protected internal IfcMechanicalFastenerTypeEnum.Ifc4 PredefinedType;
 
-                protected internal SET<IfcRelAssigns.Ifc4> HasAssignments_Inverse;
-                protected internal SET<IfcRelNests.Ifc4> Nests_Inverse;
-                protected internal SET<IfcRelNests.Ifc4> IsNestedBy_Inverse;
-                protected internal SET<IfcRelDeclares.Ifc4> HasContext_Inverse;
-                protected internal SET<IfcRelAggregates.Ifc4> IsDecomposedBy_Inverse;
-                protected internal SET<IfcRelAggregates.Ifc4> Decomposes_Inverse;
-                protected internal SET<IfcRelAssociates.Ifc4> HasAssociations_Inverse;
-                protected internal SET<IfcRelDefinesByType.Ifc4> Types_Inverse;
-                protected internal SET<IfcRelAssignsToProduct.Ifc4> ReferencedBy_Inverse;
+                protected internal SET HasAssignments_Inverse;
+                protected internal SET Nests_Inverse;
+                protected internal SET IsNestedBy_Inverse;
+                protected internal SET HasContext_Inverse;
+                protected internal SET IsDecomposedBy_Inverse;
+                protected internal SET Decomposes_Inverse;
+                protected internal SET HasAssociations_Inverse;
+                protected internal SET Types_Inverse;
+                protected internal SET ReferencedBy_Inverse;
 
                 public Instance()
                 {
@@ -980,9 +980,9 @@ namespace com.solnero.ifctoolbox.ifc
                         {
                             if (((InternalAccessClass)f).getInverseValue("DefinesType") == null)
                             {
-                                ((InternalAccessClass)f).setInverseValue("DefinesType", new SET<CloneableObject>());
+                                ((InternalAccessClass)f).setInverseValue("DefinesType", new SET());
                             }
-                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
+                            ((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
                         }
                     }
                 }
@@ -1013,7 +1013,7 @@ namespace com.solnero.ifctoolbox.ifc
                     {
                         if (((InternalAccessClass)f).hasInverse("DefinesType") == true && ((InternalAccessClass)f).getInverseValue("DefinesType") != null)
                         {
-                            ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).remove(this);
+                            ((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).remove(this);
                         }
                     }
                 }
@@ -1040,7 +1040,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (Object.Equals(HasPropertySets, null) != true)
                     {
-                        IEnumerator i = HasPropertySets.iterator();
+                        IEnumerator i = HasPropertySets.GetEnumerator();
                         while (i.MoveNext())
                         {
                             IfcPropertySetDefinition.Ifc4 f = (IfcPropertySetDefinition.Ifc4)i.Current;
@@ -1049,9 +1049,9 @@ namespace com.solnero.ifctoolbox.ifc
                                 {
                                     if (((InternalAccessClass)f).getInverseValue("DefinesType") == null)
                                     {
-                                        ((InternalAccessClass)f).setInverseValue("DefinesType", new SET<CloneableObject>());
+                                        ((InternalAccessClass)f).setInverseValue("DefinesType", new SET());
                                     }
-                                    ((SET<CloneableObject>)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
+                                    ((SET)((InternalAccessClass)f).getInverseValue("DefinesType")).add(this);
                                 }
                             }
                         }
@@ -1127,11 +1127,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// replaced would leave stale DefinesType entries on the old sets. A null argument
                 /// clears the field, and no new links are made.
                 /// </summary>
-                public virtual void setHasPropertySets(SET<IfcPropertySetDefinition> set)
+                public virtual void setHasPropertySets(SET set)
                 {
                     updateParentInverseAtt(HasPropertySets);
                     if (Object.Equals(set, null) != true)
-                        HasPropertySets = CollectionUtils.checkType<IfcPropertySetDefinition, IfcPropertySetDefinition.Ifc4>(set, typeof(IfcPropertySetDefinition.Ifc4));
+                        HasPropertySets = CollectionUtils.checkType(set, typeof(IfcPropertySetDefinition.Ifc4));
                     else
                         HasPropertySets = null;
                     updateChildInverseAtt(HasPropertySets);
@@ -1163,10 +1163,10 @@ namespace com.solnero.ifctoolbox.ifc
                     this.PredefinedType = (IfcMechanicalFastenerTypeEnum.Ifc4)imfte;
                     fireChangeEvent();
                 }
-                public virtual void setRepresentationMaps(LIST<IfcRepresentationMap> list)
+                public virtual void setRepresentationMaps(LIST list)
                 {
                     if (Object.Equals(list, null) != true)
-                        RepresentationMaps = CollectionUtils.checkType<IfcRepresentationMap, IfcRepresentationMap.Ifc4>(list, typeof(IfcRepresentationMap.Ifc4));
+                        RepresentationMaps = CollectionUtils.checkType(list, typeof(IfcRepresentationMap.Ifc4));
                     else
                         RepresentationMaps = null;
                     fireChangeEvent();
@@ -1182,7 +1182,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// property sets get back-links. Listeners cannot exist yet, so the events reach no
                 /// one.
                 /// </summary>
-                public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il1, IfcText it, IfcIdentifier ii, SET<IfcPropertySetDefinition> set, LIST<IfcRepresentationMap> list, IfcLabel il2, IfcLabel il3, IfcMechanicalFastenerTypeEnum imfte, IfcPositiveLengthMeasure iplm1, IfcPositiveLengthMeasure iplm2)
+                public Instance(IfcGloballyUniqueId igui, IfcOwnerHistory ioh, IfcLabel il1, IfcText it, IfcIdentifier ii, SET set, LIST list, IfcLabel il2, IfcLabel il3, IfcMechanicalFastenerTypeEnum imfte, IfcPositiveLengthMeasure iplm1, IfcPositiveLengthMeasure iplm2)
                 {
                     this.setGlobalId(igui);
                     this.setOwnerHistory(ioh);
@@ -1209,8 +1209,8 @@ namespace com.solnero.ifctoolbox.ifc
                     Name = ((IfcRoot.Ifc4)imfti).getName();
                     Description = ((IfcRoot.Ifc4)imfti).getDescription();
                     ApplicableOccurrence = ((IfcTypeObject.Ifc4)imfti).getApplicableOccurrence();
-                    HasPropertySets = ((IfcElementComponentType.Ifc4)imfti).getHasPropertySets();
-                    RepresentationMaps = ((IfcElementComponentType.Ifc4)imfti).getRepresentationMaps();
+                    HasPropertySets = ((IfcTypeObject.Ifc4)imfti).getHasPropertySets();
+                    RepresentationMaps = ((IfcTypeProduct.Ifc4)imfti).getRepresentationMaps();
                     Tag = ((IfcTypeProduct.Ifc4)imfti).getTag();
                     ElementType = ((IfcElementType.Ifc4)imfti).getElementType();
                     PredefinedType = ((IfcMechanicalFastenerType.Ifc4)imfti).getPredefinedType();
@@ -1222,7 +1222,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Assigns all fields directly without firing change events or unlinking property
                 /// sets held before. Only the new property sets get back-links.
                 /// </summary>
-                public virtual void setParameters(IfcGloballyUniqueId.Ifc4 iguii, IfcOwnerHistory.Ifc4 iohi, IfcLabel.Ifc4 ili1, IfcText.Ifc4 iti, IfcIdentifier.Ifc4 iii, SET<IfcPropertySetDefinition.Ifc4> set, LIST<IfcRepresentationMap.Ifc4> list, IfcLabel.Ifc4 ili2, IfcLabel.Ifc4 ili3, IfcMechanicalFastenerTypeEnum.Ifc4 imftei, IfcPositiveLengthMeasure.Ifc4 iplmi1, IfcPositiveLengthMeasure.Ifc4 iplmi2)
+                public virtual void setParameters(IfcGloballyUniqueId.Ifc4 iguii, IfcOwnerHistory.Ifc4 iohi, IfcLabel.Ifc4 ili1, IfcText.Ifc4 iti, IfcIdentifier.Ifc4 iii, SET set, LIST list, IfcLabel.Ifc4 ili2, IfcLabel.Ifc4 ili3, IfcMechanicalFastenerTypeEnum.Ifc4 imftei, IfcPositiveLengthMeasure.Ifc4 iplmi1, IfcPositiveLengthMeasure.Ifc4 iplmi2)
                 {
                     this.GlobalId = iguii;
                     this.OwnerHistory = iohi;
@@ -1245,20 +1245,20 @@ namespace com.solnero.ifctoolbox.ifc
                 /// three breaks reading or writing. No listeners are notified here. Afterwards this
                 /// object is added to the DefinesType back-link of each property set in the list.
                 /// </summary>
-                internal sealed override void setParameterList(List<CloneableObject> l)
+                internal sealed override void setParameterList(java.util.ArrayList l)
                 {
-                    GlobalId = (IfcGloballyUniqueId.Ifc4)l[0];
-                    OwnerHistory = (IfcOwnerHistory.Ifc4)l[1];
-                    Name = (IfcLabel.Ifc4)l[2];
-                    Description = (IfcText.Ifc4)l[3];
-                    ApplicableOccurrence = (IfcIdentifier.Ifc4)l[4];
-                    HasPropertySets = (SET<IfcPropertySetDefinition.Ifc4>)l[5];
-                    RepresentationMaps = (LIST<IfcRepresentationMap.Ifc4>)l[6];
-                    Tag = (IfcLabel.Ifc4)l[7];
-                    ElementType = (IfcLabel.Ifc4)l[8];
-                    PredefinedType = (IfcMechanicalFastenerTypeEnum.Ifc4)l[9];
-                    NominalDiameter = (IfcPositiveLengthMeasure.Ifc4)l[10];
-                    NominalLength = (IfcPositiveLengthMeasure.Ifc4)l[11];
+                    GlobalId = (IfcGloballyUniqueId.Ifc4)l.get(0);
+                    OwnerHistory = (IfcOwnerHistory.Ifc4)l.get(1);
+                    Name = (IfcLabel.Ifc4)l.get(2);
+                    Description = (IfcText.Ifc4)l.get(3);
+                    ApplicableOccurrence = (IfcIdentifier.Ifc4)l.get(4);
+                    HasPropertySets = (SET)l.get(5);
+                    RepresentationMaps = (LIST)l.get(6);
+                    Tag = (IfcLabel.Ifc4)l.get(7);
+                    ElementType = (IfcLabel.Ifc4)l.get(8);
+                    PredefinedType = (IfcMechanicalFastenerTypeEnum.Ifc4)l.get(9);
+                    NominalDiameter = (IfcPositiveLengthMeasure.Ifc4)l.get(10);
+                    NominalLength = (IfcPositiveLengthMeasure.Ifc4)l.get(11);
                     initInverseAttributes();
                 }
 
@@ -1301,39 +1301,39 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (parName.Equals("HasAssignments"))
                     {
-                        this.HasAssignments_Inverse = (SET<IfcRelAssigns.Ifc4>)o;
+                        this.HasAssignments_Inverse = (SET)o;
                     }
                     else if (parName.Equals("Nests"))
                     {
-                        this.Nests_Inverse = (SET<IfcRelNests.Ifc4>)o;
+                        this.Nests_Inverse = (SET)o;
                     }
                     else if (parName.Equals("IsNestedBy"))
                     {
-                        this.IsNestedBy_Inverse = (SET<IfcRelNests.Ifc4>)o;
+                        this.IsNestedBy_Inverse = (SET)o;
                     }
                     else if (parName.Equals("HasContext"))
                     {
-                        this.HasContext_Inverse = (SET<IfcRelDeclares.Ifc4>)o;
+                        this.HasContext_Inverse = (SET)o;
                     }
                     else if (parName.Equals("IsDecomposedBy"))
                     {
-                        this.IsDecomposedBy_Inverse = (SET<IfcRelAggregates.Ifc4>)o;
+                        this.IsDecomposedBy_Inverse = (SET)o;
                     }
                     else if (parName.Equals("Decomposes"))
                     {
-                        this.Decomposes_Inverse = (SET<IfcRelAggregates.Ifc4>)o;
+                        this.Decomposes_Inverse = (SET)o;
                     }
                     else if (parName.Equals("HasAssociations"))
                     {
-                        this.HasAssociations_Inverse = (SET<IfcRelAssociates.Ifc4>)o;
+                        this.HasAssociations_Inverse = (SET)o;
                     }
                     else if (parName.Equals("Types"))
                     {
-                        this.Types_Inverse = (SET<IfcRelDefinesByType.Ifc4>)o;
+                        this.Types_Inverse = (SET)o;
                     }
                     else if (parName.Equals("ReferencedBy"))
                     {
-                        this.ReferencedBy_Inverse = (SET<IfcRelAssignsToProduct.Ifc4>)o;
+                        this.ReferencedBy_Inverse = (SET)o;
                     }
                     else
                         throw new java.lang.RuntimeException("Unknown inverse attribute: " + parName);
@@ -1435,11 +1435,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 internal sealed override String[] getParameterTypes()
                 {
-                    return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcMechanicalFastenerTypeEnum", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
+                    return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET", "LIST", "IfcLabel", "IfcLabel", "IfcMechanicalFastenerTypeEnum", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
                 }
-                internal sealed override Type[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getAttributeTypes()
                 {
-                    return new Type[] { typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(IfcIdentifier.Ifc4), typeof(SET<IfcPropertySetDefinition>), typeof(LIST<IfcRepresentationMap>), typeof(IfcLabel.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcMechanicalFastenerTypeEnum.Ifc4), typeof(IfcPositiveLengthMeasure.Ifc4), typeof(IfcPositiveLengthMeasure.Ifc4) };
+                    return new java.lang.Class[] { typeof(IfcGloballyUniqueId.Ifc4), typeof(IfcOwnerHistory.Ifc4.Instance), typeof(IfcLabel.Ifc4), typeof(IfcText.Ifc4), typeof(IfcIdentifier.Ifc4), typeof(SET), typeof(LIST), typeof(IfcLabel.Ifc4), typeof(IfcLabel.Ifc4), typeof(IfcMechanicalFastenerTypeEnum.Ifc4), typeof(IfcPositiveLengthMeasure.Ifc4), typeof(IfcPositiveLengthMeasure.Ifc4) };
                 }
 
                 /// <summary>
@@ -1505,11 +1505,11 @@ namespace com.solnero.ifctoolbox.ifc
                     return "#" + stepLineNumber;
                 }
 
-                internal sealed override List<CloneableObject> getList()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return inverseAttributes;
                 }
-                internal sealed override void setList(List<CloneableObject> list)
+                internal sealed override void setList(java.util.ArrayList list)
                 {
                     inverseAttributes = list;
                 }
@@ -1559,9 +1559,9 @@ namespace com.solnero.ifctoolbox.ifc
                     if (Object.Equals(ApplicableOccurrence, null) != true)
                         cc.setApplicableOccurrence((IfcIdentifier)ApplicableOccurrence.clone());
                     if (Object.Equals(HasPropertySets, null) != true)
-                        cc.setHasPropertySets((SET<IfcPropertySetDefinition>)HasPropertySets.clone());
+                        cc.setHasPropertySets((SET)HasPropertySets.clone());
                     if (Object.Equals(RepresentationMaps, null) != true)
-                        cc.setRepresentationMaps((LIST<IfcRepresentationMap>)RepresentationMaps.clone());
+                        cc.setRepresentationMaps((LIST)RepresentationMaps.clone());
                     if (Object.Equals(Tag, null) != true)
                         cc.setTag((IfcLabel)Tag.clone());
                     if (Object.Equals(ElementType, null) != true)
@@ -1592,17 +1592,17 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns a new set, so changing the result does not alter this object or its
                 /// back-links. Returns null when the attribute is unset.
                 /// </summary>
-                public virtual SET<IfcPropertySetDefinition.Ifc4> getHasPropertySets()
+                public virtual SET getHasPropertySets()
                 {
                     if (Object.Equals(HasPropertySets, null) != true)
-                        return new SET<IfcPropertySetDefinition.Ifc4>(HasPropertySets);
+                        return new SET(HasPropertySets);
                     else
                         return null;
                 }
                 public virtual void addHasPropertySets(IfcPropertySetDefinition ipsd)
                 {
                     if (HasPropertySets == null)
-                        HasPropertySets = new SET<IfcPropertySetDefinition.Ifc4>();
+                        HasPropertySets = new SET();
                     HasPropertySets.add((IfcPropertySetDefinition.Ifc4)ipsd);
                     updateChildInverseAtt((IfcPropertySetDefinition.Ifc4)ipsd);
                     fireChangeEvent();
@@ -1610,11 +1610,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Checks the element types before adding, then links back from every element of c.
                 /// </summary>
-                public virtual void addAllHasPropertySets(ICollection<IfcPropertySetDefinition> c)
+                public virtual void addAllHasPropertySets(java.util.Collection c)
                 {
                     if (HasPropertySets == null)
-                        HasPropertySets = new SET<IfcPropertySetDefinition.Ifc4>();
-                    CollectionUtils.checkType<IfcPropertySetDefinition, IfcPropertySetDefinition.Ifc4>(c, typeof(IfcPropertySetDefinition.Ifc4));
+                        HasPropertySets = new SET();
+                    CollectionUtils.checkType(c, typeof(IfcPropertySetDefinition.Ifc4));
                     HasPropertySets.addAll(c);
                     updateChildInverseAtt(c);
                     fireChangeEvent();
@@ -1647,11 +1647,11 @@ namespace com.solnero.ifctoolbox.ifc
                 /// <summary>
                 /// Removes and unlinks each given set. Does nothing while the attribute is unset.
                 /// </summary>
-                public virtual void removeAllHasPropertySets(ICollection<IfcPropertySetDefinition> c)
+                public virtual void removeAllHasPropertySets(java.util.Collection c)
                 {
                     if (Object.Equals(HasPropertySets, null) != true)
                     {
-                        CollectionUtils.checkType<IfcPropertySetDefinition, IfcPropertySetDefinition.Ifc4>(c, typeof(IfcPropertySetDefinition.Ifc4));
+                        CollectionUtils.checkType(c, typeof(IfcPropertySetDefinition.Ifc4));
                         HasPropertySets.removeAll(c);
                         updateParentInverseAtt(c);
                         fireChangeEvent();
@@ -1661,10 +1661,10 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Returns a new list, so changes must go through the add and remove methods.
                 /// Returns null when unset.
                 /// </summary>
-                public virtual LIST<IfcRepresentationMap.Ifc4> getRepresentationMaps()
+                public virtual LIST getRepresentationMaps()
                 {
                     if (Object.Equals(RepresentationMaps, null) != true)
-                        return new LIST<IfcRepresentationMap.Ifc4>(RepresentationMaps);
+                        return new LIST(RepresentationMaps);
                     else
                         return null;
                 }
@@ -1675,15 +1675,15 @@ namespace com.solnero.ifctoolbox.ifc
                 public virtual void addRepresentationMaps(IfcRepresentationMap irm)
                 {
                     if (Object.Equals(RepresentationMaps, null) == true)
-                        RepresentationMaps = new LIST<IfcRepresentationMap.Ifc4>();
+                        RepresentationMaps = new LIST();
                     RepresentationMaps.add((IfcRepresentationMap.Ifc4)irm);
                     fireChangeEvent();
                 }
-                public virtual void addAllRepresentationMaps(ICollection<IfcRepresentationMap> c)
+                public virtual void addAllRepresentationMaps(java.util.Collection c)
                 {
                     if (Object.Equals(RepresentationMaps, null) == true)
-                        RepresentationMaps = new LIST<IfcRepresentationMap.Ifc4>();
-                    CollectionUtils.checkType<IfcRepresentationMap, IfcRepresentationMap.Ifc4>(c, typeof(IfcRepresentationMap.Ifc4));
+                        RepresentationMaps = new LIST();
+                    CollectionUtils.checkType(c, typeof(IfcRepresentationMap.Ifc4));
                     RepresentationMaps.addAll(c);
                     fireChangeEvent();
                 }
@@ -1703,7 +1703,7 @@ namespace com.solnero.ifctoolbox.ifc
                         fireChangeEvent();
                     }
                 }
-                public virtual void removeAllRepresentationMaps(ICollection<IfcRepresentationMap> c)
+                public virtual void removeAllRepresentationMaps(java.util.Collection c)
                 {
                     if (Object.Equals(RepresentationMaps, null) != true)
                     {
@@ -1729,66 +1729,66 @@ namespace com.solnero.ifctoolbox.ifc
                 /// Each inverse getter returns a copy of the stored set, or null when no relation
                 /// has been recorded.
                 /// </summary>
-                public virtual SET<IfcRelAssigns.Ifc4> getHasAssignments_Inverse()
+                public virtual SET getHasAssignments_Inverse()
                 {
                     if (Object.Equals(HasAssignments_Inverse, null) != true)
-                        return new SET<IfcRelAssigns.Ifc4>(HasAssignments_Inverse);
+                        return new SET(HasAssignments_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelNests.Ifc4> getNests_Inverse()
+                public virtual SET getNests_Inverse()
                 {
                     if (Object.Equals(Nests_Inverse, null) != true)
-                        return new SET<IfcRelNests.Ifc4>(Nests_Inverse);
+                        return new SET(Nests_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelNests.Ifc4> getIsNestedBy_Inverse()
+                public virtual SET getIsNestedBy_Inverse()
                 {
                     if (Object.Equals(IsNestedBy_Inverse, null) != true)
-                        return new SET<IfcRelNests.Ifc4>(IsNestedBy_Inverse);
+                        return new SET(IsNestedBy_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelDeclares.Ifc4> getHasContext_Inverse()
+                public virtual SET getHasContext_Inverse()
                 {
                     if (Object.Equals(HasContext_Inverse, null) != true)
-                        return new SET<IfcRelDeclares.Ifc4>(HasContext_Inverse);
+                        return new SET(HasContext_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelAggregates.Ifc4> getIsDecomposedBy_Inverse()
+                public virtual SET getIsDecomposedBy_Inverse()
                 {
                     if (Object.Equals(IsDecomposedBy_Inverse, null) != true)
-                        return new SET<IfcRelAggregates.Ifc4>(IsDecomposedBy_Inverse);
+                        return new SET(IsDecomposedBy_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelAggregates.Ifc4> getDecomposes_Inverse()
+                public virtual SET getDecomposes_Inverse()
                 {
                     if (Object.Equals(Decomposes_Inverse, null) != true)
-                        return new SET<IfcRelAggregates.Ifc4>(Decomposes_Inverse);
+                        return new SET(Decomposes_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelAssociates.Ifc4> getHasAssociations_Inverse()
+                public virtual SET getHasAssociations_Inverse()
                 {
                     if (Object.Equals(HasAssociations_Inverse, null) != true)
-                        return new SET<IfcRelAssociates.Ifc4>(HasAssociations_Inverse);
+                        return new SET(HasAssociations_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelDefinesByType.Ifc4> getTypes_Inverse()
+                public virtual SET getTypes_Inverse()
                 {
                     if (Object.Equals(Types_Inverse, null) != true)
-                        return new SET<IfcRelDefinesByType.Ifc4>(Types_Inverse);
+                        return new SET(Types_Inverse);
                     else
                         return null;
                 }
-                public virtual SET<IfcRelAssignsToProduct.Ifc4> getReferencedBy_Inverse()
+                public virtual SET getReferencedBy_Inverse()
                 {
                     if (Object.Equals(ReferencedBy_Inverse, null) != true)
-                        return new SET<IfcRelAssignsToProduct.Ifc4>(ReferencedBy_Inverse);
+                        return new SET(ReferencedBy_Inverse);
                     else
                         return null;
                 }
