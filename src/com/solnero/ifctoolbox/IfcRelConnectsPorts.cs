@@ -73,19 +73,19 @@ namespace com.solnero.ifctoolbox {
                         // back-reference work done by the port setters. The relating port is
                         // tracked under ConnectedTo and the related port under ConnectedFrom. A
                         // port that reports no interest is left unchanged.
-                        if (this.RelatingPort != null && ((InternalAccessClass)this.RelatingPort).isInterested("ConnectedTo")) {
+                        if (this.RelatingPort != null && ((InternalAccessClass)this.RelatingPort).hasInverse("ConnectedTo")) {
                             // The set is created lazily, so the first relation that reaches a port
                             // allocates its ConnectedTo set.
-                            if (((InternalAccessClass)this.RelatingPort).getInverseAttribute("ConnectedTo") == null)
-                                ((InternalAccessClass)this.RelatingPort).setInverseAttribute("ConnectedTo", new SET());
-                            ((SET)((InternalAccessClass)this.RelatingPort).getInverseAttribute("ConnectedTo")).add(this);
+                            if (((InternalAccessClass)this.RelatingPort).getInverseValue("ConnectedTo") == null)
+                                ((InternalAccessClass)this.RelatingPort).setInverseValue("ConnectedTo", new SET());
+                            ((SET)((InternalAccessClass)this.RelatingPort).getInverseValue("ConnectedTo")).add(this);
                         }
                         // Same rule for the related side under ConnectedFrom. A null port is
                         // skipped, so a half-filled relation can be post-processed without error.
-                        if (this.RelatedPort != null && ((InternalAccessClass)this.RelatedPort).isInterested("ConnectedFrom")) {
-                            if (((InternalAccessClass)this.RelatedPort).getInverseAttribute("ConnectedFrom") == null)
-                                ((InternalAccessClass)this.RelatedPort).setInverseAttribute("ConnectedFrom", new SET());
-                            ((SET)((InternalAccessClass)this.RelatedPort).getInverseAttribute("ConnectedFrom")).add(this);
+                        if (this.RelatedPort != null && ((InternalAccessClass)this.RelatedPort).hasInverse("ConnectedFrom")) {
+                            if (((InternalAccessClass)this.RelatedPort).getInverseValue("ConnectedFrom") == null)
+                                ((InternalAccessClass)this.RelatedPort).setInverseValue("ConnectedFrom", new SET());
+                            ((SET)((InternalAccessClass)this.RelatedPort).getInverseValue("ConnectedFrom")).add(this);
                         }
                     }
 
@@ -207,8 +207,8 @@ namespace com.solnero.ifctoolbox {
                         // longer lists it. The removal only runs when the old port tracks
                         // ConnectedFrom and already holds a set; otherwise there is nothing to
                         // remove.
-                        if (ifcPort != null && ((InternalAccessClass)ifcPort).isInterested("ConnectedFrom") && ((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedFrom") != null)
-                            ((SET)((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedFrom")).remove(this);
+                        if (ifcPort != null && ((InternalAccessClass)ifcPort).hasInverse("ConnectedFrom") && ((InternalAccessClass)ifcPort).getInverseValue("ConnectedFrom") != null)
+                            ((SET)((InternalAccessClass)ifcPort).getInverseValue("ConnectedFrom")).remove(this);
                         // The cast fails with an invalid-cast error if a port from another schema
                         // version is passed, because the field holds only the 2x3 port type.
                         this.RelatedPort = (IfcPort.Ifc2x3)ip;
@@ -217,10 +217,10 @@ namespace com.solnero.ifctoolbox {
                         // If the port tracks that attribute but has no set yet, an empty SET is
                         // created first. A null argument clears the link with no new
                         // back-reference.
-                        if (ifcPort != null && ((InternalAccessClass)ifcPort).isInterested("ConnectedFrom")) {
-                            if (((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedFrom") == null)
-                                ((InternalAccessClass)ifcPort).setInverseAttribute("ConnectedFrom", new SET());
-                            ((SET)((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedFrom")).add(this);
+                        if (ifcPort != null && ((InternalAccessClass)ifcPort).hasInverse("ConnectedFrom")) {
+                            if (((InternalAccessClass)ifcPort).getInverseValue("ConnectedFrom") == null)
+                                ((InternalAccessClass)ifcPort).setInverseValue("ConnectedFrom", new SET());
+                            ((SET)((InternalAccessClass)ifcPort).getInverseValue("ConnectedFrom")).add(this);
                         }
                         this.fireChangeEvent();
                     }
@@ -236,17 +236,17 @@ namespace com.solnero.ifctoolbox {
                         // drops this relation from its ConnectedTo set before the field changes.
                         // Swapping these steps would leave the old port still listing this
                         // relation.
-                        if (ifcPort != null && ((InternalAccessClass)ifcPort).isInterested("ConnectedTo") && ((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedTo") != null)
-                            ((SET)((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedTo")).remove(this);
+                        if (ifcPort != null && ((InternalAccessClass)ifcPort).hasInverse("ConnectedTo") && ((InternalAccessClass)ifcPort).getInverseValue("ConnectedTo") != null)
+                            ((SET)((InternalAccessClass)ifcPort).getInverseValue("ConnectedTo")).remove(this);
                         this.RelatingPort = (IfcPort.Ifc2x3)ip;
                         ifcPort = this.RelatingPort;
                         // The newly assigned relating port records this relation under
                         // ConnectedTo, and the set is created on first use. Listeners are notified
                         // only after both back-reference updates have finished.
-                        if (ifcPort != null && ((InternalAccessClass)ifcPort).isInterested("ConnectedTo")) {
-                            if (((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedTo") == null)
-                                ((InternalAccessClass)ifcPort).setInverseAttribute("ConnectedTo", new SET());
-                            ((SET)((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedTo")).add(this);
+                        if (ifcPort != null && ((InternalAccessClass)ifcPort).hasInverse("ConnectedTo")) {
+                            if (((InternalAccessClass)ifcPort).getInverseValue("ConnectedTo") == null)
+                                ((InternalAccessClass)ifcPort).setInverseValue("ConnectedTo", new SET());
+                            ((SET)((InternalAccessClass)ifcPort).getInverseValue("ConnectedTo")).add(this);
                         }
                         this.fireChangeEvent();
                     }
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox {
                     [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                     [LineNumberTable(new byte[] { 
                     160, 149, 114, 114, 114, 114, 114, 114, 114, 104})]
-                    internal override void setAttributes(ArrayList al) {
+                    internal override void setParameterList(ArrayList al) {
                         this.GlobalId = (IfcGloballyUniqueId.Ifc2x3)al.get(0);
                         this.OwnerHistory = (IfcOwnerHistory.Ifc2x3)al.get(1);
                         this.Name = (IfcLabel.Ifc2x3)al.get(2);
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox {
                     // Drops listeners, inverse references and every attribute without notifying
                     // anyone. Ports that still list this relation in their ConnectedTo or
                     // ConnectedFrom sets keep that entry.
-                    internal override void clear() {
+                    internal override void reset() {
                         this.changeListeners = null;
                         this.inverses = null;
                         this.GlobalId = null;
@@ -344,33 +344,33 @@ namespace com.solnero.ifctoolbox {
                     }
 
 
-                    // This relation exposes no inverse attributes of its own. isInterested returns
+                    // This relation exposes no inverse attributes of its own. hasInverse returns
                     // false, so the port-linking code in other classes never calls this method for
                     // it; a direct call always throws.
                     [LineNumberTable((ushort)294)]
-                    internal override void setInverseAttribute(string s, object o) {
+                    internal override void setInverseValue(string s, object o) {
                         string text = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
                         throw new RuntimeException(text);
                     }
 
 
                     [LineNumberTable((ushort)302)]
-                    internal override object getInverseAttribute(string s) {
+                    internal override object getInverseValue(string s) {
                         string text = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
                         throw new RuntimeException(text);
                     }
 
                     // Always false, so code that links objects never tries to attach inverse sets
                     // to this relation.
-                    internal override bool isInterested(string s) {
+                    internal override bool hasInverse(string s) {
                         return false;
                     }
 
 
-                    // Type names of the seven attributes, in the same order that setAttributes
+                    // Type names of the seven attributes, in the same order that setParameterList
                     // reads them and getStepLine writes them. Positions 4 and 5 are both ports.
                     [LineNumberTable((ushort)345)]
-                    internal override string[] getAttributesClassNames() {
+                    internal override string[] getParameterTypes() {
                         return new string[]{
                         "IfcGloballyUniqueId",
                         "IfcOwnerHistory",
@@ -383,12 +383,12 @@ namespace com.solnero.ifctoolbox {
                     }
 
 
-                    // Class references in the same order as getAttributesClassNames. The ports and
+                    // Class references in the same order as getParameterTypes. The ports and
                     // the element are given as schema-neutral interfaces, while OwnerHistory names
                     // the concrete 2x3 Instance class.
                     [Signature("()[Ljava/lang/Class<*>;")]
                     [LineNumberTable((ushort)353)]
-                    internal override Class[] getAttributesClassRefs() {
+                    internal override Class[] getAttributeTypes() {
                         return new Class[]{
                         ClassLiteral<IfcGloballyUniqueId.Ifc2x3>.Value,
                         ClassLiteral<IfcOwnerHistory.Ifc2x3.Instance>.Value,
@@ -405,7 +405,7 @@ namespace com.solnero.ifctoolbox {
                     // as "$", and a comma follows every attribute except the last. With step
                     // number 12 and every attribute unset, the result is "#12=
                     // IFCRELCONNECTSPORTS($,$,$,$,$,$,$);". The field order must match
-                    // setAttributes so that a written file reads back the same way.
+                    // setParameterList so that a written file reads back the same way.
                     [LineNumberTable(new byte[] { 
                     160, 247, 127, 11, 140, 104, 159, 15, 140, 104, 
                     159, 15, 140, 104, 159, 15, 140, 104, 159, 15, 
@@ -468,13 +468,13 @@ namespace com.solnero.ifctoolbox {
 
 
                     [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                    internal override ArrayList getInverseAttributesRefs() {
+                    internal override ArrayList getList() {
                         return this.inverses;
                     }
 
 
                     [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                    internal override void setInverseAttributesRefs(ArrayList al) {
+                    internal override void setList(ArrayList al) {
                         this.inverses = al;
                     }
 
@@ -736,15 +736,15 @@ namespace com.solnero.ifctoolbox {
                         // The ports are linked through ConnectedTo and ConnectedFrom exactly as in
                         // the 2x3 class. Fields assigned directly are registered here, and no
                         // change events are raised.
-                        if (this.RelatingPort != null && ((InternalAccessClass)this.RelatingPort).isInterested("ConnectedTo")) {
-                            if (((InternalAccessClass)this.RelatingPort).getInverseAttribute("ConnectedTo") == null)
-                                ((InternalAccessClass)this.RelatingPort).setInverseAttribute("ConnectedTo", new SET());
-                            ((SET)((InternalAccessClass)this.RelatingPort).getInverseAttribute("ConnectedTo")).add(this);
+                        if (this.RelatingPort != null && ((InternalAccessClass)this.RelatingPort).hasInverse("ConnectedTo")) {
+                            if (((InternalAccessClass)this.RelatingPort).getInverseValue("ConnectedTo") == null)
+                                ((InternalAccessClass)this.RelatingPort).setInverseValue("ConnectedTo", new SET());
+                            ((SET)((InternalAccessClass)this.RelatingPort).getInverseValue("ConnectedTo")).add(this);
                         }
-                        if (this.RelatedPort != null && ((InternalAccessClass)this.RelatedPort).isInterested("ConnectedFrom")) {
-                            if (((InternalAccessClass)this.RelatedPort).getInverseAttribute("ConnectedFrom") == null)
-                                ((InternalAccessClass)this.RelatedPort).setInverseAttribute("ConnectedFrom", new SET());
-                            ((SET)((InternalAccessClass)this.RelatedPort).getInverseAttribute("ConnectedFrom")).add(this);
+                        if (this.RelatedPort != null && ((InternalAccessClass)this.RelatedPort).hasInverse("ConnectedFrom")) {
+                            if (((InternalAccessClass)this.RelatedPort).getInverseValue("ConnectedFrom") == null)
+                                ((InternalAccessClass)this.RelatedPort).setInverseValue("ConnectedFrom", new SET());
+                            ((SET)((InternalAccessClass)this.RelatedPort).getInverseValue("ConnectedFrom")).add(this);
                         }
                     }
 
@@ -855,14 +855,14 @@ namespace com.solnero.ifctoolbox {
                         // The old related port loses its ConnectedFrom entry before the field
                         // changes, and the new port gains one. Passing a 2x3 port fails the Ifc4
                         // cast.
-                        if (ifcPort != null && ((InternalAccessClass)ifcPort).isInterested("ConnectedFrom") && ((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedFrom") != null)
-                            ((SET)((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedFrom")).remove(this);
+                        if (ifcPort != null && ((InternalAccessClass)ifcPort).hasInverse("ConnectedFrom") && ((InternalAccessClass)ifcPort).getInverseValue("ConnectedFrom") != null)
+                            ((SET)((InternalAccessClass)ifcPort).getInverseValue("ConnectedFrom")).remove(this);
                         this.RelatedPort = (IfcPort.Ifc4)ip;
                         ifcPort = this.RelatedPort;
-                        if (ifcPort != null && ((InternalAccessClass)ifcPort).isInterested("ConnectedFrom")) {
-                            if (((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedFrom") == null)
-                                ((InternalAccessClass)ifcPort).setInverseAttribute("ConnectedFrom", new SET());
-                            ((SET)((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedFrom")).add(this);
+                        if (ifcPort != null && ((InternalAccessClass)ifcPort).hasInverse("ConnectedFrom")) {
+                            if (((InternalAccessClass)ifcPort).getInverseValue("ConnectedFrom") == null)
+                                ((InternalAccessClass)ifcPort).setInverseValue("ConnectedFrom", new SET());
+                            ((SET)((InternalAccessClass)ifcPort).getInverseValue("ConnectedFrom")).add(this);
                         }
                         this.fireChangeEvent();
                     }
@@ -876,14 +876,14 @@ namespace com.solnero.ifctoolbox {
                         IfcPort.Ifc4 ifcPort = this.RelatingPort;
                         // Same unlink-then-link order for the relating port under ConnectedTo.
                         // Listeners are notified only after both steps.
-                        if (ifcPort != null && ((InternalAccessClass)ifcPort).isInterested("ConnectedTo") && ((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedTo") != null)
-                            ((SET)((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedTo")).remove(this);
+                        if (ifcPort != null && ((InternalAccessClass)ifcPort).hasInverse("ConnectedTo") && ((InternalAccessClass)ifcPort).getInverseValue("ConnectedTo") != null)
+                            ((SET)((InternalAccessClass)ifcPort).getInverseValue("ConnectedTo")).remove(this);
                         this.RelatingPort = (IfcPort.Ifc4)ip;
                         ifcPort = this.RelatingPort;
-                        if (ifcPort != null && ((InternalAccessClass)ifcPort).isInterested("ConnectedTo")) {
-                            if (((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedTo") == null)
-                                ((InternalAccessClass)ifcPort).setInverseAttribute("ConnectedTo", new SET());
-                            ((SET)((InternalAccessClass)ifcPort).getInverseAttribute("ConnectedTo")).add(this);
+                        if (ifcPort != null && ((InternalAccessClass)ifcPort).hasInverse("ConnectedTo")) {
+                            if (((InternalAccessClass)ifcPort).getInverseValue("ConnectedTo") == null)
+                                ((InternalAccessClass)ifcPort).setInverseValue("ConnectedTo", new SET());
+                            ((SET)((InternalAccessClass)ifcPort).getInverseValue("ConnectedTo")).add(this);
                         }
                         this.fireChangeEvent();
                     }
@@ -941,7 +941,7 @@ namespace com.solnero.ifctoolbox {
                     [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
                     [LineNumberTable(new byte[] { 
                     163, 11, 114, 114, 114, 114, 114, 114, 114, 104})]
-                    internal override void setAttributes(ArrayList al) {
+                    internal override void setParameterList(ArrayList al) {
                         this.GlobalId = (IfcGloballyUniqueId.Ifc4)al.get(0);
                         this.OwnerHistory = (IfcOwnerHistory.Ifc4)al.get(1);
                         this.Name = (IfcLabel.Ifc4)al.get(2);
@@ -955,7 +955,7 @@ namespace com.solnero.ifctoolbox {
 
                     // Resets everything without notification. Back-references held by the ports
                     // are left in place.
-                    internal override void clear() {
+                    internal override void reset() {
                         this.changeListeners = null;
                         this.inverses = null;
                         this.GlobalId = null;
@@ -969,25 +969,25 @@ namespace com.solnero.ifctoolbox {
 
 
                     [LineNumberTable((ushort)924)]
-                    internal override void setInverseAttribute(string s, object o) {
+                    internal override void setInverseValue(string s, object o) {
                         string text = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
                         throw new RuntimeException(text);
                     }
 
 
                     [LineNumberTable((ushort)932)]
-                    internal override object getInverseAttribute(string s) {
+                    internal override object getInverseValue(string s) {
                         string text = new StringBuilder().append("Unknown inverse attribute: ").append(s).toString();
                         throw new RuntimeException(text);
                     }
 
-                    internal override bool isInterested(string s) {
+                    internal override bool hasInverse(string s) {
                         return false;
                     }
 
 
                     [LineNumberTable((ushort)975)]
-                    internal override string[] getAttributesClassNames() {
+                    internal override string[] getParameterTypes() {
                         return new string[]{
                         "IfcGloballyUniqueId",
                         "IfcOwnerHistory",
@@ -1002,7 +1002,7 @@ namespace com.solnero.ifctoolbox {
 
                     [Signature("()[Ljava/lang/Class<*>;")]
                     [LineNumberTable((ushort)983)]
-                    internal override Class[] getAttributesClassRefs() {
+                    internal override Class[] getAttributeTypes() {
                         return new Class[]{
                         ClassLiteral<IfcGloballyUniqueId.Ifc4>.Value,
                         ClassLiteral<IfcOwnerHistory.Ifc4.Instance>.Value,
@@ -1075,13 +1075,13 @@ namespace com.solnero.ifctoolbox {
 
 
                     [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                    internal override ArrayList getInverseAttributesRefs() {
+                    internal override ArrayList getList() {
                         return this.inverses;
                     }
 
 
                     [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                    internal override void setInverseAttributesRefs(ArrayList al) {
+                    internal override void setList(ArrayList al) {
                         this.inverses = al;
                     }
 

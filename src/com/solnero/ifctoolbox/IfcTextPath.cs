@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using java = global::java;
 using javax = global::javax;
 using Enum = java.lang.Enum;
 
@@ -20,6 +19,7 @@ namespace com.solnero.ifctoolbox
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcTextPath, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 			{
+				private IfcTextPath.Ifc2x3.IfcTextPath_internal value;
 				[LineNumberTable(new byte[] { 11, 102, 108 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override object clone()
@@ -240,6 +240,7 @@ namespace com.solnero.ifctoolbox
 			[Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcTextPath","com.solnero.step.core.RootInterface","com.solnero.step.core.TypeInterface"})]
 			public partial class Ifc4 : com.solnero.step.core.ENUM, IfcTextPath, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 			{
+				private IfcTextPath.Ifc4.IfcTextPath_internal value;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 77, 102, 108 })]
 				public override object clone()
