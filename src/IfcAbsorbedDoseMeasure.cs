@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The inner call always passes false, so the value is wrapped exactly once,
 					// for example "IFCABSORBEDDOSEMEASURE(" + bare value + ")".
-					return global::java.lang.StringExtensions.newhelper(new global::java.lang.StringBuilder("IFCABSORBEDDOSEMEASURE(").append(base.getStepParameter(false)).append(")").toString());
+					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCABSORBEDDOSEMEASURE(").append(base.getStepParameter(false)).append(")").toString());
 				}
 				else
 				{
@@ -168,7 +168,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Output is the same as the Ifc2x3 variant, so a value written from either
 					// version produces the same text.
-					return global::java.lang.StringExtensions.newhelper(new global::java.lang.StringBuilder("IFCABSORBEDDOSEMEASURE(").append(base.getStepParameter(false)).append(")").toString());
+					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCABSORBEDDOSEMEASURE(").append(base.getStepParameter(false)).append(")").toString());
 				}
 				else
 				{

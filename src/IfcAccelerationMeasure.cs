@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The inner call always passes false to avoid double wrapping, giving
 					// "IFCACCELERATIONMEASURE(" + bare value + ")".
-					return global::java.lang.StringExtensions.newhelper(new global::java.lang.StringBuilder("IFCACCELERATIONMEASURE(").append(base.getStepParameter(false)).append(")").toString());
+					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCACCELERATIONMEASURE(").append(base.getStepParameter(false)).append(")").toString());
 				}
 				else
 				{
@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same text as the Ifc2x3 form, so the schema version cannot be told from the
 					// written parameter.
-					return global::java.lang.StringExtensions.newhelper(new global::java.lang.StringBuilder("IFCACCELERATIONMEASURE(").append(base.getStepParameter(false)).append(")").toString());
+					return global::java.lang.String.newhelper(new global::java.lang.StringBuilder("IFCACCELERATIONMEASURE(").append(base.getStepParameter(false)).append(")").toString());
 				}
 				else
 				{

@@ -41,6 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcActuatorType, IfcDistributionControlElementType.Ifc2x3, IfcDistributionControlElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct
         {
+            new IfcActuatorTypeEnum.Ifc2x3 getPredefinedType();
             /// <summary>
             /// Redeclared here with the schema-neutral parameter type. The implementation casts its
             /// argument to IfcActuatorTypeEnum.Ifc2x3.
@@ -1112,6 +1113,7 @@ namespace com.solnero.ifctoolbox.ifc
 
         public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcActuatorType, IfcDistributionControlElementType.Ifc4, IfcDistributionControlElementType, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct
         {
+            new IfcActuatorTypeEnum.Ifc4 getPredefinedType();
             /// <summary>
             /// Redeclared here with the schema-neutral parameter type. The implementation casts its
             /// argument to IfcActuatorTypeEnum.Ifc4.

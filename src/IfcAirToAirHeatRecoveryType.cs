@@ -46,6 +46,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryType", "com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType$Ifc2x3" })]
         [IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcAirToAirHeatRecoveryType, IfcEnergyConversionDeviceType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType {
+            new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3 getPredefinedType();
             // Repeated here so the version interface declares the setter beside its own typed
             // getter.
             void setPredefinedType(IfcAirToAirHeatRecoveryTypeEnum iatahrte);
@@ -1030,6 +1031,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryType", "com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType$Ifc4" })]
         [IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcAirToAirHeatRecoveryType, IfcEnergyConversionDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcEnergyConversionDeviceType {
+            new IfcAirToAirHeatRecoveryTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcAirToAirHeatRecoveryTypeEnum iatahrte);
             [IKVM.Attributes.InnerClassAttribute((string)null, IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static)]
             [IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcAirToAirHeatRecoveryType$Ifc4" })]

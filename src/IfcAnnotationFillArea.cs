@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           Iterator iterator = this.listeningModel.iterator();
           while (iterator.hasNext())
-            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((RootInterface) this);
+            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
 
         public virtual IfcCurve.Ifc2x3 getOuterBoundary()
@@ -577,7 +577,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           Iterator iterator = this.listeningModel.iterator();
           while (iterator.hasNext())
-            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((RootInterface) this);
+            ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
 
         public virtual IfcCurve.Ifc4 getOuterBoundary()

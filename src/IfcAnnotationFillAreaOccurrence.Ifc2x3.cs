@@ -5,6 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
     public partial interface IfcAnnotationFillAreaOccurrence {
         public partial interface Ifc2x3 {
+            new IfcGlobalOrLocalEnum.Ifc2x3 getGlobalOrLocal();
             public new partial class Instance {
                 /// <summary>
                 /// Drops every reference this instance holds, including listeners, the clone list

@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// This fills the fields from a parsed attribute list by position. Index 0 is
 				/// Description and index 6 is Identifier, in the same order as getStepLine,
-				/// getParameterTypes and getParameterTypes. Setters are bypassed, so no change
+				/// getParameterTypes and getAttributeTypes. Setters are bypassed, so no change
 				/// event fires. A list shorter than seven entries throws from get, and an entry of
 				/// another schema version fails its cast.
 				/// </summary>
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcText", "IfcDateTimeSelect", "IfcLabel", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier" };
 				}
 				
-				internal sealed override global::java.lang.Class[] getParameterTypes()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					// This is the runtime class of each of the seven slots in the same order as
 					// getParameterTypes. The Ifc2x3 variants are used so that values from the
@@ -1128,7 +1128,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return new string[] { "IfcIdentifier", "IfcLabel", "IfcText", "IfcDateTime", "IfcLabel", "IfcLabel", "IfcText", "IfcActorSelect", "IfcActorSelect" };
 				}
 				
-				internal sealed override global::java.lang.Class[] getParameterTypes()
+				internal sealed override global::java.lang.Class[] getAttributeTypes()
 				{
 					// This is the runtime class of each of the nine Ifc4 slots, in the same order
 					// as getParameterTypes.

@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				[global::IKVM.Attributes.ModifiersAttribute(Modifiers = global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
+				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				public virtual global::com.solnero.ifctoolbox.ifc.IfcApproval __n9e49312e155221c3951dc594() {

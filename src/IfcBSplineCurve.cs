@@ -79,6 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </pre>
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, IfcBSplineCurve, IfcBoundedCurve.Ifc2x3
 		{
+			new IfcBSplineCurveForm.Ifc2x3 getCurveForm();
 			/// <see cref="getClosedCurve"/>
 			new LOGICAL getClosedCurve();
 			
@@ -139,6 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </pre>
 		public interface Ifc4 : ClassInterface_Ifc4, IfcBSplineCurve, IfcBoundedCurve.Ifc4
 		{
+			new IfcBSplineCurveForm.Ifc4 getCurveForm();
 			/// <see cref="getClosedCurve"/>
 			new LOGICAL getClosedCurve();
 			

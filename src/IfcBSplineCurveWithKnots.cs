@@ -107,6 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcBSplineCurve.Ifc4, IfcBSplineCurve, IfcBoundedCurve.Ifc4, IfcBoundedCurve, IfcCurve.Ifc4, IfcCurve, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcGeometricSetSelect.Ifc4, IfcGeometricSetSelect, IfcCurveOrEdgeCurve.Ifc4, IfcCurveOrEdgeCurve, IfcBSplineCurveWithKnots
 		{
+			new IfcKnotType.Ifc4 getKnotSpec();
 			[Signature("()Lcom/solnero/step/core/LIST<Lcom/solnero/step/core/INTEGER;>;")]
 			new LIST getKnotMultiplicities();
 

@@ -102,6 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </pre>
 		public interface Ifc4 : ClassInterface_Ifc4, IfcBSplineSurface, IfcBoundedSurface.Ifc4
 		{
+			new IfcBSplineSurfaceForm.Ifc4 getSurfaceForm();
 			/// <see cref="getControlPointsList"/>
 			new LIST getControlPointsList();
 

@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
                         java.util.Iterator iterator = changeListeners.iterator();
                         while (iterator.hasNext())
                         {
-                            ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(((CloneableObject)this));
+                            ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((this));
                         }
                     }
                 }
@@ -1834,7 +1834,7 @@ namespace com.solnero.ifctoolbox.ifc
                         java.util.Iterator iterator = changeListeners.iterator();
                         while (iterator.hasNext())
                         {
-                            ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(((CloneableObject)this));
+                            ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((this));
                         }
                     }
                 }

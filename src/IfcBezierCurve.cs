@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (list != null)
 					{
-						this.ControlPointsList = com.solnero.step.core.CollectionUtils.checkType(list, global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcCartesianPoint.Ifc2x3>.Value);
+						this.ControlPointsList = com.solnero.step.core.CollectionUtils.checkType(list, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcCartesianPoint.Ifc2x3>.Value);
 					}
 					else
 					{
@@ -259,11 +259,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new global::java.lang.Class[]
 					{
-						global::IKVM.Runtime.ClassLiteral<com.solnero.step.core.INTEGER>.Value,
-						global::IKVM.Runtime.ClassLiteral<com.solnero.step.core.LIST>.Value,
-						global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm.Ifc2x3>.Value,
-						global::IKVM.Runtime.ClassLiteral<com.solnero.step.core.LOGICAL>.Value,
-						global::IKVM.Runtime.ClassLiteral<com.solnero.step.core.LOGICAL>.Value
+						global::ikvm.@internal.ClassLiteral<com.solnero.step.core.INTEGER>.Value,
+						global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LIST>.Value,
+						global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm.Ifc2x3>.Value,
+						global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LOGICAL>.Value,
+						global::ikvm.@internal.ClassLiteral<com.solnero.step.core.LOGICAL>.Value
 					};
 				}
 
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						this.ControlPointsList = new com.solnero.step.core.LIST();
 					}
-					com.solnero.step.core.CollectionUtils.checkType(c, global::IKVM.Runtime.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcCartesianPoint.Ifc2x3>.Value);
+					com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<com.solnero.ifctoolbox.ifc.IfcCartesianPoint.Ifc2x3>.Value);
 					this.ControlPointsList.addAll(c);
 					this.fireChangeEvent();
 				}

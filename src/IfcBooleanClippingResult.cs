@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal IfcBooleanOperator.Ifc2x3 Operator;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				[LineNumberTable(49, 136)]
+				[LineNumberTable(new byte[] { 49, 136 })]
 				public Instance()
 				{
 				}

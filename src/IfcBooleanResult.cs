@@ -29,6 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBooleanOperand.Ifc2x3, IfcBooleanOperand, IfcBooleanResult, IfcCsgSelect.Ifc2x3, IfcCsgSelect, IfcGeometricRepresentationItem.Ifc2x3, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem
         {
+            new IfcBooleanOperator.Ifc2x3 getOperator();
             new IfcBooleanOperand.Ifc2x3 getFirstOperand();
 
             new void setFirstOperand(IfcBooleanOperand ibo);
@@ -462,6 +463,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBooleanOperand.Ifc4, IfcBooleanOperand, IfcBooleanResult, IfcCsgSelect.Ifc4, IfcCsgSelect, IfcGeometricRepresentationItem.Ifc4, IfcGeometricRepresentationItem, IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem
         {
+            new IfcBooleanOperator.Ifc4 getOperator();
             new IfcBooleanOperand.Ifc4 getFirstOperand();
 
             new void setFirstOperand(IfcBooleanOperand ibo);

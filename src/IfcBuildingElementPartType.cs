@@ -26,6 +26,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcBuildingElementPartType, IfcElementComponentType.Ifc4, IfcElementComponentType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct
 		{
+			new IfcBuildingElementPartTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcBuildingElementPartTypeEnum ibepte);
 
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]

@@ -83,6 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBuildingElementProxyType, IfcBuildingElementType.Ifc2x3, IfcBuildingElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct
 		{
+			new IfcBuildingElementProxyTypeEnum.Ifc2x3 getPredefinedType();
 			
 			void setPredefinedType(IfcBuildingElementProxyTypeEnum ibepte);
 			
@@ -1020,6 +1021,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBuildingElementProxyType, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct
 		{
+			new IfcBuildingElementProxyTypeEnum.Ifc4 getPredefinedType();
 			
 			void setPredefinedType(IfcBuildingElementProxyTypeEnum ibepte);
 			

@@ -115,7 +115,7 @@ namespace com.solnero.ifctoolbox.ifc
 				int num = flag ? 1 : 0;
 				if (num != 0)
 				{
-					return java.lang.String.newhelper((object)new java.lang.StringBuilder().append((string)"IFCBURNERTYPEENUM(.").append(value.toString()).append((string)".)").toString());
+					return java.lang.String.newhelper(new java.lang.StringBuilder().append((string)"IFCBURNERTYPEENUM(.").append(value.toString()).append((string)".)").toString());
 				}
 				return (string)new java.lang.StringBuilder().append((string)".").append(value.toString()).append((string)".").toString();
 			}

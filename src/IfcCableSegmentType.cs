@@ -65,6 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc2x3
 			: ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcCableSegmentType, IfcFlowSegmentType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowSegmentType
 		{
+			new IfcCableSegmentTypeEnum.Ifc2x3 getPredefinedType();
 			// Redeclared with new so the version interface shows the setter alongside its
 			// version-typed members. The argument must still be the matching Ifc2x3 enum at run
 			// time, because the Instance casts it.
@@ -1351,6 +1352,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc4
 			: ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcCableSegmentType, IfcFlowSegmentType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowSegmentType
 		{
+			new IfcCableSegmentTypeEnum.Ifc4 getPredefinedType();
 			// The Ifc4 counterpart of the redeclared setter. The Ifc4 Instance casts the argument
 			// to IfcCableSegmentTypeEnum.Ifc4.
 			new void setPredefinedType(IfcCableSegmentTypeEnum icste);

@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				protected internal IfcYearNumber.Ifc2x3 YearComponent;
 
-				[LineNumberTable(80, 136)]
+				[LineNumberTable(new byte[] { 80, 136 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public Instance()
 				{

@@ -112,7 +112,7 @@ protected internal virtual void fireChangeEvent(){
 if (theObjectChangeListeners != null) {
 Iterator i = theObjectChangeListeners.iterator();
 while (i.hasNext())
-((ObjectChangeListener) i.next()).ifcModelObjectChange((RootInterface) this);
+((ObjectChangeListener) i.next()).ifcModelObjectChange(this);
 } 
 }
 public virtual IfcDirection.Ifc2x3 getAxis1(){
@@ -525,7 +525,7 @@ protected internal virtual void fireChangeEvent(){
 if (theObjectChangeListeners != null) {
 Iterator i = theObjectChangeListeners.iterator();
 while (i.hasNext())
-((ObjectChangeListener) i.next()).ifcModelObjectChange((RootInterface) this);
+((ObjectChangeListener) i.next()).ifcModelObjectChange(this);
 } 
 }
 public virtual IfcDirection.Ifc4 getAxis1(){

@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = this.bcs.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -760,7 +760,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = this.bcv.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

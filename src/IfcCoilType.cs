@@ -86,6 +86,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Abstract)]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial interface Ifc2x3 : ClassInterface_Ifc2x3, IfcCoilType, IfcEnergyConversionDeviceType.Ifc2x3 {
+            new IfcCoilTypeEnum.Ifc2x3 getPredefinedType();
             void setPredefinedType(IfcCoilTypeEnum icte);
 
             [global::IKVM.Attributes.ImplementsAttribute(new string[] {
@@ -1349,6 +1350,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Abstract)]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial interface Ifc4 : ClassInterface_Ifc4, IfcCoilType, IfcEnergyConversionDeviceType.Ifc4 {
+            new IfcCoilTypeEnum.Ifc4 getPredefinedType();
             // Redeclared here so the Ifc4 view exposes the setter for this schema's
             // PredefinedType.
             void setPredefinedType(IfcCoilTypeEnum icte);

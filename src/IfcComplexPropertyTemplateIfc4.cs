@@ -12,6 +12,7 @@ namespace com.solnero.ifctoolbox.ifc {
         
         public partial interface Ifc4: ClassInterface_Ifc4, IfcComplexPropertyTemplate, IfcPropertyTemplate.Ifc4
         {
+            new IfcComplexPropertyTemplateTypeEnum.Ifc4 getTemplateType();
             new SET getHasPropertyTemplates();
             new void setHasPropertyTemplates(SET set);
             new void addHasPropertyTemplates(IfcPropertyTemplate ipt);
@@ -542,7 +543,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// <summary>
                 /// Fills the attributes from the parsed list in schema order: index 0 is GlobalId
                 /// through index 6, which is HasPropertyTemplates. This order must stay in step
-                /// with getAttributeTypes, getAttributeTypes and getStepLine. A list with fewer
+                /// with getParameterTypes, getAttributeTypes and getStepLine. A list with fewer
                 /// than 7 entries throws on get.
                 /// </summary>
                 internal sealed override void setParameterList(ArrayList currentAttribute) 
@@ -666,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// Lists the seven schema types in the same order as promote and getStepLine, for
                 /// example position 4 is the second IfcLabel, UsageName.
                 /// </summary>
-                internal sealed override string[] getAttributeTypes()
+                internal sealed override string[] getParameterTypes()
                 {
                     string[] attribs =  {"IfcGloballyUniqueId","IfcOwnerHistory","IfcLabel","IfcText","IfcLabel","IfcComplexPropertyTemplateTypeEnum","SET<IfcPropertyTemplate>"};
                     return attribs;

@@ -18,6 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		partial interface Ifc2x3 : ClassInterface_Ifc2x3, IfcCompositeCurveSegment, IfcGeometricRepresentationItem.Ifc2x3
 		{
+			new IfcTransitionCode.Ifc2x3 getTransition();
 			// Methods
 			new IfcCurve.Ifc2x3 getParentCurve();
 			void setParentCurve(IfcCurve curve);
@@ -106,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 						java.util.Iterator enumerator = hashSet.iterator();
 						while (enumerator.hasNext())
 						{
-							((com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)this);
+							((com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -428,6 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		partial interface Ifc4 : ClassInterface_Ifc4, IfcCompositeCurveSegment, IfcGeometricRepresentationItem.Ifc4
 		{
+			new IfcTransitionCode.Ifc4 getTransition();
 			// Methods
 			new IfcCurve.Ifc4 getParentCurve();
 			void setParentCurve(IfcCurve curve);
@@ -511,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 						java.util.Iterator enumerator = hashSet.iterator();
 						while (enumerator.hasNext())
 						{
-							((com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)this);
+							((com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

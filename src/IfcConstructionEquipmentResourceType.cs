@@ -234,6 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public partial interface Ifc4
 			:  com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.ifctoolbox.ifc.IfcConstructionEquipmentResourceType,  com.solnero.ifctoolbox.ifc.IfcConstructionResourceType.Ifc4
 		{
+			new IfcConstructionEquipmentResourceTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcConstructionEquipmentResourceTypeEnum icerte);
 			
 			public partial class Instance

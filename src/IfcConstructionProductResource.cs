@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
                         global::java.util.Iterator iterator = changeListeners.iterator();
                         while (iterator.hasNext())
                         {
-                            ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)this);
+                            ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
                     }
                 }
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc
                         global::java.util.Iterator iterator = changeListeners.iterator();
                         while (iterator.hasNext())
                         {
-                            ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)this);
+                            ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
                     }
                 }

@@ -100,6 +100,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcDistributionControlElementType$Ifc2x3"})]
 		[SourceFile("IfcControllerType.java")]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcControllerType, IfcDistributionControlElementType.Ifc2x3, IfcDistributionControlElementType, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct {
+			new IfcControllerTypeEnum.Ifc2x3 getPredefinedType();
 			
 			void setPredefinedType(IfcControllerTypeEnum icte);
 			
@@ -1357,6 +1358,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			"com.solnero.ifctoolbox.ifc.IfcDistributionControlElementType$Ifc4"})]
 		[SourceFile("IfcControllerType.java")]
 		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcControllerType, IfcDistributionControlElementType.Ifc4, IfcDistributionControlElementType, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct {
+			new IfcControllerTypeEnum.Ifc4 getPredefinedType();
 			
 			void setPredefinedType(IfcControllerTypeEnum icte);
 			

@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.RootInterface) this);
+							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -514,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.RootInterface) this);
+							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

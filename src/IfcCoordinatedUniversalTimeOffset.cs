@@ -33,6 +33,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcCoordinatedUniversalTimeOffset
         {
+            new IfcAheadOrBehind.Ifc2x3 getSense();
             // The getters narrow the return types to the Ifc2x3 forms, while the setters still
             // take the general types and rely on the implementation to cast them.
             new IfcHourInDay.Ifc2x3 getHourOffset();

@@ -44,6 +44,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcControl, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc2x3, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcCostSchedule
         {
+            new IfcCostScheduleTypeEnum.Ifc2x3 getPredefinedType();
             global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc2x3 getID();
             void setID(global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii);
             void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum icste);
@@ -1224,6 +1225,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.ifctoolbox.ifc.IfcControl.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcControl, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObject, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot, global::com.solnero.ifctoolbox.ifc.IfcCostSchedule
         {
+            new IfcCostScheduleTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum icste);
             global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getStatus();
             void setStatus(global::com.solnero.ifctoolbox.ifc.IfcLabel il);

@@ -51,6 +51,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
     SET getHasAssociations_Inverse();
 
     public partial interface Ifc2x3 : ClassInterface_Ifc2x3, IfcBuildingElementType.Ifc2x3, IfcCoveringType {
+        new IfcCoveringTypeEnum.Ifc2x3 getPredefinedType();
         /// <summary>
         /// The version interface redeclares the setter; the implementation casts its argument to
         /// the 2x3 enum type.
@@ -1103,6 +1104,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
     }
 
     public partial interface Ifc4 : ClassInterface_Ifc4, IfcBuildingElementType.Ifc4, IfcCoveringType {
+        new IfcCoveringTypeEnum.Ifc4 getPredefinedType();
         /// <summary>
         /// Redeclared for Ifc4; the implementation casts to the Ifc4 enum type.
         /// </summary>

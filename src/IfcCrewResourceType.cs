@@ -22,6 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
         })]
         public partial interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, IfcConstructionResourceType.Ifc4, IfcConstructionResourceType, IfcTypeResource.Ifc4, IfcResourceSelect.Ifc4, IfcResourceSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeResource, IfcCrewResourceType
         {
+            new IfcCrewResourceTypeEnum.Ifc4 getPredefinedType();
             [global::IKVM.Attributes.InnerClassAttribute(null, (global::IKVM.Attributes.Modifiers)9)]
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
             [global::IKVM.Attributes.ImplementsAttribute(new string[]

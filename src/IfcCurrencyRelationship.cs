@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypes()
+				internal sealed override string[] getParameterTypes()
 				{
 					// Entries run parallel to initialize's slots and to getAttributeTypes; a
 					// change to one of the three must be made in all of them.
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Produces a record such as "#12= IFCCURRENCYRELATIONSHIP(#3,#4,...,$);",
 					// where every unset attribute is written as "$". The attribute order must
-					// match initialize and getAttributeTypes, or a file written here will read
+					// match initialize and getParameterTypes, or a file written here will read
 					// back with its values in the wrong slots.
 					string stepLine = "#" + stepLineNumber + "= " + "IFCCURRENCYRELATIONSHIP(";
 					stepLine += RelatingMonetaryUnit != null ? ((global::com.solnero.step.core.RootInterface)RelatingMonetaryUnit).getStepParameter(false) + "," : "$,";
@@ -496,7 +496,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Ifc4 adds Name and Description in front, so the currency attributes move to
 					// slots 2 to 6. Keep this order in step with getStepLine and
-					// getAttributeTypes.
+					// getParameterTypes.
 					Name = (IfcLabel.Ifc4)parameters.get(0);
 					Description = (IfcText.Ifc4)parameters.get(1);
 					RelatingMonetaryUnit = (IfcMonetaryUnit.Ifc4)parameters.get(2);
@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc
 					return false;
 				}
 
-				internal sealed override string[] getAttributeTypes()
+				internal sealed override string[] getParameterTypes()
 				{
 					return new string[] { "IfcLabel", "IfcText", "IfcMonetaryUnit", "IfcMonetaryUnit", "IfcPositiveRatioMeasure", "IfcDateTime", "IfcLibraryInformation" };
 				}

@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator iterator = changeListeners.iterator();
 						while (iterator.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)(object)this);
+							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

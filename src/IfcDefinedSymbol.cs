@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator it = changeListeners.iterator();
 						while (it.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)this);
+							((global::com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

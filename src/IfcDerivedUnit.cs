@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 							// inside this callback. Changing a HashSet while it is being iterated
 							// makes the iterator throw.
 							object listener = iterator.next();
-							((com.solnero.step.core.ObjectChangeListener)listener).ifcModelObjectChange((com.solnero.step.core.RootInterface)this);
+							((com.solnero.step.core.ObjectChangeListener)listener).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -580,7 +580,7 @@ namespace com.solnero.ifctoolbox.ifc
 							// Listeners must not change this object's listener set during the
 							// callback.
 							object listener = iterator.next();
-							((com.solnero.step.core.ObjectChangeListener)listener).ifcModelObjectChange((com.solnero.step.core.RootInterface)this);
+							((com.solnero.step.core.ObjectChangeListener)listener).ifcModelObjectChange(this);
 						}
 					}
 				}

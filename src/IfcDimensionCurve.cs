@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.util.Iterator i = changeListeners.iterator();
 						while (i.hasNext())
 						{
-							((global::com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange((global::com.solnero.step.core.CloneableObject)this);
+							((global::com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange(this);
 						}
 					}
 				}

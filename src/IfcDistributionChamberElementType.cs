@@ -55,6 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcDistributionChamberElementType, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType
         {
+            new IfcDistributionChamberElementTypeEnum.Ifc2x3 getPredefinedType();
             void setPredefinedType(IfcDistributionChamberElementTypeEnum idcete);
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
             [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcDistributionChamberElementType$Ifc2x3"})]
@@ -1225,6 +1226,7 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcDistributionChamberElementType, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType
         {
+            new IfcDistributionChamberElementTypeEnum.Ifc4 getPredefinedType();
             void setPredefinedType(IfcDistributionChamberElementTypeEnum idcete);
             [InnerClass(null, Modifiers.Public | Modifiers.Static)]
             [Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcDistributionChamberElementType$Ifc4"})]

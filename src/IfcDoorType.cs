@@ -135,6 +135,8 @@ namespace com.solnero.ifctoolbox.ifc {
             "com.solnero.ifctoolbox.ifc.IfcDoorType"})]
         [SourceFile("SourceFile")]
         public interface Ifc4 : com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.ifctoolbox.ifc.IfcBuildingElementType.Ifc4, com.solnero.ifctoolbox.ifc.IfcDoorType {
+            new IfcDoorTypeEnum.Ifc4 getPredefinedType();
+            new IfcDoorTypeOperationEnum.Ifc4 getOperationType();
             void setOperationType(IfcDoorTypeOperationEnum idtoe);
             
             com.solnero.step.core.BOOLEAN getParameterTakesPrecedence();

@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Only held here and handed out through get/setList. clone
                 // does not copy it.
                 [Signature("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                private List<com.solnero.step.core.CloneableObject> fAids;
+                private java.util.ArrayList fAids;
                 [Signature("Ljava/util/HashSet<Lcom/solnero/step/core/ObjectChangeListener;>;")]
                 private HashSet<com.solnero.step.core.ObjectChangeListener> changeListeners;
                 // Stays 0 until setStepLineNumber assigns it. getStepLine, getStepParameter and
@@ -81,15 +81,15 @@ namespace com.solnero.ifctoolbox.ifc
                     if ((this.RelatingDraughtingCallout != null) && ((InternalAccessClass)this.RelatingDraughtingCallout).hasInverse("IsRelatedToCallout"))
                     {
                         if (((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") == null)
-                            ((InternalAccessClass)this.RelatingDraughtingCallout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
-                        ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
+                            ((InternalAccessClass)this.RelatingDraughtingCallout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)
                             ((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout")).add(this);
                     }
                     if ((this.RelatedDraughtingCallout != null) && ((InternalAccessClass)this.RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout"))
                     {
                         if (((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") == null)
-                            ((InternalAccessClass)this.RelatedDraughtingCallout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
-                        ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
+                            ((InternalAccessClass)this.RelatedDraughtingCallout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)
                             ((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout")).add(this);
                     }
                 }
@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // null only unlinks.
                     if ((this.RelatedDraughtingCallout != null) && ((InternalAccessClass)this.RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout")
                         && (((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") != null))
-                        ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
+                        ((com.solnero.step.core.SET)
                             ((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout")).remove(this);
                     this.RelatedDraughtingCallout = ((IfcDraughtingCallout.Ifc2x3)paramIfcDraughtingCallout);
                     // Link into the new callout's IsRelatedFromCallout set, creating the set on
@@ -179,8 +179,8 @@ namespace com.solnero.ifctoolbox.ifc
                     if ((this.RelatedDraughtingCallout != null) && ((InternalAccessClass)this.RelatedDraughtingCallout).hasInverse("IsRelatedFromCallout"))
                     {
                         if (((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout") == null)
-                            ((InternalAccessClass)this.RelatedDraughtingCallout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
-                        ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
+                            ((InternalAccessClass)this.RelatedDraughtingCallout).setInverseValue("IsRelatedFromCallout", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)
                             ((InternalAccessClass)this.RelatedDraughtingCallout).getInverseValue("IsRelatedFromCallout")).add(this);
                     }
                     fireChangeEvent();
@@ -199,14 +199,14 @@ namespace com.solnero.ifctoolbox.ifc
                     // before the field changes.
                     if ((this.RelatingDraughtingCallout != null) && ((InternalAccessClass)this.RelatingDraughtingCallout).hasInverse("IsRelatedToCallout")
                         && (((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") != null))
-                        ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
+                        ((com.solnero.step.core.SET)
                             ((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout")).remove(this);
                     this.RelatingDraughtingCallout = ((IfcDraughtingCallout.Ifc2x3)paramIfcDraughtingCallout);
                     if ((this.RelatingDraughtingCallout != null) && ((InternalAccessClass)this.RelatingDraughtingCallout).hasInverse("IsRelatedToCallout"))
                     {
                         if (((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout") == null)
-                            ((InternalAccessClass)this.RelatingDraughtingCallout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>());
-                        ((com.solnero.step.core.SET<com.solnero.step.core.CloneableObject>)
+                            ((InternalAccessClass)this.RelatingDraughtingCallout).setInverseValue("IsRelatedToCallout", new com.solnero.step.core.SET());
+                        ((com.solnero.step.core.SET)
                             ((InternalAccessClass)this.RelatingDraughtingCallout).getInverseValue("IsRelatedToCallout")).add(this);
                     }
                     fireChangeEvent();
@@ -262,16 +262,16 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] {
                160, 102, 114, 114, 114, 114, 104
            })]
-                internal sealed override void setParameterList(List<com.solnero.step.core.CloneableObject> paramArrayList)
+                internal sealed override void setParameterList(java.util.ArrayList paramArrayList)
                 {
                     // Entries must come in the order of getParameterTypes: Name,
                     // Description, Relating, Related. A list with fewer than four entries throws
                     // ArgumentOutOfRangeException, and a wrong type throws InvalidCastException.
                     // Null entries are accepted. No change event is fired.
-                    this.Name = ((IfcLabel.Ifc2x3)paramArrayList[0]);
-                    this.Description = ((IfcText.Ifc2x3)paramArrayList[1]);
-                    this.RelatingDraughtingCallout = ((IfcDraughtingCallout.Ifc2x3)paramArrayList[2]);
-                    this.RelatedDraughtingCallout = ((IfcDraughtingCallout.Ifc2x3)paramArrayList[3]);
+                    this.Name = ((IfcLabel.Ifc2x3)paramArrayList.get(0));
+                    this.Description = ((IfcText.Ifc2x3)paramArrayList.get(1));
+                    this.RelatingDraughtingCallout = ((IfcDraughtingCallout.Ifc2x3)paramArrayList.get(2));
+                    this.RelatedDraughtingCallout = ((IfcDraughtingCallout.Ifc2x3)paramArrayList.get(3));
                     initInverseList();
                 }
 
@@ -376,13 +376,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Signature("()Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
-                internal sealed override List<com.solnero.step.core.CloneableObject> getList()
+                internal sealed override java.util.ArrayList getList()
                 {
                     return this.fAids;
                 }
 
                 [Signature("(Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;)V")]
-                internal sealed override void setList(List<com.solnero.step.core.CloneableObject> paramArrayList)
+                internal sealed override void setList(java.util.ArrayList paramArrayList)
                 {
                     this.fAids = paramArrayList;
                 }

@@ -92,6 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcDuctSilencerType, IfcFlowTreatmentDeviceType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTreatmentDeviceType
 		{
+			new IfcDuctSilencerTypeEnum.Ifc2x3 getPredefinedType();
 			new void setPredefinedType(IfcDuctSilencerTypeEnum idste);
 
 			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
@@ -1978,6 +1979,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcDuctSilencerType, IfcFlowTreatmentDeviceType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowTreatmentDeviceType
 		{
+			new IfcDuctSilencerTypeEnum.Ifc4 getPredefinedType();
 			// Redeclared so the Ifc4 type exposes setPredefinedType itself. Implementations cast
 			// the value to the Ifc4 enum type.
 			new void setPredefinedType(IfcDuctSilencerTypeEnum idste);

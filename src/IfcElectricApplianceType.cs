@@ -47,6 +47,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		,IfcElectricApplianceType 
 		,IfcFlowTerminalType.Ifc2x3
 	{
+	new IfcElectricApplianceTypeEnum.Ifc2x3 getPredefinedType();
 	void setPredefinedType( IfcElectricApplianceTypeEnum ieate) ;
 	public partial class Instance :InternalAccessClass ,IfcElectricApplianceType.Ifc2x3
 	{
@@ -311,7 +312,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		
 		/// <summary>
 		/// Positions 0 to 9 follow the attribute order of the exchange-file line. They must stay in
-		/// step with getAttributeTypes, getAttributeTypes and getStepLine. The fields are
+		/// step with getParameterTypes, getAttributeTypes and getStepLine. The fields are
 		/// assigned directly, so no change event fires during parsing.
 		/// </summary>
 		internal sealed override void setParameterList(ArrayList /* <CloneableObject> */ v) {
@@ -412,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// Same order as setParameterList. Position 4 is the applicable-occurrence label in this
 		/// version.
 		/// </summary>
-		internal sealed override string[] getAttributeTypes() {
+		internal sealed override string[] getParameterTypes() {
 			return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcElectricApplianceTypeEnum"};
 		}
 		
@@ -962,6 +963,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		,IfcElectricApplianceType 
 		,IfcFlowTerminalType.Ifc4
 	{
+	new IfcElectricApplianceTypeEnum.Ifc4 getPredefinedType();
 	void setPredefinedType( IfcElectricApplianceTypeEnum ieate) ;
 	public partial class Instance :InternalAccessClass ,IfcElectricApplianceType.Ifc4
 	{
@@ -1198,7 +1200,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		}
 		
 		/// <summary>
-		/// Positions 0 to 9 must match getAttributeTypes, getAttributeTypes and getStepLine.
+		/// Positions 0 to 9 must match getParameterTypes, getAttributeTypes and getStepLine.
 		/// Position 4 is cast to IfcIdentifier.
 		/// </summary>
 		internal sealed override void setParameterList(ArrayList /* <CloneableObject> */ v) {
@@ -1317,7 +1319,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 		}
 		
-		internal sealed override string[] getAttributeTypes() {
+		internal sealed override string[] getParameterTypes() {
 			return new string[]{"IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcElectricApplianceTypeEnum"};
 		}
 		

@@ -72,6 +72,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, 
                 global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, 
                 global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType {
+            new IfcElectricGeneratorTypeEnum.Ifc2x3 getPredefinedType();
             
             new void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum iegte);
             
@@ -1319,6 +1320,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 global::com.solnero.ifctoolbox.ifc.IfcTypeProduct, 
                 global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType, 
                 global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType {
+            new IfcElectricGeneratorTypeEnum.Ifc4 getPredefinedType();
             
             new void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum iegte);
             

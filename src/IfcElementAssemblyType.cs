@@ -117,6 +117,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcElementAssemblyType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct
 		{
+			new IfcElementAssemblyTypeEnum.Ifc4 getPredefinedType();
 			// This declares setPredefinedType again on the IFC4 view, so callers holding that view
 			// reach the setter without casting to the base interface.
 			void setPredefinedType(IfcElementAssemblyTypeEnum predefinedType);

@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
                 return;
             Iterator iterator = this.listeners.iterator();
             while (iterator.hasNext())
-                ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((CloneableObject) this);
+                ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
 
         public virtual IfcAxis2Placement.Ifc2x3 getPosition()
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
                 return;
             Iterator iterator = this.listeners.iterator();
             while (iterator.hasNext())
-                ((ObjectChangeListener) iterator.next()).ifcModelObjectChange((CloneableObject) this);
+                ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
 
         public virtual IfcAxis2Placement.Ifc4 getPosition()

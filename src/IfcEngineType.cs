@@ -92,6 +92,7 @@ public partial interface Ifc4 :
     com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.Ifc4,
     com.solnero.ifctoolbox.ifc.IfcEngineType
 {
+     new IfcEngineTypeEnum.Ifc4 getPredefinedType();
      /// <summary>
      /// Redeclared with new so the Ifc4 interface has its own slot. Instance implements it through
      /// the single public virtual setter.

@@ -99,6 +99,8 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public interface Ifc4 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, global::com.solnero.step.core.ClassInterface, global::com.solnero.step.core.RootInterface, global::com.solnero.step.core.CloneableObject, global::com.solnero.ifctoolbox.ifc.IfcEvent, global::com.solnero.ifctoolbox.ifc.IfcProcess.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcProcessSelect.Ifc4, global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4
         {
+            new IfcEventTypeEnum.Ifc4 getPredefinedType();
+            new IfcEventTriggerTypeEnum.Ifc4 getEventTriggerType();
             // Redeclared with the Ifc4 return type. The Instance stores only Ifc4 values, so this
             // never returns another variant.
             global::com.solnero.ifctoolbox.ifc.IfcEventTime.Ifc4 getEventOccurenceTime();

@@ -64,7 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.ifctoolbox.ifc.IfcFaceSurface",
 			"com.solnero.ifctoolbox.ifc.IfcSurfaceOrFaceSurface$Ifc2x3"
 		})]
-		[InnerClass(null, Modifiers.AccPublic | Modifiers.AccStatic | Modifiers.AccInterface | Modifiers.AccAbstract)]
+		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
 		[SourceFile("SourceFile")]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFace.Ifc2x3, IfcFace, IfcTopologicalRepresentationItem.Ifc2x3,
 			IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem, IfcFaceSurface,
@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcFaceSurface$Ifc2x3"
 			})]
 			[SourceFile("SourceFile")]
-			[InnerClass(null, Modifiers.AccPublic | Modifiers.AccStatic)]
+			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			public class Instance : InternalAccessClass, IfcFaceSurface.Ifc2x3, IfcFaceSurface, IfcFace.Ifc2x3, IfcFace, IfcTopologicalRepresentationItem.Ifc2x3,
 				IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem,
 				IfcSurfaceOrFaceSurface.Ifc2x3, IfcSurfaceOrFaceSurface
@@ -852,7 +852,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.ifctoolbox.ifc.IfcFaceSurface",
 			"com.solnero.ifctoolbox.ifc.IfcSurfaceOrFaceSurface$Ifc4"
 		})]
-		[InnerClass(null, Modifiers.AccPublic | Modifiers.AccStatic | Modifiers.AccInterface | Modifiers.AccAbstract)]
+		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
 		[SourceFile("SourceFile")]
 		public interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFace.Ifc4, IfcFace, IfcTopologicalRepresentationItem.Ifc4,
 			IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem, IfcFaceSurface,
@@ -873,7 +873,7 @@ namespace com.solnero.ifctoolbox.ifc
 				"com.solnero.ifctoolbox.ifc.IfcFaceSurface$Ifc4"
 			})]
 			[SourceFile("SourceFile")]
-			[InnerClass(null, Modifiers.AccPublic | Modifiers.AccStatic)]
+			[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 			public class Instance : InternalAccessClass, IfcFaceSurface.Ifc4, IfcFaceSurface, IfcFace.Ifc4, IfcFace, IfcTopologicalRepresentationItem.Ifc4,
 				IfcRepresentationItem.Ifc4, IfcLayeredItem.Ifc4, IfcLayeredItem, IfcRepresentationItem, IfcTopologicalRepresentationItem,
 				IfcSurfaceOrFaceSurface.Ifc4, IfcSurfaceOrFaceSurface

@@ -114,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
 						while (iterator.hasNext())
 						{
 							object obj = iterator.next();
-							((com.solnero.step.core.ObjectChangeListener)obj).ifcModelObjectChange(((com.solnero.step.core.CloneableObject)this));
+							((com.solnero.step.core.ObjectChangeListener)obj).ifcModelObjectChange((this));
 						}
 					}
 				}

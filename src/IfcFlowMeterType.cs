@@ -89,6 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcFlowControllerType$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcFlowMeterType" })]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcFlowControllerType.Ifc2x3, IfcDistributionFlowElementType.Ifc2x3, IfcDistributionElementType.Ifc2x3, IfcDistributionElementType, IfcElementType.Ifc2x3, IfcElementType, IfcTypeProduct.Ifc2x3, IfcTypeObject.Ifc2x3, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowControllerType, IfcFlowMeterType
 		{
+			new IfcFlowMeterTypeEnum.Ifc2x3 getPredefinedType();
 			// This is the Ifc2x3 variant. Its Instance holds Ifc2x3-typed attributes and five
 			// inverse sets.
 			void setPredefinedType(IfcFlowMeterTypeEnum ifmte);
@@ -2029,6 +2030,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, global::java.lang.Cloneable.__Interface, IfcFlowControllerType.Ifc4, IfcDistributionFlowElementType.Ifc4, IfcDistributionElementType.Ifc4, IfcDistributionElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcDistributionFlowElementType, IfcFlowControllerType, IfcFlowMeterType
 		{
+			new IfcFlowMeterTypeEnum.Ifc4 getPredefinedType();
 			// This is the Ifc4 variant. Its Instance holds Ifc4-typed attributes and nine inverse
 			// sets.
 			void setPredefinedType(IfcFlowMeterTypeEnum ifmte);

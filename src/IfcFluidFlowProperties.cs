@@ -111,6 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFluidFlowProperties, IfcPropertySetDefinition.Ifc2x3, IfcPropertySetDefinition, IfcPropertyDefinition.Ifc2x3, IfcPropertyDefinition, IfcRoot.Ifc2x3, IfcRoot
 		{
+			new IfcPropertySourceEnum.Ifc2x3 getPropertySource();
 			// Each getter is redeclared with "new" to return the Ifc2x3 form of its type. The
 			// setters still accept the general type and leave the cast to the implementation.
 			new IfcPositiveRatioMeasure.Ifc2x3 getFlowConditionSingleValue();

@@ -131,6 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFileAttribute("SourceFile")]
 		public interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface, IfcBuildingElementType.Ifc4, IfcBuildingElementType, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcFootingType
 		{
+			new IfcFootingTypeEnum.Ifc4 getPredefinedType();
 			void setPredefinedType(IfcFootingTypeEnum ifte);
 
 			[InnerClassAttribute(null, Modifiers.Public | Modifiers.Static)]

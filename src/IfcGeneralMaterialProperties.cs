@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
                     java.util.Iterator iterator = changeListeners.iterator();
                     while (iterator.hasNext()){
                         com.solnero.step.core.ObjectChangeListener listener = (com.solnero.step.core.ObjectChangeListener) iterator.next();
-                        listener.ifcModelObjectChange((com.solnero.step.core.RootInterface) this);
+                        listener.ifcModelObjectChange(this);
                     }
                 }
             }

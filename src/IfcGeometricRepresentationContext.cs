@@ -124,7 +124,7 @@ namespace com.solnero.ifctoolbox.ifc
                         java.util.Iterator it = changeListeners.iterator();
                         while (it.hasNext())
                         {
-                            ((ObjectChangeListener)it.next()).ifcModelObjectChange((CloneableObject)this);
+                            ((ObjectChangeListener)it.next()).ifcModelObjectChange(this);
                         }
                     }
                 }
@@ -786,7 +786,7 @@ namespace com.solnero.ifctoolbox.ifc
                         java.util.Iterator it = changeListeners.iterator();
                         while (it.hasNext())
                         {
-                            ((ObjectChangeListener)it.next()).ifcModelObjectChange((CloneableObject)this);
+                            ((ObjectChangeListener)it.next()).ifcModelObjectChange(this);
                         }
                     }
                 }

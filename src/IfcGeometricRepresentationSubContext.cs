@@ -62,6 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext$Ifc2x3", "com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationSubContext"})]
 		public partial interface Ifc2x3 : com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext, com.solnero.ifctoolbox.ifc.IfcRepresentationContext.Ifc2x3, com.solnero.ifctoolbox.ifc.IfcRepresentationContext, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationSubContext
 		{
+			new IfcGeometricProjectionEnum.Ifc2x3 getTargetView();
 			IfcGeometricRepresentationContext.Ifc2x3 getParentContext();
 
 			void setParentContext(IfcGeometricRepresentationContext igrc);
@@ -913,6 +914,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext$Ifc4", "com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationSubContext"})]
 		public partial interface Ifc4 : com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext.Ifc4, com.solnero.ifctoolbox.ifc.IfcCoordinateReferenceSystemSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcCoordinateReferenceSystemSelect, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationContext, com.solnero.ifctoolbox.ifc.IfcRepresentationContext.Ifc4, com.solnero.ifctoolbox.ifc.IfcRepresentationContext, com.solnero.ifctoolbox.ifc.IfcGeometricRepresentationSubContext
 		{
+			new IfcGeometricProjectionEnum.Ifc4 getTargetView();
 			IfcGeometricRepresentationContext.Ifc4 getParentContext();
 
 			void setParentContext(IfcGeometricRepresentationContext igrc);

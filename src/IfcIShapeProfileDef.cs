@@ -850,7 +850,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				public static implicit operator Cloneable(IfcIShapeProfileDef.Ifc2x3.Instance instance)
 				{
-					return new Cloneable(instance);
+					return new Cloneable { __n419d09ce27d40ccf8a2fb2a7 = instance };
 				}
 
 				[HideFromJava]
@@ -1909,7 +1909,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				public static implicit operator Cloneable(IfcIShapeProfileDef.Ifc4.Instance instance)
 				{
-					return new Cloneable(instance);
+					return new Cloneable { __n419d09ce27d40ccf8a2fb2a7 = instance };
 				}
 
 				[HideFromJava]

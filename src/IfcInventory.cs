@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 						Iterator iterator = ((AbstractSet)this.changeListeners).iterator();
 						while (((Iterator)iterator).hasNext())
 						{
-							((ObjectChangeListener)((Iterator)iterator).next()).ifcModelObjectChange((CloneableObject)(object)this);
+							((ObjectChangeListener)((Iterator)iterator).next()).ifcModelObjectChange(this);
 						}
 					}
 				}
@@ -1278,7 +1278,7 @@ namespace com.solnero.ifctoolbox.ifc
 						Iterator iterator = ((AbstractSet)this.changeListeners).iterator();
 						while (((Iterator)iterator).hasNext())
 						{
-							((ObjectChangeListener)((Iterator)iterator).next()).ifcModelObjectChange((CloneableObject)(object)this);
+							((ObjectChangeListener)((Iterator)iterator).next()).ifcModelObjectChange(this);
 						}
 					}
 				}

@@ -24,7 +24,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public class Ifc2x3 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcJunctionBoxTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
-            protected global::com.solnero.ifctoolbox.ifc.IfcJunctionBoxTypeEnum.Ifc2x3.IfcJunctionBoxTypeEnum_internal value;
+            protected object value;
             // The copy holds the same enum constant instance as the original. Enum constants are
             // shared singletons, so the two copies stay independent; changing one never changes
             // the other.
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)20)]
                 private IfcJunctionBoxTypeEnum_internal(string str, int i)
-                    : base((global::System.Object)str, i)
+                    : base(str, i)
                 {
                     global::System.GC.KeepAlive((object)this);
                 }
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcJunctionBoxTypeEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
-            protected global::com.solnero.ifctoolbox.ifc.IfcJunctionBoxTypeEnum.Ifc4.IfcJunctionBoxTypeEnum_internal value;
+            protected object value;
             // Shares the enum constant instance, as in the older version, and copies a null value
             // as null.
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)84)]
                 private IfcJunctionBoxTypeEnum_internal(string str, int i)
-                    : base((global::System.Object)str, i)
+                    : base(str, i)
                 {
                     global::System.GC.KeepAlive((object)this);
                 }

@@ -22,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public class Ifc4 : com.solnero.step.core.ENUM, com.solnero.ifctoolbox.ifc.IfcKnotType, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
         {
-            protected global::com.solnero.ifctoolbox.ifc.IfcKnotType.Ifc4.IfcKnotType_internal value;
+            protected object value;
             // The copy shares the enum constant and goes through setValue(object), so a value of
             // the wrong type fails with a cast error. A null value copies as null.
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)20)]
                 private IfcKnotType_internal(string str, int i)
-                    : base((global::System.Object)str, i)
+                    : base(str, i)
                 {
                     global::System.GC.KeepAlive((object)this);
                 }

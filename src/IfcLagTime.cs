@@ -35,6 +35,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract)]
 		public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, Cloneable.__Interface, IfcLagTime, IfcSchedulingTime.Ifc4, IfcSchedulingTime
 		{
+			new IfcTaskDurationEnum.Ifc4 getDurationType();
 			void setDurationType(IfcTaskDurationEnum itde);
 			new IfcTimeOrRatioSelect.Ifc4 getLagValue();
 			void setLagValue(IfcTimeOrRatioSelect itors);
@@ -369,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				public static implicit operator Cloneable(IfcLagTime.Ifc4.Instance e)
 				{
-					return new global::java.lang.Cloneable(e);
+					return new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = e };
 				}
 				[HideFromJava]
 				IfcDataOriginEnum IfcLagTime.getDataOrigin()

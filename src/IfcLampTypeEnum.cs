@@ -2,7 +2,6 @@ using System;
 
 namespace com.solnero.ifctoolbox.ifc
 {
-	using IKVM.Attributes;
 	using Implements = IKVM.Attributes.ImplementsAttribute;
 	using LineNumberTable = IKVM.Attributes.LineNumberTableAttribute;
 	using Modifiers = IKVM.Attributes.ModifiersAttribute;

@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           global::java.util.Iterator iterator = this.listeners.iterator();
           while (iterator.hasNext())
-            ((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((object) this);
+            ((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
 
         public virtual IfcLabel.Ifc2x3 getName()
@@ -556,7 +556,7 @@ namespace com.solnero.ifctoolbox.ifc
             return;
           global::java.util.Iterator iterator = this.listeners.iterator();
           while (iterator.hasNext())
-            ((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange((object) this);
+            ((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
 
         public virtual IfcLabel.Ifc4 getName()

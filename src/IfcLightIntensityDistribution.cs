@@ -27,6 +27,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcLightDistributionDataSourceSelect.Ifc2x3, IfcLightDistributionDataSourceSelect, IfcLightIntensityDistribution
 		{
+			new IfcLightDistributionCurveEnum.Ifc2x3 getLightDistributionCurve();
 			LIST getDistributionData();
 
 			void setDistributionData(LIST list);
@@ -374,6 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcLightDistributionDataSourceSelect.Ifc4, IfcLightDistributionDataSourceSelect, IfcLightIntensityDistribution
 		{
+			new IfcLightDistributionCurveEnum.Ifc4 getLightDistributionCurve();
 			LIST getDistributionData();
 
 			void setDistributionData(LIST list);

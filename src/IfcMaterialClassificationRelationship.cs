@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// mid-iteration, which the HashSet iterator rejects with
 						// ConcurrentModificationException.
 						while (iterator.hasNext()) {
-							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)
+							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)
 									this);
 						}
 					}
@@ -702,7 +702,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (listeners != null) {
 						 global::java.util.Iterator iterator =   listeners.iterator();
 						while (iterator.hasNext()) {
-							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((com.solnero.step.core.CloneableObject)
+							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)
 									this);
 						}
 					}

@@ -60,6 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcDimensionCurveTerminator, IfcTerminatorSymbol.Ifc2x3, IfcAnnotationSymbolOccurrence.Ifc2x3, IfcAnnotationOccurrence.Ifc2x3, IfcAnnotationOccurrence, IfcStyledItem.Ifc2x3, IfcRepresentationItem.Ifc2x3, IfcLayeredItem.Ifc2x3, IfcLayeredItem, IfcRepresentationItem, IfcStyledItem, IfcAnnotationSymbolOccurrence, IfcDraughtingCalloutElement.Ifc2x3, IfcDraughtingCalloutElement, IfcTerminatorSymbol
 		{
+			new IfcDimensionExtentUsage.Ifc2x3 getRole();
 			void setRole(IfcDimensionExtentUsage ideu);
 
 			[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcDimensionCurveTerminator$Ifc2x3" })]

@@ -63,6 +63,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, IfcLightSource.Ifc2x3, IfcLightSourceGoniometric
 		{
+			new IfcLightEmissionSourceEnum.Ifc2x3 getLightEmissionSource();
 			// Version-typed getters narrow the return types. The setters still take the general
 			// type and check it with a cast in the Instance class.
 			IfcColourRgb.Ifc2x3 getColourAppearance();
@@ -959,6 +960,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc4 : ClassInterface_Ifc4, IfcLightSource.Ifc4, IfcLightSourceGoniometric
 		{
+			new IfcLightEmissionSourceEnum.Ifc4 getLightEmissionSource();
 			IfcColourRgb.Ifc4 getColourAppearance();
 			void setColourAppearance(IfcColourRgb icr);
 			IfcThermodynamicTemperatureMeasure.Ifc4 getColourTemperature();
