@@ -12,9 +12,9 @@ namespace com.solnero.ifctoolbox.ifc {
 
         void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
 
-        global::com.solnero.ifctoolbox.ifc.IfcBoolean getDestabilizingLoad();
+        global::com.solnero.step.core.BOOLEAN getDestabilizingLoad();
 
-        void setDestabilizingLoad(global::com.solnero.ifctoolbox.ifc.IfcBoolean ib);
+        void setDestabilizingLoad(global::com.solnero.step.core.BOOLEAN ib);
 
         global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalId();
 
@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4 GlobalOrLocal;
 
-                protected internal global::com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4 DestabilizingLoad;
+                protected internal global::com.solnero.step.core.BOOLEAN DestabilizingLoad;
 
                 protected internal global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc4 ProjectedOrTrue;
 
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     return this.Description;
                 }
 
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4 getDestabilizingLoad()
+                public virtual global::com.solnero.step.core.BOOLEAN getDestabilizingLoad()
                 {
                     return this.DestabilizingLoad;
                 }
@@ -275,9 +275,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     fireChangeEvent();
                 }
 
-                public virtual void setDestabilizingLoad(global::com.solnero.ifctoolbox.ifc.IfcBoolean ib)
+                public virtual void setDestabilizingLoad(global::com.solnero.step.core.BOOLEAN ib)
                 {
-                    this.DestabilizingLoad = (global::com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4)ib;
+                    this.DestabilizingLoad = (global::com.solnero.step.core.BOOLEAN)ib;
                     fireChangeEvent();
                 }
 
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     fireChangeEvent();
                 }
 
-                public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcLabel il2, global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop, global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr, global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad isl, global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum igole, global::com.solnero.ifctoolbox.ifc.IfcBoolean ib, global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum ipotle, global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceActivityTypeEnum issate)
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcLabel il2, global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop, global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr, global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad isl, global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum igole, global::com.solnero.step.core.BOOLEAN ib, global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum ipotle, global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceActivityTypeEnum issate)
                 {
                     setGlobalId(igui);
                     setOwnerHistory(ioh);
@@ -380,13 +380,13 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Representation = ((global::com.solnero.ifctoolbox.ifc.IfcProduct.Ifc4)issai).getRepresentation();
                     this.AppliedLoad = ((global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity.Ifc4)issai).getAppliedLoad();
                     this.GlobalOrLocal = (global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4)((global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity)issai).getGlobalOrLocal();
-                    this.DestabilizingLoad = (global::com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4)((global::com.solnero.ifctoolbox.ifc.IfcStructuralAction)issai).getDestabilizingLoad();
+                    this.DestabilizingLoad = (global::com.solnero.step.core.BOOLEAN)((global::com.solnero.ifctoolbox.ifc.IfcStructuralAction)issai).getDestabilizingLoad();
                     this.ProjectedOrTrue = issai.getProjectedOrTrue();
                     this.PredefinedType = issai.getPredefinedType();
                     registerInverses();
                 }
 
-                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 iti, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 il2i, global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 iopi, global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 ipri, global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad.Ifc4 isli, global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4 igolei, global::com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4 ibi, global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc4 ipotlei, global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceActivityTypeEnum.Ifc4 issatei)
+                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 iti, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 il2i, global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 iopi, global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 ipri, global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad.Ifc4 isli, global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4 igolei, global::com.solnero.step.core.BOOLEAN ibi, global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc4 ipotlei, global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceActivityTypeEnum.Ifc4 issatei)
                 {
                     this.GlobalId = iguii;
                     this.OwnerHistory = iohi;
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)parameters.get(6);
                     this.AppliedLoad = (global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad.Ifc4)parameters.get(7);
                     this.GlobalOrLocal = (global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4)parameters.get(8);
-                    this.DestabilizingLoad = (global::com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4)parameters.get(9);
+                    this.DestabilizingLoad = (global::com.solnero.step.core.BOOLEAN)parameters.get(9);
                     this.ProjectedOrTrue = (global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc4)parameters.get(10);
                     this.PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceActivityTypeEnum.Ifc4)parameters.get(11);
                     registerInverses();
@@ -610,7 +610,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         "IfcProductRepresentation",
                         "IfcStructuralLoad",
                         "IfcGlobalOrLocalEnum",
-                        "IfcBoolean",
+                        "BOOLEAN",
                         "IfcProjectedOrTrueLengthEnum",
                         "IfcStructuralSurfaceActivityTypeEnum",
                     };
@@ -628,7 +628,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation>.Value,
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad>.Value,
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum.Ifc4>.Value,
-                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value,
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum.Ifc4>.Value,
                         global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceActivityTypeEnum.Ifc4>.Value,
                     };
@@ -774,7 +774,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         copy.setGlobalOrLocal((global::com.solnero.ifctoolbox.ifc.IfcGlobalOrLocalEnum)this.GlobalOrLocal.clone());
                     }
                     if (this.DestabilizingLoad != null) {
-                        copy.setDestabilizingLoad((global::com.solnero.ifctoolbox.ifc.IfcBoolean)this.DestabilizingLoad.clone());
+                        copy.setDestabilizingLoad((global::com.solnero.step.core.BOOLEAN)this.DestabilizingLoad.clone());
                     }
                     if (this.ProjectedOrTrue != null) {
                         copy.setProjectedOrTrue((global::com.solnero.ifctoolbox.ifc.IfcProjectedOrTrueLengthEnum)this.ProjectedOrTrue.clone());
@@ -903,7 +903,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceAction.getDescription() { return getDescription(); }
 
-                global::com.solnero.ifctoolbox.ifc.IfcBoolean global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceAction.getDestabilizingLoad() { return getDestabilizingLoad(); }
+                global::com.solnero.step.core.BOOLEAN global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceAction.getDestabilizingLoad() { return getDestabilizingLoad(); }
 
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcStructuralSurfaceAction.getGlobalId() { return getGlobalId(); }
 
@@ -925,7 +925,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 global::com.solnero.step.core.BOOLEAN global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.Ifc4.getDestabilizingLoad() { return (global::com.solnero.step.core.BOOLEAN)(object)getDestabilizingLoad(); }
 
-                void global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.Ifc4.setDestabilizingLoad(global::com.solnero.step.core.BOOLEAN p) { setDestabilizingLoad((global::com.solnero.ifctoolbox.ifc.IfcBoolean)(object)p); }
+                void global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.Ifc4.setDestabilizingLoad(global::com.solnero.step.core.BOOLEAN p) { setDestabilizingLoad((global::com.solnero.step.core.BOOLEAN)(object)p); }
 
                 global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.getAppliedLoad() { return getAppliedLoad(); }
 
@@ -947,7 +947,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.getRepresentation() { return getRepresentation(); }
 
-                void global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.setDestabilizingLoad(global::com.solnero.step.core.BOOLEAN p) { setDestabilizingLoad((global::com.solnero.ifctoolbox.ifc.IfcBoolean)(object)p); }
+                void global::com.solnero.ifctoolbox.ifc.IfcStructuralAction.setDestabilizingLoad(global::com.solnero.step.core.BOOLEAN p) { setDestabilizingLoad((global::com.solnero.step.core.BOOLEAN)(object)p); }
 
                 global::com.solnero.ifctoolbox.ifc.IfcStructuralLoad global::com.solnero.ifctoolbox.ifc.IfcStructuralActivity.getAppliedLoad() { return getAppliedLoad(); }
 

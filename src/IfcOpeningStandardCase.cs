@@ -1,0 +1,1231 @@
+namespace com.solnero.ifctoolbox.ifc {
+    public partial interface IfcOpeningStandardCase : com.solnero.step.core.ClassInterface
+       , com.solnero.step.core.RootInterface
+       , com.solnero.step.core.CloneableObject
+       , java.lang.Cloneable.__Interface
+    {
+        global::com.solnero.ifctoolbox.ifc.IfcText getDescription();
+
+        void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
+
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalId();
+
+        void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLabel getName();
+
+        void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+
+        global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement getObjectPlacement();
+
+        void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectType();
+
+        void setObjectType(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistory();
+
+        void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh);
+
+        global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum getPredefinedType();
+
+        void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum ioete);
+
+        global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation getRepresentation();
+
+        void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr);
+
+        global::com.solnero.ifctoolbox.ifc.IfcIdentifier getTag();
+
+        void setTag(global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii);
+
+        global::com.solnero.step.core.SET getConnectedFrom_Inverse();
+
+        global::com.solnero.step.core.SET getConnectedTo_Inverse();
+
+        global::com.solnero.step.core.SET getContainedInStructure_Inverse();
+
+        global::com.solnero.step.core.SET getDeclares_Inverse();
+
+        global::com.solnero.step.core.SET getDecomposes_Inverse();
+
+        global::com.solnero.step.core.SET getFillsVoids_Inverse();
+
+        global::com.solnero.step.core.SET getHasAssignments_Inverse();
+
+        global::com.solnero.step.core.SET getHasAssociations_Inverse();
+
+        global::com.solnero.step.core.SET getHasContext_Inverse();
+
+        global::com.solnero.step.core.SET getHasCoverings_Inverse();
+
+        global::com.solnero.step.core.SET getHasFillings_Inverse();
+
+        global::com.solnero.step.core.SET getHasOpenings_Inverse();
+
+        global::com.solnero.step.core.SET getHasProjections_Inverse();
+
+        global::com.solnero.step.core.SET getInterferesElements_Inverse();
+
+        global::com.solnero.step.core.SET getIsConnectionRealization_Inverse();
+
+        global::com.solnero.step.core.SET getIsDeclaredBy_Inverse();
+
+        global::com.solnero.step.core.SET getIsDecomposedBy_Inverse();
+
+        global::com.solnero.step.core.SET getIsDefinedBy_Inverse();
+
+        global::com.solnero.step.core.SET getIsInterferedByElements_Inverse();
+
+        global::com.solnero.step.core.SET getIsNestedBy_Inverse();
+
+        global::com.solnero.step.core.SET getIsTypedBy_Inverse();
+
+        global::com.solnero.step.core.SET getNests_Inverse();
+
+        global::com.solnero.step.core.SET getProvidesBoundaries_Inverse();
+
+        global::com.solnero.step.core.SET getReferencedBy_Inverse();
+
+        global::com.solnero.step.core.SET getReferencedInStructures_Inverse();
+
+        global::com.solnero.ifctoolbox.ifc.IfcRelVoidsElement getVoidsElements_Inverse();
+
+        public partial interface Ifc4 : ClassInterface_Ifc4
+           , com.solnero.step.core.ClassInterface
+           , com.solnero.step.core.RootInterface
+           , com.solnero.step.core.CloneableObject
+           , java.lang.Cloneable.__Interface
+           , com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase
+           , com.solnero.ifctoolbox.ifc.IfcOpeningElement.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcOpeningElement
+           , com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction
+           , com.solnero.ifctoolbox.ifc.IfcFeatureElement.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcFeatureElement
+           , com.solnero.ifctoolbox.ifc.IfcElement.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcElement
+           , com.solnero.ifctoolbox.ifc.IfcProduct.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcProduct
+           , com.solnero.ifctoolbox.ifc.IfcObject.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcObject
+           , com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcObjectDefinition
+           , com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcRoot
+           , com.solnero.ifctoolbox.ifc.IfcStructuralActivityAssignmentSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcStructuralActivityAssignmentSelect
+           , com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcProductSelect
+           , com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcDefinitionSelect
+        {
+            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass
+               , com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.Ifc4
+            {
+                private global::java.util.ArrayList objectList;
+
+                private global::java.util.HashSet listeners;
+
+                private int stepLineNumber;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 OwnerHistory;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ObjectType;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 ObjectPlacement;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 Representation;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 Tag;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum.Ifc4 PredefinedType;
+
+                protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Nests_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsNestedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasContext_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDecomposedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Decomposes_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDeclaredBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Declares_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsTypedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDefinedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET FillsVoids_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ConnectedTo_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsInterferedByElements_Inverse;
+
+                protected internal global::com.solnero.step.core.SET InterferesElements_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasProjections_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ReferencedInStructures_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasOpenings_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsConnectionRealization_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ProvidesBoundaries_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ConnectedFrom_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ContainedInStructure_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasCoverings_Inverse;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcRelVoidsElement.Ifc4 VoidsElements_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasFillings_Inverse;
+
+                public Instance()
+                {
+                }
+
+                private void registerInverses()
+                {
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                        }
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                    }
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                        }
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                    }
+                }
+
+                protected internal virtual void fireChangeEvent()
+                {
+                    if (this.listeners != null) {
+                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        while (iterator.hasNext()) {
+                            ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+                        }
+                    }
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 getDescription()
+                {
+                    return this.Description;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 getGlobalId()
+                {
+                    return this.GlobalId;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getName()
+                {
+                    return this.Name;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 getObjectPlacement()
+                {
+                    return this.ObjectPlacement;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getObjectType()
+                {
+                    return this.ObjectType;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 getOwnerHistory()
+                {
+                    return this.OwnerHistory;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum.Ifc4 getPredefinedType()
+                {
+                    return this.PredefinedType;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 getRepresentation()
+                {
+                    return this.Representation;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 getTag()
+                {
+                    return this.Tag;
+                }
+
+                public override int getStepLineNumber()
+                {
+                    return this.stepLineNumber;
+                }
+
+                public virtual void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
+                {
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)it;
+                    fireChangeEvent();
+                }
+
+                public virtual void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)igui;
+                    fireChangeEvent();
+                }
+
+                public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop)
+                {
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).remove((object)this);
+                    }
+                    this.ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)iop;
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                        }
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                    }
+                    fireChangeEvent();
+                }
+
+                public virtual void setObjectType(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh)
+                {
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)ioh;
+                    fireChangeEvent();
+                }
+
+                public virtual void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum ioete)
+                {
+                    this.PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum.Ifc4)ioete;
+                    fireChangeEvent();
+                }
+
+                public virtual void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr)
+                {
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).remove((object)this);
+                    }
+                    this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)ipr;
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                        }
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                    }
+                    fireChangeEvent();
+                }
+
+                public virtual void setTag(global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii)
+                {
+                    this.Tag = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)ii;
+                    fireChangeEvent();
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcLabel il2, global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop, global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr, global::com.solnero.ifctoolbox.ifc.IfcIdentifier ii, global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum ioete)
+                {
+                    setGlobalId(igui);
+                    setOwnerHistory(ioh);
+                    setName(il);
+                    setDescription(it);
+                    setObjectType(il2);
+                    setObjectPlacement(iop);
+                    setRepresentation(ipr);
+                    setTag(ii);
+                    setPredefinedType(ioete);
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.Ifc4 iosci)
+                {
+                    this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iosci).getGlobalId();
+                    this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iosci).getOwnerHistory();
+                    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iosci).getName();
+                    this.Description = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iosci).getDescription();
+                    this.ObjectType = ((global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc4)iosci).getObjectType();
+                    this.ObjectPlacement = ((global::com.solnero.ifctoolbox.ifc.IfcProduct.Ifc4)iosci).getObjectPlacement();
+                    this.Representation = ((global::com.solnero.ifctoolbox.ifc.IfcProduct.Ifc4)iosci).getRepresentation();
+                    this.Tag = ((global::com.solnero.ifctoolbox.ifc.IfcElement.Ifc4)iosci).getTag();
+                    this.PredefinedType = ((global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.Ifc4)iosci).getPredefinedType();
+                    registerInverses();
+                }
+
+                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 iti, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 il2i, global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 iopi, global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 ipri, global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4 iii, global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum.Ifc4 ioetei)
+                {
+                    this.GlobalId = iguii;
+                    this.OwnerHistory = iohi;
+                    this.Name = ili;
+                    this.Description = iti;
+                    this.ObjectType = il2i;
+                    this.ObjectPlacement = iopi;
+                    this.Representation = ipri;
+                    this.Tag = iii;
+                    this.PredefinedType = ioetei;
+                    registerInverses();
+                }
+
+                internal sealed override void a(global::java.util.ArrayList parameters)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(2);
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)parameters.get(3);
+                    this.ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(4);
+                    this.ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)parameters.get(5);
+                    this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)parameters.get(6);
+                    this.Tag = (global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4)parameters.get(7);
+                    this.PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum.Ifc4)parameters.get(8);
+                    registerInverses();
+                }
+
+                internal sealed override void a()
+                {
+                    this.listeners = null;
+                    this.objectList = null;
+                    this.GlobalId = null;
+                    this.OwnerHistory = null;
+                    this.Name = null;
+                    this.Description = null;
+                    this.ObjectType = null;
+                    this.ObjectPlacement = null;
+                    this.Representation = null;
+                    this.Tag = null;
+                    this.PredefinedType = null;
+                    this.HasAssignments_Inverse = null;
+                    this.Nests_Inverse = null;
+                    this.IsNestedBy_Inverse = null;
+                    this.HasContext_Inverse = null;
+                    this.IsDecomposedBy_Inverse = null;
+                    this.Decomposes_Inverse = null;
+                    this.HasAssociations_Inverse = null;
+                    this.IsDeclaredBy_Inverse = null;
+                    this.Declares_Inverse = null;
+                    this.IsTypedBy_Inverse = null;
+                    this.IsDefinedBy_Inverse = null;
+                    this.ReferencedBy_Inverse = null;
+                    this.FillsVoids_Inverse = null;
+                    this.ConnectedTo_Inverse = null;
+                    this.IsInterferedByElements_Inverse = null;
+                    this.InterferesElements_Inverse = null;
+                    this.HasProjections_Inverse = null;
+                    this.ReferencedInStructures_Inverse = null;
+                    this.HasOpenings_Inverse = null;
+                    this.IsConnectionRealization_Inverse = null;
+                    this.ProvidesBoundaries_Inverse = null;
+                    this.ConnectedFrom_Inverse = null;
+                    this.ContainedInStructure_Inverse = null;
+                    this.HasCoverings_Inverse = null;
+                    this.VoidsElements_Inverse = null;
+                    this.HasFillings_Inverse = null;
+                }
+
+                internal sealed override void a(string inverseName, object inverseValue)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Nests")) {
+                        this.Nests_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsNestedBy")) {
+                        this.IsNestedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        this.HasContext_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        this.IsDecomposedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        this.Decomposes_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        this.HasAssociations_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDeclaredBy")) {
+                        this.IsDeclaredBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Declares")) {
+                        this.Declares_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsTypedBy")) {
+                        this.IsTypedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        this.IsDefinedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencedBy")) {
+                        this.ReferencedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"FillsVoids")) {
+                        this.FillsVoids_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ConnectedTo")) {
+                        this.ConnectedTo_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsInterferedByElements")) {
+                        this.IsInterferedByElements_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"InterferesElements")) {
+                        this.InterferesElements_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasProjections")) {
+                        this.HasProjections_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencedInStructures")) {
+                        this.ReferencedInStructures_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasOpenings")) {
+                        this.HasOpenings_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsConnectionRealization")) {
+                        this.IsConnectionRealization_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ProvidesBoundaries")) {
+                        this.ProvidesBoundaries_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ConnectedFrom")) {
+                        this.ConnectedFrom_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ContainedInStructure")) {
+                        this.ContainedInStructure_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasCoverings")) {
+                        this.HasCoverings_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"VoidsElements")) {
+                        this.VoidsElements_Inverse = (global::com.solnero.ifctoolbox.ifc.IfcRelVoidsElement.Ifc4)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasFillings")) {
+                        this.HasFillings_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override object a(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        return this.HasAssignments_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Nests")) {
+                        return this.Nests_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsNestedBy")) {
+                        return this.IsNestedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        return this.HasContext_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        return this.IsDecomposedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        return this.Decomposes_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return this.HasAssociations_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDeclaredBy")) {
+                        return this.IsDeclaredBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Declares")) {
+                        return this.Declares_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsTypedBy")) {
+                        return this.IsTypedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return this.IsDefinedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencedBy")) {
+                        return this.ReferencedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"FillsVoids")) {
+                        return this.FillsVoids_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ConnectedTo")) {
+                        return this.ConnectedTo_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsInterferedByElements")) {
+                        return this.IsInterferedByElements_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"InterferesElements")) {
+                        return this.InterferesElements_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasProjections")) {
+                        return this.HasProjections_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencedInStructures")) {
+                        return this.ReferencedInStructures_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasOpenings")) {
+                        return this.HasOpenings_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsConnectionRealization")) {
+                        return this.IsConnectionRealization_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ProvidesBoundaries")) {
+                        return this.ProvidesBoundaries_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ConnectedFrom")) {
+                        return this.ConnectedFrom_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ContainedInStructure")) {
+                        return this.ContainedInStructure_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasCoverings")) {
+                        return this.HasCoverings_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"VoidsElements")) {
+                        return this.VoidsElements_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasFillings")) {
+                        return this.HasFillings_Inverse;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override bool b(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Nests")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsNestedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDeclaredBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Declares")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsTypedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"FillsVoids")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ConnectedTo")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsInterferedByElements")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"InterferesElements")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasProjections")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencedInStructures")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasOpenings")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsConnectionRealization")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ProvidesBoundaries")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ConnectedFrom")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ContainedInStructure")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasCoverings")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"VoidsElements")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasFillings")) {
+                        return true;
+                    }
+                    return false;
+                }
+
+                internal sealed override string[] b()
+                {
+                    return new string[] {
+                        "IfcGloballyUniqueId",
+                        "IfcOwnerHistory",
+                        "IfcLabel",
+                        "IfcText",
+                        "IfcLabel",
+                        "IfcObjectPlacement",
+                        "IfcProductRepresentation",
+                        "IfcIdentifier",
+                        "IfcOpeningElementTypeEnum",
+                    };
+                }
+
+                internal sealed override global::java.lang.Class[] c()
+                {
+                    return new global::java.lang.Class[] {
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcIdentifier.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum.Ifc4>.Value,
+                    };
+                }
+
+                public override string getStepLine()
+                {
+                    string line = "#" + this.stepLineNumber + "= " + "IFCOPENINGSTANDARDCASE(";
+                    if (this.GlobalId != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.GlobalId).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.OwnerHistory != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.OwnerHistory).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Name != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Description != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Description).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ObjectType != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ObjectType).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ObjectPlacement != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ObjectPlacement).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Representation != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Representation).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Tag != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Tag).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.PredefinedType != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.PredefinedType).getStepParameter(false));
+                    } else {
+                        line = line + ("$");
+                    }
+                    return line + (");");
+                }
+
+                internal sealed override void a(int lineNumber)
+                {
+                    this.stepLineNumber = lineNumber;
+                }
+
+                public override string getStepParameter(bool b)
+                {
+                    return "#" + this.stepLineNumber;
+                }
+
+                internal sealed override global::java.util.ArrayList d()
+                {
+                    return this.objectList;
+                }
+
+                internal sealed override void b(global::java.util.ArrayList list)
+                {
+                    this.objectList = list;
+                }
+
+                public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners == null) {
+                        this.listeners = new global::java.util.HashSet(1, 1f);
+                    }
+                    this.listeners.add((object)ocl);
+                }
+
+                public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners != null) {
+                        this.listeners.remove((object)ocl);
+                        if (this.listeners.isEmpty()) {
+                            this.listeners = null;
+                        }
+                    }
+                }
+
+                public override void removeAllObjectChangeListeners()
+                {
+                    this.listeners = null;
+                }
+
+                public override object clone()
+                {
+                    global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.Ifc4.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.Ifc4.Instance();
+                    if (this.GlobalId != null) {
+                        copy.setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)this.GlobalId.clone());
+                    }
+                    if (this.OwnerHistory != null) {
+                        copy.setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)this.OwnerHistory).clone());
+                    }
+                    if (this.Name != null) {
+                        copy.setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.Name.clone());
+                    }
+                    if (this.Description != null) {
+                        copy.setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)this.Description.clone());
+                    }
+                    if (this.ObjectType != null) {
+                        copy.setObjectType((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.ObjectType.clone());
+                    }
+                    if (this.ObjectPlacement != null) {
+                        copy.setObjectPlacement((global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement)((global::com.solnero.step.core.CloneableObject)this.ObjectPlacement).clone());
+                    }
+                    if (this.Representation != null) {
+                        copy.setRepresentation((global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation)((global::com.solnero.step.core.CloneableObject)this.Representation).clone());
+                    }
+                    if (this.Tag != null) {
+                        copy.setTag((global::com.solnero.ifctoolbox.ifc.IfcIdentifier)this.Tag.clone());
+                    }
+                    if (this.PredefinedType != null) {
+                        copy.setPredefinedType((global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum)this.PredefinedType.clone());
+                    }
+                    return copy;
+                }
+
+                public override string toString()
+                {
+                    return "IfcOpeningStandardCase(#" + getStepLineNumber() + ")";
+                }
+
+                public override string getClassName()
+                {
+                    return "IfcOpeningStandardCase";
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
+                {
+                    if (this.HasAssignments_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssignments_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getNests_Inverse()
+                {
+                    if (this.Nests_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Nests_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsNestedBy_Inverse()
+                {
+                    if (this.IsNestedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsNestedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasContext_Inverse()
+                {
+                    if (this.HasContext_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasContext_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDecomposedBy_Inverse()
+                {
+                    if (this.IsDecomposedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDecomposedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDecomposes_Inverse()
+                {
+                    if (this.Decomposes_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Decomposes_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssociations_Inverse()
+                {
+                    if (this.HasAssociations_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssociations_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDeclaredBy_Inverse()
+                {
+                    if (this.IsDeclaredBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDeclaredBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDeclares_Inverse()
+                {
+                    if (this.Declares_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Declares_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsTypedBy_Inverse()
+                {
+                    if (this.IsTypedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsTypedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDefinedBy_Inverse()
+                {
+                    if (this.IsDefinedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDefinedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getReferencedBy_Inverse()
+                {
+                    if (this.ReferencedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ReferencedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getFillsVoids_Inverse()
+                {
+                    if (this.FillsVoids_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.FillsVoids_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getConnectedTo_Inverse()
+                {
+                    if (this.ConnectedTo_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ConnectedTo_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsInterferedByElements_Inverse()
+                {
+                    if (this.IsInterferedByElements_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsInterferedByElements_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getInterferesElements_Inverse()
+                {
+                    if (this.InterferesElements_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.InterferesElements_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasProjections_Inverse()
+                {
+                    if (this.HasProjections_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasProjections_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getReferencedInStructures_Inverse()
+                {
+                    if (this.ReferencedInStructures_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ReferencedInStructures_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasOpenings_Inverse()
+                {
+                    if (this.HasOpenings_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasOpenings_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsConnectionRealization_Inverse()
+                {
+                    if (this.IsConnectionRealization_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsConnectionRealization_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getProvidesBoundaries_Inverse()
+                {
+                    if (this.ProvidesBoundaries_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ProvidesBoundaries_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getConnectedFrom_Inverse()
+                {
+                    if (this.ConnectedFrom_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ConnectedFrom_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getContainedInStructure_Inverse()
+                {
+                    if (this.ContainedInStructure_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ContainedInStructure_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasCoverings_Inverse()
+                {
+                    if (this.HasCoverings_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasCoverings_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcRelVoidsElement.Ifc4 getVoidsElements_Inverse()
+                {
+                    return this.VoidsElements_Inverse;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasFillings_Inverse()
+                {
+                    if (this.HasFillings_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasFillings_Inverse);
+                    }
+                    return null;
+                }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getObjectPlacement() { return getObjectPlacement(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getPredefinedType() { return getPredefinedType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getRepresentation() { return getRepresentation(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcIdentifier global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getTag() { return getTag(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcRelVoidsElement global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.getVoidsElements_Inverse() { return getVoidsElements_Inverse(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.getObjectPlacement() { return getObjectPlacement(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.getRepresentation() { return getRepresentation(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcIdentifier global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.getTag() { return getTag(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcRelVoidsElement global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.getVoidsElements_Inverse() { return getVoidsElements_Inverse(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement global::com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.getObjectPlacement() { return getObjectPlacement(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.getRepresentation() { return getRepresentation(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcIdentifier global::com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.getTag() { return getTag(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcRelVoidsElement global::com.solnero.ifctoolbox.ifc.IfcFeatureElementSubtraction.getVoidsElements_Inverse() { return getVoidsElements_Inverse(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcFeatureElement.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcFeatureElement.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcFeatureElement.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement global::com.solnero.ifctoolbox.ifc.IfcFeatureElement.getObjectPlacement() { return getObjectPlacement(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcFeatureElement.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcFeatureElement.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcFeatureElement.getRepresentation() { return getRepresentation(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcIdentifier global::com.solnero.ifctoolbox.ifc.IfcFeatureElement.getTag() { return getTag(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcElement.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcElement.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElement.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement global::com.solnero.ifctoolbox.ifc.IfcElement.getObjectPlacement() { return getObjectPlacement(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElement.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcElement.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcElement.getRepresentation() { return getRepresentation(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcIdentifier global::com.solnero.ifctoolbox.ifc.IfcElement.getTag() { return getTag(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcProduct.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcProduct.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProduct.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement global::com.solnero.ifctoolbox.ifc.IfcProduct.getObjectPlacement() { return getObjectPlacement(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProduct.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcProduct.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcProduct.getRepresentation() { return getRepresentation(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObject.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObject.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObject.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() { return getOwnerHistory(); }
+
+            }
+        }
+    }
+}

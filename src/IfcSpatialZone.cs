@@ -1,0 +1,923 @@
+namespace com.solnero.ifctoolbox.ifc {
+    public partial interface IfcSpatialZone : com.solnero.step.core.ClassInterface
+       , com.solnero.step.core.RootInterface
+       , com.solnero.step.core.CloneableObject
+       , java.lang.Cloneable.__Interface
+    {
+        global::com.solnero.ifctoolbox.ifc.IfcText getDescription();
+
+        void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it);
+
+        global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalId();
+
+        void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLabel getLongName();
+
+        void setLongName(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLabel getName();
+
+        void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+
+        global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement getObjectPlacement();
+
+        void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop);
+
+        global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectType();
+
+        void setObjectType(global::com.solnero.ifctoolbox.ifc.IfcLabel il);
+
+        global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistory();
+
+        void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh);
+
+        global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum getPredefinedType();
+
+        void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum iszte);
+
+        global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation getRepresentation();
+
+        void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr);
+
+        global::com.solnero.step.core.SET getContainsElements_Inverse();
+
+        global::com.solnero.step.core.SET getDeclares_Inverse();
+
+        global::com.solnero.step.core.SET getDecomposes_Inverse();
+
+        global::com.solnero.step.core.SET getHasAssignments_Inverse();
+
+        global::com.solnero.step.core.SET getHasAssociations_Inverse();
+
+        global::com.solnero.step.core.SET getHasContext_Inverse();
+
+        global::com.solnero.step.core.SET getIsDeclaredBy_Inverse();
+
+        global::com.solnero.step.core.SET getIsDecomposedBy_Inverse();
+
+        global::com.solnero.step.core.SET getIsDefinedBy_Inverse();
+
+        global::com.solnero.step.core.SET getIsNestedBy_Inverse();
+
+        global::com.solnero.step.core.SET getIsTypedBy_Inverse();
+
+        global::com.solnero.step.core.SET getNests_Inverse();
+
+        global::com.solnero.step.core.SET getReferencedBy_Inverse();
+
+        global::com.solnero.step.core.SET getReferencesElements_Inverse();
+
+        global::com.solnero.step.core.SET getServicedBySystems_Inverse();
+
+        public partial interface Ifc4 : ClassInterface_Ifc4
+           , com.solnero.step.core.ClassInterface
+           , com.solnero.step.core.RootInterface
+           , com.solnero.step.core.CloneableObject
+           , java.lang.Cloneable.__Interface
+           , com.solnero.ifctoolbox.ifc.IfcSpatialZone
+           , com.solnero.ifctoolbox.ifc.IfcSpatialElement.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcSpatialElement
+           , com.solnero.ifctoolbox.ifc.IfcProduct.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcProduct
+           , com.solnero.ifctoolbox.ifc.IfcObject.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcObject
+           , com.solnero.ifctoolbox.ifc.IfcObjectDefinition.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcObjectDefinition
+           , com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcRoot
+           , com.solnero.ifctoolbox.ifc.IfcProductSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcProductSelect
+           , com.solnero.ifctoolbox.ifc.IfcDefinitionSelect.Ifc4
+           , com.solnero.ifctoolbox.ifc.IfcDefinitionSelect
+        {
+            global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4 getPredefinedType();
+
+            void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum iszte);
+
+            public partial class Instance : com.solnero.ifctoolbox.ifc.InternalAccessClass
+               , com.solnero.ifctoolbox.ifc.IfcSpatialZone.Ifc4
+            {
+                private global::java.util.ArrayList objectList;
+
+                private global::java.util.HashSet listeners;
+
+                private int stepLineNumber;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 GlobalId;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 OwnerHistory;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 Name;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 Description;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ObjectType;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 ObjectPlacement;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 Representation;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 LongName;
+
+                protected internal global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4 PredefinedType;
+
+                protected internal global::com.solnero.step.core.SET HasAssignments_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Nests_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsNestedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasContext_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDecomposedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Decomposes_Inverse;
+
+                protected internal global::com.solnero.step.core.SET HasAssociations_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDeclaredBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET Declares_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsTypedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET IsDefinedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ReferencedBy_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ContainsElements_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ServicedBySystems_Inverse;
+
+                protected internal global::com.solnero.step.core.SET ReferencesElements_Inverse;
+
+                public Instance()
+                {
+                }
+
+                private void registerInverses()
+                {
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                        }
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                    }
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                        }
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                    }
+                }
+
+                protected internal virtual void fireChangeEvent()
+                {
+                    if (this.listeners != null) {
+                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        while (iterator.hasNext()) {
+                            ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
+                        }
+                    }
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 getDescription()
+                {
+                    return this.Description;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 getGlobalId()
+                {
+                    return this.GlobalId;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getLongName()
+                {
+                    return this.LongName;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getName()
+                {
+                    return this.Name;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 getObjectPlacement()
+                {
+                    return this.ObjectPlacement;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getObjectType()
+                {
+                    return this.ObjectType;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 getOwnerHistory()
+                {
+                    return this.OwnerHistory;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4 getPredefinedType()
+                {
+                    return this.PredefinedType;
+                }
+
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 getRepresentation()
+                {
+                    return this.Representation;
+                }
+
+                public override int getStepLineNumber()
+                {
+                    return this.stepLineNumber;
+                }
+
+                public virtual void setDescription(global::com.solnero.ifctoolbox.ifc.IfcText it)
+                {
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)it;
+                    fireChangeEvent();
+                }
+
+                public virtual void setGlobalId(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)igui;
+                    fireChangeEvent();
+                }
+
+                public virtual void setLongName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.LongName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setName(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setObjectPlacement(global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop)
+                {
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).remove((object)this);
+                    }
+                    this.ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)iop;
+                    if (this.ObjectPlacement != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).b("PlacesObject")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject", (object)new global::com.solnero.step.core.SET());
+                        }
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.ObjectPlacement).a("PlacesObject")).add((global::com.solnero.step.core.CloneableObject)this);
+                    }
+                    fireChangeEvent();
+                }
+
+                public virtual void setObjectType(global::com.solnero.ifctoolbox.ifc.IfcLabel il)
+                {
+                    this.ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)il;
+                    fireChangeEvent();
+                }
+
+                public virtual void setOwnerHistory(global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh)
+                {
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)ioh;
+                    fireChangeEvent();
+                }
+
+                public virtual void setPredefinedType(global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum iszte)
+                {
+                    this.PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4)iszte;
+                    fireChangeEvent();
+                }
+
+                public virtual void setRepresentation(global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr)
+                {
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct") && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") != null) {
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).remove((object)this);
+                    }
+                    this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)ipr;
+                    if (this.Representation != null && ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).b("ShapeOfProduct")) {
+                        if (((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct") == null) {
+                            ((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct", (object)new global::com.solnero.step.core.SET());
+                        }
+                        ((global::com.solnero.step.core.SET)((com.solnero.ifctoolbox.ifc.InternalAccessClass)(object)this.Representation).a("ShapeOfProduct")).add((global::com.solnero.step.core.CloneableObject)this);
+                    }
+                    fireChangeEvent();
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId igui, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory ioh, global::com.solnero.ifctoolbox.ifc.IfcLabel il, global::com.solnero.ifctoolbox.ifc.IfcText it, global::com.solnero.ifctoolbox.ifc.IfcLabel il2, global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement iop, global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation ipr, global::com.solnero.ifctoolbox.ifc.IfcLabel il3, global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum iszte)
+                {
+                    setGlobalId(igui);
+                    setOwnerHistory(ioh);
+                    setName(il);
+                    setDescription(it);
+                    setObjectType(il2);
+                    setObjectPlacement(iop);
+                    setRepresentation(ipr);
+                    setLongName(il3);
+                    setPredefinedType(iszte);
+                }
+
+                public Instance(global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.Ifc4 iszi)
+                {
+                    this.GlobalId = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iszi).getGlobalId();
+                    this.OwnerHistory = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iszi).getOwnerHistory();
+                    this.Name = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iszi).getName();
+                    this.Description = ((global::com.solnero.ifctoolbox.ifc.IfcRoot.Ifc4)iszi).getDescription();
+                    this.ObjectType = ((global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc4)iszi).getObjectType();
+                    this.ObjectPlacement = ((global::com.solnero.ifctoolbox.ifc.IfcProduct.Ifc4)iszi).getObjectPlacement();
+                    this.Representation = ((global::com.solnero.ifctoolbox.ifc.IfcProduct.Ifc4)iszi).getRepresentation();
+                    this.LongName = ((global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.Ifc4)iszi).getLongName();
+                    this.PredefinedType = iszi.getPredefinedType();
+                    registerInverses();
+                }
+
+                public virtual void setParameters(global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4 iguii, global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4 iohi, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ili, global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4 iti, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 il2i, global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4 iopi, global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4 ipri, global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 il3i, global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4 isztei)
+                {
+                    this.GlobalId = iguii;
+                    this.OwnerHistory = iohi;
+                    this.Name = ili;
+                    this.Description = iti;
+                    this.ObjectType = il2i;
+                    this.ObjectPlacement = iopi;
+                    this.Representation = ipri;
+                    this.LongName = il3i;
+                    this.PredefinedType = isztei;
+                    registerInverses();
+                }
+
+                internal sealed override void a(global::java.util.ArrayList parameters)
+                {
+                    this.GlobalId = (global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4)parameters.get(0);
+                    this.OwnerHistory = (global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4)parameters.get(1);
+                    this.Name = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(2);
+                    this.Description = (global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4)parameters.get(3);
+                    this.ObjectType = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(4);
+                    this.ObjectPlacement = (global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement.Ifc4)parameters.get(5);
+                    this.Representation = (global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation.Ifc4)parameters.get(6);
+                    this.LongName = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4)parameters.get(7);
+                    this.PredefinedType = (global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4)parameters.get(8);
+                    registerInverses();
+                }
+
+                internal sealed override void a()
+                {
+                    this.listeners = null;
+                    this.objectList = null;
+                    this.GlobalId = null;
+                    this.OwnerHistory = null;
+                    this.Name = null;
+                    this.Description = null;
+                    this.ObjectType = null;
+                    this.ObjectPlacement = null;
+                    this.Representation = null;
+                    this.LongName = null;
+                    this.PredefinedType = null;
+                    this.HasAssignments_Inverse = null;
+                    this.Nests_Inverse = null;
+                    this.IsNestedBy_Inverse = null;
+                    this.HasContext_Inverse = null;
+                    this.IsDecomposedBy_Inverse = null;
+                    this.Decomposes_Inverse = null;
+                    this.HasAssociations_Inverse = null;
+                    this.IsDeclaredBy_Inverse = null;
+                    this.Declares_Inverse = null;
+                    this.IsTypedBy_Inverse = null;
+                    this.IsDefinedBy_Inverse = null;
+                    this.ReferencedBy_Inverse = null;
+                    this.ContainsElements_Inverse = null;
+                    this.ServicedBySystems_Inverse = null;
+                    this.ReferencesElements_Inverse = null;
+                }
+
+                internal sealed override void a(string inverseName, object inverseValue)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        this.HasAssignments_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Nests")) {
+                        this.Nests_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsNestedBy")) {
+                        this.IsNestedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        this.HasContext_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        this.IsDecomposedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        this.Decomposes_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        this.HasAssociations_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDeclaredBy")) {
+                        this.IsDeclaredBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Declares")) {
+                        this.Declares_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsTypedBy")) {
+                        this.IsTypedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        this.IsDefinedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencedBy")) {
+                        this.ReferencedBy_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ContainsElements")) {
+                        this.ContainsElements_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ServicedBySystems")) {
+                        this.ServicedBySystems_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencesElements")) {
+                        this.ReferencesElements_Inverse = (global::com.solnero.step.core.SET)inverseValue;
+                        return;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override object a(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        return this.HasAssignments_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Nests")) {
+                        return this.Nests_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsNestedBy")) {
+                        return this.IsNestedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        return this.HasContext_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        return this.IsDecomposedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        return this.Decomposes_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return this.HasAssociations_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDeclaredBy")) {
+                        return this.IsDeclaredBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Declares")) {
+                        return this.Declares_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsTypedBy")) {
+                        return this.IsTypedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return this.IsDefinedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencedBy")) {
+                        return this.ReferencedBy_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ContainsElements")) {
+                        return this.ContainsElements_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ServicedBySystems")) {
+                        return this.ServicedBySystems_Inverse;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencesElements")) {
+                        return this.ReferencesElements_Inverse;
+                    }
+                    string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(inverseName).toString();
+                    throw new global::java.lang.RuntimeException(message);
+                }
+
+                internal sealed override bool b(string inverseName)
+                {
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssignments")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Nests")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsNestedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasContext")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDecomposedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Decomposes")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"HasAssociations")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDeclaredBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"Declares")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsTypedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"IsDefinedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencedBy")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ContainsElements")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ServicedBySystems")) {
+                        return true;
+                    }
+                    if (global::java.lang.String.instancehelper_equals(inverseName, (object)"ReferencesElements")) {
+                        return true;
+                    }
+                    return false;
+                }
+
+                internal sealed override string[] b()
+                {
+                    return new string[] {
+                        "IfcGloballyUniqueId",
+                        "IfcOwnerHistory",
+                        "IfcLabel",
+                        "IfcText",
+                        "IfcLabel",
+                        "IfcObjectPlacement",
+                        "IfcProductRepresentation",
+                        "IfcLabel",
+                        "IfcSpatialZoneTypeEnum",
+                    };
+                }
+
+                internal sealed override global::java.lang.Class[] c()
+                {
+                    return new global::java.lang.Class[] {
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory.Ifc4.Instance>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4>.Value,
+                        global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum.Ifc4>.Value,
+                    };
+                }
+
+                public override string getStepLine()
+                {
+                    string line = "#" + this.stepLineNumber + "= " + "IFCSPATIALZONE(";
+                    if (this.GlobalId != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.GlobalId).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.OwnerHistory != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.OwnerHistory).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Name != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Name).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Description != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Description).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ObjectType != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ObjectType).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.ObjectPlacement != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ObjectPlacement).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.Representation != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Representation).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.LongName != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LongName).getStepParameter(false) + (","));
+                    } else {
+                        line = line + ("$,");
+                    }
+                    if (this.PredefinedType != null) {
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.PredefinedType).getStepParameter(false));
+                    } else {
+                        line = line + ("$");
+                    }
+                    return line + (");");
+                }
+
+                internal sealed override void a(int lineNumber)
+                {
+                    this.stepLineNumber = lineNumber;
+                }
+
+                public override string getStepParameter(bool b)
+                {
+                    return "#" + this.stepLineNumber;
+                }
+
+                internal sealed override global::java.util.ArrayList d()
+                {
+                    return this.objectList;
+                }
+
+                internal sealed override void b(global::java.util.ArrayList list)
+                {
+                    this.objectList = list;
+                }
+
+                public override void addObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners == null) {
+                        this.listeners = new global::java.util.HashSet(1, 1f);
+                    }
+                    this.listeners.add((object)ocl);
+                }
+
+                public override void removeObjectChangeListener(global::com.solnero.step.core.ObjectChangeListener ocl)
+                {
+                    if (this.listeners != null) {
+                        this.listeners.remove((object)ocl);
+                        if (this.listeners.isEmpty()) {
+                            this.listeners = null;
+                        }
+                    }
+                }
+
+                public override void removeAllObjectChangeListeners()
+                {
+                    this.listeners = null;
+                }
+
+                public override object clone()
+                {
+                    global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.Ifc4.Instance copy = new global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.Ifc4.Instance();
+                    if (this.GlobalId != null) {
+                        copy.setGlobalId((global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId)this.GlobalId.clone());
+                    }
+                    if (this.OwnerHistory != null) {
+                        copy.setOwnerHistory((global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory)((global::com.solnero.step.core.CloneableObject)this.OwnerHistory).clone());
+                    }
+                    if (this.Name != null) {
+                        copy.setName((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.Name.clone());
+                    }
+                    if (this.Description != null) {
+                        copy.setDescription((global::com.solnero.ifctoolbox.ifc.IfcText)this.Description.clone());
+                    }
+                    if (this.ObjectType != null) {
+                        copy.setObjectType((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.ObjectType.clone());
+                    }
+                    if (this.ObjectPlacement != null) {
+                        copy.setObjectPlacement((global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement)((global::com.solnero.step.core.CloneableObject)this.ObjectPlacement).clone());
+                    }
+                    if (this.Representation != null) {
+                        copy.setRepresentation((global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation)((global::com.solnero.step.core.CloneableObject)this.Representation).clone());
+                    }
+                    if (this.LongName != null) {
+                        copy.setLongName((global::com.solnero.ifctoolbox.ifc.IfcLabel)this.LongName.clone());
+                    }
+                    if (this.PredefinedType != null) {
+                        copy.setPredefinedType((global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum)this.PredefinedType.clone());
+                    }
+                    return copy;
+                }
+
+                public override string toString()
+                {
+                    return "IfcSpatialZone(#" + getStepLineNumber() + ")";
+                }
+
+                public override string getClassName()
+                {
+                    return "IfcSpatialZone";
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssignments_Inverse()
+                {
+                    if (this.HasAssignments_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssignments_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getNests_Inverse()
+                {
+                    if (this.Nests_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Nests_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsNestedBy_Inverse()
+                {
+                    if (this.IsNestedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsNestedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasContext_Inverse()
+                {
+                    if (this.HasContext_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasContext_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDecomposedBy_Inverse()
+                {
+                    if (this.IsDecomposedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDecomposedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDecomposes_Inverse()
+                {
+                    if (this.Decomposes_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Decomposes_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getHasAssociations_Inverse()
+                {
+                    if (this.HasAssociations_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.HasAssociations_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDeclaredBy_Inverse()
+                {
+                    if (this.IsDeclaredBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDeclaredBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getDeclares_Inverse()
+                {
+                    if (this.Declares_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.Declares_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsTypedBy_Inverse()
+                {
+                    if (this.IsTypedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsTypedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getIsDefinedBy_Inverse()
+                {
+                    if (this.IsDefinedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.IsDefinedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getReferencedBy_Inverse()
+                {
+                    if (this.ReferencedBy_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ReferencedBy_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getContainsElements_Inverse()
+                {
+                    if (this.ContainsElements_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ContainsElements_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getServicedBySystems_Inverse()
+                {
+                    if (this.ServicedBySystems_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ServicedBySystems_Inverse);
+                    }
+                    return null;
+                }
+
+                public virtual global::com.solnero.step.core.SET getReferencesElements_Inverse()
+                {
+                    if (this.ReferencesElements_Inverse != null) {
+                        return new global::com.solnero.step.core.SET((global::java.util.ArrayList)this.ReferencesElements_Inverse);
+                    }
+                    return null;
+                }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.getLongName() { return getLongName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.getObjectPlacement() { return getObjectPlacement(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcSpatialZoneTypeEnum global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.getPredefinedType() { return getPredefinedType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcSpatialZone.getRepresentation() { return getRepresentation(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.getLongName() { return getLongName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.getObjectPlacement() { return getObjectPlacement(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcSpatialElement.getRepresentation() { return getRepresentation(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcProduct.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcProduct.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProduct.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcObjectPlacement global::com.solnero.ifctoolbox.ifc.IfcProduct.getObjectPlacement() { return getObjectPlacement(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProduct.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcProduct.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcProductRepresentation global::com.solnero.ifctoolbox.ifc.IfcProduct.getRepresentation() { return getRepresentation(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObject.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObject.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObject.getObjectType() { return getObjectType(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory() { return getOwnerHistory(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() { return getDescription(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() { return getGlobalId(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName() { return getName(); }
+
+                global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() { return getOwnerHistory(); }
+
+            }
+        }
+    }
+}
