@@ -14,6 +14,7 @@ namespace com.solnero.ifctoolbox.ifc
         /// </summary>
         public interface Ifc4 : ClassInterface_Ifc4, IfcConstructionResource.Ifc4, IfcCrewResource
         {
+		IfcCrewResourceTypeEnum.Ifc4 getPredefinedType();
 		
 		void setPredefinedType(IfcCrewResourceTypeEnum icrte);
         public class Instance :

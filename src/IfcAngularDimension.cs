@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Takes the other instance's getContents result, which is a new SET, so the
 					// two instances do not share one set. No listener is notified here.
-					Contents = iadi.getContents();
+					Contents = ((IfcAngularDimension)iadi).getContents();
 				}
 				
 				protected internal virtual void fireChangeEvent()

@@ -36,6 +36,7 @@ namespace com.solnero.ifctoolbox.ifc{
 		[SourceFile("SourceFile")]
 		public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcAppliedValue, IfcMetricValueSelect.Ifc4, IfcMetricValueSelect, IfcObjectReferenceSelect.Ifc4, IfcObjectReferenceSelect, IfcResourceObjectSelect.Ifc4, IfcResourceObjectSelect
 		{
+			IfcArithmeticOperatorEnum.Ifc4 getArithmeticOperator();
 			// In Ifc4 the dates are IfcDate values, while Ifc2x3 uses IfcDateTimeSelect for the
 			// same attributes.
 			IfcDate.Ifc4 getApplicableDate();

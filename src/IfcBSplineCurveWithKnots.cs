@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 161, 36, 136, 103, 103, 103, 104, 104, 104, 104, 106 })]
 			public Instance(INTEGER integer, LIST list1, IfcBSplineCurveForm ibscf, LOGICAL logical1, LOGICAL logical2, LIST list2, LIST list3, IfcKnotType ikt)
 			{
-				IfcBSplineCurveWithKnots.Ifc4 e = this;
+				IfcBSplineCurveWithKnots e = this;
 				e.setDegree(integer);
 				e.setControlPointsList(list1);
 				e.setCurveForm(ibscf);

@@ -809,6 +809,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 [SourceFileAttribute("SourceFile")]
 public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstructionEquipmentResource, IfcConstructionResource.Ifc4, IfcConstructionResource, IfcResource.Ifc4, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcResource, IfcResourceSelect.Ifc4, IfcResourceSelect
 {
+	IfcConstructionEquipmentResourceTypeEnum.Ifc4 getPredefinedType();
 	// This is declared only for Ifc4. The older schema has no predefined type for this entity.
 	void setPredefinedType(IfcConstructionEquipmentResourceTypeEnum icerte);
 

@@ -963,6 +963,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcConstructionProductResource, IfcConstructionResource.Ifc4, IfcConstructionResource, IfcResource.Ifc4, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcResource, IfcResourceSelect.Ifc4, IfcResourceSelect
         {
+            IfcConstructionProductResourceTypeEnum.Ifc4 getPredefinedType();
             // Only the Ifc4 form has a predefined type. Ifc2x3 instances have no such attribute.
             void setPredefinedType(IfcConstructionProductResourceTypeEnum icprte);
 

@@ -43,6 +43,7 @@ namespace com.solnero.ifctoolbox.ifc
             // values cannot be copied between editions unchanged.
             com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit.Ifc2x3 getBaseQuantity();
             void setBaseQuantity(com.solnero.ifctoolbox.ifc.IfcMeasureWithUnit imwu);
+            com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3 getResourceConsumption();
             void setResourceConsumption(com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum irce);
             com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 getResourceGroup();
             void setResourceGroup(com.solnero.ifctoolbox.ifc.IfcLabel il);

@@ -802,6 +802,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
 		public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcControl.Ifc4, IfcControl, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcCostItem
 		{
+			IfcCostItemTypeEnum.Ifc4 getPredefinedType();
 			// Ifc4 adds ordered lists of cost values and quantities and a predefined type to the
 			// shared attributes.
 			[Signature("()Lcom/solnero/step/core/LIST<Lcom/solnero/ifctoolbox/ifc/IfcPhysicalQuantity$Ifc4;>;")]

@@ -13,6 +13,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public partial interface IfcDocumentConfidentialityEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcDocumentConfidentialityEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]

@@ -13,6 +13,12 @@ namespace com.solnero.ifctoolbox.ifc {
         "com.solnero.step.core.RootInterface"})]
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
     public partial interface IfcDocumentStatusEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface {
+        void setValue(object obj);
+
+        java.lang.Enum getValue();
+
+        void setValue(string str);
+
         
         [global::IKVM.Attributes.ImplementsAttribute(new string[] {
             "com.solnero.ifctoolbox.ifc.IfcDocumentStatusEnum",

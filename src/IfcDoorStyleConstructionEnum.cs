@@ -16,6 +16,12 @@ namespace com.solnero.ifctoolbox.ifc
     [SourceFile("SourceFile")]
     public partial interface IfcDoorStyleConstructionEnum : CloneableObject, java.lang.Cloneable.__Interface, RootInterface
     {
+        void setValue(object obj);
+
+        java.lang.Enum getValue();
+
+        void setValue(string str);
+
         
         [InnerClass(null, Modifiers.Public | Modifiers.Static)]
         [Implements(new string[] {

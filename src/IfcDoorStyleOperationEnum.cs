@@ -6,6 +6,12 @@ namespace com.solnero.ifctoolbox.ifc
 {
     public partial interface IfcDoorStyleOperationEnum : CloneableObject, Cloneable.__Interface, RootInterface
     {
+        void setValue(object obj);
+
+        java.lang.Enum getValue();
+
+        void setValue(string str);
+
         public partial class Ifc2x3 : ENUM, IfcDoorStyleOperationEnum, CloneableObject, Cloneable.__Interface, RootInterface, TypeInterface
         {
             protected IfcDoorStyleOperationEnum.Ifc2x3.IfcDoorStyleOperationEnum_internal value;

@@ -9,6 +9,12 @@ namespace com.solnero.ifctoolbox.ifc
     public partial interface IfcDoorTypeOperationEnum : com.solnero.step.core.CloneableObject,
     															java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
     {
+        void setValue(object obj);
+
+        java.lang.Enum getValue();
+
+        void setValue(string str);
+
         [global::IKVM.Attributes.InnerClass((string )null, global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
         [global::IKVM.Attributes.Implements(new string[] {
                 "com.solnero.ifctoolbox.ifc.IfcDoorTypeOperationEnum",

@@ -321,11 +321,11 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [Signature("()[Ljava/lang/Class<*>;")]
                 [LineNumberTable(300)]
-                internal sealed override Type[] getAttributeTypes()
+                internal sealed override java.lang.Class[] getAttributeTypes()
                 {
                     // The callout slots name the concrete Instance class, while the label and text
                     // slots name the Ifc2x3 interfaces.
-                    return new Type[]
+                    return new java.lang.Class[]
         { typeof(IfcLabel.Ifc2x3), typeof(IfcText.Ifc2x3), typeof(IfcDraughtingCallout.Ifc2x3.Instance), typeof(IfcDraughtingCallout.Ifc2x3.Instance) };
                 }
 

@@ -4,6 +4,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	public partial interface IfcDuctSegmentTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.IfcDuctSegmentTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]

@@ -4,6 +4,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	public partial interface IfcDuctSilencerTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[global::IKVM.Attributes.InnerClass((string) null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]

@@ -8,6 +8,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	public partial interface IfcElectricApplianceTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[global::IKVM.Attributes.InnerClassAttribute(null, (global::IKVM.Attributes.Modifiers)9)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[]
 		{

@@ -14,6 +14,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public interface IfcElectricDistributionBoardTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcElectricDistributionBoardTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]

@@ -17,6 +17,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public partial interface IfcElectricDistributionPointFunctionEnum : com.solnero.step.core.CloneableObject, Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{

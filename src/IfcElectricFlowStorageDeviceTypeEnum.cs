@@ -2,6 +2,12 @@ namespace com.solnero.ifctoolbox.ifc
 {
     public partial interface IfcElectricFlowStorageDeviceTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
     {
+        void setValue(object obj);
+
+        java.lang.Enum getValue();
+
+        void setValue(string str);
+
         public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum, global::com.solnero.step.core.TypeInterface
         {
             protected global::com.solnero.ifctoolbox.ifc.IfcElectricFlowStorageDeviceTypeEnum.Ifc2x3.IfcElectricFlowStorageDeviceTypeEnum_internal value;

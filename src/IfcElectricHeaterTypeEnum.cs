@@ -15,6 +15,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public partial interface IfcElectricHeaterTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[InnerClass(null, Modifiers.Public | Modifiers.Static), Implements(new string[]
 		{
 			"com.solnero.ifctoolbox.ifc.IfcElectricHeaterTypeEnum",

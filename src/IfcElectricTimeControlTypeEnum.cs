@@ -18,6 +18,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[SourceFile("SourceFile")]
 	public partial interface IfcElectricTimeControlTypeEnum : CloneableObject, Cloneable.__Interface, RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		
 		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcElectricTimeControlTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]

@@ -7,6 +7,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.SourceFile("SourceFile")]
 	public partial interface IfcEnergySequenceEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.InnerClass((string) null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static), global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcEnergySequenceEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcEnergySequenceEnum, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface, com.solnero.step.core.TypeInterface
 		{

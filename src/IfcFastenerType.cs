@@ -602,25 +602,25 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcFastenerType.Ifc2x3.Instance copy = new IfcFastenerType.Ifc2x3.Instance();
 					if (GlobalId != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc2x3)(object)copy).setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
 					if (OwnerHistory != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc2x3)(object)copy).setOwnerHistory((IfcOwnerHistory)(object)((global::com.solnero.step.core.CloneableObject)OwnerHistory).clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setOwnerHistory((IfcOwnerHistory)(object)((global::com.solnero.step.core.CloneableObject)OwnerHistory).clone());
 					if (Name != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc2x3)(object)copy).setName((IfcLabel)Name.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setName((IfcLabel)Name.clone());
 					if (Description != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc2x3)(object)copy).setDescription((IfcText)Description.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setDescription((IfcText)Description.clone());
 					if (ApplicableOccurrence != null)
 						((com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc2x3)(object)copy).setApplicableOccurrence((IfcLabel)ApplicableOccurrence.clone());
 					// The collection itself is cloned. Whether its elements are copied depends on
 					// the SET clone, which is not visible here.
 					if (HasPropertySets != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc2x3)(object)copy).setHasPropertySets((global::com.solnero.step.core.SET)HasPropertySets.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setHasPropertySets((global::com.solnero.step.core.SET)HasPropertySets.clone());
 					if (RepresentationMaps != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc2x3)(object)copy).setRepresentationMaps((global::com.solnero.step.core.LIST)RepresentationMaps.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setRepresentationMaps((global::com.solnero.step.core.LIST)RepresentationMaps.clone());
 					if (Tag != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc2x3)(object)copy).setTag((IfcLabel)Tag.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setTag((IfcLabel)Tag.clone());
 					if (ElementType != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc2x3)(object)copy).setElementType((IfcLabel)ElementType.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setElementType((IfcLabel)ElementType.clone());
 					return copy;
 				}
 
@@ -1637,23 +1637,23 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcFastenerType.Ifc4.Instance copy = new IfcFastenerType.Ifc4.Instance();
 					if (GlobalId != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc4)(object)copy).setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setGlobalId((IfcGloballyUniqueId)GlobalId.clone());
 					if (OwnerHistory != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc4)(object)copy).setOwnerHistory((IfcOwnerHistory)(object)((global::com.solnero.step.core.CloneableObject)OwnerHistory).clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setOwnerHistory((IfcOwnerHistory)(object)((global::com.solnero.step.core.CloneableObject)OwnerHistory).clone());
 					if (Name != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc4)(object)copy).setName((IfcLabel)Name.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setName((IfcLabel)Name.clone());
 					if (Description != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc4)(object)copy).setDescription((IfcText)Description.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setDescription((IfcText)Description.clone());
 					if (ApplicableOccurrence != null)
 						((com.solnero.ifctoolbox.ifc.IfcTypeObject.Ifc4)(object)copy).setApplicableOccurrence((IfcIdentifier)ApplicableOccurrence.clone());
 					if (HasPropertySets != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc4)(object)copy).setHasPropertySets((global::com.solnero.step.core.SET)HasPropertySets.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setHasPropertySets((global::com.solnero.step.core.SET)HasPropertySets.clone());
 					if (RepresentationMaps != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc4)(object)copy).setRepresentationMaps((global::com.solnero.step.core.LIST)RepresentationMaps.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setRepresentationMaps((global::com.solnero.step.core.LIST)RepresentationMaps.clone());
 					if (Tag != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc4)(object)copy).setTag((IfcLabel)Tag.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setTag((IfcLabel)Tag.clone());
 					if (ElementType != null)
-						((com.solnero.ifctoolbox.ifc.IfcElementComponentType.Ifc4)(object)copy).setElementType((IfcLabel)ElementType.clone());
+						((com.solnero.ifctoolbox.ifc.IfcElementComponentType)(object)copy).setElementType((IfcLabel)ElementType.clone());
 					// The interface cast is needed because setPredefinedType is declared only on
 					// the Ifc4 interface.
 					if (PredefinedType != null)

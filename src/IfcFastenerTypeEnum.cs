@@ -9,6 +9,12 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.Implements(new string[] { "com.solnero.step.core.CloneableObject", "com.solnero.step.core.RootInterface" })]
 	public partial interface IfcFastenerTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface
 	{
+		void setValue(object obj);
+
+		java.lang.Enum getValue();
+
+		void setValue(string str);
+
 		[SourceFile("SourceFile")]
 		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFastenerTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]

@@ -1230,6 +1230,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[Implements(new string[]{"com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4", "com.solnero.ifctoolbox.ifc.IfcFurnishingElementType$Ifc4", "com.solnero.ifctoolbox.ifc.IfcFurnitureType"})]
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcFurnishingElementType.Ifc4, IfcElementType.Ifc4, IfcElementType, IfcTypeProduct.Ifc4, IfcProductSelect.Ifc4, IfcProductSelect, IfcTypeObject.Ifc4, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcTypeObject, IfcTypeProduct, IfcFurnishingElementType, IfcFurnitureType
 		{
+			IfcFurnitureTypeEnum.Ifc4 getPredefinedType();
 			new IfcAssemblyPlaceEnum.Ifc4 getAssemblyPlace();
 			// Redeclared so the Ifc4 form takes the general assembly place type, which the
 			// implementation then casts to its Ifc4 type.

@@ -399,7 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Null attributes stay null in the copy. Each non-null attribute is cloned in
                 // turn, so the depth of the copy depends on the clone of each attribute.
                 if (Material != null){
-                    ((IfcGeneralMaterialProperties.Ifc2x3) igmpi).setMaterial((IfcMaterial) ((com.solnero.step.core.CloneableObject) Material).clone());
+                    ((IfcGeneralMaterialProperties) igmpi).setMaterial((IfcMaterial) ((com.solnero.step.core.CloneableObject) Material).clone());
                 }
                 if (MolecularWeight != null){
                     igmpi.setMolecularWeight((IfcMolecularWeightMeasure) MolecularWeight.clone());

@@ -95,10 +95,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// and the line number stay at their defaults.
 				/// </summary>
 				public Instance(IfcImageTexture.Ifc2x3 iiti) {
-					RepeatS = iiti.getRepeatS();
-					RepeatT = iiti.getRepeatT();
+					RepeatS = ((IfcSurfaceTexture.Ifc2x3)iiti).getRepeatS();
+					RepeatT = ((IfcSurfaceTexture.Ifc2x3)iiti).getRepeatT();
 					TextureType = iiti.getTextureType();
-					TextureTransform = iiti.getTextureTransform();
+					TextureTransform = ((IfcSurfaceTexture.Ifc2x3)iiti).getTextureTransform();
 					UrlReference = iiti.getUrlReference();
 				}
 
@@ -394,10 +394,10 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// Its elements and the other attributes are the same objects as in the source.
 				/// </summary>
 				public Instance(IfcImageTexture.Ifc4 iiti) {
-					RepeatS = iiti.getRepeatS();
-					RepeatT = iiti.getRepeatT();
+					RepeatS = ((IfcSurfaceTexture.Ifc4)iiti).getRepeatS();
+					RepeatT = ((IfcSurfaceTexture.Ifc4)iiti).getRepeatT();
 					Mode = iiti.getMode();
-					TextureTransform = iiti.getTextureTransform();
+					TextureTransform = ((IfcSurfaceTexture.Ifc4)iiti).getTextureTransform();
 					Parameter = iiti.getParameter();
 					URLReference = iiti.getURLReference();
 				}

@@ -80,6 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcGroup.Ifc2x3, IfcGroup, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcInventory
 		{
+			IfcInventoryTypeEnum.Ifc2x3 getInventoryType();
 			// Ifc2x3 view. The date is an IfcCalendarDate, and the type attribute is set through
 			// setInventoryType.
 			IfcCostValue.Ifc2x3 getCurrentValue();
@@ -1152,6 +1153,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcGroup.Ifc4, IfcGroup, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcInventory
 		{
+			IfcInventoryTypeEnum.Ifc4 getPredefinedType();
 			// Ifc4 view. The date is an IfcDate, and the type attribute is set through
 			// setPredefinedType instead of setInventoryType.
 			IfcCostValue.Ifc4 getCurrentValue();

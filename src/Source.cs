@@ -7,6 +7,12 @@ namespace com.solnero.ifctoolbox.ifc {
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
     public partial interface IfcEngineTypeEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface 
     {
+        void setValue(object obj);
+
+        java.lang.Enum getValue();
+
+        void setValue(string str);
+
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         [global::IKVM.Attributes.InnerClassAttribute(null, Modifiers.Public | Modifiers.Static)]
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcEngineTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
@@ -239,6 +245,12 @@ namespace com.solnero.ifctoolbox.ifc {
     [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
     public partial interface IfcEnvironmentalImpactCategoryEnum : com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.step.core.RootInterface 
     {
+        void setValue(object obj);
+
+        java.lang.Enum getValue();
+
+        void setValue(string str);
+
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         [global::IKVM.Attributes.InnerClassAttribute(null, Modifiers.Public | Modifiers.Static)]
         [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcEnvironmentalImpactCategoryEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]

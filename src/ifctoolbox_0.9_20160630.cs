@@ -1292,6 +1292,7 @@ namespace com.solnero.ifctoolbox.ifc
 		})]
 		public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterface, CloneableObject, Cloneable.__Interface, IfcConstructionResource.Ifc4, IfcConstructionResource, IfcResource.Ifc4, IfcObject.Ifc4, IfcObject, IfcObjectDefinition.Ifc4, IfcDefinitionSelect.Ifc4, IfcDefinitionSelect, IfcObjectDefinition, IfcRoot.Ifc4, IfcRoot, IfcResource, IfcResourceSelect.Ifc4, IfcResourceSelect, IfcLaborResource
 		{
+			IfcLaborResourceTypeEnum.Ifc4 getPredefinedType();
 			// The implementation casts the value to the newer-version enumeration.
 			void setPredefinedType(IfcLaborResourceTypeEnum ilrte);
 
