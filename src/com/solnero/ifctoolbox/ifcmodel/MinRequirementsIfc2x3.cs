@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
             arrayList.add(value4);
             // The timestamp is in whole seconds; dividing milliseconds by 1000 and casting to int
             // keeps it in range until early 2038, after which the cast overflows.
-            IfcOwnerHistory.Ifc2x3.Instance value5 = new IfcOwnerHistory.Ifc2x3.Instance(value3, value4, null, new IfcChangeActionEnum.Ifc2x3(IfcChangeActionEnum.Ifc2x3.IfcChangeActionEnum_internal.baw), null, null, null, new IfcTimeStamp.Ifc2x3((int)(java.lang.System.currentTimeMillis() / 1000L)));
+            IfcOwnerHistory.Ifc2x3.Instance value5 = new IfcOwnerHistory.Ifc2x3.Instance(value3, value4, null, new IfcChangeActionEnum.Ifc2x3(IfcChangeActionEnum.Ifc2x3.IfcChangeActionEnum_internal.ADDED), null, null, null, new IfcTimeStamp.Ifc2x3((int)(java.lang.System.currentTimeMillis() / 1000L)));
             arrayList.add(value5);
             // Origin point (0, 0, 0), shared by the representation context and both local
             // placements via the same axis placement.
@@ -166,9 +166,9 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // The SI units go into the object list as well, so each is written as an entity of
             // its own that the unit assignment references.
             SET set2;
-            (set2 = new SET()).add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.jni), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.hlz)));
-            set2.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.jno), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.hme)));
-            set2.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.jnu), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.hmf)));
+            (set2 = new SET()).add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.LENGTHUNIT), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.METRE)));
+            set2.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.PLANEANGLEUNIT), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.RADIAN)));
+            set2.add(new IfcSIUnit.Ifc2x3.Instance(null, new IfcUnitEnum.Ifc2x3(IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal.TIMEUNIT), null, new IfcSIUnitName.Ifc2x3(IfcSIUnitName.Ifc2x3.IfcSIUnitName_internal.SECOND)));
             arrayList.addAll(set2);
             IfcUnitAssignment.Ifc2x3.Instance value9 = new IfcUnitAssignment.Ifc2x3.Instance(set2);
             arrayList.add(value9);
@@ -178,9 +178,9 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // Building and storey share one placement with no parent, so both sit at the origin.
             IfcLocalPlacement.Ifc2x3.Instance value11 = new IfcLocalPlacement.Ifc2x3.Instance(null, value7);
             arrayList.add(value11);
-            IfcBuilding.Ifc2x3.Instance value12 = new IfcBuilding.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), value5, new IfcLabel.Ifc2x3("Default Building", true), new IfcText.Ifc2x3("Description", true), null, value11, null, null, new IfcElementCompositionEnum.Ifc2x3(IfcElementCompositionEnum.Ifc2x3.IfcElementCompositionEnum_internal.dlp), null, null, null);
+            IfcBuilding.Ifc2x3.Instance value12 = new IfcBuilding.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), value5, new IfcLabel.Ifc2x3("Default Building", true), new IfcText.Ifc2x3("Description", true), null, value11, null, null, new IfcElementCompositionEnum.Ifc2x3(IfcElementCompositionEnum.Ifc2x3.IfcElementCompositionEnum_internal.ELEMENT), null, null, null);
             arrayList.add(value12);
-            IfcBuildingStorey.Ifc2x3.Instance value13 = new IfcBuildingStorey.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), value5, new IfcLabel.Ifc2x3("Default Building Storey", true), new IfcText.Ifc2x3("Description", true), null, value11, null, null, new IfcElementCompositionEnum.Ifc2x3(IfcElementCompositionEnum.Ifc2x3.IfcElementCompositionEnum_internal.dlp), null);
+            IfcBuildingStorey.Ifc2x3.Instance value13 = new IfcBuildingStorey.Ifc2x3.Instance(new IfcGloballyUniqueId.Ifc2x3(im.getNewGlobalUniqueId()), value5, new IfcLabel.Ifc2x3("Default Building Storey", true), new IfcText.Ifc2x3("Description", true), null, value11, null, null, new IfcElementCompositionEnum.Ifc2x3(IfcElementCompositionEnum.Ifc2x3.IfcElementCompositionEnum_internal.ELEMENT), null);
             arrayList.add(value13);
             // The first relation places the building under the project; the set is then replaced,
             // so the second relation places the storey under the building.

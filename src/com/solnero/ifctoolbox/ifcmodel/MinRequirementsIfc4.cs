@@ -37,7 +37,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			IfcApplication.Ifc4.Instance application = new IfcApplication.Ifc4.Instance((IfcOrganization)organization, new IfcLabel.Ifc4("1.0", true), new IfcLabel.Ifc4("toolkit-vendor.example", true), new IfcIdentifier.Ifc4("toolkit-vendor.example", true));
 			objects.add(application);
 			
-			IfcOwnerHistory.Ifc4.Instance ownerHistory = new IfcOwnerHistory.Ifc4.Instance((IfcPersonAndOrganization)personAndOrganization, (IfcApplication)application, null, (IfcChangeActionEnum)new IfcChangeActionEnum.Ifc4(IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.bbd), null, null, null, new IfcTimeStamp.Ifc4((int)(java.lang.System.currentTimeMillis() / 1000)));
+			IfcOwnerHistory.Ifc4.Instance ownerHistory = new IfcOwnerHistory.Ifc4.Instance((IfcPersonAndOrganization)personAndOrganization, (IfcApplication)application, null, (IfcChangeActionEnum)new IfcChangeActionEnum.Ifc4(IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal.ADDED), null, null, null, new IfcTimeStamp.Ifc4((int)(java.lang.System.currentTimeMillis() / 1000)));
 			objects.add(ownerHistory);
 			
 			LIST cartesianPointCoordinates = new LIST();
@@ -64,17 +64,17 @@ namespace com.solnero.ifctoolbox.ifcmodel
 				SET units = new SET();
 
 				{
-					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.jon), null, (IfcSIUnitName)new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.hne));
+					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.LENGTHUNIT), null, (IfcSIUnitName)new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.METRE));
 					objects.add(siUnit);
 					units.add(siUnit);
 				}
 				{
-					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.jot), null, (IfcSIUnitName)new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.hnj));
+					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.PLANEANGLEUNIT), null, (IfcSIUnitName)new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.RADIAN));
 					objects.add(siUnit);
 					units.add(siUnit);
 				}
 				{
-					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.joz), null, (IfcSIUnitName)new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.hnk));
+					IfcSIUnit.Ifc4.Instance siUnit = new IfcSIUnit.Ifc4.Instance(null, new IfcUnitEnum.Ifc4(IfcUnitEnum.Ifc4.IfcUnitEnum_internal.TIMEUNIT), null, (IfcSIUnitName)new IfcSIUnitName.Ifc4(IfcSIUnitName.Ifc4.IfcSIUnitName_internal.SECOND));
 					objects.add(siUnit);
 					units.add(siUnit);
 				}
@@ -86,9 +86,9 @@ namespace com.solnero.ifctoolbox.ifcmodel
 			objects.add(project);
 			IfcLocalPlacement.Ifc4.Instance localPlacement = new IfcLocalPlacement.Ifc4.Instance(null, origo);
 			objects.add(localPlacement);
-			IfcBuilding.Ifc4.Instance building = new IfcBuilding.Ifc4.Instance(new IfcGloballyUniqueId.Ifc4(im.getNewGlobalUniqueId()), ownerHistory, new IfcLabel.Ifc4("Default Building", true), new IfcText.Ifc4("Description", true), null, localPlacement, null, null, new IfcElementCompositionEnum.Ifc4(IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal.dlt), null, null, null);
+			IfcBuilding.Ifc4.Instance building = new IfcBuilding.Ifc4.Instance(new IfcGloballyUniqueId.Ifc4(im.getNewGlobalUniqueId()), ownerHistory, new IfcLabel.Ifc4("Default Building", true), new IfcText.Ifc4("Description", true), null, localPlacement, null, null, new IfcElementCompositionEnum.Ifc4(IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal.ELEMENT), null, null, null);
 			objects.add(building);
-			IfcBuildingStorey.Ifc4.Instance buildingStorey = new IfcBuildingStorey.Ifc4.Instance(new IfcGloballyUniqueId.Ifc4(im.getNewGlobalUniqueId()), ownerHistory, new IfcLabel.Ifc4("Default Building Storey", true), new IfcText.Ifc4("Description", true), null, localPlacement, null, null, new IfcElementCompositionEnum.Ifc4(IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal.dlt), null);
+			IfcBuildingStorey.Ifc4.Instance buildingStorey = new IfcBuildingStorey.Ifc4.Instance(new IfcGloballyUniqueId.Ifc4(im.getNewGlobalUniqueId()), ownerHistory, new IfcLabel.Ifc4("Default Building Storey", true), new IfcText.Ifc4("Description", true), null, localPlacement, null, null, new IfcElementCompositionEnum.Ifc4(IfcElementCompositionEnum.Ifc4.IfcElementCompositionEnum_internal.ELEMENT), null);
 			objects.add(buildingStorey);
 			SET relTemp;
 			{
