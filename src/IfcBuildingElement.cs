@@ -69,5 +69,8 @@ namespace com.solnero.ifctoolbox.ifc {
 			[global::IKVM.Attributes.Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcRelCoversBldgElements$Ifc4;>;")]
 			global::com.solnero.step.core.SET getHasCoverings_Inverse();
 		}
+		public interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, IfcBuildingElement, IfcElement.Ifc2x3, IfcElement, IfcProduct.Ifc2x3, IfcProduct, IfcObject.Ifc2x3, IfcObject, IfcObjectDefinition.Ifc2x3, IfcObjectDefinition, IfcRoot.Ifc2x3, IfcRoot, IfcStructuralActivityAssignmentSelect.Ifc2x3, IfcStructuralActivityAssignmentSelect
+		{
+		}
 	}
 }
