@@ -20,6 +20,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		interface Ifc2x3 : ClassInterface_Ifc2x3, IfcAddress, IfcObjectReferenceSelect.Ifc2x3
 		{
+			new IfcAddressTypeEnum.Ifc2x3 getPurpose();
 			#region name methods for Ifc2x3
 			new IfcText.Ifc2x3 getDescription();
 			new void setDescription(IfcText it);
@@ -35,6 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		interface Ifc4 : ClassInterface_Ifc4, IfcAddress, IfcObjectReferenceSelect.Ifc4
 		{
+			new IfcAddressTypeEnum.Ifc4 getPurpose();
 			#region name methods for Ifc4
 			new IfcText.Ifc4 getDescription();
 			new void setDescription(IfcText it);

@@ -33,6 +33,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public interface Ifc2x3 : com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2x3, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcConstraint
         {
+            new IfcConstraintEnum.Ifc2x3 getConstraintGrade();
             // Redeclared with `new` so the 2x3 interface carries its own member. The parameter
             // type stays the same as the base.
             new void setConstraintGrade(com.solnero.ifctoolbox.ifc.IfcConstraintEnum ice);
@@ -77,6 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
         public interface Ifc4 : com.solnero.ifctoolbox.ifc.ClassInterface_Ifc4, com.solnero.step.core.ClassInterface, com.solnero.step.core.RootInterface, com.solnero.step.core.CloneableObject, java.lang.Cloneable.__Interface, com.solnero.ifctoolbox.ifc.IfcConstraint, com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect.Ifc4, com.solnero.ifctoolbox.ifc.IfcResourceObjectSelect
         {
+            new IfcConstraintEnum.Ifc4 getConstraintGrade();
             new void setConstraintGrade(com.solnero.ifctoolbox.ifc.IfcConstraintEnum ice);
             new global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 getConstraintSource();
             new void setConstraintSource(com.solnero.ifctoolbox.ifc.IfcLabel il);

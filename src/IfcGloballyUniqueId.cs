@@ -53,6 +53,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					this.setValue(@string);
 				}
+
+				// With encode true, str is plain text and is encoded for STEP; with false it is
+				// taken as already encoded.
+				public Ifc2x3(string str, bool encode) : base(str, encode)
+				{
+				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{ 159, 181, 110 })]
@@ -126,6 +132,12 @@ namespace com.solnero.ifctoolbox.ifc
 				public Ifc4(com.solnero.step.core.STRING @string) : base()
 				{
 					this.setValue(@string);
+				}
+
+				// With encode true, str is plain text and is encoded for STEP; with false it is
+				// taken as already encoded.
+				public Ifc4(string str, bool encode) : base(str, encode)
+				{
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

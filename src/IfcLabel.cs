@@ -59,6 +59,12 @@ namespace com.solnero.ifctoolbox.ifc
 				global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3 ifcLabel = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc2x3) this;
 				((global::com.solnero.step.core.STRING) ifcLabel).setValue(@string);
 			}
+
+			// With encode true, str is plain text and is encoded for STEP; with false it is
+			// taken as already encoded.
+			public Ifc2x3(string str, bool encode) : base(str, encode)
+			{
+			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 181, 110 })]
@@ -134,6 +140,12 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4 ifcLabel = (global::com.solnero.ifctoolbox.ifc.IfcLabel.Ifc4) this;
 				((global::com.solnero.step.core.STRING) ifcLabel).setValue(@string);
+			}
+
+			// With encode true, str is plain text and is encoded for STEP; with false it is
+			// taken as already encoded.
+			public Ifc4(string str, bool encode) : base(str, encode)
+			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
