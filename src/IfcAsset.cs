@@ -1147,11 +1147,11 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (Owner != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcAsset.Ifc2x3)instance).setOwner((global::com.solnero.ifctoolbox.ifc.IfcActorSelect)Owner.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcAsset.Ifc2x3)instance).setOwner((global::com.solnero.ifctoolbox.ifc.IfcActorSelect)((global::com.solnero.step.core.CloneableObject)Owner).clone());
 					}
 					if (User != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcAsset.Ifc2x3)instance).setUser((global::com.solnero.ifctoolbox.ifc.IfcActorSelect)User.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcAsset.Ifc2x3)instance).setUser((global::com.solnero.ifctoolbox.ifc.IfcActorSelect)((global::com.solnero.step.core.CloneableObject)User).clone());
 					}
 					if (ResponsiblePerson != null)
 					{
@@ -2792,11 +2792,11 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					if (Owner != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcAsset.Ifc4)instance).setOwner((global::com.solnero.ifctoolbox.ifc.IfcActorSelect)Owner.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcAsset.Ifc4)instance).setOwner((global::com.solnero.ifctoolbox.ifc.IfcActorSelect)((global::com.solnero.step.core.CloneableObject)Owner).clone());
 					}
 					if (User != null)
 					{
-						((global::com.solnero.ifctoolbox.ifc.IfcAsset.Ifc4)instance).setUser((global::com.solnero.ifctoolbox.ifc.IfcActorSelect)User.clone());
+						((global::com.solnero.ifctoolbox.ifc.IfcAsset.Ifc4)instance).setUser((global::com.solnero.ifctoolbox.ifc.IfcActorSelect)((global::com.solnero.step.core.CloneableObject)User).clone());
 					}
 					if (ResponsiblePerson != null)
 					{

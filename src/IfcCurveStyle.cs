@@ -229,18 +229,18 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 						line += "$,";
 					if (CurveFont != null)
-						line = line + global::System.Convert.ToString((object)CurveFont.getStepParameter(true)) + ",";
+						line = line + global::System.Convert.ToString((object)((global::com.solnero.step.core.RootInterface)CurveFont).getStepParameter(true)) + ",";
 					else
 						line += "$,";
 					if (CurveWidth != null)
-						line = line + global::System.Convert.ToString((object)CurveWidth.getStepParameter(true)) + ",";
+						line = line + global::System.Convert.ToString((object)((global::com.solnero.step.core.RootInterface)CurveWidth).getStepParameter(true)) + ",";
 					else
 						line += "$,";
 					// The last attribute gets no trailing comma, so a null colour yields "$"
 					// directly before the closing ");". With all four attributes null and line
 					// number 12 the result is "#12= IFCCURVESTYLE($,$,$,$);".
 					if (CurveColour != null)
-						line += global::System.Convert.ToString((object)CurveColour.getStepParameter(true));
+						line += global::System.Convert.ToString((object)((global::com.solnero.step.core.RootInterface)CurveColour).getStepParameter(true));
 					else
 						line += "$";
 					line += ");";
@@ -571,15 +571,15 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 						line += "$,";
 					if (CurveFont != null)
-						line = line + global::System.Convert.ToString((object)CurveFont.getStepParameter(true)) + ",";
+						line = line + global::System.Convert.ToString((object)((global::com.solnero.step.core.RootInterface)CurveFont).getStepParameter(true)) + ",";
 					else
 						line += "$,";
 					if (CurveWidth != null)
-						line = line + global::System.Convert.ToString((object)CurveWidth.getStepParameter(true)) + ",";
+						line = line + global::System.Convert.ToString((object)((global::com.solnero.step.core.RootInterface)CurveWidth).getStepParameter(true)) + ",";
 					else
 						line += "$,";
 					if (CurveColour != null)
-						line = line + global::System.Convert.ToString((object)CurveColour.getStepParameter(true)) + ",";
+						line = line + global::System.Convert.ToString((object)((global::com.solnero.step.core.RootInterface)CurveColour).getStepParameter(true)) + ",";
 					else
 						line += "$,";
 					// ModelOrDraughting is written with getStepParameter(false), like Name, unlike
