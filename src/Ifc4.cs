@@ -521,7 +521,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").append("IFCAIRTERMINALBOXTYPE(");
-					// Must stay in the same order as initialize and the two attribute arrays.
+					// Must stay in the same order as setParameterList and the two attribute arrays.
 					object[] parameters = new object[] { GlobalId, OwnerHistory, Name, Description, ApplicableOccurrence, HasPropertySets, RepresentationMaps, Tag, ElementType, PredefinedType };
 					for (int i = 0; i < parameters.Length; i++)
 					{

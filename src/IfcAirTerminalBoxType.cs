@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public override string getStepLine()
 				{
 					java.lang.StringBuilder line = new java.lang.StringBuilder("#").append(stepLineNumber).append("= ").append("IFCAIRTERMINALBOXTYPE(");
-					// This order must match initialize and both attribute arrays.
+					// This order must match setParameterList and both attribute arrays.
 					object[] parameters = new object[] { GlobalId, OwnerHistory, Name, Description, ApplicableOccurrence, HasPropertySets, RepresentationMaps, Tag, ElementType, PredefinedType };
 					for (int i = 0; i < parameters.Length; i++)
 					{

@@ -389,7 +389,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// These are type names, not attribute names, so the same name repeats (three
 					// IfcLabel entries). Entry i must describe the same slot as arrayList.get(i)
-					// in initialize and the i-th value in getStepLine.
+					// in setParameterList and the i-th value in getStepLine.
 					return new string[] { "IfcText", "IfcDateTimeSelect", "IfcLabel", "IfcLabel", "IfcText", "IfcLabel", "IfcIdentifier" };
 				}
 				
@@ -977,7 +977,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// This is the Ifc4 counterpart of initialize. Indices 0 to 8 follow the Ifc4
+				/// This is the Ifc4 counterpart of setParameterList. Indices 0 to 8 follow the Ifc4
 				/// attribute order (Identifier first, GivingApproval last), not the Ifc2x3 order.
 				/// It assigns fields directly, so listeners are not notified.
 				/// </summary>
@@ -1122,7 +1122,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				internal sealed override string[] getParameterTypes()
 				{
-					// These entries are positional and must line up with initialize and
+					// These entries are positional and must line up with setParameterList and
 					// getStepLine. The duplicated IfcLabel, IfcText and IfcActorSelect entries are
 					// separate slots.
 					return new string[] { "IfcIdentifier", "IfcLabel", "IfcText", "IfcDateTime", "IfcLabel", "IfcLabel", "IfcText", "IfcActorSelect", "IfcActorSelect" };
@@ -1140,7 +1140,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// In the Ifc4 layout, the nine attributes are written in the order Identifier,
 					// Name, Description, TimeOfApproval, Status, Level, Qualifier,
 					// RequestingApproval, GivingApproval. This order differs from Ifc2x3 and must
-					// match initialize and getParameterTypes.
+					// match setParameterList and getParameterTypes.
 					string text = new global::java.lang.StringBuilder().append("#").append(this.stepLineNumber).append("= ").append("IFCAPPROVAL(").toString();
 					
 					if (this.Identifier != null)

@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Same order as the parameters in initialize and getStepLine; keep all three in
+				/// Same order as the parameters in setParameterList and getStepLine; keep all three in
 				/// step.
 				/// </summary>
 				internal sealed override global::System.String[] getParameterTypes()
@@ -691,7 +691,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Returns a new SET built from the stored one rather than the field itself, or
-				/// null when the inverse was never set or was cleared by destruct.
+				/// null when the inverse was never set or was cleared by reset.
 				/// </summary>
 				public virtual global::com.solnero.step.core.SET getHasExternalReference_Inverse()
 				{

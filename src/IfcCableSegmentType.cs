@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Every mutating public member ends by calling this method. The direct-assignment
 				// paths do not call it: setParameters, setParameterList, the copy constructor and
-				// destruct.
+				// reset.
 				[LineNumberTable(new byte[]{162, 9, 136, 122, 39, 168})]
 				protected internal virtual void fireChangeEvent()
 				{

@@ -664,7 +664,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                 }
                 /// <summary>
-                /// Lists the seven schema types in the same order as promote and getStepLine, for
+                /// Lists the seven schema types in the same order as setParameterList and getStepLine, for
                 /// example position 4 is the second IfcLabel, UsageName.
                 /// </summary>
                 internal sealed override string[] getParameterTypes()

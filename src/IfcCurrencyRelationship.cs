@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				internal sealed override string[] getParameterTypes()
 				{
-					// Entries run parallel to initialize's slots and to getAttributeTypes; a
+					// Entries run parallel to setParameterList's slots and to getAttributeTypes; a
 					// change to one of the three must be made in all of them.
 					return new string[] { "IfcMonetaryUnit", "IfcMonetaryUnit", "IfcPositiveRatioMeasure", "IfcDateAndTime", "IfcLibraryInformation" };
 				}
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Produces a record such as "#12= IFCCURRENCYRELATIONSHIP(#3,#4,...,$);",
 					// where every unset attribute is written as "$". The attribute order must
-					// match initialize and getParameterTypes, or a file written here will read
+					// match setParameterList and getParameterTypes, or a file written here will read
 					// back with its values in the wrong slots.
 					string stepLine = "#" + stepLineNumber + "= " + "IFCCURRENCYRELATIONSHIP(";
 					stepLine += RelatingMonetaryUnit != null ? ((global::com.solnero.step.core.RootInterface)RelatingMonetaryUnit).getStepParameter(false) + "," : "$,";

@@ -698,7 +698,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				public override string getStepLine()
 				{
-					// Six attributes are written in the same order as initialize reads them. With
+					// Six attributes are written in the same order as setParameterList reads them. With
 					// line number 7 and only Name set, the output is "#7=
 					// IFCLIBRARYREFERENCE($,$,<name>,$,$,$);".
 					string text = "#" + this.stepLineNumber + "= " + "IFCLIBRARYREFERENCE(";
