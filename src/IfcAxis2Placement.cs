@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc {
 /// IfcAxis2Placement2D, IfcAxis2Placement3D.
 /// </summary>
 [SourceFile("SourceFile")]
-public interface IfcAxis2Placement
+public interface IfcAxis2Placement : com.solnero.step.core.RootInterface
 {
 	[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcAxis2Placement"})]
 	[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]

@@ -1,6 +1,5 @@
 using System.Reflection;
 
-[assembly: AssemblyVersion("0.0.0.0")]
 namespace com.solnero.ifctoolbox.ifc
 {
     [global::IKVM.Attributes.ImplementsAttribute(new string[] {

@@ -25,6 +25,12 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				((global::com.solnero.step.core.STRING) this).setValue(@string);
 			}
+
+			// With encode true, str is plain text and is encoded for STEP; with false it is
+			// taken as already encoded.
+			public Ifc2x3(string str, bool encode) : base(str, encode)
+			{
+			}
 			public virtual void setValue(object obj)
 			{
 				base.setValue((global::com.solnero.step.core.STRING) obj);
@@ -62,6 +68,12 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(global::com.solnero.step.core.STRING @string)
 			{
 				((global::com.solnero.step.core.STRING) this).setValue(@string);
+			}
+
+			// With encode true, str is plain text and is encoded for STEP; with false it is
+			// taken as already encoded.
+			public Ifc4(string str, bool encode) : base(str, encode)
+			{
 			}
 			public virtual void setValue(object obj)
 			{

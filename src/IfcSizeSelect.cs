@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc {
 /// IfcPositiveLengthMeasure, IfcPositiveRatioMeasure, IfcRatioMeasure.
 /// </summary>
 [SourceFile("SourceFile")]
-public interface IfcSizeSelect
+public interface IfcSizeSelect : com.solnero.step.core.RootInterface
 {
 	[Implements(new string[] {"com.solnero.ifctoolbox.ifc.IfcSizeSelect"})]
 	[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]

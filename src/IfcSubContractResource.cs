@@ -262,7 +262,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.ObjectType = ((global::com.solnero.ifctoolbox.ifc.IfcObject.Ifc2x3)iscri).getObjectType();
                     this.ResourceIdentifier = ((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3)iscri).getResourceIdentifier();
                     this.ResourceGroup = ((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3)iscri).getResourceGroup();
-                    this.ResourceConsumption = (global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource)iscri).getResourceConsumption();
+                    this.ResourceConsumption = (global::com.solnero.ifctoolbox.ifc.IfcResourceConsumptionEnum.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3)iscri).getResourceConsumption();
                     this.BaseQuantity = ((global::com.solnero.ifctoolbox.ifc.IfcConstructionResource.Ifc2x3)iscri).getBaseQuantity();
                     this.SubContractor = iscri.getSubContractor();
                     this.JobDescription = iscri.getJobDescription();

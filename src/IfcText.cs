@@ -31,6 +31,8 @@ public interface IfcText : global::com.solnero.step.core.CloneableObject, global
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] {159, 169, 136, 105})]
+        public Ifc2x3(string str, bool encode) : base(str, encode) {
+        }
         public Ifc2x3(global::com.solnero.step.core.STRING @string) {
             ((STRING) this).setValue(@string);
         }
@@ -79,6 +81,8 @@ public interface IfcText : global::com.solnero.step.core.CloneableObject, global
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(new byte[] {17, 136, 105})]
+        public Ifc4(string str, bool encode) : base(str, encode) {
+        }
         public Ifc4(global::com.solnero.step.core.STRING @string) {
             ((STRING) this).setValue(@string);
         }

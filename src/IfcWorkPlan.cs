@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     this.TotalFloat = ((global::com.solnero.ifctoolbox.ifc.IfcWorkControl.Ifc2x3)iwpi).getTotalFloat();
                     this.StartTime = ((global::com.solnero.ifctoolbox.ifc.IfcWorkControl.Ifc2x3)iwpi).getStartTime();
                     this.FinishTime = ((global::com.solnero.ifctoolbox.ifc.IfcWorkControl.Ifc2x3)iwpi).getFinishTime();
-                    this.WorkControlType = (global::com.solnero.ifctoolbox.ifc.IfcWorkControlTypeEnum.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcWorkControl)iwpi).getWorkControlType();
+                    this.WorkControlType = (global::com.solnero.ifctoolbox.ifc.IfcWorkControlTypeEnum.Ifc2x3)((global::com.solnero.ifctoolbox.ifc.IfcWorkControl.Ifc2x3)iwpi).getWorkControlType();
                     this.UserDefinedControlType = ((global::com.solnero.ifctoolbox.ifc.IfcWorkControl.Ifc2x3)iwpi).getUserDefinedControlType();
                 }
 

@@ -25,6 +25,12 @@ namespace Start
 				case "guidcompression":
 					com.solnero.step.demo.GuidCompressionDemo.main(rest);
 					break;
+				case "steplineviewer":
+					com.solnero.ifctoolbox.demo.steplineviewer.DemoStepLineViewer.main(rest);
+					break;
+				case "structureviewer":
+					com.solnero.ifctoolbox.demo.structureviewer.StructureViewer.main(rest);
+					break;
 				default:
 					Console.WriteLine(CHOICES);
 					return 1;
