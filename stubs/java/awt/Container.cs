@@ -71,12 +71,39 @@ namespace java.awt
 			return c;
 		}
 
-		/// <summary>Windows Forms docks in reverse order of the controls: the filling one must come first.</summary>
+		/// <summary>
+		/// Windows Forms docks from the back of the controls' order to the front: the menu bar
+		/// goes to the back, then the north and south children (full width, as in BorderLayout),
+		/// then west and east; the filling one comes to the front.
+		/// </summary>
 		internal void arrange()
 		{
+			System.Collections.Generic.List<System.Windows.Forms.Control> children = new System.Collections.Generic.List<System.Windows.Forms.Control>();
 			foreach (System.Windows.Forms.Control child in control.Controls)
 			{
-				if (child.Dock == System.Windows.Forms.DockStyle.Fill)
+				children.Add(child);
+			}
+			foreach (System.Windows.Forms.Control child in children)
+			{
+				if (child.Dock == System.Windows.Forms.DockStyle.Left || child.Dock == System.Windows.Forms.DockStyle.Right)
+				{
+					child.SendToBack();
+				}
+			}
+			foreach (System.Windows.Forms.Control child in children)
+			{
+				if ((child.Dock == System.Windows.Forms.DockStyle.Top || child.Dock == System.Windows.Forms.DockStyle.Bottom) && !(child is System.Windows.Forms.MenuStrip))
+				{
+					child.SendToBack();
+				}
+			}
+			foreach (System.Windows.Forms.Control child in children)
+			{
+				if (child is System.Windows.Forms.MenuStrip)
+				{
+					child.SendToBack();
+				}
+				else if (child.Dock == System.Windows.Forms.DockStyle.Fill)
 				{
 					child.BringToFront();
 				}

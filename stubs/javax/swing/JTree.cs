@@ -66,6 +66,40 @@ namespace javax.swing
 			return viewNode;
 		}
 
+		/// <summary>The number of nodes shown, those of collapsed parents left out.</summary>
+		public virtual int getRowCount()
+		{
+			int count = 0;
+			onUiThread(() => count = rows(((System.Windows.Forms.TreeView)control).Nodes).Count);
+			return count;
+		}
+
+		public virtual void expandRow(int row)
+		{
+			onUiThread(() =>
+			{
+				System.Collections.Generic.List<System.Windows.Forms.TreeNode> shown = rows(((System.Windows.Forms.TreeView)control).Nodes);
+				if (row >= 0 && row < shown.Count)
+				{
+					shown[row].Expand();
+				}
+			});
+		}
+
+		private static System.Collections.Generic.List<System.Windows.Forms.TreeNode> rows(System.Windows.Forms.TreeNodeCollection nodes)
+		{
+			System.Collections.Generic.List<System.Windows.Forms.TreeNode> shown = new System.Collections.Generic.List<System.Windows.Forms.TreeNode>();
+			foreach (System.Windows.Forms.TreeNode node in nodes)
+			{
+				shown.Add(node);
+				if (node.IsExpanded)
+				{
+					shown.AddRange(rows(node.Nodes));
+				}
+			}
+			return shown;
+		}
+
 		public virtual object getLastSelectedPathComponent()
 		{
 			System.Windows.Forms.TreeNode selected = ((System.Windows.Forms.TreeView)control).SelectedNode;

@@ -36,6 +36,11 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
 		{
 			textPane = detailsPane;
 			tree.setModel(new DefaultTreeModel(new IfcSpatialStructureReader(model).getSpatialStructureRoot(true)));
+			// The whole structure is shown open.
+			for (int row = 0; row < tree.getRowCount(); row++)
+			{
+				tree.expandRow(row);
+			}
 		}
 
 		public virtual JTree getTree()
