@@ -7,6 +7,10 @@ using javax.swing;
 using javax.swing.tree;
 using Xunit;
 
+// Mono's Windows Forms is not safe for windows made on several threads at once, so the tests run
+// one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace IfcToolbox.Tests
 {
 	// The viewers read files through the parser, which keeps static state.
