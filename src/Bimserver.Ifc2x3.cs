@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// A bad string makes construction throw, so no instance is left holding a half-set
 				// value.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[LineNumberTableAttribute(new byte[] { 1, 108 })]
 			public virtual void setValue(object obj)
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 				: this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[LineNumberTableAttribute(new byte[] { 67, 108 })]
 			public virtual void setValue(object obj)

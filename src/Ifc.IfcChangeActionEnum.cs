@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
 			:base()
 			{
 				// Parses through the overridable setValue, so a bad name makes construction throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {3, 108})]
@@ -307,7 +307,7 @@ namespace com.solnero.ifctoolbox.ifc
 			:base()
 			{
 				// Construction throws if the name is not an IFC4 constant.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {70, 108})]

@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
     public Ifc2x3(string str)
     {
       
-      this.setValue(str);
+      ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
       /// <summary>

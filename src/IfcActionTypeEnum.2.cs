@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Parses through setValue, so an unrecognised name makes the constructor throw and
                 // no object is produced.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
     
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 2, 108 })]
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
             {
                 // An unrecognised name makes the constructor throw.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
     
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 69, 108 })]

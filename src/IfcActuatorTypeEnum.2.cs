@@ -64,7 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 184, 136, 105 })]
             public Ifc2x3(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // The cast accepts only constants of this edition's nested enum. An IFC4 constant, or
@@ -350,7 +350,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 61, 136, 105 })]
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Only IFC4 constants pass the cast, so an IFC2X3 constant throws InvalidCastException

@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 
       public Ifc2x3(string name)
       {
-        setValue(name);
+        ((global::com.solnero.step.core.ENUM)this).setValue(name);
       }
 
       public virtual void setValue(object obj)
@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
 
       public Ifc4(string name)
       {
-        setValue(name);
+        ((global::com.solnero.step.core.ENUM)this).setValue(name);
       }
 
       public virtual void setValue(object obj)

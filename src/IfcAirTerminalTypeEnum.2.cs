@@ -77,7 +77,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 :this() {
                 // This shares the parsing rules of setValue(string), so an unknown name throws
                 // during construction.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[] 
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 :this() {
                 // This shares the parsing rules of setValue(string), so an unknown name throws
                 // during construction.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[] 

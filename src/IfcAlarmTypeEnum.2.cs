@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
 				Ifc2x3 Ifc2x = this;
 				// Goes through valueOf, so text that names no constant throws instead of building
 				// an instance.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 5, 108 })]
@@ -441,7 +441,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				Ifc4 Ifc = this;
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 75, 108 })]

@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc2x3(string str) {
                 // A string that names no constant makes this constructor throw, so no object is
                 // returned for it.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     105})]
             public Ifc4(string str) {
                 // Throws for a string that names no constant.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

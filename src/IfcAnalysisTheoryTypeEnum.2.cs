@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             // Parsing goes through setValue, so an unknown or wrongly cased name throws from the
             // constructor and no object is returned.
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
         
         [LineNumberTable(new byte[] {
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
             : this()
         {
             // An unknown or wrongly cased name makes this constructor throw through setValue.
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
         
         [LineNumberTable(new byte[] {

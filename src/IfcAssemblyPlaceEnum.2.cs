@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Any exception from setValue leaves construction incomplete, so this constructor
 				// fails for text that is not a constant name.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {0, 108})]
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// Throws for text that is not a constant name of this Ifc4 enumeration.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {65, 108})]

@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This constructor parses through setValue(string), so it has the same exact-name
 				// rule, and an unknown or null name throws before the object is returned.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 10, 108 })]

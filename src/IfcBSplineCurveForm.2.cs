@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing goes through setValue, so an unknown or null name makes construction
 				// fail with the same exceptions.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[LineNumberTable(new byte[] {
 				3, 108})]
@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
 				: this()
 			{
 				// An unknown or null name makes construction fail here too.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[LineNumberTable(new byte[] {
 				71, 108})]

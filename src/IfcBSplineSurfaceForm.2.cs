@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4 _this = this;
 				// Construction from text goes through setValue, so an unrecognised name makes the
 				// constructor throw rather than produce an instance with no value.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 8, 108 })]

@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Building from text runs the same parsing as setValue, so an unknown name fails
 				// the construction.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 3, 108 })]
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 63, 136, 105 })]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 75, 108 })]

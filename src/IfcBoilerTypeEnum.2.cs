@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc2x3(string str) {
                 // Parsing goes through setValue, so a name that is not a constant makes this
                 // constructor throw instead of producing an object with no value.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] {1, 108})]
@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc4(string str) {
                 // Parsing goes through setValue, so a name that is not a constant makes this
                 // constructor throw instead of producing an object with no value.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] {67, 108})]

@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This calls the virtual setValue, so an override in a subclass runs before that
 				// subclass's own constructor body. A bad string throws here, and no object is
 				// produced.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 3, 108 })]
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum.Ifc4 local = this;
 				// A string that is not a valid name throws from the constructor, so no instance
 				// holds an invalid name.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 71, 108 })]

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 3, 108 })]
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 71, 108 })]

@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through the string parser, so the same rules and exceptions as
 				// setValue(string) apply.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -122,7 +122,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Routes the text through the same lookup as setValue(string), so a bad name makes
 				// construction fail.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 185, 136, 105 })]
 			public Ifc2x3(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The argument must be an Ifc2x3 constant or null. A constant from the Ifc4 enum fails
@@ -566,7 +566,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 64, 136, 105 })]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The argument must be an Ifc4 constant or null. A constant from the Ifc2x3 enum fails

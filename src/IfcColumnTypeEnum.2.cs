@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public Ifc2x3(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			/// <summary>
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			/// <summary>

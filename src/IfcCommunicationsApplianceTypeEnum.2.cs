@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // This goes through setValue, so an unknown name throws while the object is being
                 // built.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[] {

@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
             {
                 // An unknown name throws here while the object is being built.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[] {

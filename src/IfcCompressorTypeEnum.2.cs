@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public Ifc2x3(string str) 
 		{
 			// Parses by constant name, so an unknown name makes the constructor throw.
-			setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		[LineNumberTable(new byte[] {14, 108})]
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public Ifc4(string str) 
 		{
 			// An unknown name makes the constructor throw, through valueOf.
-			setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		[LineNumberTable(new byte[] {93, 108})]

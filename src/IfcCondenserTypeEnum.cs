@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through setValue, so text that names no member of this list makes the
 				// constructor throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 5, 108 })]
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through setValue, so text that names no member of this list makes the
 				// constructor throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 76, 108 })]

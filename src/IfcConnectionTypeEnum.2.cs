@@ -42,7 +42,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc2x3(string str) {
                 // Goes through the virtual string setter, so a subclass override also runs during
                 // construction. An unknown name makes the constructor throw.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[]{1, 108})]
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc4(string str) {
                 // Goes through the virtual string setter, so a subclass override also runs during
                 // construction. An unknown name makes the constructor throw.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[]{67, 108})]

@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc
 				: this()
 			{
 				// This goes through valueOf, so an unknown name throws during construction.
-				this.setValue(text);
+				((global::com.solnero.step.core.ENUM)this).setValue(text);
 			}
 
 			[LineNumberTable(new byte[]
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string text)
 				: this()
 			{
-				this.setValue(text);
+				((global::com.solnero.step.core.ENUM)this).setValue(text);
 			}
 
 			[LineNumberTable(new byte[]

@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Text is resolved through valueOf, so an invalid name makes construction fail
                 // with the same exception that setValue raises.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 1, 108 })]

@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // This constructor delegates to setValue, so it throws on unknown or null names,
                 // as setValue does.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] {5, 108})]
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
             {
                 // This constructor throws on names missing from the Ifc4 list, as setValue does.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] {74, 108})]

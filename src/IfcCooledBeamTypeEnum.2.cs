@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// A constructor taking text follows the same rule as setValue(String), so an
 				// unknown name makes construction fail.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 1, 108 })]
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(global::System.String str)
 			{
 				// An unknown name makes construction fail, as it does with setValue(String).
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 67, 108 })]

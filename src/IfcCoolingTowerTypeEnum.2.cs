@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// setValue is virtual, so an override in a subclass runs here before that subclass's
 			// constructor body has run.
-			this.setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 2, 108 })]
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// Calls the virtual setter, so a subclass override runs before that subclass's
 			// constructor body.
-			this.setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 69, 108 })]

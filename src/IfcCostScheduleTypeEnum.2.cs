@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing goes through setValue, so a name that is unknown or null makes the
 				// constructor throw, with the same exceptions as valueOf.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Any failure from valueOf, whether the name is unknown or null, comes out of this
 				// constructor.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The string goes through setValue, so an invalid name makes construction itself
 				// throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{7, 108})]
@@ -384,7 +384,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing happens through setValue, so an unknown name makes this constructor
 				// throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{81, 108})]

@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// Parsing goes through setValue, so a bad string makes construction fail.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[LineNumberTable(new byte[] { 1, 108 })]

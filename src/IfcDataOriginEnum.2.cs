@@ -47,7 +47,7 @@ public partial interface IfcDataOriginEnum : com.solnero.step.core.CloneableObje
         {
             // Throws for any text that is not one of the five constant names, so the constructor
             // fails rather than returning an instance built from bad text.
-            this.setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
         
         [global::IKVM.Attributes.LineNumberTable(new byte[]{2, 108})]
@@ -292,7 +292,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
         public Ifc4(string str) : this()
         {
             // Throws for text that is not one of the five names.
-            this.setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
         
         [global::IKVM.Attributes.LineNumberTable(new byte[]{69, 108})]

@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    : this()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3 i = this;
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			// Takes a constant of this schema's nested enum, or null. Any other object, including

@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    : this()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3 i = this;
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			// Only constants of the Ifc2x3 nested enum, or null, are accepted. An Ifc4 constant
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 			    : this()
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4 i = this;
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			// A constant from the Ifc2x3 nested enum throws InvalidCastException here; null is

@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This follows the same name rules as setValue(string), so a bad name makes
 				// construction throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

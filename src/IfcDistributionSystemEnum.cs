@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             public Ifc4(string str) {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj) {

@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This constructor throws, just as setValue does, when the text is not one of the
 				// six constant names.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 3, 108 })]
@@ -339,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This constructor throws, just as setValue does, when the text is not one of the
 				// six constant names.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 71, 108 })]

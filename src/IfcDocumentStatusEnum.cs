@@ -76,7 +76,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc2x3(string str) {
                 // Construction goes through setValue, so the same name rules and exceptions apply.
                 // An unknown name fails the constructor.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 57, 136, 105})]
             public Ifc4(string str) {
                 // The same parsing and exceptions as setValue(string) apply to this constructor.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

@@ -262,7 +262,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Parsing goes through setValue, so an invalid or null name makes construction
                 // throw.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[] {
@@ -575,7 +575,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Construction fails with the same exceptions setValue throws for unknown or null
                 // names.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[] {

@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public Ifc4(string str) : this()
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts only IfcDoorTypeEnum_internal constants or null. A name string typed as

@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public Ifc4(string str) : this()
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Accepts only IfcDoorTypeOperationEnum_internal constants or null, and null clears

@@ -64,7 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing rules and failures are those of setValue(string). A bad name makes this
 				// constructor throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{1, 108})]
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// A name that valueOf rejects makes this constructor throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{67, 108})]

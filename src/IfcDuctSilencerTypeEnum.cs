@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// A name that is not one of the five constants makes this constructor throw, so no
 				// instance is returned for a bad name.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {2, 108})]
@@ -307,7 +307,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {57, 136, 105})]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {69, 108})]

@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing runs after the default constructor, so a text that names no constant
 				// makes construction fail instead of producing a holder with no value.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc2x3(global::System.String str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj)
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc4(global::System.String str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj)

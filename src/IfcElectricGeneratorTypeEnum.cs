@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through the same name lookup as setValue(string), so a bad name makes
 				// construction fail with the same exceptions.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

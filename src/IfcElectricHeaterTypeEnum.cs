@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Construction fails with the lookup's exception when the name is not a constant
 				// of this enumeration.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

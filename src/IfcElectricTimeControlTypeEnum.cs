@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 			{
 				// Goes through the string setter, so an unknown name throws during construction.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[LineNumberTable(new byte[] {2, 108})]
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[LineNumberTable(new byte[] {69, 108})]

@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Throws for any string that is not an exact constant name, so no instance is
                 // returned for bad input.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] {8, 108})]
@@ -400,7 +400,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
             {
                 // Construction fails for any string that is not an exact IFC4 constant name.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] {81, 108})]

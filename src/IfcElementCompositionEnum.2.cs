@@ -33,7 +33,7 @@ public partial interface IfcElementCompositionEnum : CloneableObject, java.lang.
     }
 
     public Ifc2x3(string str) {
-      this.setValue(str);
+      ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
     public virtual IfcElementCompositionEnum_internal getValue() {
@@ -161,7 +161,7 @@ public partial interface IfcElementCompositionEnum : CloneableObject, java.lang.
     }
 
     public Ifc4(string str) {
-      this.setValue(str);
+      ((global::com.solnero.step.core.ENUM)this).setValue(str);
     }
 
     public virtual IfcElementCompositionEnum_internal getValue() {

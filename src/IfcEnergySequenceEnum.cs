@@ -62,7 +62,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parses the text through setValue, so the same exceptions for an unknown name
 				// apply when constructing.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{3, 108})]

@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Parses through setValue, so the same name rules and exceptions apply here.
 			public Ifc2x3(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The cast accepts null and only this edition's constants. A constant of the other
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Parses through setValue, so the same name rules and exceptions apply here.
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The cast accepts null and only this edition's constants. A constant of the other

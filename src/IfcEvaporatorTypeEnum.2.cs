@@ -84,7 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Goes through setValue(string), so an unknown or null name throws here and the
                 // caller gets no instance.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -388,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
             {
                 // Same parsing rules as Ifc4's setValue(string). An unknown or null name throws.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str) {
                 // Parsing in the constructor means a bad name throws before any instance is
                 // returned.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[] {

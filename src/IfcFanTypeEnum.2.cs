@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Same parsing rules and exceptions as setValue(string); a bad name means no
 				// object is returned.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -445,7 +445,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// Same parsing rules and exceptions as setValue(string).
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {

@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc2x3(string str) {
 				// Passing text that is not a constant name makes construction throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 4, 108 })]
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc4(string str) {
 				// Construction throws if the text names no constant of this schema.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 74, 108 })]

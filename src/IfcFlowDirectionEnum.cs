@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Ifc2x3(string str)
 		{
-			this.setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		// Accepts only an Ifc2x3 constant or null. An Ifc4 constant has a different type and fails
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Ifc4(string str)
 		{
-			this.setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 
 		// Accepts only an Ifc4 constant or null; an Ifc2x3 constant fails the cast.

@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This calls an overridable method from a constructor, so an override runs before
 				// any subclass fields are initialised.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]{5, 108})]
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// The same constructor-time virtual call applies here as in Ifc2x3(string).
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]{73, 108})]

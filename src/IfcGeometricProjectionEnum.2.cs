@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str) : this()
 			{
 				// Parsing goes through setValue, so an unknown name makes construction throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[LineNumberTable(new byte[] { 6, 108 })]
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str) : this()
 			{
 				// Construction throws for a name that is not an Ifc4 constant.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[LineNumberTable(new byte[] { 77, 108 })]

@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This parses with the same exact-name rules as setValue(string), so bad text
 				// makes construction throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This parses with the same exact-name rules as setValue(string), so bad text
 				// makes construction throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

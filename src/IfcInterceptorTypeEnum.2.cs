@@ -112,7 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 				: base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 179, 136, 105 })]
             public Ifc2x3(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // The cast rejects constants that belong to another enum, including the same-named
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 53, 136, 105 })]
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Constants from the Ifc2x3 nested enum fail this cast even where the names match,

@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 181, 136, 105 })]
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // The cast rejects any enum other than this knot type, and a null argument clears the

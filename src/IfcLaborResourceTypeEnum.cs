@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through setValue, so the same exact-name rule applies, and a bad name
 				// throws from the constructor.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 159, 185, 136, 105 })]
             public Ifc2x3(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // Only an Ifc2x3 constant fits. An Ifc4 constant, even with the same name, fails the
@@ -344,7 +344,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 66, 136, 105 })]
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             // The object must be an Ifc4 constant. An Ifc2x3 constant fails the cast, and null

@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
             [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 159, 181, 136, 105 })]
             public Ifc2x3(string str) : this()
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 1, 108 })]
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
             [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 55, 136, 105 })]
             public Ifc4(string str) : this()
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 67, 108 })]

@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str) : this()
 			{
 				// Parses by exact constant name, so a bad name makes construction throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str) : this()
 			{
 				// Construction fails with the same exceptions as setValue(string).
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Parsing goes through setValue, so an unknown or null name makes construction
                 // throw.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 3, 108 })]
@@ -296,7 +296,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Parsing goes through setValue, so an unknown or null name makes construction
                 // throw.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 70, 108 })]

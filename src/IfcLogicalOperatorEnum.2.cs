@@ -44,7 +44,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc2x3(string str) : this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>
@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			public Ifc4(string str) : this()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public virtual void setValue(object obj)

@@ -80,7 +80,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
         {
             // Goes through the virtual string setter, so parsing follows the same rules and
             // failures as setValue(string).
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
         [LineNumberTable(new byte[]
         {
@@ -406,7 +406,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
         })]
         public Ifc4(string str)
         {
-            setValue(str);
+            ((global::com.solnero.step.core.ENUM)this).setValue(str);
         }
         [LineNumberTable(new byte[]
         {

@@ -50,7 +50,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 0x9f, 0xac, 0x88, 0x6a }), MethodImpl(MethodImplOptions.NoInlining)]
             public Ifc4(double d)
             {
-                base.setValue(d);
+                ((com.solnero.step.core.DOUBLE)this).setValue(d);
             }
 
             // With b true the base form is wrapped in this type's upper-case name. For example, a

@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 0x9f, 0xac, 0x88, 0x6a }), MethodImpl(MethodImplOptions.NoInlining)]
             public Ifc2x3(double d)
             {
-                base.setValue(d);
+                ((com.solnero.step.core.DOUBLE)this).setValue(d);
             }
 
             // With b true the base form is wrapped in the upper-case type name. For example, 0.5
@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 20, 0x88, 0x6a }), MethodImpl(MethodImplOptions.NoInlining)]
             public Ifc4(double d)
             {
-                base.setValue(d);
+                ((com.solnero.step.core.DOUBLE)this).setValue(d);
             }
 
             // Both editions write the same text, so the written parameter alone does not show

@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc2x3(string str) : base()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Takes a constant of this schema version's nested enum, or null to clear the value.
@@ -431,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str) : base()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Only Ifc4 constants or null are accepted; an Ifc2x3 constant fails the cast.

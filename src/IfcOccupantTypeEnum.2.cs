@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			// created for bad input.
 			[LineNumberTable(new byte[] {159, 186, 136, 105})]
 			public Ifc2x3(string str) {
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The cast throws InvalidCastException for any other type, including an Ifc4 constant
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 			[LineNumberTable(new byte[] {65, 136, 105})]
 			public Ifc4(string str) {
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Only Ifc4 constants pass the cast. An Ifc2x3 constant throws InvalidCastException,

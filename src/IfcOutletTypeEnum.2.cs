@@ -40,7 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			public Ifc2x3(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			/// <summary>
 			/// The cast throws if obj is not an Ifc2x3 constant, including an Ifc4 constant with
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			/// <summary>
 			/// This throws if obj is not an Ifc4 constant, so an Ifc2x3 constant of the same name

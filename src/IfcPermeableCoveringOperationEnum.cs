@@ -45,7 +45,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 182, 136, 105 })]
             public Ifc2x3(string str) {
                 // This goes through setValue, so an unknown name makes construction throw.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 2, 108 })]
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 57, 136, 105 })]
             public Ifc4(string str) {
                 // Construction fails for any name that valueOf rejects.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 69, 108 })]

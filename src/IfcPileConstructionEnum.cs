@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc{
 			{
 				// Parsing can throw here, so this constructor fails outright on text that is not
 				// one of the six constant names.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {3, 108})]
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc{
 			public Ifc4(string str)
 			{
 				// Parsing can throw, so only the six exact constant names are accepted.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {71, 108})]

@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 181, 136, 105 }), MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc2x3(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The cast throws InvalidCastException for any other type, including an Ifc4 constant,
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 55, 136, 105 }), MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Only Ifc4 constants pass this cast, and null leaves the value unset.

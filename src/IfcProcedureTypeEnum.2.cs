@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc2x3(string str)
               : base()
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             /// <summary>
@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
               : base()
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             /// <summary>

@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through setValue(string), so an unknown name fails the constructor rather
 				// than leaving an unset wrapper.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc
 			})]
 			public Ifc4(string str)
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

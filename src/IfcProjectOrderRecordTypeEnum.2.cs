@@ -88,7 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// An unknown name makes construction throw, so no wrapper is ever built with an
 				// unparsed value.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

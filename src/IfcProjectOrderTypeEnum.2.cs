@@ -84,7 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
       {
         // Throws under the same conditions as setValue(string), so no object is produced from text
         // it cannot match.
-        setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
       
       [LineNumberTable(new byte[] {
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
       public Ifc4(string str)
       {
         // Fails the same way as setValue(string) on unknown or null text.
-        setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
       
       [LineNumberTable(new byte[] {

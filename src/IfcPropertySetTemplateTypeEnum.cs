@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public Ifc4(System.String str):base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			public virtual void  setValue(System.Object obj)

@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			public Ifc2x3(System.String str):base()
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			public virtual void  setValue(System.Object obj)

@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Construction from text goes through the same parser as setValue, so the same
 				// exact-name rule and exception apply.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[]

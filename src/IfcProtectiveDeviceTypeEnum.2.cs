@@ -77,7 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 				: this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// Only this class's own constant type passes the cast. A constant from the Ifc4 list,
@@ -383,7 +383,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 				: this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// An Ifc2x3 constant fails this cast even when it has the same name, such as

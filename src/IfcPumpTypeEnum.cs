@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through setValue, so the same name rules and exceptions apply as for
 				// setValue(string).
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 4, 108 })]
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// Uses setValue, so an unknown or null name throws here during construction.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 75, 108 })]

@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public Ifc2x3(string str) : base()
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             // Accepts only this schema's constant type. Anything else fails the cast, including
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
             })]
             public Ifc4(string str) : base()
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             // Accepts only Ifc4 constants. An Ifc2x3 constant with the same name fails the cast,

@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This uses the same name parsing as setValue(string), so an unknown or null name
 				// makes the constructor throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 	
 
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// This uses the same name parsing as setValue(string), so an unknown or null name
 				// makes the constructor throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 	
 

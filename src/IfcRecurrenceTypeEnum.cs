@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Delegates to the string setter, so construction from an unknown name throws
 				// rather than producing an empty instance.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {

@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing happens inside the constructor, so text that does not name a constant
 				// makes construction throw and no instance is returned.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[LineNumberTable(new byte[]
 			{
@@ -555,7 +555,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// As in Ifc2x3, unparseable text makes this constructor throw instead of producing
 				// an instance with no value.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			[LineNumberTable(new byte[]
 			{

@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Same parsing rules as setValue(string): exact constant name, an exception on
 				// anything else.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

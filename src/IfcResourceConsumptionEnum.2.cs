@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // This constructor throws on unknown text, so no instance is created for a bad
                 // name.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 5, 108 })]

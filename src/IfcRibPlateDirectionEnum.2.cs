@@ -72,7 +72,7 @@ this.value = enumValue;
 			public Ifc2x3(string str)
 			{
 // Uses the same name lookup as setValue(string), so an unknown name throws here as well.
-setValue(str);
+((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 159, 191, 108 })]

@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			/// throw rather than produce an unset role.
 			/// </summary>
 			public Ifc4(string str) {
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			/// throw rather than produce an unset role.
 			/// </summary>
 			public Ifc2x3(string str) {
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			/// <summary>

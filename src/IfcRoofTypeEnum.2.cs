@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Throws from valueOf for an unknown or null name, so no instance is returned in
 				// that case.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {
@@ -489,7 +489,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Throws from valueOf for an unknown or null name, so no instance is returned;
 				// "USERDEFINED" is valid here.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] {

@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Uses the same parsing and exceptions as setValue(string), so an unknown name
 				// makes the constructor throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 13, 108 })]

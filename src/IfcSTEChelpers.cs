@@ -39,7 +39,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             public Ifc2x3(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj)
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj)
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             public Ifc4(string str)
             {
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             public virtual void setValue(object obj)

@@ -44,7 +44,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             public Ifc2x3(string str) {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             /// <summary>
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             public Ifc4(string str) {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             /// <summary>

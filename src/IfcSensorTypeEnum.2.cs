@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str)
 			{
 				com.solnero.ifctoolbox.ifc.IfcSensorTypeEnum.Ifc2x3 ifc2x = this;
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -882,7 +882,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				com.solnero.ifctoolbox.ifc.IfcSensorTypeEnum.Ifc4 ifc = this;
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This calls the virtual string setter from the constructor. An override in a
 				// subclass runs before that subclass's constructor body.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// An invalid name makes construction fail with the exception thrown by valueOf.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public Ifc2x3(global::System.String str) : base()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			// Any object that is neither null nor a constant of this enumeration fails the cast

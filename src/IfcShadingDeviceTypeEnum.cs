@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Any invalid text throws out of the constructor, so no half-built object is
 				// returned.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 2, 108 })]

@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 				: base()
 			{
 				// Invalid text throws from the constructor itself.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 9, 108 })]

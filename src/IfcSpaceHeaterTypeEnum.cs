@@ -224,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public Ifc4(global::System.String str)
 		{
 			// Parses through setValue, so unknown or null text makes construction throw.
-			this.setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 		
 		public override global::System.String getClassName()
@@ -505,7 +505,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public Ifc2x3(global::System.String str)
 		{
 			// Parses through setValue, so unknown or null text makes construction throw.
-			this.setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 		
 		public override global::System.String getClassName()

@@ -87,7 +87,7 @@ public partial interface IfcSpaceTypeEnum : CloneableObject, java.lang.Cloneable
 		public Ifc2x3(string str)
 		{
 			// Parse errors from valueOf propagate out of this constructor.
-			setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 		
 		[LineNumberTable(new byte[]
@@ -314,7 +314,7 @@ public partial interface IfcSpaceTypeEnum : CloneableObject, java.lang.Cloneable
 		public Ifc4(string str)
 		{
 			// Parse errors from valueOf propagate out of this constructor.
-			setValue(str);
+			((global::com.solnero.step.core.ENUM)this).setValue(str);
 		}
 		
 		[LineNumberTable(new byte[]

@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parsing runs in the constructor, so bad text makes construction fail rather than
 				// yield an empty object.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {7, 108})]

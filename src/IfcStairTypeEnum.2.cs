@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Construction fails with valueOf's exception when the text is not one of the
 				// sixteen names.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] {159, 120, 130, 127, 21})]
@@ -658,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Throws for text that is not a constant name, so no half-built holder is
 				// returned.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 		}
 	}

@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parses through setValue(string), so an unknown or wrongly cased name throws
 				// here.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// Parses through setValue(string), so an unknown name throws from the constructor.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

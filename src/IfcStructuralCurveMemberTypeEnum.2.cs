@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str) : base()
 			{
 				// This delegates to setValue, so an unknown name makes construction itself throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]

@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through the string parser, so this constructor throws on a null string or a
 				// name that is not one of the seven constants.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[LineNumberTable(new byte[]

@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Relies on the overridable setValue(string); a subclass override would run before
 				// its own constructor body.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 2, 108 })]

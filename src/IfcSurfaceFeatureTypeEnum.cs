@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Parses through setValue, so a bad name fails here at construction instead of
 				// producing a wrapper with no value.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[] { 2, 108 })]

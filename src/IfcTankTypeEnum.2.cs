@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
       {
         // Unmatched text makes this constructor throw, so no instance is created from it. A name
         // that is valid only in the Ifc4 list, such as BASIN, is rejected here.
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
 
       [LineNumberTable(new byte[] {3, 108})]
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
       [MethodImpl(MethodImplOptions.NoInlining)]
       public Ifc4(string str)
       {
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
 
       [LineNumberTable(new byte[] {74, 108})]

@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 180, 136, 105 }), MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The cast throws if the object is not an IfcTaskDurationEnum_internal constant; null

@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 191, 136, 105 }), MethodImpl(MethodImplOptions.NoInlining)]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			// The object must be an IfcTaskTypeEnum_internal constant or the cast throws; null

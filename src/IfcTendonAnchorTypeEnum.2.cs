@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 : base() {
                 // String construction follows the same rules as setValue(string), so an unknown
                 // name makes construction fail.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 2, 108 })]

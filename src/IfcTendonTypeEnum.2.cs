@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // This goes through setValue, so a bad name throws from the constructor and no
                 // object is made.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 3, 108 })]
@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
             public Ifc4(string str)
             {
                 // A bad name throws from the constructor through setValue.
-                this.setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 71, 108 })]

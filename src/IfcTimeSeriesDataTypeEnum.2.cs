@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // The name is checked exactly as in setValue(string), so an unknown name makes
                 // construction fail.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 4, 108 })]
@@ -329,7 +329,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(new byte[] { 61, 136, 105 })]
             public Ifc4(string str)
             {
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [LineNumberTable(new byte[] { 73, 108 })]

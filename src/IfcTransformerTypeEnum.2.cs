@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This goes through the virtual setValue, so an override in a derived class runs
 				// before that class's own constructor body.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 2, 108 })]
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 59, 136, 105 })]
 			public Ifc4(string str)
 			{
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 71, 108 })]

@@ -22,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			public Ifc2x3(string str) {
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public override object clone() {
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			public Ifc4(string str) {
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			public override object clone() {

@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3 ifcTransportElementTypeEnum_Ifc2x = this;
 				// Goes through setValue, so a name not in this schema's list makes the constructor
 				// throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 2, 108 })]

@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4 ifcTransportElementTypeEnum_Ifc = this;
 				// The constructor throws for any name this schema version does not define.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 71, 108 })]

@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc {
       public Ifc2x3(String str)
       {
         // Goes through setValue, so the same name rules and exceptions apply.
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
       
       
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc {
       public Ifc4(String str)
       {
         // Goes through setValue, so a wrong or null name throws here as well.
-        this.setValue(str);
+        ((global::com.solnero.step.core.ENUM)this).setValue(str);
       }
       
       

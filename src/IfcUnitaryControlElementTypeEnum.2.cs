@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 				: this()
 			{
 				// Goes through the string parser, so a bad name makes construction throw.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

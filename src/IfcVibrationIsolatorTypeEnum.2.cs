@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Text given here goes through the same exact-name parsing as setValue and throws
 				// for an unknown name.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -392,7 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Text given here goes through the same exact-name parsing as setValue and throws
 				// for an unknown name.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This parses with the same rules as setValue(string), so a bad name makes
 				// construction throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str) {
 				// This constructor throws on a name unknown to this schema, so no instance is ever
 				// built with a bad string.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{4, 108})]
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str) {
 				// This constructor throws on a name unknown to this schema, so no instance is ever
 				// built with a bad string.
-				setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{77, 108})]

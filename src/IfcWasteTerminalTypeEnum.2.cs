@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// An unknown name makes the constructor throw, so no instance with an unparsed
 				// value is returned.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 9, 108 })]
@@ -563,7 +563,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// An unknown name, or one valid only in the other version, makes the constructor
 				// throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[] { 80, 108 })]

@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 				base()
 			{
 				
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Construction from a name follows the parsing rules and exceptions of
 				// setValue(string).
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			
 			[global::IKVM.Attributes.LineNumberTable(new byte[]

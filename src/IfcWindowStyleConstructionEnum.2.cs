@@ -40,7 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc2x3(string str) : this()
 			{
 				// Calls the string setter, so an invalid name makes the constructor itself throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			public virtual void setValue(object obj)
 			{
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			public Ifc4(string str) : this()
 			{
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 			public virtual void setValue(object obj)
 			{

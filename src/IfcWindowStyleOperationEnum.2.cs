@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
                 IfcWindowStyleOperationEnum.Ifc2x3 self = this;
                 // Setting the value from text can throw here. In that case no object is returned
                 // to the caller.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[]{8, 108})]
@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 IfcWindowStyleOperationEnum.Ifc4 self = this;
                 // Setting the value from text can throw here. In that case construction fails.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             
             [LineNumberTable(new byte[]{81, 108})]

@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
             
             public Ifc4(string s)
             {
-                this.setValue(s);
+                ((global::com.solnero.step.core.ENUM)this).setValue(s);
             }
             
             /// <summary>

@@ -61,7 +61,7 @@ namespace com.solnero.ifctoolbox.ifc {
             {
                 // The text goes through setValue, so the same name rules and exceptions apply at
                 // construction.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 1, 108 })]
             public virtual void setValue(object obj)
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc {
             {
                 // The same exact-name lookup as setValue(string) is used, so an invalid name makes
                 // construction throw.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
             [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 5, 108 })]
             public virtual void setValue(object obj)

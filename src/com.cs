@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through setValue so an unknown name throws during construction and no
 				// half-built object is returned.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 3, 108 })]
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Construction fails with an exception when the text is not one of this set's
 				// names.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 72, 108 })]

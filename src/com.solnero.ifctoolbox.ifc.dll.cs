@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				global::com.solnero.ifctoolbox.ifc.IfcActionRequestTypeEnum.Ifc4 ifcActionRequestTypeEnum_Ifc4 = this;
-				ifcActionRequestTypeEnum_Ifc4.setValue(str);
+				((global::com.solnero.step.core.ENUM)ifcActionRequestTypeEnum_Ifc4).setValue(str);
 			}
 
 			[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

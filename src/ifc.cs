@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This goes through setValue(string), so an unrecognised name makes the
 				// constructor throw rather than build an empty instance.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]{9, 108})]
@@ -418,7 +418,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public Ifc4(string str)
 			{
 				// An unrecognised name makes this constructor throw.
-				this.setValue(str);
+				((global::com.solnero.step.core.ENUM)this).setValue(str);
 			}
 
 			[LineNumberTable(new byte[]{4, 108})]

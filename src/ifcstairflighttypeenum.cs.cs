@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc2x3(string str) {
                 // Because this routes through setValue(string), constructing from unknown text
                 // throws rather than producing an empty instance.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 4, 108 })]
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public Ifc4(string str) {
                 // Because this routes through setValue(string), constructing from unknown text
                 // throws rather than producing an empty instance.
-                setValue(str);
+                ((global::com.solnero.step.core.ENUM)this).setValue(str);
             }
 
             [global::IKVM.Attributes.LineNumberTable(new byte[] { 73, 108 })]

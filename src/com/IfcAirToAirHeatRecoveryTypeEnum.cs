@@ -74,7 +74,7 @@ namespace com
 						{
 							// Throws when str is not an exact constant name, so no instance is
 							// produced.
-							setValue(str);
+							((global::com.solnero.step.core.ENUM)this).setValue(str);
 						}
 
 						[LineNumberTable(new byte[] { 8, 108 })]
@@ -409,7 +409,7 @@ namespace com
 						public Ifc4(string str)
 						{
 							// Throws when str is not an exact Ifc4 constant name.
-							setValue(str);
+							((global::com.solnero.step.core.ENUM)this).setValue(str);
 						}
 
 						[LineNumberTable(new byte[] { 81, 108 })]

@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox
 				{
 					// The constructor goes through setValue, so it accepts the same exact names
 					// and fails on the same input.
-					this.setValue(str);
+					((global::com.solnero.step.core.ENUM)this).setValue(str);
 				}
 
 				[LineNumberTable(new byte[] { 1, 108 })]
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox
 				{
 					// The constructor goes through setValue, so it accepts the same exact names
 					// and fails on the same input.
-					this.setValue(str);
+					((global::com.solnero.step.core.ENUM)this).setValue(str);
 				}
 
 				[LineNumberTable(new byte[] { 67, 108 })]
