@@ -1,0 +1,51 @@
+using System.Linq;
+using com.solnero.ifctoolbox.ifcmodel;
+using com.solnero.step.parser;
+using Xunit;
+
+namespace IfcToolbox.Tests
+{
+	// Each case holds an entity type written for its name range and one that existed before,
+	// read from STEP text and written back.
+	[Collection("StepParser")]
+	public class RangeRoundTripTests
+	{
+		[Theory]
+		// Range 1 (Ifc2x3): IfcDerivedUnitElement is new, IfcDerivedUnit existed.
+		[InlineData("IFC2X3",
+			"#1= IFCSIUNIT(*,.LENGTHUNIT.,$,.METRE.);",
+			"#2= IFCDERIVEDUNITELEMENT(#1,2);",
+			"#3= IFCDERIVEDUNIT((#2),.USERDEFINED.,'Fl\\S\\dche');")]
+		// Range 2 (Ifc4): IfcDoor is new, IfcLocalPlacement existed.
+		[InlineData("IFC4",
+			"#1= IFCDOOR('1hqIFTRjfV6AWq_bMtnZwI',$,'T\\S\\|r 1',$,$,#2,$,'T1',2.1,0.9,.DOOR.,.SINGLE_SWING_LEFT.,$);",
+			"#2= IFCLOCALPLACEMENT($,#3);",
+			"#3= IFCAXIS2PLACEMENT3D(#4,$,$);",
+			"#4= IFCCARTESIANPOINT((1.5,0.0,-0.25));")]
+		// Range 3 (Ifc2x3): IfcPostalAddress is new, IfcPerson existed.
+		[InlineData("IFC2X3",
+			"#1= IFCPOSTALADDRESS(.OFFICE.,$,$,'2. OG',('Hauptstr. 1','Hinterhaus'),$,'Berlin',$,'10115','DE');",
+			"#2= IFCPERSON('p1','M\\S\\|ller','Anna',('Maria'),$,$,$,(#1));")]
+		// Range 4 (Ifc4): IfcStructuralPointReaction is new, IfcStructuralLoadSingleForce existed.
+		[InlineData("IFC4",
+			"#1= IFCSTRUCTURALPOINTREACTION('3vB2YOxMX4xv5uCqZZG05x',$,'Auflager',$,$,$,$,#2,.GLOBAL_COORDS.);",
+			"#2= IFCSTRUCTURALLOADSINGLEFORCE('Last',0.0,0.0,-1500.0,$,$,$);")]
+		public void ModelReadsAndWritesTheSameDataLines(string schema, params string[] lines)
+		{
+			string text = "ISO-10303-21;\nHEADER;\nFILE_DESCRIPTION(('ViewDefinition [CoordinationView]'),'2;1');\n"
+				+ "FILE_NAME('a.ifc','2016-06-30T12:00:00',('a'),('b'),'c','d','e');\nFILE_SCHEMA(('" + schema + "'));\nENDSEC;\nDATA;\n"
+				+ string.Join("\n", lines) + "\nENDSEC;\nEND-ISO-10303-21;\n";
+			int errors = StepParser.errorCounter;
+			IfcModel model = new IfcModel();
+			model.readStepFile(new java.io.StreamInputStream(new System.IO.MemoryStream(System.Text.Encoding.ASCII.GetBytes(text))));
+			Assert.Equal(errors, StepParser.errorCounter);
+			Assert.Equal(lines.Length, model.getNumberOfElements());
+
+			java.io.ByteArrayOutputStream output = new java.io.ByteArrayOutputStream();
+			model.writeStepFile(output);
+			// Writing adds the objects a model needs at least (project, units, ...) after the read ones.
+			string[] data = output.toString("ISO-8859-1").Split('\n').SkipWhile(l => l != "DATA;").Skip(1).TakeWhile(l => l != "ENDSEC;").ToArray();
+			Assert.Equal(lines, data.Take(lines.Length));
+		}
+	}
+}
