@@ -44,13 +44,13 @@ namespace com.solnero.ifctoolbox.ifc {
 
         void setPnIndex(global::com.solnero.step.core.LIST list);
 
-        void addPnIndex(global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger ipi);
+        void addPnIndex(global::com.solnero.step.core.INTEGER i);
 
         void addAllPnIndex(global::java.util.Collection c);
 
         void clearPnIndex();
 
-        void removePnIndex(global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger ipi);
+        void removePnIndex(global::com.solnero.step.core.INTEGER i);
 
         void removeAllPnIndex(global::java.util.Collection c);
 
@@ -117,13 +117,13 @@ namespace com.solnero.ifctoolbox.ifc {
 
             void setPnIndex(global::com.solnero.step.core.LIST list);
 
-            void addPnIndex(global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger ipi);
+            void addPnIndex(global::com.solnero.step.core.INTEGER i);
 
             void addAllPnIndex(global::java.util.Collection c);
 
             void clearPnIndex();
 
-            void removePnIndex(global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger ipi);
+            void removePnIndex(global::com.solnero.step.core.INTEGER i);
 
             void removeAllPnIndex(global::java.util.Collection c);
 
@@ -325,12 +325,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                 }
 
-                public virtual void addPnIndex(global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger ipi)
+                public virtual void addPnIndex(global::com.solnero.step.core.INTEGER i)
                 {
                     if (this.PnIndex == null) {
                         this.PnIndex = new global::com.solnero.step.core.LIST();
                     }
-                    this.PnIndex.add((global::com.solnero.step.core.CloneableObject)(global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger.Ifc4)ipi);
+                    this.PnIndex.add((global::com.solnero.step.core.CloneableObject)i);
                     fireChangeEvent();
                 }
 
@@ -339,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     if (this.PnIndex == null) {
                         this.PnIndex = new global::com.solnero.step.core.LIST();
                     }
-                    global::com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger.Ifc4>.Value);
+                    global::com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.INTEGER>.Value);
                     this.PnIndex.addAll(c);
                     fireChangeEvent();
                 }
@@ -352,10 +352,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                 }
 
-                public virtual void removePnIndex(global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger ipi)
+                public virtual void removePnIndex(global::com.solnero.step.core.INTEGER i)
                 {
                     if (this.PnIndex != null) {
-                        this.PnIndex.remove((object)ipi);
+                        this.PnIndex.remove((object)i);
                         fireChangeEvent();
                     }
                 }
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public virtual void removeAllPnIndex(global::java.util.Collection c)
                 {
                     if (this.PnIndex != null) {
-                        global::com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger.Ifc4>.Value);
+                        global::com.solnero.step.core.CollectionUtils.checkType(c, global::ikvm.@internal.ClassLiteral<global::com.solnero.step.core.INTEGER>.Value);
                         this.PnIndex.removeAll(c);
                         fireChangeEvent();
                     }
@@ -483,8 +483,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         "IfcCartesianPointList3D",
                         "LIST<LIST<IfcParameterValue>>",
                         "IfcBoolean",
-                        "LIST<LIST<IfcPositiveInteger>>",
-                        "LIST<IfcPositiveInteger>",
+                        "LIST<LIST<INTEGER>>",
+                        "LIST<INTEGER>",
                     };
                 }
 

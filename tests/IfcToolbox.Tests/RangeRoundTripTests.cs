@@ -26,10 +26,12 @@ namespace IfcToolbox.Tests
 		[InlineData("IFC2X3",
 			"#1= IFCPOSTALADDRESS(.OFFICE.,$,$,'2. OG',('Hauptstr. 1','Hinterhaus'),$,'Berlin',$,'10115','DE');",
 			"#2= IFCPERSON('p1','M\\S\\|ller','Anna',('Maria'),$,$,$,(#1));")]
-		// Range 4 (Ifc4): IfcStructuralPointReaction is new, IfcStructuralLoadSingleForce existed.
+		// Range 4 (Ifc4): IfcTriangulatedFaceSet is new, IfcStyledItem existed.
 		[InlineData("IFC4",
-			"#1= IFCSTRUCTURALPOINTREACTION('3vB2YOxMX4xv5uCqZZG05x',$,'Auflager',$,$,$,$,#2,.GLOBAL_COORDS.);",
-			"#2= IFCSTRUCTURALLOADSINGLEFORCE('Last',0.0,0.0,-1500.0,$,$,$);")]
+			"#1= IFCCARTESIANPOINTLIST3D(((0.0,0.0,0.0),(1.0,0.0,0.0),(0.0,1.0,0.0)));",
+			"#2= IFCTRIANGULATEDFACESET(#1,$,.T.,((1,2,3)),(1,2,3));",
+			"#3= IFCSTYLEDITEM(#2,(#4),$);",
+			"#4= IFCCURVESTYLE('Linie',$,IFCPOSITIVELENGTHMEASURE(0.5),$,.T.);")]
 		public void ModelReadsAndWritesTheSameDataLines(string schema, params string[] lines)
 		{
 			string text = "ISO-10303-21;\nHEADER;\nFILE_DESCRIPTION(('ViewDefinition [CoordinationView]'),'2;1');\n"
