@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         "com.solnero.step.core.TypeInterface"
                     })]
         [SourceFile("SourceFile")]
-        public partial class Ifc2x3 : ENUM, IfcAirTerminalTypeEnum {
+        public partial class Ifc2x3 : ENUM, IfcAirTerminalTypeEnum, TypeInterface {
             protected IfcAirTerminalTypeEnum.Ifc2x3.IfcAirTerminalTypeEnum_internal value;
             [LineNumberTable(new byte[] 
                              {
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         "com.solnero.step.core.TypeInterface"
                     })]
         [SourceFile("SourceFile")]
-        public partial class Ifc4 : ENUM, IfcAirTerminalTypeEnum {
+        public partial class Ifc4 : ENUM, IfcAirTerminalTypeEnum, TypeInterface {
             protected IfcAirTerminalTypeEnum.Ifc4.IfcAirTerminalTypeEnum_internal value;
             [LineNumberTable(new byte[] 
                              {

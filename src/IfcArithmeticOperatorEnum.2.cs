@@ -27,7 +27,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcArithmeticOperatorEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public class Ifc2x3 : ENUM, IfcArithmeticOperatorEnum
+		public class Ifc2x3 : ENUM, IfcArithmeticOperatorEnum, TypeInterface
 		{
 			// Null until set by a constructor or setter. toString tolerates null, getStepParameter
 			// does not.
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcArithmeticOperatorEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public class Ifc4 : ENUM, IfcArithmeticOperatorEnum
+		public class Ifc4 : ENUM, IfcArithmeticOperatorEnum, TypeInterface
 		{
 			// Same rules as the Ifc2x3 field. Null until set, and getStepParameter needs it set.
 			protected IfcArithmeticOperatorEnum.Ifc4.IfcArithmeticOperatorEnum_internal value;

@@ -24,7 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.TypeInterface"})]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		public partial class Ifc2x3 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm
+		public partial class Ifc2x3 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm, com.solnero.step.core.TypeInterface
 		{
 			#region Fields
 			// This field is null until a constructor or setValue supplies a constant. The
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.TypeInterface"})]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm
+		public partial class Ifc4 : com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcBSplineCurveForm, com.solnero.step.core.TypeInterface
 		{
 			#region Fields
 			// The same rules apply as in Ifc2x3: the field is null until set, and only Ifc4

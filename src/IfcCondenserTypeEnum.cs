@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
-		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum
+		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal value;
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
-		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum
+		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal value;
 			[global::IKVM.Attributes.SourceFile("SourceFile")]

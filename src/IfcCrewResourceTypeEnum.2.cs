@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClassAttribute((string)null, (Modifiers)9)]
 		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcCrewResourceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[SourceFileAttribute("SourceFile")]
-		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcCrewResourceTypeEnum
+		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcCrewResourceTypeEnum, com.solnero.step.core.TypeInterface
 		{
 			protected com.solnero.ifctoolbox.ifc.IfcCrewResourceTypeEnum.Ifc4.IfcCrewResourceTypeEnum_internal value;
 			[HideFromJava]

@@ -5,7 +5,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	public partial interface IfcDamperTypeEnum : global::com.solnero.step.core.CloneableObject, global::java.lang.Cloneable.__Interface, global::com.solnero.step.core.RootInterface
 	{
-		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum
+		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum.Ifc2x3.IfcDamperTypeEnum_internal value;
 			/// <summary>
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		}
 
-		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum
+		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcDamperTypeEnum.Ifc4.IfcDamperTypeEnum_internal value;
 			/// <summary>

@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum
+		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal value;
 			// The copy is a new wrapper holding the same constant; enum constants are single
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum
+		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal value;
 			// The copy rules match the 2x3 clone: a new wrapper holds the same shared constant,

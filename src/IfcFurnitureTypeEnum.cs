@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcFurnitureTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
-		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcFurnitureTypeEnum
+		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcFurnitureTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcFurnitureTypeEnum.Ifc4.IfcFurnitureTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -9,7 +9,7 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcGasTerminalTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
-		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcGasTerminalTypeEnum
+		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcGasTerminalTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcGasTerminalTypeEnum.Ifc2x3.IfcGasTerminalTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

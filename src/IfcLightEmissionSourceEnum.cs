@@ -17,7 +17,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.TypeInterface"
 		})]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcLightEmissionSourceEnum
+		public partial class Ifc2x3 : com.solnero.step.core.ENUM, IfcLightEmissionSourceEnum, com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcLightEmissionSourceEnum.Ifc2x3.IfcLightEmissionSourceEnum_internal value;
 			
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.TypeInterface"
 		})]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcLightEmissionSourceEnum
+		public partial class Ifc4 : com.solnero.step.core.ENUM, IfcLightEmissionSourceEnum, com.solnero.step.core.TypeInterface
 		{
 			protected global::com.solnero.ifctoolbox.ifc.IfcLightEmissionSourceEnum.Ifc4.IfcLightEmissionSourceEnum_internal value;
 			

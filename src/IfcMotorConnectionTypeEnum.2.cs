@@ -32,7 +32,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcMotorConnectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public class Ifc2x3 : ENUM, IfcMotorConnectionTypeEnum
+		public class Ifc2x3 : ENUM, IfcMotorConnectionTypeEnum, TypeInterface
 		{
 			private IfcMotorConnectionTypeEnum.Ifc2x3.IfcMotorConnectionTypeEnum_internal value;
 
@@ -291,7 +291,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass((string)null, Modifiers.Public | Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcMotorConnectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public class Ifc4 : ENUM, IfcMotorConnectionTypeEnum
+		public class Ifc4 : ENUM, IfcMotorConnectionTypeEnum, TypeInterface
 		{
 			private IfcMotorConnectionTypeEnum.Ifc4.IfcMotorConnectionTypeEnum_internal value;
 

@@ -21,7 +21,7 @@ namespace com.solnero.ifctoolbox.ifc{
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] {@"com.solnero.ifctoolbox.ifc.IfcPileConstructionEnum", @"com.solnero.step.core.RootInterface", @"com.solnero.step.core.TypeInterface"})]
 		[global::IKVM.Attributes.SourceFile(@"SourceFile")]
-		public class Ifc2x3 : ENUM, IfcPileConstructionEnum
+		public class Ifc2x3 : ENUM, IfcPileConstructionEnum, TypeInterface
 		{
 			
 			protected IfcPileConstructionEnum.Ifc2x3.IfcPileConstructionEnum_internal value;
@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc{
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] {@"com.solnero.ifctoolbox.ifc.IfcPileConstructionEnum", @"com.solnero.step.core.RootInterface", @"com.solnero.step.core.TypeInterface"})]
 		[global::IKVM.Attributes.SourceFile(@"SourceFile")]
-		public class Ifc4 : ENUM, IfcPileConstructionEnum
+		public class Ifc4 : ENUM, IfcPileConstructionEnum, TypeInterface
 		{
 			
 			protected IfcPileConstructionEnum.Ifc4.IfcPileConstructionEnum_internal value;

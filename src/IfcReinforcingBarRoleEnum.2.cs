@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// <summary>
 		/// Role for the older schema edition, which has nine roles and no ANCHORING.
 		/// </summary>
-		public class Ifc2x3 : ENUM, IfcReinforcingBarRoleEnum
+		public class Ifc2x3 : ENUM, IfcReinforcingBarRoleEnum, TypeInterface
 		{
 			public IfcReinforcingBarRoleEnum_internal value;
 
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// <summary>
 		/// Role for the newer schema edition, which adds ANCHORING and has ten roles in all.
 		/// </summary>
-		public class Ifc4 : ENUM, IfcReinforcingBarRoleEnum
+		public class Ifc4 : ENUM, IfcReinforcingBarRoleEnum, TypeInterface
 		{
 			public IfcReinforcingBarRoleEnum_internal value;
 

@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.TypeInterface"
 		})]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static)]
-		public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarTypeEnum
+		public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			// Holds one constant of the nested enum, or null until set by a constructor or
 			// setValue; toString tolerates null but getStepParameter does not.

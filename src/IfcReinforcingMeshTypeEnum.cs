@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.RootInterface",
 			"com.solnero.step.core.TypeInterface"
 		})]
-		public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcReinforcingMeshTypeEnum
+		public class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcReinforcingMeshTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			// One mesh-type constant or null; getStepParameter needs it set, toString does not.
 			protected IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal value;

@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum
+		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			private IfcSectionTypeEnum.Ifc2x3.IfcSectionTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{9, 102, 108})]
@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface"})]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum
+		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSectionTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			private IfcSectionTypeEnum.Ifc4.IfcSectionTypeEnum_internal value;
 			[global::IKVM.Attributes.LineNumberTable(new byte[]

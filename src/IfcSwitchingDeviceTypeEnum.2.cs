@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceTypeEnum
+		public partial class Ifc2x3 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			private IfcSwitchingDeviceTypeEnum.Ifc2x3.IfcSwitchingDeviceTypeEnum_internal value;
 			// Returns a new wrapper of the same schema version; the result has to be cast back by
@@ -298,7 +298,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceTypeEnum", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceTypeEnum
+		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcSwitchingDeviceTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			private IfcSwitchingDeviceTypeEnum.Ifc4.IfcSwitchingDeviceTypeEnum_internal value;
 			// Returns a new wrapper of the same schema version; the result has to be cast back by

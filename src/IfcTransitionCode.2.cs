@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Holds one transition code for the IFC2x3 schema. Its constants are a type of their own,
 		/// so they cannot be mixed with the Ifc4 ones.
 		/// </summary>
-		public class Ifc2x3 : ENUM, IfcTransitionCode
+		public class Ifc2x3 : ENUM, IfcTransitionCode, TypeInterface
 		{
 			protected Ifc2x3.IfcTransitionCode_internal value;
 
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Holds one transition code for the IFC4 schema. The constants match the IFC2x3 ones in
 		/// name and ordinal.
 		/// </summary>
-		public class Ifc4 : ENUM, IfcTransitionCode
+		public class Ifc4 : ENUM, IfcTransitionCode, TypeInterface
 		{
 			protected Ifc4.IfcTransitionCode_internal value;
 

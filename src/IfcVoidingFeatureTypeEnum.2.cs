@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 			"com.solnero.step.core.TypeInterface"
 		})]
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
-		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcVoidingFeatureTypeEnum
+		public partial class Ifc4 : global::com.solnero.step.core.ENUM, global::com.solnero.ifctoolbox.ifc.IfcVoidingFeatureTypeEnum, global::com.solnero.step.core.TypeInterface
 		{
 			private IfcVoidingFeatureTypeEnum.Ifc4.IfcVoidingFeatureTypeEnum_internal value;
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Public | Modifiers.Static)]
         [SourceFile("SourceFile")]
         
-        public class Ifc2x3 : ENUM, IfcWindowStyleOperationEnum
+        public class Ifc2x3 : ENUM, IfcWindowStyleOperationEnum, TypeInterface
         {
             protected IfcWindowStyleOperationEnum.Ifc2x3.IfcWindowStyleOperationEnum_internal value;
 
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Public | Modifiers.Static)]
         [SourceFile("SourceFile")]
         
-        public class Ifc4 : ENUM, IfcWindowStyleOperationEnum
+        public class Ifc4 : ENUM, IfcWindowStyleOperationEnum, TypeInterface
         {
             protected IfcWindowStyleOperationEnum.Ifc4.IfcWindowStyleOperationEnum_internal value;
 
