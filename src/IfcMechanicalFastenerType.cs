@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 internal sealed override String[] getParameterTypes()
                 {
-                    return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET", "LIST", "IfcLabel", "IfcLabel" };
+                    return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcLabel", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel" };
                 }
                 internal sealed override java.lang.Class[] getAttributeTypes()
                 {
@@ -1435,7 +1435,7 @@ namespace com.solnero.ifctoolbox.ifc
                 /// </summary>
                 internal sealed override String[] getParameterTypes()
                 {
-                    return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET", "LIST", "IfcLabel", "IfcLabel", "IfcMechanicalFastenerTypeEnum", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
+                    return new String[] { "IfcGloballyUniqueId", "IfcOwnerHistory", "IfcLabel", "IfcText", "IfcIdentifier", "SET<IfcPropertySetDefinition>", "LIST<IfcRepresentationMap>", "IfcLabel", "IfcLabel", "IfcMechanicalFastenerTypeEnum", "IfcPositiveLengthMeasure", "IfcPositiveLengthMeasure" };
                 }
                 internal sealed override java.lang.Class[] getAttributeTypes()
                 {
