@@ -18,7 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcNullStyle", "com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[InnerClassAttribute((string)null, Modifiers.Public | Modifiers.Static)]
 		[SourceFileAttribute("SourceFile")]
-		public partial class Ifc2x3 : ENUM, IfcNullStyle, CloneableObject, Cloneable.__Interface, RootInterface, IfcPresentationStyleSelect, TypeInterface
+		public partial class Ifc2x3 : ENUM, IfcNullStyle, CloneableObject, Cloneable.__Interface, RootInterface, IfcPresentationStyleSelect.Ifc2x3, TypeInterface
 		{
 			private IfcNullStyle.Ifc2x3.IfcNullStyle_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.IfcNullStyle", "com.solnero.ifctoolbox.ifc.IfcPresentationStyleSelect", "com.solnero.step.core.RootInterface", "com.solnero.step.core.TypeInterface" })]
 		[InnerClassAttribute((string)null, Modifiers.Public | Modifiers.Static)]
 		[SourceFileAttribute("SourceFile")]
-		public partial class Ifc4 : ENUM, IfcNullStyle, CloneableObject, Cloneable.__Interface, RootInterface, IfcPresentationStyleSelect, TypeInterface
+		public partial class Ifc4 : ENUM, IfcNullStyle, CloneableObject, Cloneable.__Interface, RootInterface, IfcPresentationStyleSelect.Ifc4, TypeInterface
 		{
 			private IfcNullStyle.Ifc4.IfcNullStyle_internal value;
 			[MethodImpl(MethodImplOptions.NoInlining)]

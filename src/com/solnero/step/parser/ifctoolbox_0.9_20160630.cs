@@ -344,6 +344,12 @@ namespace com.solnero.step.parser
                                     ((TypeInterface)inlineObject).setValue(castValue);
                                     java.lang.System.err.println(new java.lang.StringBuilder().append("Warning: Scheme Violation - STEP file contains an INTEGER value, but according EXPRESS scheme a REAL value was expected. INTEGER value was cast to REAL value. STEP OBJECT #").append(((ClassInterface)instance).getStepLineNumber()).toString());
                                 }
+                                else if (inlineObject is ENUM)
+                                {
+                                    // resolveNodeParameters has already made the typed enum value,
+                                    // and an enum's setValue(object) takes only its constant.
+                                    inlineObject = (CloneableObject)inlineNode.getParameter().get(0);
+                                }
                                 else
                                 {
                                     ((TypeInterface)inlineObject).setValue(inlineNode.getParameter().get(0));
@@ -598,7 +604,14 @@ namespace com.solnero.step.parser
                                 else
                                 {
                                     this.resolveNodeParameters(inlineNode, inlineClassName);
-                                    ((TypeInterface)inlineObject).setValue(inlineNode.getParameter().get(0));
+                                    if (inlineObject is ENUM)
+                                    {
+                                        inlineObject = (CloneableObject)inlineNode.getParameter().get(0);
+                                    }
+                                    else
+                                    {
+                                        ((TypeInterface)inlineObject).setValue(inlineNode.getParameter().get(0));
+                                    }
                                     parameters.set(index, inlineObject);
                                 }
                             }
