@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.TheActor != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.TheActor).getStepParameter(false));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TheActor).getStepParameter(true));
                     } else {
                         line = line + ("$");
                     }
@@ -937,7 +937,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.TheActor != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.TheActor).getStepParameter(false));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.TheActor).getStepParameter(true));
                     } else {
                         line = line + ("$");
                     }

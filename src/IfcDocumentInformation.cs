@@ -817,12 +817,12 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.DocumentOwner != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.DocumentOwner).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.DocumentOwner).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.Editors != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.Editors).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Editors).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
@@ -1672,12 +1672,12 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.DocumentOwner != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.DocumentOwner).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.DocumentOwner).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.Editors != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.Editors).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.Editors).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }

@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.AppliedValue != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.AppliedValue).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.AppliedValue).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
@@ -391,12 +391,12 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.ApplicableDate != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.ApplicableDate).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ApplicableDate).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.FixedUntilDate != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.FixedUntilDate).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.FixedUntilDate).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }

@@ -1122,7 +1122,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.BendingParameters != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.BendingParameters).getStepParameter(false));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.BendingParameters).getStepParameter(true));
                     } else {
                         line = line + ("$");
                     }

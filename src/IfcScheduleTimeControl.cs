@@ -858,42 +858,42 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.ActualStart != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.ActualStart).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ActualStart).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.EarlyStart != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.EarlyStart).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.EarlyStart).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.LateStart != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.LateStart).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LateStart).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.ScheduleStart != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.ScheduleStart).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ScheduleStart).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.ActualFinish != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.ActualFinish).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ActualFinish).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.EarlyFinish != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.EarlyFinish).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.EarlyFinish).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.LateFinish != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.LateFinish).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.LateFinish).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.ScheduleFinish != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.ScheduleFinish).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.ScheduleFinish).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
@@ -928,7 +928,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.StatusTime != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.StatusTime).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.StatusTime).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }

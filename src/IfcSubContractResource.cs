@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.SubContractor != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.SubContractor).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.SubContractor).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }

@@ -603,7 +603,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.CreationDate != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.CreationDate).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.CreationDate).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
@@ -628,12 +628,12 @@ namespace com.solnero.ifctoolbox.ifc {
                         line = line + ("$,");
                     }
                     if (this.StartTime != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.StartTime).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.StartTime).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
                     if (this.FinishTime != null) {
-                        line = line + (((global::com.solnero.step.core.RootInterface)this.FinishTime).getStepParameter(false) + (","));
+                        line = line + (((global::com.solnero.step.core.RootInterface)this.FinishTime).getStepParameter(true) + (","));
                     } else {
                         line = line + ("$,");
                     }
