@@ -332,6 +332,11 @@ namespace com.solnero.step.parser
                                 this.initializeWithParameters((InternalAccessClassInterface)inlineObject, inlineNode.getParameter());
                                 parameters.set(index, inlineObject);
                             }
+                            else if (inlineObject is LIST || inlineObject is SET)
+                            {
+                                ((TypeInterface)inlineObject).setValue(this.resolveTypedAggregate(inlineObject, inlineNode));
+                                parameters.set(index, inlineObject);
+                            }
                             else
                             {
                                 this.resolveNodeParameters(inlineNode, inlineClassName);
@@ -601,6 +606,11 @@ namespace com.solnero.step.parser
                                     this.initializeWithParameters((InternalAccessClassInterface)inlineObject, inlineNode.getParameter());
                                     parameters.set(index, inlineObject);
                                 }
+                                else if (inlineObject is LIST || inlineObject is SET)
+                                {
+                                    ((TypeInterface)inlineObject).setValue(this.resolveTypedAggregate(inlineObject, inlineNode));
+                                    parameters.set(index, inlineObject);
+                                }
                                 else
                                 {
                                     this.resolveNodeParameters(inlineNode, inlineClassName);
@@ -651,6 +661,21 @@ namespace com.solnero.step.parser
                 }
             }
             return node;
+        }
+
+        /// <summary>
+        /// A typed aggregate such as IFCCOMPLEXNUMBER((1.,2.)) holds one list. Its elements take the
+        /// element type of the aggregate's generic superclass, e.g. DOUBLE for LIST&lt;DOUBLE&gt;.
+        /// </summary>
+        private ArrayList resolveTypedAggregate(CloneableObject aggregate, NodeObject node)
+        {
+            String superclassName = ikvm.runtime.Util.getClassFromObject(aggregate).getGenericSuperclass().ToString();
+            String elementClassName = superclassName.Substring(superclassName.IndexOf('<') + 1, superclassName.LastIndexOf('>') - superclassName.IndexOf('<') - 1);
+            NodeObject elementNode = new NodeObject();
+            elementNode.setParameter((ArrayList)node.getParameter().get(0));
+            this.resolveNodeParameters(elementNode, elementClassName.Substring(elementClassName.LastIndexOf('.') + 1));
+            // The file's list is read as a LIST; a SET-based type takes its elements as a SET.
+            return aggregate is SET ? new SET(elementNode.getParameter()) : elementNode.getParameter();
         }
 
         /// <summary>

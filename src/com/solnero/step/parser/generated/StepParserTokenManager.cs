@@ -487,23 +487,12 @@ namespace com.solnero.step.parser.generated
 					case 31:
 						nodeObject.addParameter(new com.solnero.step.parser.util.InstanceLineNrReference(nextToken.image.Replace("#", "")));
 						break;
-					// A keyword inside the parameters is a typed value such as IFCLABEL('x'); its
-					// inner tokens are collected until the closing parenthesis, skipping the
-					// opening parenthesis and commas.
+					// A keyword inside the parameters is a typed value such as IFCLABEL('x'), read as
+					// parseValue reads one nested in a list, so that a typed aggregate such as
+					// IFCCOMPLEXNUMBER((1.,2.)) keeps its list.
 					case 25:
-						{
-							com.solnero.step.parser.util.NodeObject typedParameter = new com.solnero.step.parser.util.NodeObject();
-							typedParameter.setClassName(nextToken.image);
-							while ((nextToken = getNextToken()).kind != 10)
-							{
-								if (nextToken.kind != 9 && nextToken.kind != 17)
-								{
-									typedParameter.addParameter(parseValue(nextToken));
-								}
-							}
-							nodeObject.addParameter(typedParameter);
-							break;
-						}
+						nodeObject.addParameter(parseValue(nextToken));
+						break;
 					// Both "$" (kind 20) and "*" (kind 21) are stored as null, so the unset and
 					// derived markers cannot be told apart afterwards.
 					case 28:
