@@ -948,7 +948,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 					// In this schema version the property-set side is linked through the
 					// DefinesOccurrence inverse.
-					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence"))
+					if (RelatingPropertyDefinition is InternalAccessClass && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence"))
 					{
 						if (((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence") == null)
 						{
@@ -1090,7 +1090,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 					// This relation is removed from the old value's DefinesOccurrence set before
 					// the field is overwritten.
-					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence") && ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence") != null)
+					if (RelatingPropertyDefinition is InternalAccessClass && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence") && ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence") != null)
 					{
 						((com.solnero.step.core.SET) ((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence")).remove(f);
 					}
@@ -1099,7 +1099,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 					// Linking happens only if the new value declares DefinesOccurrence. A null
 					// argument just detaches.
-					if (RelatingPropertyDefinition != null && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence"))
+					if (RelatingPropertyDefinition is InternalAccessClass && ((InternalAccessClass)RelatingPropertyDefinition).hasInverse("DefinesOccurrence"))
 					{
 						if (((InternalAccessClass)RelatingPropertyDefinition).getInverseValue("DefinesOccurrence") == null)
 						{
