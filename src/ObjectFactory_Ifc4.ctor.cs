@@ -595,7 +595,6 @@ namespace com.solnero.ifctoolbox.ifc
 			put("IFCPOLYGONALBOUNDEDHALFSPACE", new IfcPolygonalBoundedHalfSpaceFactory());
 			put("IFCPOLYLINE", new IfcPolylineFactory());
 			put("IFCPOLYLOOP", new IfcPolyLoopFactory());
-			put("IFCPOSITIVEINTEGER", new IfcPositiveIntegerCreator());
 			put("IFCPOSITIVELENGTHMEASURE", new IfcPositiveLengthMeasureFactory());
 			put("IFCPOSITIVEPLANEANGLEMEASURE", new IfcPositivePlaneAngleMeasureFactory());
 			put("IFCPOSITIVERATIOMEASURE", new IfcPositiveRatioMeasureFactory());
@@ -992,18 +991,6 @@ namespace com.solnero.ifctoolbox.ifc
 			put("INTEGER", new d());
 			put("LOGICAL", new rR());
 			put("STRING", new rS());
-		}
-
-		/// <summary>
-		/// Creator for the IfcPositiveInteger value type, which the generated IfcTriangulatedFaceSet
-		/// names for its indices.
-		/// </summary>
-		internal sealed class IfcPositiveIntegerCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
-		{
-			public object a()
-			{
-				return new global::com.solnero.ifctoolbox.ifc.IfcPositiveInteger.Ifc4();
-			}
 		}
 	}
 }
