@@ -65,6 +65,14 @@ namespace com.solnero.ifctoolbox.ifc
                             }
                             ((com.solnero.step.core.SET)((InternalAccessClass)f).a("HasExternalReference")).add((com.solnero.step.core.CloneableObject)this);
                         }
+                        if (((InternalAccessClass)f).b("HasExternalReferences"))
+                        {
+                            if (((InternalAccessClass)f).a("HasExternalReferences") == null)
+                            {
+                                ((InternalAccessClass)f).a("HasExternalReferences", new com.solnero.step.core.SET());
+                            }
+                            ((com.solnero.step.core.SET)((InternalAccessClass)f).a("HasExternalReferences")).add((com.solnero.step.core.CloneableObject)this);
+                        }
                     }
                 }
 
@@ -90,6 +98,13 @@ namespace com.solnero.ifctoolbox.ifc
                             if (((InternalAccessClass)f).a("HasExternalReference") != null)
                             {
                                 ((com.solnero.step.core.SET)((InternalAccessClass)f).a("HasExternalReference")).remove((object)this);
+                            }
+                        }
+                        if (((InternalAccessClass)f).b("HasExternalReferences"))
+                        {
+                            if (((InternalAccessClass)f).a("HasExternalReferences") != null)
+                            {
+                                ((com.solnero.step.core.SET)((InternalAccessClass)f).a("HasExternalReferences")).remove((object)this);
                             }
                         }
                     }
@@ -139,6 +154,14 @@ namespace com.solnero.ifctoolbox.ifc
                                     ((InternalAccessClass)g).a("HasExternalReference", new com.solnero.step.core.SET());
                                 }
                                 ((com.solnero.step.core.SET)((InternalAccessClass)g).a("HasExternalReference")).add((com.solnero.step.core.CloneableObject)this);
+                            }
+                            if (((InternalAccessClass)g).b("HasExternalReferences"))
+                            {
+                                if (((InternalAccessClass)g).a("HasExternalReferences") == null)
+                                {
+                                    ((InternalAccessClass)g).a("HasExternalReferences", new com.solnero.step.core.SET());
+                                }
+                                ((com.solnero.step.core.SET)((InternalAccessClass)g).a("HasExternalReferences")).add((com.solnero.step.core.CloneableObject)this);
                             }
                         }
                     }
@@ -196,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public virtual void setRelatedResourceObjects(com.solnero.step.core.SET set)
                 {
                     // Old members are unlinked before the field is replaced. Otherwise they would
-                    // keep this relationship in their HasExternalReference sets after it stopped
+                    // keep this relationship in their HasExternalReference(s) sets after it stopped
                     // listing them.
                     removeInverseReferences(RelatedResourceObjects);
                     // A null argument clears the attribute, so the line is written with $ in the

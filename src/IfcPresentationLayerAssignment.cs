@@ -736,7 +736,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		// Ifc4 view: narrows getters to Ifc4 types and keeps the items' LayerAssignment
+		// Ifc4 view: narrows getters to Ifc4 types and keeps the items' LayerAssignment(s)
 		// back-references.
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.Implements(new string[] {
@@ -819,9 +819,8 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				private void addLayerAssignment(global::com.solnero.ifctoolbox.ifc.IfcLayeredItem.Ifc4 item)
 				{
-					// This schema uses the singular attribute name "LayerAssignment"; the Ifc2x3
-					// class uses "LayerAssignments", so the two names must not be swapped when
-					// copying code between versions.
+					// Ifc4 representation items name the inverse "LayerAssignment", representations
+					// "LayerAssignments"; the item gets this assignment under the name it declares.
 					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignment"))
 					{
 						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") == null)
@@ -829,6 +828,14 @@ namespace com.solnero.ifctoolbox.ifc
 							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
 						}
 						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).@add(this);
+					}
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+					{
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+						{
+							((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+						}
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@add(this);
 					}
 				}
 				
@@ -859,6 +866,10 @@ namespace com.solnero.ifctoolbox.ifc
 					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignment") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") != null)
 					{
 						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).@remove(this);
+					}
+					if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") != null)
+					{
+						((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@remove(this);
 					}
 				}
 				
@@ -900,6 +911,14 @@ namespace com.solnero.ifctoolbox.ifc
 									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
 								}
 								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).@add(this);
+							}
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+							{
+								if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+								{
+									((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+								}
+								((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).@add(this);
 							}
 						}
 					}

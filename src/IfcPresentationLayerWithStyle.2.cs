@@ -59,6 +59,14 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 					}
 					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).add(this);
 				}
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+				{
+					if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+					{
+						((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+					}
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).add(this);
+				}
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -84,6 +92,10 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignment") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment") != null)
 				{
 					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).remove(this);
+				}
+				if (item != null && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments") && ((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") != null)
+				{
+					((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).remove(this);
 				}
 			}
 
@@ -120,6 +132,14 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment", new global::com.solnero.step.core.SET());
 							}
 							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignment")).add(this);
+						}
+						if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).b("LayerAssignments"))
+						{
+							if (((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments") == null)
+							{
+								((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments", new global::com.solnero.step.core.SET());
+							}
+							((global::com.solnero.step.core.SET)((global::com.solnero.ifctoolbox.ifc.InternalAccessClass)item).a("LayerAssignments")).add(this);
 						}
 					}
 				}

@@ -888,7 +888,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 		// Ifc4 edition. Here the relating side is an IfcClassificationSelect and the related
 		// objects are IfcDefinitionSelect values. Unlike Ifc2x3, the classification also keeps a
-		// "ClassificationForObjects" back-reference.
+		// "ClassificationForObjects" (reference: "ClassificationRefForObjects") back-reference.
 		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
 		[global::IKVM.Attributes.Implements(new string[]
 		{
@@ -1045,7 +1045,7 @@ namespace com.solnero.ifctoolbox.ifc
 						}
 					}
 					// The classification side gets the same lazy-create-then-add treatment under
-					// the name "ClassificationForObjects".
+					// the name "ClassificationForObjects" or "ClassificationRefForObjects".
 					if (RelatingClassification != null && ((InternalAccessClass)RelatingClassification).hasInverse("ClassificationForObjects"))
 					{
 						if (((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationForObjects") == null)
@@ -1053,6 +1053,14 @@ namespace com.solnero.ifctoolbox.ifc
 							((InternalAccessClass)RelatingClassification).setInverseValue("ClassificationForObjects", new global::com.solnero.step.core.SET());
 						}
 						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationForObjects")).add(this);
+					}
+					if (RelatingClassification != null && ((InternalAccessClass)RelatingClassification).hasInverse("ClassificationRefForObjects"))
+					{
+						if (((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationRefForObjects") == null)
+						{
+							((InternalAccessClass)RelatingClassification).setInverseValue("ClassificationRefForObjects", new global::com.solnero.step.core.SET());
+						}
+						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationRefForObjects")).add(this);
 					}
 				}
 
@@ -1162,7 +1170,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Moves this relationship from the previous classification's
-				// "ClassificationForObjects" set to the new one. Passing null only detaches it.
+				// "ClassificationForObjects" or "ClassificationRefForObjects" set to the new one. Passing null only detaches it.
 				// Setting the same classification again removes the entry and then adds it back.
 				[LineNumberTable(new byte[]
 				{
@@ -1182,6 +1190,10 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						((global::com.solnero.step.core.SET)((InternalAccessClass)previous).getInverseValue("ClassificationForObjects")).remove(this);
 					}
+					if (previous != null && ((InternalAccessClass)previous).hasInverse("ClassificationRefForObjects") && ((InternalAccessClass)previous).getInverseValue("ClassificationRefForObjects") != null)
+					{
+						((global::com.solnero.step.core.SET)((InternalAccessClass)previous).getInverseValue("ClassificationRefForObjects")).remove(this);
+					}
 					RelatingClassification = (IfcClassificationSelect.Ifc4)ics;
 					if (RelatingClassification != null && ((InternalAccessClass)RelatingClassification).hasInverse("ClassificationForObjects"))
 					{
@@ -1190,6 +1202,14 @@ namespace com.solnero.ifctoolbox.ifc
 							((InternalAccessClass)RelatingClassification).setInverseValue("ClassificationForObjects", new global::com.solnero.step.core.SET());
 						}
 						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationForObjects")).add(this);
+					}
+					if (RelatingClassification != null && ((InternalAccessClass)RelatingClassification).hasInverse("ClassificationRefForObjects"))
+					{
+						if (((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationRefForObjects") == null)
+						{
+							((InternalAccessClass)RelatingClassification).setInverseValue("ClassificationRefForObjects", new global::com.solnero.step.core.SET());
+						}
+						((global::com.solnero.step.core.SET)((InternalAccessClass)RelatingClassification).getInverseValue("ClassificationRefForObjects")).add(this);
 					}
 					fireChangeEvent();
 				}

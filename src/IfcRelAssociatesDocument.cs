@@ -1057,7 +1057,7 @@ namespace com.solnero.ifctoolbox.ifc
 						}
 					}
 					// This differs from the Ifc2x3 variant: here the relating document also gets a
-					// back-link, in its DocumentInfoForObjects set, so a document can list the
+					// back-link, in its DocumentInfoForObjects or DocumentRefForObjects set, so a document can list the
 					// relationships that point to it.
 					var document = (InternalAccessClass) this.RelatingDocument;
 					if (document != null && document.b("DocumentInfoForObjects"))
@@ -1067,6 +1067,15 @@ namespace com.solnero.ifctoolbox.ifc
 							document.a("DocumentInfoForObjects", new SET());
 						}
 						var set = (SET)document.a("DocumentInfoForObjects");
+						set.@add(this);
+					}
+					if (document != null && document.b("DocumentRefForObjects"))
+					{
+						if (document.a("DocumentRefForObjects") == null)
+						{
+							document.a("DocumentRefForObjects", new SET());
+						}
+						var set = (SET)document.a("DocumentRefForObjects");
 						set.@add(this);
 					}
 				}
@@ -1196,16 +1205,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// The back-link is removed from the old document before the field is
 					// overwritten, because afterwards the old document can no longer be reached.
 					// Setting the same document again removes and re-adds this relationship, so
-					// its DocumentInfoForObjects set ends with one entry for it.
+					// its inverse set ends with one entry for it.
 					var relatingDocument = (InternalAccessClass) this.RelatingDocument;
 					if (relatingDocument != null && relatingDocument.b("DocumentInfoForObjects") && relatingDocument.a("DocumentInfoForObjects") != null)
 					{
 						var set = (SET)relatingDocument.a("DocumentInfoForObjects");
 						set.@remove(this);
 					}
+					if (relatingDocument != null && relatingDocument.b("DocumentRefForObjects") && relatingDocument.a("DocumentRefForObjects") != null)
+					{
+						var set = (SET)relatingDocument.a("DocumentRefForObjects");
+						set.@remove(this);
+					}
 					this.RelatingDocument = (IfcDocumentSelect.Ifc4) ids;
 					// The local variable is reused for the new document so that it gets the same
-					// three guards: it is not null, it declares DocumentInfoForObjects, and the
+					// three guards: it is not null, it declares the inverse, and the
 					// set is created lazily when missing.
 					relatingDocument = (InternalAccessClass) this.RelatingDocument;
 					if (relatingDocument != null && relatingDocument.b("DocumentInfoForObjects"))
@@ -1215,6 +1229,15 @@ namespace com.solnero.ifctoolbox.ifc
 							relatingDocument.a("DocumentInfoForObjects", new SET());
 						}
 						var set = (SET)relatingDocument.a("DocumentInfoForObjects");
+						set.@add(this);
+					}
+					if (relatingDocument != null && relatingDocument.b("DocumentRefForObjects"))
+					{
+						if (relatingDocument.a("DocumentRefForObjects") == null)
+						{
+							relatingDocument.a("DocumentRefForObjects", new SET());
+						}
+						var set = (SET)relatingDocument.a("DocumentRefForObjects");
 						set.@add(this);
 					}
 					this.fireChangeEvent();

@@ -1379,7 +1379,7 @@ namespace com.solnero.ifctoolbox.ifc
 						}
 					}
 					// Unlike the Ifc2x3 variant, the Ifc4 relationship also registers itself on
-					// the library's inverse "LibraryRefForObjects". This code path bypasses
+					// the library's inverse "LibraryRefForObjects" or "LibraryInfoForObjects". This code path bypasses
 					// setRelatingLibrary, so it does not remove the entry from any earlier
 					// library.
 					if (this.RelatingLibrary != null && ((InternalAccessClass)this.RelatingLibrary).b("LibraryRefForObjects"))
@@ -1389,6 +1389,14 @@ namespace com.solnero.ifctoolbox.ifc
 							((InternalAccessClass)this.RelatingLibrary).a("LibraryRefForObjects", (object)new SET());
 						}
 						((SET)((InternalAccessClass)this.RelatingLibrary).a("LibraryRefForObjects")).add((CloneableObject)this);
+					}
+					if (this.RelatingLibrary != null && ((InternalAccessClass)this.RelatingLibrary).b("LibraryInfoForObjects"))
+					{
+						if (((InternalAccessClass)this.RelatingLibrary).a("LibraryInfoForObjects") == null)
+						{
+							((InternalAccessClass)this.RelatingLibrary).a("LibraryInfoForObjects", (object)new SET());
+						}
+						((SET)((InternalAccessClass)this.RelatingLibrary).a("LibraryInfoForObjects")).add((CloneableObject)this);
 					}
 				}
 
@@ -1588,7 +1596,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual void setRelatingLibrary(IfcLibrarySelect ils)
 				{
 					// Before the new library is stored, this entity is taken out of the old
-					// library's "LibraryRefForObjects" set, so the old library never keeps a
+					// library's "LibraryRefForObjects" or "LibraryInfoForObjects" set, so the old library never keeps a
 					// back-reference to a relationship that no longer points at it. The removal
 					// only runs when the old library has that inverse attribute and its set
 					// already exists.
@@ -1597,12 +1605,16 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						((SET)((InternalAccessClass)library).a("LibraryRefForObjects")).remove((object)this);
 					}
+					if (library != null && ((InternalAccessClass)library).b("LibraryInfoForObjects") && ((InternalAccessClass)library).a("LibraryInfoForObjects") != null)
+					{
+						((SET)((InternalAccessClass)library).a("LibraryInfoForObjects")).remove((object)this);
+					}
 					// The new value is stored first and then read back, so the registration below
 					// works on the library that is now current. A null argument leaves no library
 					// registered.
 					this.RelatingLibrary = (IfcLibrarySelect.Ifc4)ils;
 					library = this.RelatingLibrary;
-					// The new library gets this entity in its "LibraryRefForObjects" set. The set
+					// The new library gets this entity in its "LibraryRefForObjects" or "LibraryInfoForObjects" set. The set
 					// is created on first use, which is why a library that has never been
 					// referenced can start out with a null value.
 					if (library != null && ((InternalAccessClass)library).b("LibraryRefForObjects"))
@@ -1612,6 +1624,14 @@ namespace com.solnero.ifctoolbox.ifc
 							((InternalAccessClass)library).a("LibraryRefForObjects", (object)new SET());
 						}
 						((SET)((InternalAccessClass)library).a("LibraryRefForObjects")).add((CloneableObject)this);
+					}
+					if (library != null && ((InternalAccessClass)library).b("LibraryInfoForObjects"))
+					{
+						if (((InternalAccessClass)library).a("LibraryInfoForObjects") == null)
+						{
+							((InternalAccessClass)library).a("LibraryInfoForObjects", (object)new SET());
+						}
+						((SET)((InternalAccessClass)library).a("LibraryInfoForObjects")).add((CloneableObject)this);
 					}
 					this.fireChangeEvent();
 				}

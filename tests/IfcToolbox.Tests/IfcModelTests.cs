@@ -254,6 +254,27 @@ namespace IfcToolbox.Tests
 			}, recorder.Events);
 		}
 
+		// IFC4 targets of one relation attribute name their inverse differently (a document
+		// reference DocumentRefForObjects, a representation LayerAssignments, an item LayerAssignment).
+		[Fact]
+		public void RelationsAreListedUnderEachTargetsInverseName()
+		{
+			int errors = StepParser.errorCounter;
+			IfcModel model = Read(Text("IFC4").Replace("ENDSEC;\nEND-ISO", "#10= IFCDOCUMENTREFERENCE('plan.pdf','D1','Plan',$,$);\n"
+				+ "#11= IFCRELASSOCIATESDOCUMENT('1Mh9YzV5j1nA2kTnEr0x9Y',$,$,$,(#2),#10);\n#12= IFCAXIS2PLACEMENT3D(#3,$,$);\n"
+				+ "#13= IFCGEOMETRICREPRESENTATIONCONTEXT($,'Model',3,1.E-05,#12,$);\n#14= IFCSHAPEREPRESENTATION(#13,'Body','PointCloud',(#3));\n"
+				+ "#15= IFCPRESENTATIONLAYERASSIGNMENT('Layer',$,(#14,#3),$);\nENDSEC;\nEND-ISO"));
+			Assert.Equal(errors, StepParser.errorCounter);
+			IfcRelAssociatesDocument.Ifc4 rel = (IfcRelAssociatesDocument.Ifc4)model.getObjectByEntityInstanceName(11);
+			IfcDocumentReference.Ifc4 document = (IfcDocumentReference.Ifc4)model.getObjectByEntityInstanceName(10);
+			Assert.Same(rel, document.getDocumentRefForObjects_Inverse().iterator().next());
+			object layer = model.getObjectByEntityInstanceName(15);
+			Assert.Same(layer, ((IfcRepresentation)model.getObjectByEntityInstanceName(14)).getLayerAssignments_Inverse().iterator().next());
+			Assert.Same(layer, ((IfcRepresentationItem.Ifc4)model.getObjectByEntityInstanceName(3)).getLayerAssignment_Inverse().iterator().next());
+			rel.setRelatingDocument(null);
+			Assert.True(document.getDocumentRefForObjects_Inverse().isEmpty());
+		}
+
 		[Theory]
 		[InlineData("IFC2X3")]
 		[InlineData("IFC4")]

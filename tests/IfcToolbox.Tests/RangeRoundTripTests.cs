@@ -49,5 +49,17 @@ namespace IfcToolbox.Tests
 			string[] data = output.toString("ISO-8859-1").Split('\n').SkipWhile(l => l != "DATA;").Skip(1).TakeWhile(l => l != "ENDSEC;").ToArray();
 			Assert.Equal(lines, data.Take(lines.Length));
 		}
+
+		// Faults a sweep mended; each case fails if its fault comes back.
+		[Theory]
+		// Enum attribute (its enum class must be a TypeInterface, or the parser drops it).
+		[InlineData("IFC2X3", "#1= IFCAIRTERMINALTYPE('2FCZDorxHDT8NI01kdXi8P',$,'Diffuser',$,$,$,$,$,$,.DIFFUSER.);")]
+		// Typed enum in a select.
+		[InlineData("IFC4", "#1= IFCPRESENTATIONSTYLEASSIGNMENT((IFCNULLSTYLE(.NULL.)));")]
+		// Typed list in a select.
+		[InlineData("IFC2X3", "#1= IFCSIUNIT(*,.LENGTHUNIT.,$,.METRE.);", "#2= IFCMEASUREWITHUNIT(IFCCOMPLEXNUMBER((1.0,2.0)),#1);")]
+		// A generated entity writes its select-typed attribute with the type name.
+		[InlineData("IFC2X3", "#1= IFCENVIRONMENTALIMPACTVALUE('CO2',$,IFCRATIOMEASURE(1.5),$,$,$,'Global warming',.COMBINEDVALUE.,$);")]
+		public void MendedFaultsStayMended(string schema, params string[] lines) => ModelReadsAndWritesTheSameDataLines(schema, lines);
 	}
 }
