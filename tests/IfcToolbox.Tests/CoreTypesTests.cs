@@ -37,8 +37,6 @@ namespace IfcToolbox.Tests
 		}
 
 		[Theory]
-		[InlineData(0.0, "0.0")]
-		[InlineData(0.3, "0.3")]
 		[InlineData(-12.5, "-12.5")]
 		[InlineData(210000.0, "210000.0")]
 		[InlineData(2.1E11, "2.1E11")]

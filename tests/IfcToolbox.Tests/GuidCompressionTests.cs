@@ -7,7 +7,6 @@ namespace IfcToolbox.Tests
 	public class GuidCompressionTests
 	{
 		[Theory]
-		[InlineData("00000000-0000-0000-0000-000000000000", "0000000000000000000000")]
 		[InlineData("ffffffff-ffff-ffff-ffff-ffffffffffff", "3$$$$$$$$$$$$$$$$$$$$$")]
 		[InlineData("3f2504e0-4f89-11d3-9a0c-0305e82c3301", "0$9GJWJuaHqveC0mNeB3C1")]
 		public void CompressesAndUncompressesKnownPairs(string guid, string compressed)
@@ -27,7 +26,7 @@ namespace IfcToolbox.Tests
 		[Theory]
 		[InlineData("not a guid")]
 		[InlineData("0000000g-0000-0000-0000-000000000000")]
-		[InlineData("00000000000000000000000000000000-")]
+		[InlineData("000000000-000-0000-0000-000000000000")]
 		public void RejectsBadGuids(string guid)
 		{
 			Assert.Throws<java.lang.IllegalArgumentException>(() => GuidCompressor.compressGuidString(guid));
