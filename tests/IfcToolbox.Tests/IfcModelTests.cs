@@ -300,7 +300,7 @@ namespace IfcToolbox.Tests
 		}
 
 		[Fact]
-		public void CloneCopiesAndProgressListenersHearTheRead()
+		public void CloneCopiesAndProgressListenersHearReadAndWrite()
 		{
 			IfcModel model = Read(Text("IFC4"));
 			IfcBuilding.Ifc4.Instance building = (IfcBuilding.Ifc4.Instance)model.getObjectByEntityInstanceName(2);
@@ -315,6 +315,10 @@ namespace IfcToolbox.Tests
 			model.readStepFile(Stream(Text("IFC4")));
 			Assert.Contains("parsing file...", recorder.Events);
 			Assert.Contains("initialize objects...", recorder.Events);
+			Assert.Equal(" ", recorder.Events.Last());
+			recorder.Events.Clear();
+			model.writeStepFile(new java.io.ByteArrayOutputStream());
+			Assert.Contains("write objects...", recorder.Events);
 			Assert.Equal(" ", recorder.Events.Last());
 		}
 	}

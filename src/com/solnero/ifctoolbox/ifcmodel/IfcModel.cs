@@ -300,7 +300,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // The minimum requirements are checked and filled in first, which may change the
             // model. A missing or unknown schema throws here, before the writer is created.
             checkAndSetMinimumRequirements();
-            new StepWriter(numberedEntityInstances, file_description, this.file_name, file_schema).writeStepfile(f);
+            makeNewStepWriter().writeStepfile(f);
         }
 
         /// <summary>
@@ -768,6 +768,18 @@ namespace com.solnero.ifctoolbox.ifcmodel
                 }
             }
             return stepParser;
+        }
+
+        /// <summary>
+        /// Creates a StepWriter for this model's content and header, which tells this model's
+        /// progress listeners while it writes.
+        /// </summary>
+        /// <returns>The new StepWriter.</returns>
+        private StepWriter makeNewStepWriter()
+        {
+            StepWriter stepWriter = new StepWriter(numberedEntityInstances, file_description, file_name, file_schema);
+            stepWriter.setStepParserProgressListeners(stepParserProgressListenerPool);
+            return stepWriter;
         }
 
         /// <summary>
@@ -1551,7 +1563,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
             // The same schema check as for plain STEP output; it throws before any zip output is
             // made.
             checkAndSetMinimumRequirements();
-            new StepWriter(numberedEntityInstances, file_description, this.file_name, file_schema).writeZipFile(f);
+            makeNewStepWriter().writeZipFile(f);
         }
 
 
@@ -1571,7 +1583,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
         {
             // The same schema check runs before writing to the URL.
             checkAndSetMinimumRequirements();
-            new StepWriter(numberedEntityInstances, file_description, file_name, file_schema).writeZipFile(url);
+            makeNewStepWriter().writeZipFile(url);
         }
 
 
@@ -1591,7 +1603,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
         {
             // The same schema check runs before writing to the stream.
             checkAndSetMinimumRequirements();
-            new StepWriter(numberedEntityInstances, file_description, file_name, file_schema).writeZipFile(os);
+            makeNewStepWriter().writeZipFile(os);
         }
 
 
@@ -1612,7 +1624,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
         {
             // The same schema check runs first.
             checkAndSetMinimumRequirements();
-            new StepWriter(numberedEntityInstances, file_description, file_name, file_schema).writeStepfile(url);
+            makeNewStepWriter().writeStepfile(url);
         }
 
 
@@ -1633,7 +1645,7 @@ namespace com.solnero.ifctoolbox.ifcmodel
         {
             // The same schema check runs before anything is written to the stream.
             checkAndSetMinimumRequirements();
-            new StepWriter(numberedEntityInstances, file_description, file_name, file_schema).writeStepfile(os);
+            makeNewStepWriter().writeStepfile(os);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using com.solnero.step.core;
 using com.solnero.step.header;
+using com.solnero.step.parser.util;
 using System.Runtime.CompilerServices;
 using java.io;
 using java.lang;
@@ -22,6 +23,12 @@ namespace com.solnero.step.writer
 		private File_Name fileName;
 
 		private File_Schema fileSchema;
+
+		/// <summary>
+		/// Told while the DATA lines are written, as the parser tells its listeners while it
+		/// initializes the objects. Null means no listeners.
+		/// </summary>
+		private Collection progressListeners;
 
 		[LineNumberTable(new byte[] { 160, 90, 230, 163, 157, 112, 176, 136, 139, 159, 0, 102, 114, 140, 141, 150, 127, 24, 173, 
 			136, 139, 127, 42, 107, 108, 119, 159, 0, 102, 115, 115, 141, 159, 0, 102, 115, 173, 127, 13, 136, 
@@ -112,6 +119,12 @@ namespace com.solnero.step.writer
 			outputStream.write(String.instancehelper_getBytes("DATA;\n"));
 			// The model is a TreeMap keyed by Integer, so entities come out in ascending key
 			// order; values that are not RootInterface are skipped silently.
+			// Progress advances once per step entities, about 100 events in all, and a blank
+			// message with progress 0 closes the sequence.
+			int step = model.size() / 100;
+			int counter = 0;
+			int progress = 0;
+			fireProgressEvent(new ProgressEvent(0, "write objects..."));
 			Iterator iterator = model.values().iterator();
 			while (iterator.hasNext())
 			{
@@ -121,7 +134,15 @@ namespace com.solnero.step.writer
 					RootInterface rootInterface = (RootInterface)entity;
 					outputStream.write(String.instancehelper_getBytes(new StringBuilder().append(rootInterface.getStepLine()).append("\n").toString()));
 				}
+				counter++;
+				if (counter >= step)
+				{
+					progress++;
+					fireProgressEvent(new ProgressEvent(progress, "write objects..."));
+					counter = 0;
+				}
 			}
+			fireProgressEvent(new ProgressEvent(0, " "));
 			outputStream.write(String.instancehelper_getBytes("ENDSEC;\n\n"));
 			outputStream.write(String.instancehelper_getBytes("END-ISO-10303-21;\n\n"));
 			outputStream.flush();
@@ -152,6 +173,26 @@ namespace com.solnero.step.writer
 			// putNextEntry must come before writing, or the bytes would have no entry to go into.
 			zipStream.putNextEntry(entry);
 			writeStep(zipStream, path);
+		}
+
+		private void fireProgressEvent(ProgressEvent progressEvent)
+		{
+			if (progressListeners != null)
+			{
+				Iterator iterator = progressListeners.iterator();
+				while (iterator.hasNext())
+				{
+					((StepParserProgressListener)iterator.next()).progressActionPerformed(progressEvent);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The listeners to tell while writing; the collection is used as it is, not copied.
+		/// </summary>
+		public virtual void setStepParserProgressListeners(Collection c)
+		{
+			progressListeners = c;
 		}
 
 		[Signature("(Ljava/util/TreeMap<Ljava/lang/Integer;Lcom/solnero/step/core/ClassInterface;>;Lcom/solnero/step/header/File_Description;Lcom/solnero/step/header/File_Name;Lcom/solnero/step/header/File_Schema;)V")]
