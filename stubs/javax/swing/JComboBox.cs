@@ -35,11 +35,6 @@ namespace javax.swing
 			onUiThread(() => ((System.Windows.Forms.ComboBox)control).DropDownStyle = b ? System.Windows.Forms.ComboBoxStyle.DropDown : System.Windows.Forms.ComboBoxStyle.DropDownList);
 		}
 
-		public virtual void addItem(object item)
-		{
-			onUiThread(() => ((System.Windows.Forms.ComboBox)control).Items.Add(item));
-		}
-
 		public virtual object getSelectedItem()
 		{
 			return selectedItem;

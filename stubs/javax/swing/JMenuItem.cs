@@ -13,11 +13,11 @@ namespace javax.swing
 		{
 			this.text = text;
 			item = new System.Windows.Forms.ToolStripMenuItem(text);
-			item.Click += (sender, e) => doClick();
+			item.Click += (sender, e) => fireActionPerformed();
 		}
 
-		/// <summary>Tells every action listener, in the order they were added, as a click does.</summary>
-		public virtual void doClick()
+		/// <summary>Tells every action listener, in the order they were added.</summary>
+		private void fireActionPerformed()
 		{
 			java.awt.@event.ActionEvent ae = new java.awt.@event.ActionEvent(this, java.awt.@event.ActionEvent.ACTION_PERFORMED, text);
 			foreach (java.awt.@event.ActionListener listener in actionListeners.ToArray())

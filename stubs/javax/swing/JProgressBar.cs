@@ -18,13 +18,6 @@ namespace javax.swing
 			});
 		}
 
-		public virtual int getValue()
-		{
-			int value = 0;
-			onUiThread(() => value = ((System.Windows.Forms.ProgressBar)control).Value);
-			return value;
-		}
-
 		public virtual void setStringPainted(bool b)
 		{
 		}

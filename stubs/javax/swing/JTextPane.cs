@@ -20,12 +20,5 @@ namespace javax.swing
 		{
 			return document;
 		}
-
-		public virtual string getText()
-		{
-			string text = null;
-			onUiThread(() => text = control.Text);
-			return text;
-		}
 	}
 }

@@ -15,15 +15,5 @@ namespace java.awt.@event
 			this.id = id;
 			this.command = command;
 		}
-
-		public virtual object getSource()
-		{
-			return source;
-		}
-
-		public virtual string getActionCommand()
-		{
-			return command;
-		}
 	}
 }

@@ -19,20 +19,5 @@ namespace java.awt.@event
 			this.item = item;
 			this.stateChange = stateChange;
 		}
-
-		public virtual java.awt.ItemSelectable getItemSelectable()
-		{
-			return source;
-		}
-
-		public virtual object getItem()
-		{
-			return item;
-		}
-
-		public virtual int getStateChange()
-		{
-			return stateChange;
-		}
 	}
 }

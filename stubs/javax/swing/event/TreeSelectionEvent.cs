@@ -9,10 +9,5 @@ namespace javax.swing.@event
 		{
 			this.source = source;
 		}
-
-		public virtual object getSource()
-		{
-			return source;
-		}
 	}
 }

@@ -34,11 +34,6 @@ namespace javax.swing.tree
 			return userObject;
 		}
 
-		public virtual void setUserObject(object userObject)
-		{
-			this.userObject = userObject;
-		}
-
 		public virtual TreeNode getChildAt(int index)
 		{
 			return childNodes[index];
@@ -47,11 +42,6 @@ namespace javax.swing.tree
 		public virtual int getChildCount()
 		{
 			return childNodes.Count;
-		}
-
-		public virtual TreeNode getParent()
-		{
-			return parent;
 		}
 
 		public override string toString()

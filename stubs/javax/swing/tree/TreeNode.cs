@@ -6,7 +6,5 @@ namespace javax.swing.tree
 		TreeNode getChildAt(int index);
 
 		int getChildCount();
-
-		TreeNode getParent();
 	}
 }
