@@ -78,7 +78,15 @@ namespace com.solnero.step.core
 				return (1.0 / d < 0.0) ? "-0.0" : "0.0";
 			}
 			double abs = global::System.Math.Abs(d);
-			string r = abs.ToString("R", global::System.Globalization.CultureInfo.InvariantCulture);
+			// Mono's "R" may give 17 digits where fewer read back, so 15, 16 and 17 are tried in turn
+			// (from 1E308 up 17 are taken: fewer may round beyond the largest double).
+			string r;
+			int precision = 15;
+			do
+			{
+				r = abs.ToString("G" + precision++, global::System.Globalization.CultureInfo.InvariantCulture);
+			}
+			while (precision <= 17 && (abs >= 1.0E308 || global::java.lang.Double.parseDouble(r) != abs));
 			int exponent = 0;
 			int e = r.IndexOfAny(new char[] { 'E', 'e' });
 			if (e >= 0)
