@@ -21,7 +21,10 @@ namespace java.nio.charset
 			return owner;
 		}
 
-		/// <summary>Whether the charset has the char; a lone surrogate never can be encoded.</summary>
+		/// <summary>
+		/// Whether the charset holds the char, that is its bytes decode back to it (a best-fit byte
+		/// for another char does not count); a lone surrogate never can be encoded.
+		/// </summary>
 		public bool canEncode(char c)
 		{
 			if (char.IsSurrogate(c))
@@ -30,8 +33,7 @@ namespace java.nio.charset
 			}
 			try
 			{
-				encoding.GetBytes(new[] { c });
-				return true;
+				return encoding.GetString(encoding.GetBytes(new[] { c })) == c.ToString();
 			}
 			catch (EncoderFallbackException)
 			{
@@ -41,7 +43,8 @@ namespace java.nio.charset
 
 		/// <summary>
 		/// Encodes the chars from the buffer's position to its limit into a new ByteBuffer (position
-		/// 0, limit at the end of the bytes); the char buffer's position moves to its limit.
+		/// 0, limit at the end of the bytes); the char buffer's position moves to its limit. A char the
+		/// charset does not hold (see canEncode) throws UnmappableCharacterException.
 		/// </summary>
 		public global::java.nio.ByteBuffer encode(global::java.nio.CharBuffer input)
 		{
@@ -56,6 +59,10 @@ namespace java.nio.charset
 			catch (EncoderFallbackException e)
 			{
 				throw new UnmappableCharacterException(e.IsUnknownSurrogate() ? 2 : 1);
+			}
+			if (encoding.GetString(bytes) != new string(chars, start, count))
+			{
+				throw new UnmappableCharacterException(1);
 			}
 			input.consumeAll();
 			return global::java.nio.ByteBuffer.wrap(bytes);
