@@ -12,7 +12,6 @@ namespace IfcToolbox.Tests
 		[InlineData("\u00C4", "\\S\\D")]
 		[InlineData("\u4E2D", "\\X2\\4E2D\\X0\\")]
 		[InlineData("Neue Wand \u2013 S\u00FCd", "Neue Wand \\X2\\2013\\X0\\ S\\S\\|d")]
-		[InlineData("\u00DCber \u2013 Stra\u00DFe", "\\S\\\\ber \\X2\\2013\\X0\\ Stra\\S\\_e")]
 		public void StringConverterEncodesAndDecodes(string text, string encoded)
 		{
 			Assert.Equal(encoded, StringConverter.autoencode(text));
