@@ -7,6 +7,19 @@ namespace javax.swing
 
 		private int closeOperation = WindowConstants.HIDE_ON_CLOSE;
 
+		/// <summary>
+		/// As Swing's event thread does, an exception that a listener throws while the window
+		/// messages are pumped is printed with its stack trace and the program goes on.
+		/// </summary>
+		static JFrame()
+		{
+			System.Windows.Forms.Application.ThreadException += (sender, e) =>
+			{
+				global::java.lang.System.err.print("Exception in thread \"AWT-EventQueue-0\" ");
+				global::java.lang.Throwable.instancehelper_printStackTrace(e.Exception);
+			};
+		}
+
 		public JFrame()
 			: this("")
 		{
