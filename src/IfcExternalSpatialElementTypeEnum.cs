@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // writes, so changing it changes both parsing and output.
                     notDefined
                         = new IfcExternalSpatialElementTypeEnum_internal(
-                    "NOTDEFIEND", 
+                    "NOTDEFINED", 
                     5);
                     // allValues keeps the constants in ordinal order. values() copies from it by
                     // position.
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
-                public static IfcExternalSpatialElementTypeEnum.Ifc4.IfcExternalSpatialElementTypeEnum_internal NOTDEFIEND {
+                public static IfcExternalSpatialElementTypeEnum.Ifc4.IfcExternalSpatialElementTypeEnum_internal NOTDEFINED {
                     [HideFromJava()]
                     get {
                         return notDefined;

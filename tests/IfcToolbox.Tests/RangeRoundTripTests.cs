@@ -60,6 +60,8 @@ namespace IfcToolbox.Tests
 		[InlineData("IFC2X3", "#1= IFCSIUNIT(*,.LENGTHUNIT.,$,.METRE.);", "#2= IFCMEASUREWITHUNIT(IFCCOMPLEXNUMBER((1.0,2.0)),#1);")]
 		// A generated entity writes its select-typed attribute with the type name.
 		[InlineData("IFC2X3", "#1= IFCENVIRONMENTALIMPACTVALUE('CO2',$,IFCRATIOMEASURE(1.5),$,$,$,'Global warming',.COMBINEDVALUE.,$);")]
+		// An enum's standard not-defined value.
+		[InlineData("IFC4", "#1= IFCEXTERNALSPATIALELEMENT('2FCZDorxHDT8NI01kdXi8P',$,'Outside',$,$,$,$,$,.NOTDEFINED.);")]
 		// Reals read as the nearest double, and a negative zero keeps its sign.
 		[InlineData("IFC2X3", "#1= IFCCARTESIANPOINT((21.65577299999992,0.02741439640522003,-0.0));")]
 		public void MendedFaultsStayMended(string schema, params string[] lines) => ModelReadsAndWritesTheSameDataLines(schema, lines);
