@@ -171,10 +171,10 @@ namespace com.solnero.ifctoolbox.ifc
 					// back to null when the last one is removed.
 					if (changeListeners != null)
 					{
-						// The listeners are iterated directly. A listener that adds or removes a
-						// listener during the callback changes the set while it is being iterated,
-						// and HashSet's iterator then fails fast.
-						Iterator enumerator = changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener that adds or removes
+						// a listener during the callback does not change the collection being
+						// iterated.
+						Iterator enumerator = new ArrayList(changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener) enumerator.next()).ifcModelObjectChange(this);
