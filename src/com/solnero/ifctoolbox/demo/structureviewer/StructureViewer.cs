@@ -193,6 +193,10 @@ namespace com.solnero.ifctoolbox.demo.structureviewer
         {
             IfcProject project = frame.model.getIfcProject();
             string newName = JOptionPane.showInputDialog(frame, "new project name", project.getName().getDecodedValue());
+            if (newName == null)
+            {
+                return;
+            }
             STRING label;
             // The label must belong to the same schema version as the project, so its class is
             // chosen from the project's runtime type.
