@@ -11,6 +11,9 @@ namespace IfcToolbox.Tests
 		[InlineData("a\\b", "a\\\\b")]
 		[InlineData("\u00C4", "\\S\\D")]
 		[InlineData("\u4E2D", "\\X2\\4E2D\\X0\\")]
+		// A quote closes an open \X2\ run; \X2\ and \X4\ runs follow each other.
+		[InlineData("\u4E2D'", "\\X2\\4E2D\\X0\\''")]
+		[InlineData("\u4E2D\U0001F600\u4E2D", "\\X2\\4E2D\\X0\\\\X4\\0001F600\\X0\\\\X2\\4E2D\\X0\\")]
 		[InlineData("Neue Wand \u2013 S\u00FCd", "Neue Wand \\X2\\2013\\X0\\ S\\S\\|d")]
 		public void StringConverterEncodesAndDecodes(string text, string encoded)
 		{

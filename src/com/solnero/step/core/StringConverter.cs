@@ -51,7 +51,7 @@ namespace com.solnero.step.core
 						// Writes the pending \X0\ first, so a \X2\ run is closed before \X4\
 						// opens.
 						text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-						text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("\\X4\\").toString();
+						text = "\\X4\\";
 						text2 = "\\X0\\";
 					}
 					text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text).toString();
@@ -62,11 +62,25 @@ namespace com.solnero.step.core
 				}
 				else if (array[i] == 39)
 				{
+					// An open \X run is closed first; mode 10 makes the next character choose
+					// its part again.
+					if (num > 9)
+					{
+						text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
+						text2 = "";
+						num = 10;
+					}
 					// A single quote is doubled, so "it's" becomes "it''s".
 					text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append("''").toString();
 				}
 				else if (array[i] == '\\')
 				{
+					if (num > 9)
+					{
+						text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
+						text2 = "";
+						num = 10;
+					}
 					// A backslash is doubled so that it cannot be read as the start of a
 					// directive.
 					text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append("\\\\").toString();
@@ -207,9 +221,9 @@ namespace com.solnero.step.core
 							{
 								num = 11;
 								text3 = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text3)).append(text2).toString();
-								// Appends to text, which is empty here, because every non-\X
-								// branch resets text before it can be reused.
-								text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append("\\X2\\").toString();
+								// Replaces text, which may still hold the prefix of an earlier
+								// unit.
+								text = "\\X2\\";
 								text2 = "\\X0\\";
 								charsetEncoder11 = charsetEncoder10;
 							}
@@ -459,6 +473,10 @@ namespace com.solnero.step.core
 				int num = (sbyte)charsetEncoder.encode(charBuffer).get();
 				if ((num & 255) >= 31 && (num & 255) <= 126)
 				{
+					if (ch2[0] == '\'' || ch2[0] == '\\')
+					{
+						text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append(ch2[0]).toString();
+					}
 					text = new global::java.lang.StringBuilder(global::java.lang.String.valueOf(text)).append(ch2[0]).toString();
 				}
 				else if ((num & 255) >= 160 && (num & 255) <= 254)
