@@ -516,7 +516,7 @@ namespace com.solnero.step.parser
                                 elementNode.setParameter(listValue);
                                 elementNode.setClassName(elementClassName);
                                 this.resolveNodeParameters(elementNode, elementClassName);
-                                if (elementClassName.Contains("SET"))
+                                if (className.Contains("SET"))
                                 {
                                     parameters.set(index, new SET(elementNode.getParameter()));
                                 }
