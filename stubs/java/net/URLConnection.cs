@@ -15,6 +15,8 @@ namespace java.net
 
 		private WebResponse response;
 
+		private bool doOutput;
+
 		internal URLConnection(URL url)
 		{
 			this.url = url;
@@ -52,8 +54,18 @@ namespace java.net
 			return new global::java.io.StreamInputStream(open().GetResponseStream());
 		}
 
+		public void setDoOutput(bool dooutput)
+		{
+			doOutput = dooutput;
+		}
+
+		/// <summary>As in Java, a connection writes only after setDoOutput(true).</summary>
 		public global::java.io.OutputStream getOutputStream()
 		{
+			if (!doOutput)
+			{
+				throw new global::java.io.IOException("output is not enabled on this connection: call setDoOutput(true)");
+			}
 			if (isFile)
 			{
 				return new global::java.io.FileOutputStream(url.Uri.LocalPath);

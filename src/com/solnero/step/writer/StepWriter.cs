@@ -232,7 +232,9 @@ namespace com.solnero.step.writer
 		{
 			// Streamed targets have no file name, so both the entry name and the header path are
 			// "file".
-			ZipOutputStream zipStream = new ZipOutputStream(url.openConnection().getOutputStream());
+			URLConnection connection = url.openConnection();
+			connection.setDoOutput(true);
+			ZipOutputStream zipStream = new ZipOutputStream(connection.getOutputStream());
 			string entryName = "file";
 			string path = "file";
 			writeZipEntry(zipStream, entryName, path);
@@ -264,7 +266,9 @@ namespace com.solnero.step.writer
 		[Throws(new string[]{"java.io.IOException"})]
 		public virtual void writeStepfile(URL url)
 		{
-			OutputStream fileOutputStream = url.openConnection().getOutputStream();
+			URLConnection connection = url.openConnection();
+			connection.setDoOutput(true);
+			OutputStream fileOutputStream = connection.getOutputStream();
 			string fileName;
 			// Without a real file name, the header name is chosen from the schema: "file.ifc" for
 			// IFC, "file.stp" otherwise.
