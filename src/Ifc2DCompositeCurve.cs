@@ -141,7 +141,7 @@ public interface Ifc2x3 : global::com.solnero.ifctoolbox.ifc.ClassInterface_Ifc2
 			if ((object)this.changeListeners != null)
 			{
 				global::java.util.Iterator iterator;
-				for (iterator = this.changeListeners.iterator(); iterator.hasNext(); )
+				for (iterator = new global::java.util.ArrayList(this.changeListeners).iterator(); iterator.hasNext(); )
 				{
 					((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 				}

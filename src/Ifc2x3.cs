@@ -72,15 +72,13 @@ namespace com.solnero.ifctoolbox.ifc
 
             /// <summary>
             /// Calls every registered listener with this object. Does nothing when no listener was
-            /// ever added. The set is a HashSet, so the call order is not defined. A listener that
-            /// adds or removes listeners on this object during the call changes the set while it is
-            /// being walked, and the Java iterator then fails.
+            /// ever added. The set is a HashSet, so the call order is not defined.
             /// </summary>
             protected internal virtual void fireChangeEvent()
             {
                 if (listeners != null)
                 {
-                    java.util.Iterator iterator = listeners.iterator();
+                    java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
                     while (iterator.hasNext())
                     {
                         ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

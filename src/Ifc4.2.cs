@@ -72,14 +72,13 @@ namespace com.solnero.ifctoolbox.ifc
 
             /// <summary>
             /// Calls every registered listener with this object, in no defined order. Nothing
-            /// happens without listeners. Changing this object's listeners from inside a callback
-            /// changes the set while it is being walked.
+            /// happens without listeners.
             /// </summary>
             protected internal virtual void fireChangeEvent()
             {
                 if (listeners != null)
                 {
-                    java.util.Iterator iterator = listeners.iterator();
+                    java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
                     while (iterator.hasNext())
                     {
                         ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

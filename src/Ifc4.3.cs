@@ -86,10 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// rather than left empty.
 					if (((object) this.changeListeners) != null)
 					{
-						// A listener that adds or removes listeners on this record during the
-						// callback changes the HashSet while it is being iterated, and Java's
-						// iterator then throws ConcurrentModificationException.
-						global::java.util.Iterator ocl = this.changeListeners.iterator();
+						global::java.util.Iterator ocl = new global::java.util.ArrayList(this.changeListeners).iterator();
 						
 						while (((global::java.util.Iterator) ocl).hasNext())
 						{

@@ -165,14 +165,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// listeners is null until the first listener registers. HashSet iteration has no
-				/// fixed order. A listener that changes the listener set while being called makes
-				/// the iterator throw ConcurrentModificationException.
+				/// fixed order.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -87,7 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// equals the old one.
 					if ((global::System.Object) listeners != null)
 					{
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// equals the old one.
 					if ((global::System.Object) listeners != null)
 					{
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

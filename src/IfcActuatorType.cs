@@ -177,10 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.changeListeners != null)
                     {
-                        Iterator iterator = this.changeListeners.iterator();
-                        // Iterates the live HashSet. A listener that adds or removes listeners on
-                        // this object inside its callback changes the set while it is being
-                        // iterated.
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -1236,7 +1233,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.changeListeners != null)
                     {
-                        Iterator iterator = this.changeListeners.iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

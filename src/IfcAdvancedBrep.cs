@@ -73,11 +73,9 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// Listeners are notified in HashSet iteration order, which is not guaranteed.
-					// A listener that adds or removes listeners during this loop changes the set
-					// while it is being iterated.
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

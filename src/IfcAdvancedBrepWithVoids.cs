@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // so null here means there are no listeners.
                     if (changeListeners != null)
                     {
-                        Iterator iterator = changeListeners.iterator();
+                        Iterator iterator = new ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

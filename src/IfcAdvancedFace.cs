@@ -93,11 +93,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are notified in HashSet order, which is unspecified. Adding or
-					// removing a listener from inside a callback can make the iterator throw.
+					// Listeners are notified in HashSet order, which is unspecified.
 					if (changeListeners != null)
 					{
-						java.util.Iterator e = changeListeners.iterator();
+						java.util.Iterator e = new java.util.ArrayList(changeListeners).iterator();
 						while (e.hasNext())
 						{
 							((ObjectChangeListener) e.next()).ifcModelObjectChange(this);

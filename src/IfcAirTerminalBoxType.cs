@@ -226,15 +226,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// listeners is null while nobody is registered. HashSet iteration order is
-				/// unspecified, so listeners are called in no fixed order. A listener that adds or
-				/// removes listeners during the call makes the iterator throw
-				/// ConcurrentModificationException.
+				/// unspecified, so listeners are called in no fixed order.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((object)changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1340,7 +1340,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((object)changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

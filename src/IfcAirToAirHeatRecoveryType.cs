@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // With no listener registered the field is null, not an empty set, so this
                     // check must stay.
                     if ((object)changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -1148,7 +1148,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal virtual void fireChangeEvent() {
                     // A null listener set means no listeners, so this check must stay.
                     if ((object)changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }

@@ -143,9 +143,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						// Iterates the live set, so a listener that adds or removes listeners
-						// during the callback can make the iterator fail.
-						var iterator = changeListeners.iterator();
+						var iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

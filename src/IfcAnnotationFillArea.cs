@@ -113,15 +113,14 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         // Calls each registered listener once, passing this object. With no listeners it does
-        // nothing. A listener that adds or removes a listener while being notified changes the
-        // HashSet during iteration, which a Java HashSet iterator does not allow.
+        // nothing.
         [LineNumberTable(new byte[] {161, 31, 136, 122, 39, 168})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent()
         {
           if (this.listeningModel == null)
             return;
-          Iterator iterator = this.listeningModel.iterator();
+          Iterator iterator = new ArrayList(this.listeningModel).iterator();
           while (iterator.hasNext())
             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
@@ -567,15 +566,14 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         // Calls each registered listener once, passing this object. With no listeners it does
-        // nothing. A listener that changes the listener set during the call runs into Java HashSet
-        // iteration rules.
+        // nothing.
         [LineNumberTable(new byte[] {163, 14, 136, 122, 39, 168})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent()
         {
           if (this.listeningModel == null)
             return;
-          Iterator iterator = this.listeningModel.iterator();
+          Iterator iterator = new ArrayList(this.listeningModel).iterator();
           while (iterator.hasNext())
             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }

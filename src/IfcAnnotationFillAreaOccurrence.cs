@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // A null set means no listeners, which is also the state
                     // removeObjectChangeListener leaves behind.
                     if (changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

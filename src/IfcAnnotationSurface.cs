@@ -105,10 +105,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						// Listeners are called in HashSet order, which is unspecified; a listener
-						// that adds or removes listeners during the call can make the iterator
-						// throw.
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						// Listeners are called in HashSet order, which is unspecified.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 				protected internal virtual void fireChangeEvent() {
 					if (listeners!=null) {
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext()) {
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}

@@ -127,11 +127,8 @@ namespace com.solnero.ifctoolbox.ifc {
                         168})]
                 protected internal virtual void fireChangeEvent() {
                     if ((this.changeListeners != null)) {
-                        // This iterates the live HashSet. A listener that adds or removes
-                        // listeners on this object during the callback would change the set
-                        // mid-iteration, which HashSet's iterator rejects. Notification order is
-                        // not defined.
-                        java.util.Iterator iterator = this.changeListeners.iterator();
+                        // Notification order is not defined.
+                        java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                         for (; iterator.hasNext(); ) {
                             (((com.solnero.step.core.ObjectChangeListener)(iterator.next()))).ifcModelObjectChange(this);
                         }

@@ -97,10 +97,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// to null when it empties. So null simply means nobody is listening.
 					if (this.changeListeners != null)
 					{
-						// A listener that adds or removes listeners on this object from inside its
-						// callback changes the HashSet while it is being iterated. With
-						// java.util.HashSet that normally ends in ConcurrentModificationException.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -66,10 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// it back to null once it is empty.
 					if ((object)listeners != null)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
-						// A listener that adds or removes listeners on this object during the
-						// callback changes the set while it is being iterated, and the HashSet
-						// iterator then throws ConcurrentModificationException.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -430,10 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// listeners is null whenever no listener is registered.
 					if ((object)listeners != null)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
-						// Adding or removing listeners from inside the callback changes the set
-						// while it is being iterated, and the iterator then throws
-						// ConcurrentModificationException.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -153,10 +153,9 @@ namespace com.solnero.ifctoolbox.ifc{
 					// and list mutator calls this method after it changes state.
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						// Listeners are called in the set's iteration order, which is not
-						// insertion order. A listener that adds or removes a listener on this
-						// object during the call changes the set while it is being iterated.
+						// insertion order.
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)((com.solnero.step.core.ClassInterface)this));

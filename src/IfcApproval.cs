@@ -107,16 +107,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Listeners are notified in HashSet order, which is unspecified. A listener that
-				/// adds or removes listeners on this record while being notified modifies the set
-				/// during iteration, which the Java iterator reports with
-				/// ConcurrentModificationException.
+				/// Listeners are notified in HashSet order, which is unspecified.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.changeListeners != null)
 					{
-						object iterator = this.changeListeners.iterator();
+						object iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (((global::java.util.Iterator)iterator).hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)((global::java.util.Iterator)iterator).next()).ifcModelObjectChange(this);
@@ -817,7 +814,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						object iterator = this.changeListeners.iterator();
+						object iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (((global::java.util.Iterator)iterator).hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)((global::java.util.Iterator)iterator).next()).ifcModelObjectChange(this);

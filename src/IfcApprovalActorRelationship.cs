@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ail != null)
 					{
-						java.util.Iterator f = ail.iterator();
+						java.util.Iterator f = new java.util.ArrayList(ail).iterator();
 						while (f.hasNext())
 						{
 							((ObjectChangeListener)(object)f.next()).ifcModelObjectChange(this);

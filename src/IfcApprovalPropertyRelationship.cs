@@ -100,10 +100,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         161, 7, 136, 122, 39, 168})]
 				protected internal virtual void fireChangeEvent() {
-					// Listeners are called in HashSet order, which is not defined. A listener that
-					// adds or removes listeners during the call can make the iterator fail.
+					// Listeners are called in HashSet order, which is not defined.
 					if (changeListeners != null) {
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}

@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (externalObjectChangeListeners != null)
 					{
-						Iterator iterator = externalObjectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(externalObjectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

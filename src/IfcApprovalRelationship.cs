@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null once the last one is removed.
 					if (externalObjectChangeListeners != null)
 					{
-						Iterator iterator = externalObjectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(externalObjectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

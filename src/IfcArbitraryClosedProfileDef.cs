@@ -47,16 +47,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Notifies each registered listener once, since the HashSet drops duplicates. A
-				/// listener must not add or remove listeners from inside its callback, because
-				/// changing a HashSet while it is being enumerated throws. Does nothing when no
-				/// listener was ever added or the last one was removed.
+				/// Notifies each registered listener once, since the HashSet drops duplicates. Does
+				/// nothing when no listener was ever added or the last one was removed.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.listeners != null)
 					{
-						foreach (global::com.solnero.step.core.ObjectChangeListener listener in this.listeners)
+						foreach (global::com.solnero.step.core.ObjectChangeListener listener in new global::System.Collections.Generic.List<global::com.solnero.step.core.ObjectChangeListener>(this.listeners))
 						{
 							listener.ifcModelObjectChange(this);
 						}
@@ -389,14 +387,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Same rules as in the 2x3 entity: each listener is notified once, and listeners
-				/// must not change the set during the callback.
+				/// Same rules as in the 2x3 entity: each listener is notified once.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.listeners != null)
 					{
-						foreach (global::com.solnero.step.core.ObjectChangeListener listener in this.listeners)
+						foreach (global::com.solnero.step.core.ObjectChangeListener listener in new global::System.Collections.Generic.List<global::com.solnero.step.core.ObjectChangeListener>(this.listeners))
 						{
 							listener.ifcModelObjectChange(this);
 						}

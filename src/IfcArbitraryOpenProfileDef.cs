@@ -71,15 +71,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Notifies every registered listener with this object. A null set means there are
-                // no listeners. A listener that adds or removes listeners on this object while the
-                // loop runs changes the set under the iterator.
+                // no listeners.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 208, 136, 122, 39, 168 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
                     if ((object)this.listeners != null)
                     {
-                        global::java.util.Iterator iter = this.listeners.iterator();
+                        global::java.util.Iterator iter = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iter.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iter.next()).ifcModelObjectChange(this);
@@ -489,15 +488,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 // Notifies every registered listener with this object. A null set means there are
-                // no listeners. A listener that adds or removes listeners on this object while the
-                // loop runs changes the set under the iterator.
+                // no listeners.
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 77, 136, 122, 39, 168 })]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
                     if ((object)this.listeners != null)
                     {
-                        global::java.util.Iterator iter = this.listeners.iterator();
+                        global::java.util.Iterator iter = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iter.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iter.next()).ifcModelObjectChange(this);

@@ -72,16 +72,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Listeners run in HashSet order, which is unspecified. A listener must not add or
-				// remove listeners on this object while it is being notified, because the
-				// fail-fast HashSet iterator then throws on its next step.
+				// Listeners run in HashSet order, which is unspecified.
 				[LineNumberTable(new byte[]{ 161, 48, 136, 122, 39, 168 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (__changeeventlisteners != null)
 					{
-						global::java.util.Iterator iterator = __changeeventlisteners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(__changeeventlisteners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -676,15 +674,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Same notification rules as the Ifc2x3 version: unspecified order, and no
-				// listener changes during a notification.
+				// Same notification rules as the Ifc2x3 version: unspecified order.
 				[LineNumberTable(new byte[]{ 163, 70, 136, 122, 39, 168 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (__changeeventlisteners != null)
 					{
-						global::java.util.Iterator iterator = __changeeventlisteners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(__changeeventlisteners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -140,10 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// work is done.
 					if (changeListeners != null)
 					{
-						// A listener that adds or removes listeners on this object while being
-						// notified changes the set during iteration, which the HashSet iterator
-						// rejects.
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1695,9 +1692,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null set means no listeners are registered.
 					if (changeListeners != null)
 					{
-						// Listeners must not change this object's listener set while being
-						// notified, since that alters the HashSet during iteration.
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

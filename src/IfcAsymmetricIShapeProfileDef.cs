@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				protected internal virtual void fireChangeEvent() {
 					if (changeListeners != null) {
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -827,7 +827,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				protected internal virtual void fireChangeEvent() {
 					if (changeListeners != null) {
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -274,7 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// No listener set means nothing is registered, and the setters then do no work
 					// beyond the assignment.
 					if((changeListeners != null)){
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while((iterator.hasNext())){
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}

@@ -295,15 +295,11 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				protected internal com.solnero.step.core.SET LayerAssignments_Inverse;
 				protected internal com.solnero.step.core.SET StyledByItem_Inverse;
-				/// <summary>
-				/// A listener that adds or removes listeners on this object during the loop
-				/// modifies the set while it is being iterated.
-				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -563,7 +559,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

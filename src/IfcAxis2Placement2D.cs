@@ -85,10 +85,9 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
         160, 205, 136, 122, 39, 168})]
         protected internal virtual void fireChangeEvent() {
             // A null set means no listener was ever added or all were removed. Each listener
-            // receives this object. Listeners that add or remove listeners during the loop may
-            // cause the iterator to fail.
+            // receives this object.
             if ((changeListeners != null)) {
-                java.util.Iterator e = changeListeners.iterator();
+                java.util.Iterator e = new java.util.ArrayList(changeListeners).iterator();
                 for (
                 ; e.hasNext(); ) {
                     ((com.solnero.step.core.ObjectChangeListener)e.next()).ifcModelObjectChange(this);
@@ -467,7 +466,7 @@ public interface IfcAxis2Placement2D : com.solnero.step.core.ClassInterface,
               // Null means there are no listeners. The iteration order of the hash set is not
               // fixed.
               if ((changeListeners != null)) {
-                  java.util.Iterator e = changeListeners.iterator();
+                  java.util.Iterator e = new java.util.ArrayList(changeListeners).iterator();
                   for (
                   ; e.hasNext(); ) {
                       ((com.solnero.step.core.ObjectChangeListener)e.next()).ifcModelObjectChange(this);

@@ -81,11 +81,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// Listeners are kept in a HashSet, so they are called in no fixed order and
-					// each one only once. A listener that adds or removes listeners while being
-					// notified can make the iterator throw ConcurrentModificationException.
+					// each one only once.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(((global::com.solnero.step.core.ClassInterface) this));
@@ -558,11 +557,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 151, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Same notification rules as the Ifc2x3 variant: no fixed order, and listeners
-					// must not change the set during the loop.
+					// Same notification rules as the Ifc2x3 variant: no fixed order.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(((global::com.solnero.step.core.ClassInterface) this));

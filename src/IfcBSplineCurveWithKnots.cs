@@ -189,16 +189,14 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 			}
 
-			// Tells each registered listener about a change, in no fixed order. A listener must
-			// not add or remove listeners on this object from inside the callback, because the
-			// HashSet iterator is fail-fast and can throw ConcurrentModificationException.
+			// Tells each registered listener about a change, in no fixed order.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 162, 58, 136, 122, 39, 168 })]
 			protected internal virtual void fireChangeEvent()
 			{
 				if (listeners != null)
 				{
-					Iterator e = listeners.iterator();
+					Iterator e = new ArrayList(listeners).iterator();
 
 					while (e.hasNext())
 					{

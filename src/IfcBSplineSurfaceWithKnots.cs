@@ -290,10 +290,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// null and nothing is notified.
 					if (this.changeListeners != null)
 					{
-						// Iterates the live HashSet, so notification order is unspecified. A
-						// listener that adds or removes listeners during the callback changes the
-						// set while it is being iterated.
-						global::java.util.Iterator it = this.changeListeners.iterator();
+						// Notification order is unspecified.
+						global::java.util.Iterator it = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange((global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceWithKnots.Ifc4.Instance) (object) this);

@@ -368,9 +368,8 @@ namespace com.solnero.ifctoolbox.ifc
                     if ((object)changeListeners != null)
                     {
                         // Listeners are called in HashSet order, which is not the order they were
-                        // added. A listener that adds or removes listeners on this object during
-                        // the call changes the set while it is being iterated.
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        // added.
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((this));
@@ -1831,7 +1830,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)changeListeners != null)
                     {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((this));

@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this._hsetObjectChangeListener != null)
 					{
-						global::java.util.Iterator iterator = this._hsetObjectChangeListener.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this._hsetObjectChangeListener).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Null means no listener was ever added, or the last one was removed.
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

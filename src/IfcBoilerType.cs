@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent() {
           if ((object)this.changeListeners != null) {
-            java.util.Iterator iterator = this.changeListeners.iterator();
+            java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
             while (iterator.hasNext()) {
               ObjectChangeListener ocl = (ObjectChangeListener)(object)iterator.next();
               ocl.ifcModelObjectChange((ClassInterface)(object)this);
@@ -1281,7 +1281,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent() {
           if ((object)this.changeListeners != null) {
-            java.util.Iterator iterator = this.changeListeners.iterator();
+            java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
             while (iterator.hasNext()) {
               ObjectChangeListener ocl = (ObjectChangeListener)(object)iterator.next();
               ocl.ifcModelObjectChange((ClassInterface)(object)this);

@@ -86,9 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// simply means there is nobody to notify.
 					if (changeListeners != null)
 					{
-						// Java HashSet iterators are fail-fast. A listener that adds or removes
-						// listeners on this entity during notification would break the iteration.
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -593,7 +591,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

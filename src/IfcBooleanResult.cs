@@ -78,9 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // is reset to null when emptied.
                     if (changeListeners != null)
                     {
-                        // Iterates the live set, so a listener that adds or removes listeners on
-                        // this object during the callback makes the iterator throw.
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -510,9 +508,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        // Iterates the live set directly, so changing the listeners from inside a
-                        // callback makes the iterator throw.
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

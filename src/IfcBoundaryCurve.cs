@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((object)listeners != null)
 					{
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -731,7 +731,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

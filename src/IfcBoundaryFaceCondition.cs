@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -417,7 +417,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

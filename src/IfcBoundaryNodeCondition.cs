@@ -81,16 +81,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Notifies every registered listener after any setter runs. When no listener was
 				// ever added, or the last one was removed, listeners is null and this does
-				// nothing. The HashSet iterator is fail-fast, so a listener that adds or removes
-				// listeners on this object during the callback makes the next step throw
-				// ConcurrentModificationException.
+				// nothing.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 41, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -552,14 +550,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Same notification rule as the Ifc2x3 instance: it does nothing while listeners
-				// is null, and must not be re-entered to change the listener set while iterating.
+				// is null.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 109, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

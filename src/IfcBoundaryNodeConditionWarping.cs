@@ -57,11 +57,10 @@ public Instance()
 protected internal virtual void fireChangeEvent()
 {
 		// The listener set is null until the first listener is added and becomes null again once
-		// the last one is removed, so this check is the common case. A listener that adds or
-		// removes listeners on this object during the callback makes the HashSet iterator throw.
+		// the last one is removed, so this check is the common case.
 		if(listeners != null)
 		{
-			global::java.util.Iterator i = listeners.iterator();
+			global::java.util.Iterator i = new global::java.util.ArrayList(listeners).iterator();
 			while(i.hasNext())
 				((com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange(this);
 		}
@@ -579,11 +578,10 @@ public Instance()
 [global::IKVM.Attributes.LineNumberTable(new byte[] { 163, 30, 136, 122, 39, 168 })]
 protected internal virtual void fireChangeEvent()
 {
-		// Null listener set means nobody is registered. Listeners must not change the set while
-		// being notified, or the iteration throws.
+		// Null listener set means nobody is registered.
 		if(listeners != null)
 		{
-			global::java.util.Iterator i = listeners.iterator();
+			global::java.util.Iterator i = new global::java.util.ArrayList(listeners).iterator();
 			while(i.hasNext())
 				((com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange(this);
 		}

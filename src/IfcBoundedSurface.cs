@@ -345,9 +345,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.listeners != null;
 					if (flag)
 					{
-						// If a listener adds or removes listeners during this loop, the HashSet
-						// iterator throws a ConcurrentModificationException.
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

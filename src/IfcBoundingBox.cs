@@ -87,10 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (vftblObjectChangeListenerHashSet != null)
                     {
-                        // The live set is iterated directly. A listener that adds or removes
-                        // listeners from inside ifcModelObjectChange changes the set while it is
-                        // being iterated.
-                        global::java.util.Iterator it = vftblObjectChangeListenerHashSet.iterator();
+                        global::java.util.Iterator it = new global::java.util.ArrayList(vftblObjectChangeListenerHashSet).iterator();
                         while (it.hasNext())
                         {
                             ObjectChangeListener ocli = 
@@ -538,9 +535,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (vftblObjectChangeListenerHashSet != null)
                     {
-                        // The set is iterated live. Listeners must not add or remove listeners
-                        // during the callback.
-                        global::java.util.Iterator it = vftblObjectChangeListenerHashSet.iterator();
+                        global::java.util.Iterator it = new global::java.util.ArrayList(vftblObjectChangeListenerHashSet).iterator();
                         while (it.hasNext())
                         {
                             ObjectChangeListener ocli = 

@@ -92,12 +92,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// The listener set is created lazily and set back to null when it becomes
-					// empty, so null here means there are no listeners. A listener that adds or
-					// removes listeners during this loop will modify the set while it is being
-					// iterated.
+					// empty, so null here means there are no listeners.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -664,7 +662,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// and removeObjectChangeListener keep it.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// With no listener registered, listeners is null and nothing is notified.
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (((Iterator)(object)iterator).hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)((Iterator)(object)iterator).next()).ifcModelObjectChange(this);

@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// so null here means that no one is listening.
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1179,7 +1179,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// there are no listeners.
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

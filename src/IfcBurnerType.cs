@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator itr = changeListeners.iterator();
+						global::java.util.Iterator itr = new global::java.util.ArrayList(changeListeners).iterator();
 						while (itr.hasNext())
 							((global::com.solnero.step.core.ObjectChangeListener) itr.next()).ifcModelObjectChange(this);
 					}

@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						if (changeListeners != null)
 						{
-							global::java.util.Iterator iterator = changeListeners.iterator();
+							global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 							while (iterator.hasNext())
 							{
 								((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1591,7 +1591,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						if (changeListeners != null)
 						{
-							global::java.util.Iterator iterator = changeListeners.iterator();
+							global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 							while (iterator.hasNext())
 							{
 								((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

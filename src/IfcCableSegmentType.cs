@@ -225,10 +225,8 @@ namespace com.solnero.ifctoolbox.ifc
 					if (_stepObjectChangeListeners != null)
 					{
 						// Listeners are called synchronously, in HashSet order, which is not
-						// defined. A listener must not add or remove listeners from inside its
-						// callback. The Java HashSet iterator is fail-fast and would throw during
-						// the loop.
-						java.util.Iterator iterator = _stepObjectChangeListeners.iterator();
+						// defined.
+						java.util.Iterator iterator = new java.util.ArrayList(_stepObjectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1502,10 +1500,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (_stepObjectChangeListeners != null)
 					{
-						// Listeners run synchronously, in undefined order. A listener must not add
-						// or remove listeners from its callback, because the Java HashSet iterator
-						// is fail-fast.
-						java.util.Iterator iterator = _stepObjectChangeListeners.iterator();
+						// Listeners run synchronously, in undefined order.
+						java.util.Iterator iterator = new java.util.ArrayList(_stepObjectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -77,7 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// reset to null once it is emptied, so null means no listeners.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

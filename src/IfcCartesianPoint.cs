@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// receives this point. The order follows the HashSet and is unspecified.
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -630,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The call order follows the HashSet.
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // No listener has been registered, or the last one has been removed.
                     if (changeListeners != null)
                     {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -101,10 +101,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// again when the last one is removed, so null means "nobody listening".
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
-						// Listeners are called in hash-set order, which is not defined. A listener
-						// that adds or removes listeners on this object during the call changes
-						// the set while it is iterated, which makes the iterator throw.
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
+						// Listeners are called in hash-set order, which is not defined.
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();
@@ -730,9 +728,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null set means no listeners; see add and remove below.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
-						// Call order follows the hash set and is unspecified; changing the
-						// listener set from inside a callback breaks the iteration.
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
+						// Call order follows the hash set and is unspecified.
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();

@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                     }
@@ -562,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                     }

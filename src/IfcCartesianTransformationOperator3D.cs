@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
         // With no listeners the set is null, and nothing is notified.
         if (this.changeListeners != null)
         {
-          Iterator iterator = this.changeListeners.iterator();
+          Iterator iterator = new ArrayList(this.changeListeners).iterator();
           while (iterator.hasNext())
             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
@@ -451,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc{public interface IfcCartesianTransformation
       {
         if (this.changeListeners != null)
         {
-          Iterator iterator = this.changeListeners.iterator();
+          Iterator iterator = new ArrayList(this.changeListeners).iterator();
           while (iterator.hasNext())
             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }

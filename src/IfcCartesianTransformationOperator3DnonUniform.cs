@@ -110,7 +110,7 @@ Scale3 = double3;
 [MethodImpl(MethodImplOptions.NoInlining)]
 protected internal virtual void fireChangeEvent(){
 if (theObjectChangeListeners != null) {
-Iterator i = theObjectChangeListeners.iterator();
+Iterator i = new ArrayList(theObjectChangeListeners).iterator();
 while (i.hasNext())
 ((ObjectChangeListener) i.next()).ifcModelObjectChange(this);
 } 
@@ -523,7 +523,7 @@ Scale3 = double3;
 [MethodImpl(MethodImplOptions.NoInlining)]
 protected internal virtual void fireChangeEvent(){
 if (theObjectChangeListeners != null) {
-Iterator i = theObjectChangeListeners.iterator();
+Iterator i = new ArrayList(theObjectChangeListeners).iterator();
 while (i.hasNext())
 ((ObjectChangeListener) i.next()).ifcModelObjectChange(this);
 } 

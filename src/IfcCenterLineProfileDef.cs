@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.bam != null)
 					{
-						global::java.util.Iterator iterator = this.bam.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bam).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.bap != null)
 					{
-						global::java.util.Iterator iterator = this.bap.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bap).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

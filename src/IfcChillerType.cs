@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // skipped.
                     if (changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                             ((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                     }
@@ -1587,7 +1587,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                             ((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                     }

@@ -85,11 +85,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// The listener set is null while there are no listeners, so this check is
-					// needed. A listener that adds or removes listeners during the loop can break
-					// the iteration.
+					// needed.
 					if (this.changeListeners != null)
 					{
-						j.util.Iterator iterator = this.changeListeners.iterator();
+						j.util.Iterator iterator = new j.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -497,11 +496,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// The listener set is null while there are no listeners, so this check is
-					// needed. A listener that adds or removes listeners during the loop can break
-					// the iteration.
+					// needed.
 					if (this.changeListeners != null)
 					{
-						j.util.Iterator iterator = this.changeListeners.iterator();
+						j.util.Iterator iterator = new j.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

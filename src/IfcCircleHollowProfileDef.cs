@@ -72,11 +72,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// Listeners are kept lazily, so a null set means none were ever added or all
-					// were removed. A listener that adds or removes listeners during this loop
-					// changes the set while it is being iterated.
+					// were removed.
 					if (this.bcs != null)
 					{
-						global::java.util.Iterator iterator = this.bcs.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bcs).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -757,7 +756,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// listeners are registered.
 					if (this.bcv != null)
 					{
-						global::java.util.Iterator iterator = this.bcv.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.bcv).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

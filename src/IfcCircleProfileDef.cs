@@ -69,10 +69,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// The listener set is null whenever no listener is registered.
 					if (this.listeners != null)
 					{
-						// Listeners are called in HashSet order, which is unspecified. A listener
-						// that adds or removes listeners on this object during the callback would
-						// change the set while it is being iterated.
-						java.util.Iterator iterator = this.listeners.iterator();
+						// Listeners are called in HashSet order, which is unspecified.
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -612,12 +610,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}), MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are called in HashSet order, which is unspecified. A listener that
-					// adds or removes listeners on this object during the callback would change
-					// the set while it is being iterated.
+					// Listeners are called in HashSet order, which is unspecified.
 					if (this.listeners != null)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -134,13 +134,11 @@ public class Instance : InternalAccessClass, IfcCivilElementType.Ifc4, ClassInte
 		}
 		/// <summary>
 		/// Notifies every registered listener with this instance as the source. Setters call this
-		/// after the field changes, so listeners see the new value. Iteration runs over the live
-		/// HashSet, so a listener that adds or removes listeners during the callback can trigger a
-		/// ConcurrentModificationException.
+		/// after the field changes, so listeners see the new value.
 		/// </summary>
 		protected internal virtual void fireChangeEvent() {
 			if (changeListeners != null) {
-				java.util.Iterator i = changeListeners.iterator();
+				java.util.Iterator i = new java.util.ArrayList(changeListeners).iterator();
 				while (i.hasNext()) {
 					((global::com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange(this);
 				}

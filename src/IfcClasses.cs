@@ -132,7 +132,7 @@ if (((InternalAccessClass)(object)Representation).a("ShapeOfProduct") == null) {
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)162, (byte)74, (byte)136, (byte)122, (byte)39, (byte)168 })]
 protected internal virtual void fireChangeEvent() {
 if ((object)changeListeners != null) {
-java.util.Iterator iterator = changeListeners.iterator();
+java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 while (iterator.hasNext()) {
 ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 }
@@ -1090,10 +1090,10 @@ if (((InternalAccessClass)(object)Representation).a("ShapeOfProduct") == null) {
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)166, (byte)91, (byte)136, (byte)122, (byte)39, (byte)168 })]
 protected internal virtual void fireChangeEvent() {
-// The same rule applies as in the Ifc2x3 version: listeners must not change the listener set from
-// inside the callback.
+// The listeners are iterated over a copy, so a listener may add or remove listeners during the
+// callback.
 if ((object)changeListeners != null) {
-java.util.Iterator iterator = changeListeners.iterator();
+java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 while (iterator.hasNext()) {
 ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 }

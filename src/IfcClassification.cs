@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// the last one is removed, so the null check is required.
 					if (this.changeListeners != null)
 					{
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -598,7 +598,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// the last one is removed, so the null check is required.
 					if (this.changeListeners != null)
 					{
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

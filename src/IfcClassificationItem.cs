@@ -140,9 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						// Iterates the live set, so a listener that adds or removes listeners on
-						// this object during the callback makes the iterator throw.
-						Iterator enumerator = listeners.iterator();
+						Iterator enumerator = new ArrayList(listeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

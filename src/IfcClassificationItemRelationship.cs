@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// listeners pay nothing to notify.
 					if (listeners != null)
 					{
-						Iterator e = listeners.iterator();
+						Iterator e = new ArrayList(listeners).iterator();
 						while (e.hasNext())
 						{
 							((ObjectChangeListener)e.next()).ifcModelObjectChange(this);

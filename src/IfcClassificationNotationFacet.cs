@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						Iterator e = listeners.iterator();
+						Iterator e = new ArrayList(listeners).iterator();
 						while (e.hasNext())
 						{
 							((ObjectChangeListener)e.next()).ifcModelObjectChange(this);

@@ -84,10 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// and remove keep it that way. This check is therefore the usual no-listener
 					// path, not just a guard.
 					if (this.changeListeners != null) {
-						// The set is iterated directly rather than through a copy. A listener must
-						// not add or remove listeners on this object inside its callback, or the
-						// HashSet iterator fails on its next step.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -513,10 +510,8 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 85, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// The set is iterated directly. Listeners must not change this object's
-					// listener set while being notified, or the HashSet iterator fails.
 					if (this.changeListeners != null) {
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -239,9 +239,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                 }
 
-                // Tells every registered listener that this object changed. Listeners must not add
-                // or remove listeners on this object from inside the callback, because the set is
-                // being iterated while they run.
+                // Tells every registered listener that this object changed.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     162, 9, 136, 122, 39, 168
                 })]
@@ -249,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The listener set is null whenever no listener is registered, so most objects
                     // pay no cost here.
                     if (changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1508,14 +1506,13 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                 }
 
-                // Notifies every listener of a change. A listener must not add or remove listeners
-                // on this object during the callback, since the set is being iterated.
+                // Notifies every listener of a change.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                     165, 241, 136, 122, 39, 168
                 })]
                 protected internal virtual void fireChangeEvent() {
                     if (changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -112,9 +112,8 @@ namespace com.solnero.ifctoolbox.ifc
 					if (this.changeListeners != null)
 					{
 						// Listeners are called in HashSet order, which is not the order they were
-						// added. If a listener adds or removes a listener during its callback, the
-						// iterator throws ConcurrentModificationException.
-						Iterator iterator = this.changeListeners.iterator();
+						// added.
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();
@@ -661,9 +660,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						// Callbacks run in set order. Changing the listener set during a callback
-						// throws ConcurrentModificationException.
-						Iterator iterator = this.changeListeners.iterator();
+						// Callbacks run in set order.
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();

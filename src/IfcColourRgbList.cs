@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Listeners are kept as null while none are registered, so this check is the
                     // normal path and not just a guard.
                     if(listeners != null) {
-                        for(Iterator iterator = listeners.iterator(); iterator.hasNext();)
+                        for(Iterator iterator = new ArrayList(listeners).iterator(); iterator.hasNext();)
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
                     }
                 }

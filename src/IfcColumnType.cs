@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1277,7 +1277,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

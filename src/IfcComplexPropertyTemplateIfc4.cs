@@ -155,15 +155,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 		
 		        /// <summary>
-		        /// Notifies every listener in HashSet order, which is unspecified. A listener that
-		        /// adds or removes listeners on this object during the call can make the iterator
-		        /// throw.
+		        /// Notifies every listener in HashSet order, which is unspecified.
 		        /// </summary>
 		        protected internal virtual void fireChangeEvent()
                 {
                     if (changeListeners != null)
                     {
-                        GUI it = changeListeners.iterator();
+                        GUI it = new global::java.util.ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ((ObjectChangeListener) it.next()).ifcModelObjectChange(this);

@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // notification does nothing.
                     if (listeners != null)
                     {
-                        global::java.util.Iterator iterator = listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -978,7 +978,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // With no listeners registered, the field is null and nothing is called.
                     if (listeners != null)
                     {
-                        global::java.util.Iterator iterator = listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Listeners are called synchronously, one after another, in the set's
                     // iteration order, which a HashSet does not fix.
                     if ((this.changeListeners != null)) {
-                        java.util.Iterator iterator = this.changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                         for (
                         ; iterator.hasNext(); ) {
                             com.solnero.step.core.ObjectChangeListener listener = ((com.solnero.step.core.ObjectChangeListener)(iterator.next()));

@@ -96,15 +96,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Listener sets are kept null while empty, so a null set here means nobody is
-				/// listening. Iteration walks the live set, so a listener that adds or removes
-				/// listeners on this object during the callback may break the iteration.
+				/// listening.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					java.util.HashSet hashSet = this.changeListeners;
 					if (hashSet != null)
 					{
-						java.util.Iterator enumerator = hashSet.iterator();
+						java.util.Iterator enumerator = new java.util.ArrayList(hashSet).iterator();
 						while (enumerator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
@@ -510,7 +509,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.util.HashSet hashSet = this.changeListeners;
 					if (hashSet != null)
 					{
-						java.util.Iterator enumerator = hashSet.iterator();
+						java.util.Iterator enumerator = new java.util.ArrayList(hashSet).iterator();
 						while (enumerator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// required.
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -850,7 +850,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// required.
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -210,7 +210,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The listener set is null whenever no listener is registered, so most objects
                     // skip notification entirely.
                     if (this.changeListeners != null) {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
                         }
@@ -1397,7 +1397,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected virtual internal void fireChangeEvent() {
                     // Listeners are null when none is registered, so no notification happens.
                     if (this.changeListeners != null) {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
                         }

@@ -65,15 +65,13 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         /// <summary>
-        /// Listeners are called in HashSet order, which has no fixed sequence. A listener must not
-        /// add or remove listeners during the callback, because the java.util iterator throws on a
-        /// concurrent change to the set.
+        /// Listeners are called in HashSet order, which has no fixed sequence.
         /// </summary>
         protected internal virtual void fireChangeEvent()
         {
           if (changeListeners != null)
           {
-            java.util.Iterator it = changeListeners.iterator();
+            java.util.Iterator it = new java.util.ArrayList(changeListeners).iterator();
             while (it.hasNext())
             {
                ((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

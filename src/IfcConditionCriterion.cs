@@ -143,12 +143,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// Null means no listener has been registered, or the last one was removed.
-					// HashSet iteration order is unspecified. A listener that adds or removes
-					// listeners on this object during notification changes the set mid-iteration,
-					// which the Java iterator reports with a ConcurrentModificationException.
+					// HashSet iteration order is unspecified.
 					if (changeListeners != null)
 					{
-						Iterator it = changeListeners.iterator();
+						Iterator it = new ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -60,12 +60,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 194, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are notified in the set's iteration order, which is not defined. A
-					// listener that adds or removes listeners on this object while being notified
-					// changes the set during iteration.
+					// Listeners are notified in the set's iteration order, which is not defined.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -371,7 +369,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

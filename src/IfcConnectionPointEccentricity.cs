@@ -107,10 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// covers the state after the last listener is removed.
 					if (this.changeListeners != null)
 					{
-						// If a listener adds or removes listeners on this object during the
-						// callback, the HashSet iterator fails with
-						// ConcurrentModificationException.
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							object next = iterator.next();
@@ -697,11 +694,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Null means no listeners. A listener that changes the set during the callback
-					// makes the iterator throw.
+					// Null means no listeners.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							object next = iterator.next();

@@ -51,16 +51,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Notifies each registered listener with this object. The listener set is iterated
-				// live, so a listener that adds or removes listeners during the callback may make
-				// the iterator throw.
+				// Notifies each registered listener with this object.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 194, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -418,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

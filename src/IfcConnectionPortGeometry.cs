@@ -104,10 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null means there are no listeners.
 					if (changeListeners != null)
 					{
-						// A listener that adds or removes listeners on this object during
-						// notification makes the HashSet iterator throw
-						// ConcurrentModificationException.
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
                 if (changeListeners != null)
                 {
                     // Listeners are called in hash-set order, not in registration order.
-                    Iterator iterator = changeListeners.iterator();
+                    Iterator iterator = new ArrayList(changeListeners).iterator();
                     while (iterator.hasNext())
                     {
                         com.solnero.step.core.ObjectChangeListener listener = (com.solnero.step.core.ObjectChangeListener)(object)iterator.next();
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        Iterator iterator = changeListeners.iterator();
+                        Iterator iterator = new ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             com.solnero.step.core.ObjectChangeListener listener = (com.solnero.step.core.ObjectChangeListener)(object)iterator.next();

@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// removed, so null here means there is no one to notify.
 					if (@changeListeners != null)
 					{
-						Iterator iterator = ((HashSet)@changeListeners).iterator();
+						Iterator iterator = new ArrayList((HashSet)@changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

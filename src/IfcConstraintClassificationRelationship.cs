@@ -95,11 +95,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// The listener set is null whenever no listener is registered, so nothing is
-					// notified then. Listeners should not add or remove listeners from inside the
-					// callback, since the HashSet iterator is still open.
+					// notified then.
 					if ((object)this.listeners != null)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

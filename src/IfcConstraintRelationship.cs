@@ -265,16 +265,15 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                // Notifies each listener with this instance. The set is walked with a java.util
-                // iterator, so a listener must not add or remove listeners during the callback.
-                // With no listeners the field is null and nothing runs.
+                // Notifies each listener with this instance. With no listeners the field is null
+                // and nothing runs.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 161, 113, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.changeListeners != null)
                     {
-                        Iterator iterator = this.changeListeners.iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

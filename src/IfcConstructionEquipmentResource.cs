@@ -96,7 +96,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, ClassInterface, RootInt
 		{
 			if (changeListeners != null)
 			{
-				object obj = changeListeners.iterator();
+				object obj = new global::java.util.ArrayList(changeListeners).iterator();
 				while (((Iterator)obj).hasNext())
 				{
 					((ObjectChangeListener)((Iterator)obj).next()).ifcModelObjectChange(this);
@@ -876,7 +876,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, ClassInterface, RootInterfa
 		{
 			if (changeListeners != null)
 			{
-				object obj = changeListeners.iterator();
+				object obj = new global::java.util.ArrayList(changeListeners).iterator();
 				while (((Iterator)obj).hasNext())
 				{
 					((ObjectChangeListener)((Iterator)obj).next()).ifcModelObjectChange(this);

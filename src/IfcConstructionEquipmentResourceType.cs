@@ -383,15 +383,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Notifies every registered listener, passing this object. When no listener has
-				/// ever been added, bov is null and the call costs nothing. A listener that calls
-				/// add or remove on the listener set during notification can break the iterator.
+				/// ever been added, bov is null and the call costs nothing.
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (((object)(bov)) != null)
 					{
-						java.util.Iterator f = bov.iterator();
+						java.util.Iterator f = new java.util.ArrayList(bov).iterator();
 						while (f.hasNext())
 						{
 							((ObjectChangeListener)f.next()).ifcModelObjectChange(this);

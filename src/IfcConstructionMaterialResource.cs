@@ -129,7 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					if (bpj != null) {
-						global::java.util.Iterator iterator = bpj.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(bpj).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.ifctoolbox.ifc.IfcObject)this);
 						}
@@ -1080,7 +1080,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					if (bpm != null) {
-						global::java.util.Iterator iterator = bpm.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(bpm).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.ifctoolbox.ifc.IfcObject)this);
 						}

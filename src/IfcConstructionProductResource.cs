@@ -84,11 +84,10 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // With no listener registered the set is null, so the null check makes
                     // notification cost nothing. Listeners run synchronously in HashSet order,
-                    // which is not defined. A listener that adds or removes listeners during the
-                    // loop makes the Java iterator throw.
+                    // which is not defined.
                     if ((object)changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1026,11 +1025,10 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // With no listener registered the set is null, so the null check makes
                     // notification cost nothing. Listeners run synchronously in HashSet order,
-                    // which is not defined. A listener that adds or removes listeners during the
-                    // loop makes the Java iterator throw.
+                    // which is not defined.
                     if ((object)changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -65,12 +65,10 @@ namespace com.solnero.ifctoolbox.ifc
 					// back to null once the last one is removed.
 					if (this.objectChangeListeners != null)
 					{
-						Iterator iterator = this.objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(this.objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();
-							// A listener that adds or removes listeners on this object while it is
-							// being notified changes the set during iteration.
 							objectChangeListener.ifcModelObjectChange(this);
 						}
 					}
@@ -523,12 +521,10 @@ namespace com.solnero.ifctoolbox.ifc
 					// back to null once the last one is removed.
 					if (this.objectChangeListeners != null)
 					{
-						Iterator iterator = this.objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(this.objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();
-							// A listener that adds or removes listeners on this object while it is
-							// being notified changes the set during iteration.
 							objectChangeListener.ifcModelObjectChange(this);
 						}
 					}

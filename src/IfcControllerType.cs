@@ -282,10 +282,8 @@ namespace com.solnero.ifctoolbox.ifc {
 					// listeners stays null until the first listener is added and goes back to null
 					// once the last one is removed. A fresh instance therefore notifies nobody.
 					if (listeners != null) {
-						global::java.util.Iterator iterator = listeners.iterator();
-						// Every listener gets this same object. If a listener adds or removes
-						// listeners during the callback, the HashSet iterator will fail on its
-						// next step.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
+						// Every listener gets this same object.
 						while (iterator.hasNext()) {
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(
 								(com.solnero.step.core.IfcModelObject)this);
@@ -1536,7 +1534,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					// The listener set is null when there are no listeners, just as in the Ifc2x3
 					// class.
 					if (listeners != null) {
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext()) {
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(
 								(com.solnero.step.core.IfcModelObject)this);

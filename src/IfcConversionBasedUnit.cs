@@ -82,16 +82,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Notifies every registered listener with this object. It is a no-op while no
-				// listener has been added. A listener that adds or removes listeners during
-				// notification changes the set while it is being iterated, and the
-				// java.util.HashSet iterator rejects that.
+				// listener has been added.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{160, 248, 136, 122, 39, 168})]
 				protected internal virtual void fireChangeEvent()
 				{
 					if ((object) changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -503,15 +501,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 				
-				// Same notification rule as Ifc2x3: a no-op without listeners, and listeners must
-				// not change the set while being notified.
+				// Same notification rule as Ifc2x3: a no-op without listeners.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{162, 161, 136, 122, 39, 168})]
 				protected internal virtual void fireChangeEvent()
 				{
 					if ((object) changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null when it empties, so the null check is needed.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

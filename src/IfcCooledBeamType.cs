@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.changeListeners != null)
                     {
-                        var iterator = this.changeListeners.iterator();
+                        var iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                     }
@@ -1263,7 +1263,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.changeListeners != null)
                     {
-                        var iterator = this.changeListeners.iterator();
+                        var iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                     }

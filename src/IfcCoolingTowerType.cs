@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null and nothing runs.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1627,7 +1627,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null and nothing runs.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

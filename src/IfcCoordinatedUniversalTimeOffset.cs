@@ -88,9 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // A null set means there are no listeners, so no iterator is created.
                     if (btv != null)
                     {
-                        // Java's HashSet iterator is fail-fast, so a listener that adds or removes
-                        // listeners during this loop can make it throw.
-                        Iterator iterator = btv.iterator();
+                        Iterator iterator = new ArrayList(btv).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

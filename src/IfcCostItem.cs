@@ -105,10 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Notifies every registered listener with this object. The listeners sit in a
-				// HashSet, so each one is called once per change, in no fixed order. A listener
-				// must not add or remove listeners on this object from inside the callback: the
-				// set is being iterated, and the iterator of java.util.HashSet throws
-				// ConcurrentModificationException on such a change.
+				// HashSet, so each one is called once per change, in no fixed order.
 				[LineNumberTable(new byte[] { 161, 61, 136, 122, 39, 168 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
@@ -117,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// construction; then nobody is notified.
 					if (bty != null)
 					{
-						java.util.Iterator iterator = bty.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(bty).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -918,15 +915,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Same notification rules as the Ifc2x3 version: one call per listener, no fixed
-				// order, and no listener changes from inside the callback.
+				// Same notification rules as the Ifc2x3 version: one call per listener and no fixed
+				// order.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 49, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (bub != null)
 					{
-						java.util.Iterator iterator = bub.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(bub).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // unspecified.
                     if ((object)this.changeListeners != null)
                     {
-                        global::java.util.Iterator e = this.changeListeners.iterator();
+                        global::java.util.Iterator e = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (e.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)(object)e.next()).ifcModelObjectChange(this);
@@ -1317,7 +1317,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)this.changeListeners != null)
                     {
-                        global::java.util.Iterator e = this.changeListeners.iterator();
+                        global::java.util.Iterator e = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (e.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)(object)e.next()).ifcModelObjectChange(this);

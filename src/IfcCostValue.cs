@@ -88,7 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.changeListeners != null)
-                        for (Iterator iterator = this.changeListeners.iterator(); iterator.hasNext();)
+                        for (Iterator iterator = new ArrayList(this.changeListeners).iterator(); iterator.hasNext();)
                         {
                             ObjectChangeListener objectchangelistener = (ObjectChangeListener)iterator.next();
                             objectchangelistener.ifcModelObjectChange(this);
@@ -707,7 +707,7 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.changeListeners != null)
-                        for (Iterator iterator = this.changeListeners.iterator(); iterator.hasNext();)
+                        for (Iterator iterator = new ArrayList(this.changeListeners).iterator(); iterator.hasNext();)
                         {
                             ObjectChangeListener objectchangelistener = (ObjectChangeListener)iterator.next();
                             objectchangelistener.ifcModelObjectChange(this);

@@ -853,7 +853,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             protected internal virtual
             void fireChangeEvent() {
                 if (this.changeListeners != null) {
-                    java.util.Iterator iterator = this.changeListeners.iterator();
+                    java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                     while (iterator.hasNext()) {
                         ObjectChangeListener listener = (ObjectChangeListener) iterator.next();
                         listener.ifcModelObjectChange(this);
@@ -1922,7 +1922,7 @@ public partial interface IfcCoveringType : ClassInterface, CloneableObject {
             protected internal virtual
             void fireChangeEvent() {
                 if (this.changeListeners != null) {
-                    java.util.Iterator iterator = this.changeListeners.iterator();
+                    java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                     while (iterator.hasNext()) {
                         ObjectChangeListener listener = (ObjectChangeListener) iterator.next();
                         listener.ifcModelObjectChange(this);

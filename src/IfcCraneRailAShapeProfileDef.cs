@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null here means there are no listeners.
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // are called in HashSet order, which is not fixed.
                     if (this.changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -64,16 +64,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Listeners are called in HashSet order, which is unspecified. A listener must not
-				// add or remove listeners on this object from inside the callback, because the
-				// set's iterator fails on concurrent modification.
+				// Listeners are called in HashSet order, which is unspecified.
 				[LineNumberTable(new byte[] { 160, 178, 136, 122, 39, 168 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -430,7 +428,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // The null check is required because the listener set is discarded when empty.
                     if (this.changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)this);
                     }
@@ -1294,7 +1294,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)this);
                     }

@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

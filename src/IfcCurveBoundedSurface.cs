@@ -108,12 +108,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 77, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are notified in HashSet order, which is not fixed. A listener that
-					// adds or removes listeners on this object during the loop can make the
-					// iterator throw.
+					// Listeners are notified in HashSet order, which is not fixed.
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -101,10 +101,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // it becomes empty.
                     if (listeners != null)
                     {
-                        // Listeners must not add or remove listeners on this object inside the
-                        // callback. The HashSet iterator would then throw
-                        // ConcurrentModificationException partway through notification.
-                        java.util.Iterator iterator = listeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or
+                        // remove listeners on this object during the callback.
+                        java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ObjectChangeListener listener = (ObjectChangeListener)iterator.next();
@@ -549,10 +548,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // it becomes empty.
                     if (listeners != null)
                     {
-                        // Listeners must not add or remove listeners on this object inside the
-                        // callback. The HashSet iterator would then throw
-                        // ConcurrentModificationException partway through notification.
-                        java.util.Iterator iterator = listeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or
+                        // remove listeners on this object during the callback.
+                        java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ObjectChangeListener listener = (ObjectChangeListener)iterator.next();

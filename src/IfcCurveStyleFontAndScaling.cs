@@ -87,7 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (!global::System.Object.ReferenceEquals(this.changeListeners, null))
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (!global::System.Object.ReferenceEquals(this.changeListeners, null))
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

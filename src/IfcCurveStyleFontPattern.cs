@@ -252,13 +252,13 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc4 InvisibleSegmentLength;
 
 				/// <summary>
-				/// A listener that adds or removes listeners on this object during the callback
-				/// changes the set while it is being iterated.
+				/// The listeners are iterated over a copy, so a listener may add or remove
+				/// listeners on this object during the callback.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if(this.changeListeners != null)
-						for(global::java.util.Iterator iterator = ((global::java.util.HashSet)this.changeListeners).iterator(); iterator.hasNext(); ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this));
+						for(global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.HashSet)this.changeListeners)).iterator(); iterator.hasNext(); ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this));
 				}
 			}
 
@@ -496,13 +496,13 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure.Ifc2x3 InvisibleSegmentLength;
 
 				/// <summary>
-				/// A listener that changes this object's listener set during the callback changes
-				/// the set while it is being iterated.
+				/// The listeners are iterated over a copy, so a listener may add or remove
+				/// listeners on this object during the callback.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if(this.changeListeners != null)
-						for(global::java.util.Iterator iterator = ((global::java.util.HashSet)this.changeListeners).iterator(); iterator.hasNext(); ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this));
+						for(global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.HashSet)this.changeListeners)).iterator(); iterator.hasNext(); ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this));
 				}
 			}
 

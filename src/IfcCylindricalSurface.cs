@@ -54,9 +54,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// simply means nobody is listening.
 					if ((object)changeListeners != null)
 					{
-						// A listener that adds or removes listeners during its callback would
-						// change the set under this iterator, which the set's iterator rejects.
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or
+						// remove listeners on this object during the callback.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

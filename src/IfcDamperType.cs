@@ -1627,15 +1627,12 @@ namespace com.solnero.ifctoolbox.ifc
 					ObjectTypeOf_Inverse = null;
 				}
 
-				// Listeners are called in HashSet order, which is unspecified. A listener that
-				// adds or removes listeners on this object during the callback changes the set
-				// being iterated, and the Java iterator reports that with
-				// ConcurrentModificationException.
+				// Listeners are called in HashSet order, which is unspecified.
 				internal protected virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator i = changeListeners.iterator();
+						java.util.Iterator i = new java.util.ArrayList(changeListeners).iterator();
 						while (i.hasNext())
 						{
 							((ObjectChangeListener)i.next()).ifcModelObjectChange(this);
@@ -3057,13 +3054,12 @@ namespace com.solnero.ifctoolbox.ifc
 					ReferencedBy_Inverse = null;
 				}
 
-				// Same rules as the IFC2X3 form: unspecified order, and no listener changes on
-				// this object from inside a callback.
+				// Same rules as the IFC2X3 form: unspecified order.
 				internal protected virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator i = changeListeners.iterator();
+						java.util.Iterator i = new java.util.ArrayList(changeListeners).iterator();
 						while (i.hasNext())
 						{
 							((ObjectChangeListener)i.next()).ifcModelObjectChange(this);

@@ -68,8 +68,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 				
-				// Listeners must not add or remove listeners on this object inside the callback.
-				// The HashSet iterator may then throw ConcurrentModificationException.
+				// The listeners are iterated over a copy, so a listener may add or remove
+				// listeners on this object during the callback.
 				[LineNumberTable(new byte[] {160, 194, 136, 122, 39, 168})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// emptied.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

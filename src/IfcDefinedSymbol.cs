@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// is required.
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator it = changeListeners.iterator();
+						global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -101,13 +101,12 @@ namespace com.solnero.ifctoolbox.ifc
 					// were cleared.
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 
 						while (iterator.hasNext())
 						{
-							// A listener must not add or remove listeners on this object from
-							// inside this callback. Changing a HashSet while it is being iterated
-							// makes the iterator throw.
+							// The listeners are iterated over a copy, so a listener may add or
+							// remove listeners on this object during the callback.
 							object listener = iterator.next();
 							((com.solnero.step.core.ObjectChangeListener)listener).ifcModelObjectChange(this);
 						}
@@ -573,12 +572,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 
 						while (iterator.hasNext())
 						{
-							// Listeners must not change this object's listener set during the
-							// callback.
+							// The listeners are iterated over a copy, so a listener may add
+							// or remove listeners on this object during the callback.
 							object listener = iterator.next();
 							((com.solnero.step.core.ObjectChangeListener)listener).ifcModelObjectChange(this);
 						}

@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.listeners != null) {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.listeners != null) {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

@@ -108,12 +108,10 @@ namespace com.solnero.ifctoolbox.ifc
                 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are created lazily, so null means nobody is listening. A listener
-					// that adds or removes listeners during the loop changes the set while it is
-					// being iterated.
+					// Listeners are created lazily, so null means nobody is listening.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The set is null whenever no listener is registered.
 					if (this.changeListeners != null)
 					{
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

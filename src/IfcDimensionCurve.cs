@@ -116,7 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// called in HashSet order, which is not stable.
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator i = changeListeners.iterator();
+						global::java.util.Iterator i = new global::java.util.ArrayList(changeListeners).iterator();
 						while (i.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange(this);

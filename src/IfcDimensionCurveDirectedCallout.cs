@@ -76,11 +76,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						// Every listener is told in turn, with this object as the changed item.
 						// The loop has no guard, so a listener that throws stops the remaining
-						// listeners from being told. A listener that adds or removes listeners
-						// during the call changes the set while it is being iterated.
+						// listeners from being told.
 						for (; iterator.hasNext(); ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this))
 						{
 						}

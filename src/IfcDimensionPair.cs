@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (modelobjectListeners != null)
 					{
-						java.util.Iterator iterator = modelobjectListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(modelobjectListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener) (object) iterator.next()).ifcModelObjectChange(this);

@@ -78,9 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-                // Notifies every registered listener with this object. A listener that adds or
-                // removes listeners on this object during the loop changes the set being iterated,
-                // and the HashSet iterator then throws ConcurrentModificationException.
+                // Notifies every registered listener with this object.
                 [MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
 				{
@@ -91,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null set means no listener was ever added, or the last one was removed.
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -580,8 +578,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-                // Listeners must not add or remove listeners on this object during notification,
-                // or the iterator throws ConcurrentModificationException.
+                // The listeners are iterated over a copy, so a listener may add or remove
+                // listeners on this object during the callback.
                 [MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
 				{
@@ -591,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

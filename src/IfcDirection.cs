@@ -38,9 +38,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						// Iterates the live set. A listener that adds or removes listeners during
-						// the callback can make the iterator throw.
-						java.util.Iterator e = listeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						java.util.Iterator e = new java.util.ArrayList(listeners).iterator();
 						while (e.hasNext())
                         {
                             ((ObjectChangeListener)e.next()).ifcModelObjectChange(this);
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator e = listeners.iterator();
+						java.util.Iterator e = new java.util.ArrayList(listeners).iterator();
 						while (e.hasNext())
 						{
 							((ObjectChangeListener)e.next()).ifcModelObjectChange(this);

@@ -267,16 +267,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Notifies each registered listener, passing this object. HashSet iteration order
 				// is unspecified, so listeners must not rely on being called in the order they
-				// registered. A listener that adds or removes listeners on this object during its
-				// callback modifies the set under the iterator, which can make the Java iterator
-				// throw ConcurrentModificationException.
+				// registered.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {161, 225, 136, 122, 39, 168})]
 				protected internal virtual void  fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -1559,15 +1557,14 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				
-				// The Ifc4 notification follows the same rules: the order is unspecified, and
-				// listeners must not change this object's listener set while being called.
+				// The Ifc4 notification follows the same rules: the order is unspecified.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {165, 176, 136, 122, 39, 168})]
 				protected internal virtual void  fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

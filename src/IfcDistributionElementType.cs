@@ -195,8 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
                 // Calls every registered listener with this object. Order follows the hash set and
-                // is not defined. A listener that adds or removes listeners during the call can
-                // break the iteration.
+                // is not defined.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 225, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent()
@@ -204,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (null != changeListeners)
                     {
                         global::java.util.Iterator iterator;
-                        iterator = changeListeners.iterator();
+                        iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1294,8 +1293,7 @@ namespace com.solnero.ifctoolbox.ifc
                         }
                     }
                 }
-                // Notifies every listener in undefined hash order. Changing the listener set from
-                // inside a callback can break the iteration.
+                // Notifies every listener in undefined hash order.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 150, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent()
@@ -1303,7 +1301,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (null != changeListeners)
                     {
                         global::java.util.Iterator iterator;
-                        iterator = changeListeners.iterator();
+                        iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

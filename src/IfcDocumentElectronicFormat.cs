@@ -81,10 +81,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// back to null when it empties.
 					if (null != (object)this.listeners)
 					{
-						Iterator iterator = this.listeners.iterator();
-						// Each listener receives this instance. A listener that adds or removes
-						// listeners on this object during the loop can cause the HashSet iterator
-						// to fail.
+						Iterator iterator = new ArrayList(this.listeners).iterator();
+						// Each listener receives this instance.
 						while (iterator.hasNext())
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 					}

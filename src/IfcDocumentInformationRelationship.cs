@@ -211,10 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-                // Notifies each registered listener with this object as the source. A listener
-                // that adds or removes listeners on this object during the callback changes the
-                // HashSet while it is being iterated, which Java's HashSet iterator rejects with
-                // ConcurrentModificationException.
+                // Notifies each registered listener with this object as the source.
                 [LineNumberTable(new byte[] {
                     161, 73, 136, 122, 39, 168
                 })]
@@ -222,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.listeners != null)
                     {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -889,7 +886,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();

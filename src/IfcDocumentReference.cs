@@ -83,12 +83,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
-                    // Listeners are called in set order, which is not defined. A listener that
-                    // adds or removes listeners during the loop changes the set under the
-                    // iterator.
+                    // Listeners are called in set order, which is not defined.
                     if (this.listeners != null)
                     {
-                        Iterator iterator = this.listeners.iterator();
+                        Iterator iterator = new ArrayList(this.listeners).iterator();
                         while (iterator.hasNext())
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
                     }
@@ -498,7 +496,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.listeners != null)
                     {
-                        Iterator iterator = this.listeners.iterator();
+                        Iterator iterator = new ArrayList(this.listeners).iterator();
                         while (iterator.hasNext())
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
                     }

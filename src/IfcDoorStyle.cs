@@ -193,13 +193,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Notifies every registered listener with this instance. With no listeners the
-				/// field is null and nothing runs. Listeners must not add or remove listeners while
-				/// being notified, because the HashSet iterator is fail-fast.
+				/// field is null and nothing runs.
 				/// </summary>
 				protected internal  virtual void  fireChangeEvent()
 				{
 					if (changeListeners != null) {
-						for (java.util.Iterator iterator = changeListeners.iterator(); iterator.hasNext(); ) {
+						for (java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator(); iterator.hasNext(); ) {
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
 					}
@@ -1159,13 +1158,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Notifies every registered listener with this instance. With no listeners the
-				/// field is null and nothing runs. Listeners must not add or remove listeners while
-				/// being notified, because the HashSet iterator is fail-fast.
+				/// field is null and nothing runs.
 				/// </summary>
 				protected internal  virtual void  fireChangeEvent()
 				{
 					if (changeListeners != null) {
-						for (java.util.Iterator iterator = changeListeners.iterator(); iterator.hasNext(); ) {
+						for (java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator(); iterator.hasNext(); ) {
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
 					}

@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
                     if (this.changeListeners != null) {
-                        java.util.Iterator iterator = this.changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                         for (
                         ; iterator.hasNext(); ) {
                             ((com.solnero.step.core.ObjectChangeListener)(iterator.next())).ifcModelObjectChange(this);

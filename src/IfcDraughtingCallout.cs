@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null set means no listener was ever added, or all were removed.
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

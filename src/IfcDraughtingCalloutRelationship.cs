@@ -105,10 +105,9 @@ namespace com.solnero.ifctoolbox.ifc
                     {
                         com.solnero.step.core.ObjectChangeListener listener;
                         // Listeners are called with this, in HashSet order, which is unspecified.
-                        // A listener must not add or remove listeners on this object during the
-                        // callback, since changing a HashSet while it is being enumerated makes
-                        // the enumerator throw.
-                        for (IEnumerator<com.solnero.step.core.ObjectChangeListener> localIterator = ((IEnumerable<com.solnero.step.core.ObjectChangeListener>)this.changeListeners).GetEnumerator(); localIterator.MoveNext(); listener.ifcModelObjectChange(this))
+                        // They are enumerated over a copy, so a listener may add or remove
+                        // listeners on this object during the callback.
+                        for (IEnumerator<com.solnero.step.core.ObjectChangeListener> localIterator = ((IEnumerable<com.solnero.step.core.ObjectChangeListener>)new List<com.solnero.step.core.ObjectChangeListener>(this.changeListeners)).GetEnumerator(); localIterator.MoveNext(); listener.ifcModelObjectChange(this))
                             listener = (com.solnero.step.core.ObjectChangeListener)localIterator.Current;
                     }
                 }

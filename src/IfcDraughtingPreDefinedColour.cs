@@ -49,9 +49,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// to null, so this check covers the "none registered" case.
 					if (changeListeners != null)
 					{
-						// The set's iterator is fail-fast. A listener must not add or remove
-						// listeners from inside its callback.
-						for (Iterator iterator = changeListeners.iterator(); iterator.hasNext(); )
+						// The listeners are iterated over a copy, so a listener may add or
+						// remove listeners on this object during the callback.
+						for (Iterator iterator = new ArrayList(changeListeners).iterator(); iterator.hasNext(); )
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
@@ -315,7 +315,7 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value
 				{
 					if (changeListeners != null)
 					{
-						for (Iterator iterator = changeListeners.iterator(); iterator.hasNext(); )
+						for (Iterator iterator = new ArrayList(changeListeners).iterator(); iterator.hasNext(); )
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}

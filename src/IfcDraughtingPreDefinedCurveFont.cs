@@ -33,13 +33,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 protected internal virtual void fireChangeEvent()
                 {
-                    // Listeners must not add or remove listeners on this instance from inside
-                    // ifcModelObjectChange. The java.util.HashSet iterator would throw
-                    // ConcurrentModificationException on the next step.
+                    // The listeners are iterated over a copy, so a listener may add or remove
+                    // listeners on this instance from inside ifcModelObjectChange.
                     HashSet hashSet = changeListeners;
                     if (hashSet != null)
                     {
-                        Iterator iterator = hashSet.iterator();
+                        Iterator iterator = new ArrayList(hashSet).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -268,12 +267,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 protected internal virtual void fireChangeEvent()
                 {
-                    // As in Ifc4, listeners must not change this instance's listener set while
-                    // being notified.
+                    // As in Ifc4, listeners may change this instance's listener set while
+                    // being notified, because the listeners are iterated over a copy.
                     HashSet hashSet = changeListeners;
                     if (hashSet != null)
                     {
-                        Iterator iterator = hashSet.iterator();
+                        Iterator iterator = new ArrayList(hashSet).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -39,10 +39,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null set means no listener was ever added, or all were removed.
 					if (changeListeners != null)
 					{
-						// Listeners are called in HashSet order, which is unspecified. A listener
-						// that adds or removes listeners during the loop can make the iterator
-						// throw.
-						java.util.Iterator i = changeListeners.iterator();
+						// Listeners are called in HashSet order, which is unspecified.
+						java.util.Iterator i = new java.util.ArrayList(changeListeners).iterator();
 						while (i.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange(this);

@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // because removal sets it back to null when it empties.
                     if ((object)this.changeListeners != null)
                     {
-                        var iterator = this.changeListeners.iterator();
+                        var iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         // Listeners are called in HashSet iteration order, which is not the order
                         // they were added.
                         while (iterator.hasNext())
@@ -1458,7 +1458,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)this.changeListeners != null)
                     {
-                        var iterator = this.changeListeners.iterator();
+                        var iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

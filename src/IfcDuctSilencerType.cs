@@ -322,10 +322,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						// Listeners are called in HashSet order, which is not defined. A listener
-						// that adds or removes listeners on this object while being notified
-						// changes the set during the walk, which the Java iterator rejects.
-						java.util.Iterator it = changeListeners.iterator();
+						// Listeners are called in HashSet order, which is not defined.
+						java.util.Iterator it = new java.util.ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -2209,7 +2207,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator it = changeListeners.iterator();
+						java.util.Iterator it = new java.util.ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -72,13 +72,10 @@ namespace com.solnero.ifctoolbox.ifc{
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// A listener must not add or remove listeners on this edge from inside its
-					// callback, because the HashSet iterator would then throw
-					// ConcurrentModificationException. The order in which listeners are called is
-					// not defined.
+					// The order in which listeners are called is not defined.
 					if (this.listeners != null)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -447,7 +444,7 @@ namespace com.solnero.ifctoolbox.ifc{
 				{
 					if (this.listeners != null)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -104,10 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Notifies every listener with this object after a setter has stored its value.
-				// Listeners run while the live HashSet is being iterated, so a listener that adds
-				// or removes listeners on this object during the call makes the iterator throw
-				// ConcurrentModificationException. The call order follows the HashSet and is not
-				// fixed.
+				// The call order follows the HashSet and is not fixed.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 161, 16, 136, 122, 39, 168})]
@@ -115,7 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((object) changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						
 						while (iterator.hasNext())
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -641,8 +638,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 				
-				// Same rule as in Ifc2x3: listeners must not change this object's listener set
-				// while they are being called.
+				// The listeners are iterated over a copy, so a listener may change this
+				// object's listener set while being called.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
 162, 216, 136, 122, 39, 168})]
@@ -650,7 +647,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((object) changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						
 						while (iterator.hasNext())
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

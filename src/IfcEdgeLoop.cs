@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// path for unobserved items.
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -523,7 +523,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

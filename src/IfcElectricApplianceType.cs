@@ -140,12 +140,11 @@ namespace com.solnero.ifctoolbox.ifc {
 		}
 		
 		/// <summary>
-		/// Notifies every listener with this object. Listeners must not add or remove listeners on
-		/// this object while being notified, because the set is iterated directly.
+		/// Notifies every listener with this object.
 		/// </summary>
 		protected internal virtual void fireChangeEvent() {
 			if(_listeners != null) {
-				Iterator lIterator = _listeners.iterator();
+				Iterator lIterator = new ArrayList(_listeners).iterator();
 				while (lIterator.hasNext()) {
 					((ObjectChangeListener)lIterator.next()).ifcModelObjectChange(this);
 				}
@@ -1051,7 +1050,7 @@ namespace com.solnero.ifctoolbox.ifc {
 		
 		protected internal virtual void fireChangeEvent() {
 			if(_listeners != null) {
-				Iterator lIterator = _listeners.iterator();
+				Iterator lIterator = new ArrayList(_listeners).iterator();
 				while (lIterator.hasNext()) {
 					((ObjectChangeListener)lIterator.next()).ifcModelObjectChange(this);
 				}

@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal virtual void fireChangeEvent() {
                     if (this.changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// unwatched objects from paying for notification.
 					if (ocl_Renamed_Field != null)
 					{
-						global::java.util.Iterator f = ocl_Renamed_Field.iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(ocl_Renamed_Field).iterator();
 						while (f.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener) f.next()).ifcModelObjectChange(this);
@@ -1652,7 +1652,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ocl_Renamed_Field != null)
 					{
-						global::java.util.Iterator f = ocl_Renamed_Field.iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(ocl_Renamed_Field).iterator();
 						while (f.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener) f.next()).ifcModelObjectChange(this);

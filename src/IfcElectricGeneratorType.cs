@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // With no listener set this returns at once, so setters on objects no one
                     // watches cost nothing extra.
                     if (this.listeners != null) {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -1464,7 +1464,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // With no listener set this returns at once. Listeners are called in HashSet
                     // order, which is not defined.
                     if (this.listeners != null) {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

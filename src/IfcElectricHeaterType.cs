@@ -283,13 +283,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are called in HashSet order, which is unspecified. A listener that
-					// adds or removes listeners on this object during the call can make the
-					// iterator throw.
+					// Listeners are called in HashSet order, which is unspecified.
 					bool flag = changeListeners != null;
 					if (flag)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();

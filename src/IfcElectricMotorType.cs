@@ -151,14 +151,13 @@ namespace com.solnero.ifctoolbox.ifc
             
                 /// <summary>
                 /// Notifies each registered listener once. With no listeners the field is null and
-                /// nothing happens. The set is iterated directly, so a listener that adds or
-                /// removes listeners during the callback changes the set while it is being walked.
+                /// nothing happens.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (((object)this.changeListeners) != null)
                     {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             global::com.solnero.step.core.ObjectChangeListener listener = (global::com.solnero.step.core.ObjectChangeListener)((object)iterator.next());
@@ -1474,7 +1473,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (((object)this.changeListeners) != null)
                     {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             global::com.solnero.step.core.ObjectChangeListener listener = (global::com.solnero.step.core.ObjectChangeListener)((object)iterator.next());

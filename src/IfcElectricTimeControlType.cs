@@ -267,11 +267,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Tells each registered listener that this instance changed, passing the instance
 				// itself. With no listener registered, which covers every instance under
-				// construction, nothing happens. The loop walks the java.util.HashSet with its own
-				// iterator, so a listener must not add or remove listeners from inside the
-				// callback: that iterator throws ConcurrentModificationException once the set
-				// changes. The order in which listeners are called follows the hash set and is not
-				// fixed.
+				// construction, nothing happens. The order in which listeners are called follows
+				// the hash set and is not fixed.
 				[LineNumberTable(new byte[] {
 					162, 9, 136, 122, 39, 168
 				}), MethodImpl(MethodImplOptions.NoInlining)]
@@ -279,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this._objectChangeListeners != null)
 					{
-						global::java.util.Iterator iterator = this._objectChangeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this._objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -1786,9 +1783,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Passes this instance to each listener. A listener must not add or remove
-				// listeners during the call, because the HashSet iterator would throw
-				// ConcurrentModificationException.
+				// Passes this instance to each listener.
 				[LineNumberTable(new byte[] {
 					165, 241, 136, 122, 39, 168
 				}), MethodImpl(MethodImplOptions.NoInlining)]
@@ -1796,7 +1791,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this._objectChangeListeners != null)
 					{
-						global::java.util.Iterator iterator = this._objectChangeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this._objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// check.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

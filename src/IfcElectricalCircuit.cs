@@ -68,10 +68,9 @@ public interface IfcElectricalCircuit : com.solnero.step.core.ClassInterface, co
                     // were cleared.
                     if (listeners != null)
                     {
-                        // A listener that adds or removes listeners from inside its callback
-                        // changes this HashSet while the iterator walks it, which can make the
-                        // iterator throw ConcurrentModificationException.
-                        java.util.Iterator elements = listeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or
+                        // remove listeners on this object during the callback.
+                        java.util.Iterator elements = new java.util.ArrayList(listeners).iterator();
                         while (elements.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)elements.next()).ifcModelObjectChange(this);

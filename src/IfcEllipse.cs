@@ -64,8 +64,7 @@ namespace com.solnero.ifctoolbox.ifc
         }
 
         // Called after each setter. Listeners run synchronously in HashSet order, which is
-        // unspecified. A listener that adds or removes listeners during the loop makes the
-        // iterator throw ConcurrentModificationException.
+        // unspecified.
         [LineNumberTable(new byte[] {160, 245, 136, 122, 39, 168})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent()
@@ -73,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
             // The set is null while there are no listeners; see removeObjectChangeListener.
             if (this.listeners == null)
                 return;
-            Iterator iterator = this.listeners.iterator();
+            Iterator iterator = new ArrayList(this.listeners).iterator();
             while (iterator.hasNext())
                 ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
@@ -459,15 +458,14 @@ namespace com.solnero.ifctoolbox.ifc
         {
         }
 
-        // Same notification rules as the Ifc2x3 variant: synchronous, in unspecified order, and
-        // the listener set must not change during the loop.
+        // Same notification rules as the Ifc2x3 variant: synchronous and in unspecified order.
         [LineNumberTable(new byte[] {162, 151, 136, 122, 39, 168})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent()
         {
             if (this.listeners == null)
                 return;
-            Iterator iterator = this.listeners.iterator();
+            Iterator iterator = new ArrayList(this.listeners).iterator();
             while (iterator.hasNext())
                 ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }

@@ -100,9 +100,8 @@ namespace com.solnero.ifctoolbox.ifc
 					if ((object)changeListeners != null)
 					{
 						// Listeners are called in HashSet order, which is not the order they were
-						// added in. A listener that adds or removes a listener on this object
-						// during the callback changes the set while it is being iterated.
-						global::java.util.Iterator @__iterator = changeListeners.iterator();
+						// added in.
+						global::java.util.Iterator @__iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (@__iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)@__iterator.next()).ifcModelObjectChange(this);
@@ -783,7 +782,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator @__iterator = changeListeners.iterator();
+						global::java.util.Iterator @__iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (@__iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)@__iterator.next()).ifcModelObjectChange(this);

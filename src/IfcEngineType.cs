@@ -288,7 +288,7 @@ public partial interface Ifc4 :
         {
             if (this.changeListeners != null)
             {
-                java.util.Iterator f = this.changeListeners.iterator();
+                java.util.Iterator f = new java.util.ArrayList(this.changeListeners).iterator();
 
                 while (f.hasNext())
                 {

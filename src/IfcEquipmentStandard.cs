@@ -111,11 +111,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 79, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent() {
 					// The listener set stays null until the first listener is added, so an object
-					// nobody watches does no work here. A listener must not add or remove
-					// listeners while it is being called, because changing the HashSet during
-					// iteration makes the next call to next throw.
+					// nobody watches does no work here.
 					if (this.objectChangeListeners != null) {
-						var iterator = this.objectChangeListeners.iterator();
+						var iterator = new global::java.util.ArrayList(this.objectChangeListeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}

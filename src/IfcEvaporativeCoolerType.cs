@@ -312,7 +312,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.changeListeners != null;
 					if (flag)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -2194,7 +2194,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.changeListeners != null;
 					if (flag)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

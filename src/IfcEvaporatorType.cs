@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 162, 9, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent() {
                     if ((this.changeListeners != null)) {
-                        java.util.Iterator iterator = this.changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                         for (
                         ; iterator.hasNext(); 
                         ) {
@@ -1458,7 +1458,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 241, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent() {
                     if ((this.changeListeners != null)) {
-                        java.util.Iterator iterator = this.changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                         for (
                         ; iterator.hasNext(); 
                         ) {

@@ -205,16 +205,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Notifies every registered listener after an attribute changes. A null listener
-                // set means nobody is registered, and nothing is done. The set is a
-                // java.util.HashSet with a fail-fast iterator. A listener that adds or removes
-                // listeners on this object during the callback will therefore make the loop throw.
+                // set means nobody is registered, and nothing is done.
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {162, 149, 136, 122, 39, 168})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
                     if(this.changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while(iterator.hasNext())
                         {
                             global::com.solnero.step.core.ObjectChangeListener listener = (global::com.solnero.step.core.ObjectChangeListener) iterator.next();

@@ -103,12 +103,10 @@ namespace com.solnero.ifctoolbox.ifc {
                         161, 99, 136, 122, 39, 168})]
                 protected internal virtual void fireChangeEvent() {
                     // A null set means that no listener was ever added, or that all were removed.
-                    // Each listener is called once with this instance. A listener that adds or
-                    // removes listeners on this object during the loop changes the set while it is
-                    // being iterated.
+                    // Each listener is called once with this instance.
                     if ((this.changeListeners != null))
 {
-                        for (global::java.util.Iterator iterator = this.changeListeners.iterator(); iterator.hasNext(); )
+                        for (global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator(); iterator.hasNext(); )
 {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }

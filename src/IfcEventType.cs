@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// iteration order of listeners is not defined.
 					if (drc != null)
 					{
-						global::java.util.Iterator f = drc.iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(drc).iterator();
 						while (f.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)f.next()).ifcModelObjectChange(this);

@@ -168,15 +168,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Listeners must not add or remove listeners on this object from inside the
-                /// callback, because the HashSet iterator is fail-fast. A null set is the normal
-                /// state when no one is listening.
+                /// A null set is the normal state when no one is listening.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (changeListeners != null)
                     {
-                        java.util.Iterator f = changeListeners.iterator();
+                        java.util.Iterator f = new java.util.ArrayList(changeListeners).iterator();
                         while (f.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);

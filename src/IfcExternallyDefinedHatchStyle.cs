@@ -67,12 +67,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// A null set means no listener was ever added, or all were removed. If a
-					// listener adds or removes listeners while the loop runs, the HashSet iterator
-					// is expected to fail with a concurrent-modification error.
+					// A null set means no listener was ever added, or all were removed.
 					if (listeners != null)
 					{
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -494,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// rely on being notified before another.
 					if (listeners != null)
 					{
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

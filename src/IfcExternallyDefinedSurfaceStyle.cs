@@ -63,10 +63,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
                     // The listener set is created lazily, so null means there are no listeners and
-                    // nothing to notify. A listener that adds or removes listeners during this
-                    // loop modifies the set while the loop is iterating over it.
+                    // nothing to notify.
                     if (changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -367,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
                     if (changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

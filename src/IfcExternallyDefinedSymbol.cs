@@ -38,10 +38,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     // With no listeners the set stays null, so there is nothing to notify.
                     // Listeners are called in HashSet iteration order, which is not defined.
                     if ((object)changeListeners != null) {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
-                        // A listener that adds or removes listeners on this object during the
-                        // callback changes the set while it is being iterated, and the iterator
-                        // may then throw ConcurrentModificationException.
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
+                        // The listeners are iterated over a copy, so a listener may add or
+                        // remove listeners on this object during the callback.
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }

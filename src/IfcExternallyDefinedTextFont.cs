@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// stands in for an empty set.
 					if (this.dsq != null)
 					{
-						Iterator iterator = this.dsq.iterator();
+						Iterator iterator = new ArrayList(this.dsq).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -546,11 +546,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Null means no listeners. Adding or removing a listener during a notification
-					// would disturb this iteration.
+					// Null means no listeners.
 					if (this.dst != null)
 					{
-						Iterator iterator = this.dst.iterator();
+						Iterator iterator = new ArrayList(this.dst).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

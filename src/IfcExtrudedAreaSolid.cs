@@ -99,12 +99,11 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// The listener set is null whenever there are no listeners, so it is checked
-					// before iterating. A listener that adds or removes listeners during this loop
-					// modifies the set while it is being iterated.
+					// before iterating.
 					bool flag = this.listeners != null;
 					if (flag)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -738,7 +737,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.listeners != null;
 					if (flag)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

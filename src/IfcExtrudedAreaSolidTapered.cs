@@ -96,7 +96,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// are called in HashSet order, which is unspecified.
 					if (this.listeners != null)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ocls != null)
 					{
-						java.util.Iterator iterator = ocls.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(ocls).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ocpz != null)
 					{
-						java.util.Iterator iterator = ocpz.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(ocpz).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();

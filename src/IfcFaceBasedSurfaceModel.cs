@@ -128,12 +128,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// The listener set is null whenever no listener is registered, which makes
-					// this check the fast path. A listener that adds or removes listeners on this
-					// entity during the callback changes the HashSet under the iterator, which
-					// Java reports with ConcurrentModificationException.
+					// this check the fast path.
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -729,11 +727,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// The set is null when there are no listeners. Listeners must not change the
-					// listener set from inside the callback while this loop iterates.
+					// The set is null when there are no listeners.
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -32,7 +32,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

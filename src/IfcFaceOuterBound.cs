@@ -79,9 +79,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public Instance() {
                 }
                 
-                // Notifies every registered listener with this object. A listener must not add or
-                // remove listeners while being notified, because that changes the HashSet while it
-                // is being iterated.
+                // Notifies every registered listener with this object.
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                             160, 
@@ -94,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // With no listener ever added, or after the last one was removed, the set is
                     // null and nothing happens.
                     if (((object)(changeListeners) != null)) {
-                        global::java.util.Iterator e = changeListeners.iterator();
+                        global::java.util.Iterator e = new global::java.util.ArrayList(changeListeners).iterator();
                         for (; (e.hasNext()); ) {
                             ((global::com.solnero.step.core.ObjectChangeListener) e.next()).ifcModelObjectChange(this);
                         }
@@ -537,8 +535,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public Instance() {
                 }
                 
-                // Notifies each listener with this object. Listeners must not change the listener
-                // set during the callback.
+                // Notifies each listener with this object.
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                             162, 
@@ -549,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc {
                             168})]
                 protected internal virtual void fireChangeEvent() {
                     if (((object)(changeListeners) != null)) {
-                        global::java.util.Iterator e = changeListeners.iterator();
+                        global::java.util.Iterator e = new global::java.util.ArrayList(changeListeners).iterator();
                         for (; (e.hasNext()); ) {
                             ((global::com.solnero.step.core.ObjectChangeListener) e.next()).ifcModelObjectChange(this);
                         }

@@ -139,13 +139,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// A listener that adds or removes listeners during its callback changes the
-					// set being iterated, and the Java iterator then fails.
+					// The listeners are iterated over a copy, so a listener may add or remove
+					// listeners on this object during the callback.
 					if (change_listeners != null)
 					{
 						checked
 						{
-							for (Iterator iterator = change_listeners.iterator(); iterator.hasNext();)
+							for (Iterator iterator = new ArrayList(change_listeners).iterator(); iterator.hasNext();)
 							{
 								((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 							}
@@ -927,13 +927,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// A listener that adds or removes listeners during its callback changes the
-					// set being iterated, and the Java iterator then fails.
+					// The listeners are iterated over a copy, so a listener may add or remove
+					// listeners on this object during the callback.
 					if (change_listeners != null)
 					{
 						checked
 						{
-							for (Iterator iterator = change_listeners.iterator(); iterator.hasNext();)
+							for (Iterator iterator = new ArrayList(change_listeners).iterator(); iterator.hasNext();)
 							{
 								((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 							}

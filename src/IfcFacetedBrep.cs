@@ -48,7 +48,7 @@ namespace com.solnero.ifctoolbox.ifc
           // A null set means no listeners were ever added or all were removed.
           if (changeListeners != null)
           {
-            global::java.util.Iterator it = changeListeners.iterator();
+            global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
             while (it.hasNext())
             {
               ((global::com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
           // A null set means there are no listeners.
           if (changeListeners != null)
           {
-            global::java.util.Iterator it = changeListeners.iterator();
+            global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
             while (it.hasNext())
             {
               ((global::com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (objectChangeListenerHashSet != null)
                     {
-                        java.util.Iterator e = objectChangeListenerHashSet.iterator();
+                        java.util.Iterator e = new java.util.ArrayList(objectChangeListenerHashSet).iterator();
                         while (e.hasNext())
                         {
                             ((ObjectChangeListener) e.next()).ifcModelObjectChange(this);
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (objectChangeListenerHashSet != null)
                     {
-                        java.util.Iterator e = objectChangeListenerHashSet.iterator();
+                        java.util.Iterator e = new java.util.ArrayList(objectChangeListenerHashSet).iterator();
                         while (e.hasNext())
                         {
                             ((ObjectChangeListener) e.next()).ifcModelObjectChange(this);

@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
 				    // Listeners are null until one is added and return to null once the last is
 				    // removed. Each one receives this object.
 				    if (this._objectchangelistener != null) {
-				      for (global::java.util.Iterator localIterator = this._objectchangelistener.iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
+				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this._objectchangelistener).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
 				localObjectChangeListener.ifcModelObjectChange(this);
 				      }
 				    }
@@ -446,7 +446,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				    // When no listener was ever added, or all were removed, nothing is iterated.
 				    if (this._objectchangelistener != null) {
-				      for (global::java.util.Iterator localIterator = this._objectchangelistener.iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
+				      for (global::java.util.Iterator localIterator = new global::java.util.ArrayList(this._objectchangelistener).iterator(); localIterator.hasNext(); ) { global::com.solnero.step.core.ObjectChangeListener localObjectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)localIterator.next();
 				localObjectChangeListener.ifcModelObjectChange(this);
 				      }
 				    }

@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// empty, so null means that nobody is listening.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -635,7 +635,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// is dropped when it empties.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

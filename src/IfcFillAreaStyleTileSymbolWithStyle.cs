@@ -98,10 +98,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// last is removed.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
-						// A listener that adds or removes listeners while being notified changes
-						// the set during iteration, which the HashSet iterator rejects with an
-						// exception.
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
+						// The listeners are iterated over a copy, so a listener may add or
+						// remove listeners on this object during the callback.
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

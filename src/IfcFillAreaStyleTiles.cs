@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // pays nothing here.
                     if (this.dxl != null)
                     {
-                        Iterator iterator = this.dxl.iterator();
+                        Iterator iterator = new ArrayList(this.dxl).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -556,10 +556,11 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[] { 0xa3, 0x4d, 0x88, 0x7a, 0x27, 0xa8 })]
                 protected internal virtual void fireChangeEvent()
                 {
-                    // Listeners must not change this instance's listener set while the loop runs.
+                    // The listeners are iterated over a copy, so a listener may add or remove
+                    // listeners during the callback.
                     if (this.dxo != null)
                     {
-                        Iterator iterator = this.dxo.iterator();
+                        Iterator iterator = new ArrayList(this.dxo).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

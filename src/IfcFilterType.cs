@@ -207,16 +207,14 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				
-				// Calls every registered listener synchronously with this object. A listener that
-				// adds or removes listeners while being called changes the HashSet during
-				// iteration.
+				// Calls every registered listener synchronously with this object.
 				[LineNumberTable(new byte[] {162, 9, 136, 122, 39, 168})]
 				protected internal virtual void fireChangeEvent()
 				{
 					// Null means no listener has ever been added, or the last one was removed.
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							global::com.solnero.step.core.ObjectChangeListener ocl = (global::com.solnero.step.core.ObjectChangeListener)iterator.next();
@@ -1467,7 +1465,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							global::com.solnero.step.core.ObjectChangeListener ocl = (global::com.solnero.step.core.ObjectChangeListener)iterator.next();

@@ -108,9 +108,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						// A listener that adds or removes listeners on this object from inside its
-						// callback changes the set while it is being walked.
-						Iterator iterator = changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							object obj = iterator.next();

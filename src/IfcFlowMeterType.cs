@@ -313,13 +313,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// With no listener registered, listenerList is null and nothing is notified.
 					// That always holds inside the constructors, so construction notifies nobody.
-					// Listeners run in HashSet order, which is unspecified. A listener must not
-					// add or remove listeners from inside the callback, because the set is being
-					// iterated and java.util.HashSet's iterator fails on concurrent change.
+					// Listeners run in HashSet order, which is unspecified.
 					bool flag = listenerList != null;
 					if (flag)
 					{
-						global::java.util.Iterator iterator = listenerList.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listenerList).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -2254,12 +2252,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Nothing is notified when no listener is registered. Listeners must not
-					// change the listener set during the callback.
+					// Nothing is notified when no listener is registered.
 					bool flag = listenerList != null;
 					if (flag)
 					{
-						global::java.util.Iterator iterator = listenerList.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listenerList).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -455,11 +455,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// nothing beyond the assignment.
 					if (this.HashSet_ObjectChangeListener_ != null)
 					{
-						Iterator iterator = this.HashSet_ObjectChangeListener_.iterator();
-						// Each listener receives this object. A listener that adds or removes
-						// listeners during this loop changes the HashSet while it is being
-						// iterated, which makes the Java iterator throw
-						// ConcurrentModificationException.
+						Iterator iterator = new ArrayList(this.HashSet_ObjectChangeListener_).iterator();
+						// Each listener receives this object.
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener val = (ObjectChangeListener)iterator.next();

@@ -308,10 +308,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// made before that, including those in the constructors, notify nobody.
 					if ((object)listeners != null)
 					{
-						// Listener callbacks must not add or remove listeners on this object. The
-						// HashSet iterator is fail-fast and can throw
-						// ConcurrentModificationException on the next step.
-						java.util.Iterator iterator = listeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

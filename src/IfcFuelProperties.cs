@@ -117,7 +117,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Notification order follows HashSet iteration and is not defined.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -110,11 +110,8 @@ namespace com.solnero.ifctoolbox.ifc
 					if (flag)
 					{
 						// Listeners are notified synchronously, in HashSet iteration order, which
-						// is unspecified. A listener must not add or remove listeners on this
-						// object from inside ifcModelObjectChange. The set is iterated live, and
-						// the Java HashSet iterator throws ConcurrentModificationException when
-						// the set changes underneath it.
-						global::java.util.Iterator it = changeListeners.iterator();
+						// is unspecified.
+						global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							global::com.solnero.step.core.ObjectChangeListener ocl = default(global::com.solnero.step.core.ObjectChangeListener);

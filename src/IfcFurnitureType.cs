@@ -243,15 +243,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Notifies each registered listener with this object. With no listeners the set is
-				// null and nothing happens. A listener that adds or removes listeners while being
-				// notified changes the set during iteration.
+				// null and nothing happens.
 				[LineNumberTable(new byte[] {162, 9, 136, 122, 39, 168})]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1404,7 +1403,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -244,14 +244,13 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Each listener is notified with this object after a change. The listener set must
-				// not be changed from inside a callback, or the iterator may fail.
+				// Each listener is notified with this object after a change.
 				[LineNumberTable(new byte[] { 162, 41, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if ((object)changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -66,11 +66,9 @@ namespace com.solnero.ifctoolbox.ifc
         
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]{161, 5, 136, 122, 39, 168})] 
             protected internal virtual void fireChangeEvent(){
-                // A null set means no listeners. Adding or removing listeners from inside the
-                // callback changes the set during iteration, and its iterator then throws
-                // ConcurrentModificationException.
+                // A null set means no listeners.
                 if(changeListeners != null){
-                    java.util.Iterator iterator = changeListeners.iterator();
+                    java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                     while (iterator.hasNext()){
                         com.solnero.step.core.ObjectChangeListener listener = (com.solnero.step.core.ObjectChangeListener) iterator.next();
                         listener.ifcModelObjectChange(this);

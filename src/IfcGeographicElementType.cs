@@ -227,14 +227,12 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Notifies every registered listener in HashSet order, which is unspecified. A
-				// listener that adds or removes listeners during the callback modifies the set
-				// while it is being iterated.
+				// Notifies every registered listener in HashSet order, which is unspecified.
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -70,10 +70,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						// Listeners are notified in HashSet order, which is not defined. A
-						// listener that adds or removes listeners during the call would disturb
-						// this iterator.
-						Iterator iterator = listeners.iterator();
+						// Listeners are notified in HashSet order, which is not defined.
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -475,10 +473,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						// Listeners are notified in HashSet order, which is not defined. A
-						// listener that adds or removes listeners during the call would disturb
-						// this iterator.
-						Iterator iterator = listeners.iterator();
+						// Listeners are notified in HashSet order, which is not defined.
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

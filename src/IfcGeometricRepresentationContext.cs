@@ -110,9 +110,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                 }
 
-                // Every setter ends here. A listener that adds or removes listeners on this object
-                // during the loop makes the HashSet iterator throw
-                // ConcurrentModificationException.
+                // Every setter ends here.
                 [LineNumberTable(new byte[] { 161, 103, 136, 122, 39, 168 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
@@ -121,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // one is removed.
                     if (!(changeListeners == null))
                     {
-                        java.util.Iterator it = changeListeners.iterator();
+                        java.util.Iterator it = new java.util.ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ((ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -775,15 +773,14 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                 }
 
-                // Every setter ends here. A listener that changes this object's listener set
-                // during the loop makes the iterator throw ConcurrentModificationException.
+                // Every setter ends here.
                 [LineNumberTable(new byte[] { 163, 150, 136, 122, 39, 168 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
                     if (!(changeListeners == null))
                     {
-                        java.util.Iterator it = changeListeners.iterator();
+                        java.util.Iterator it = new java.util.ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -149,16 +149,14 @@ namespace com.solnero.ifctoolbox.ifc
 					return;
 				}
 
-				// Listeners are called in the hash set's iteration order, which is not fixed. A
-				// listener that adds or removes listeners while being called changes the set
-				// during iteration.
+				// Listeners are called in the hash set's iteration order, which is not fixed.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{161, 210, 136, 122, 39, 168})]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 							((com.solnero.step.core.ObjectChangeListener) (object) iterator.next()).ifcModelObjectChange(this);
 					}
@@ -996,7 +994,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 							((com.solnero.step.core.ObjectChangeListener) (object) iterator.next()).ifcModelObjectChange(this);
 					}

@@ -69,15 +69,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 				// Calls every registered listener with this object, in HashSet order, so the order
-				// is not defined. A listener that adds or removes listeners on this object during
-				// the call changes the set while it is being iterated.
+				// is not defined.
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]{ 160, 247, 136, 122, 39, 168 })]
 				protected internal virtual void  fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -464,7 +463,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

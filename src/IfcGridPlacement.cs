@@ -49,10 +49,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (listeners != null)
                     {
-                        // Iterates the live set; a listener that adds or removes listeners on this
-                        // object during the callback will make the iterator throw a concurrent
-                        // modification exception.
-                        Iterator i = listeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or remove
+                        // listeners on this object during the callback.
+                        Iterator i = new ArrayList(listeners).iterator();
                         while (i.hasNext())
                         {
                             ((ObjectChangeListener)i.next()).ifcModelObjectChange(this);
@@ -373,7 +372,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (listeners != null)
                     {
-                        Iterator i = listeners.iterator();
+                        Iterator i = new ArrayList(listeners).iterator();
                         while (i.hasNext())
                         {
                             ((ObjectChangeListener)i.next()).ifcModelObjectChange(this);

@@ -80,10 +80,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // is the no-listener case, not an error.
                     if (this.listeners != null)
                     {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
-                        // A listener that adds or removes listeners on this object while being
-                        // notified makes the HashSet iterator throw
-                        // ConcurrentModificationException.
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
+                        // The listeners are iterated over a copy, so a listener may add or
+                        // remove listeners on this object during the callback.
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -599,9 +598,9 @@ ikvm.@internal.ClassLiteral<global::com.solnero.step.core.BOOLEAN>.Value
                 {
                     if (this.listeners != null)
                     {
-                        // A listener that changes this object's listener set during notification
-                        // causes ConcurrentModificationException.
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or
+                        // remove listeners on this object during the callback.
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return;
 					}
-					java.util.Iterator iterator = changeListeners.iterator();
+					java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 					while (iterator.hasNext())
 					{
 						((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1343,7 +1343,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						return;
 					}
-					java.util.Iterator iterator = changeListeners.iterator();
+					java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 					while (iterator.hasNext())
 					{
 						((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

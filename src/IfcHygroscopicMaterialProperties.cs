@@ -75,10 +75,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// is fired.
 					if (changeListeners != null)
 					{
-						// Iterates the live set. A listener that adds or removes listeners during
-						// the callback can make the iterator throw a concurrent modification
-						// error.
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners during the callback.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -142,11 +142,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// means there is nothing to notify.
 					if (changeListeners != null)
 					{
-						// Listeners are called in HashSet order, which is unspecified. A listener
-						// that adds or removes listeners on this object during the callback
-						// modifies the set mid-iteration, which Java's HashSet iterator reports by
-						// throwing.
-						Iterator iterator = changeListeners.iterator();
+						// Listeners are called in HashSet order, which is unspecified.
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1039,9 +1036,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// Null means no listeners are registered.
 					if (changeListeners != null)
 					{
-						// Notification order is unspecified, and changing the listener set from
-						// inside a callback breaks the iteration.
-						Iterator iterator = changeListeners.iterator();
+						// Notification order is unspecified.
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -36,11 +36,11 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				/// <summary>
 				/// Each listener is called once per change, in hash-set order rather than
-				/// registration order. The set is iterated directly while the callbacks run.
+				/// registration order.
 				/// </summary>
 				protected internal virtual void fireChangeEvent() {
 					if (this.m_listeners != null) {
-						for (Iterator it = this.m_listeners.iterator(); it.hasNext(); ) {
+						for (Iterator it = new ArrayList(this.m_listeners).iterator(); it.hasNext(); ) {
 							com.solnero.step.core.ObjectChangeListener listener0 = (com.solnero.step.core.ObjectChangeListener)(it.next());
 							listener0.ifcModelObjectChange(this);
 						}
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
 				protected internal virtual void fireChangeEvent() {
 					if (this.m_listeners != null) {
-						for (Iterator it = this.m_listeners.iterator(); it.hasNext(); ) {
+						for (Iterator it = new ArrayList(this.m_listeners).iterator(); it.hasNext(); ) {
 							com.solnero.step.core.ObjectChangeListener listener0 = (com.solnero.step.core.ObjectChangeListener)(it.next());
 							listener0.ifcModelObjectChange(this);
 						}

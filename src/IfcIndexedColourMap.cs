@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         161, 99, 136, 122, 39, 168})]
                 internal protected virtual void fireChangeEvent() {
                     if (this.eno != null) {
-                        global::java.util.Iterator f = this.eno.iterator();
+                        global::java.util.Iterator f = new global::java.util.ArrayList(this.eno).iterator();
                         while (f.hasNext())
                             ((global::com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                     }

@@ -186,11 +186,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// Listeners run synchronously, in HashSet order, on the thread that made the
-					// change. A listener must not add or remove listeners during the callback,
-					// because the set is being iterated.
+					// change.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = ((AbstractSet)this.changeListeners).iterator();
+						Iterator iterator = new ArrayList(((AbstractSet)this.changeListeners)).iterator();
 						while (((Iterator)iterator).hasNext())
 						{
 							((ObjectChangeListener)((Iterator)iterator).next()).ifcModelObjectChange(this);
@@ -1273,11 +1272,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Notification is synchronous and in set order. Listeners must not change the
-					// listener set while it is being iterated.
+					// Notification is synchronous and in set order.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = ((AbstractSet)this.changeListeners).iterator();
+						Iterator iterator = new ArrayList(((AbstractSet)this.changeListeners)).iterator();
 						while (((Iterator)iterator).hasNext())
 						{
 							((ObjectChangeListener)((Iterator)iterator).next()).ifcModelObjectChange(this);

@@ -75,11 +75,10 @@ namespace com.solnero.ifctoolbox.ifc {
 					// one is removed, so this check is what keeps notification a no-op in that
 					// state.
 					if (this.changeListeners != null) {
-						// These are Java iterator semantics over a HashSet. A listener that adds
-						// or removes listeners on this object during the callback changes the set
-						// while it is iterated, which can throw ConcurrentModificationException.
-						// The order of notification is not defined.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback. The order of notification
+						// is not defined.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
@@ -749,11 +748,10 @@ namespace com.solnero.ifctoolbox.ifc {
 					// one is removed, so this check is what keeps notification a no-op in that
 					// state.
 					if (this.changeListeners != null) {
-						// These are Java iterator semantics over a HashSet. A listener that adds
-						// or removes listeners on this object during the callback changes the set
-						// while it is iterated, which can throw ConcurrentModificationException.
-						// The order of notification is not defined.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback. The order of notification
+						// is not defined.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}

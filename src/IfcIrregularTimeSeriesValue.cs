@@ -57,15 +57,13 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				/// <summary>
 				/// Listeners are kept in a java.util.HashSet, so the order of notification is not
-				/// defined. A listener that adds or removes listeners on this entry while being
-				/// notified changes the set during iteration, which HashSet's iterator reports with
-				/// ConcurrentModificationException.
+				/// defined.
 				/// </summary>
 				protected internal virtual  void  fireChangeEvent()
 				{
 					if (this._changeListeners != null)
 					{
-						java.util.Iterator i = this._changeListeners.iterator();
+						java.util.Iterator i = new java.util.ArrayList(this._changeListeners).iterator();
 						
 						while (i.hasNext())
 						{
@@ -410,14 +408,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Notification order follows the HashSet and is not defined. Changing the listener
-				/// set from inside a callback breaks the running iteration.
+				/// Notification order follows the HashSet and is not defined.
 				/// </summary>
 				protected internal virtual  void  fireChangeEvent()
 				{
 					if (this._changeListeners != null)
 					{
-						java.util.Iterator i = this._changeListeners.iterator();
+						java.util.Iterator i = new java.util.ArrayList(this._changeListeners).iterator();
 						
 						while (i.hasNext())
 						{

@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.changeListeners != null;
 					if (flag)
 					{
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						bool flag2 = true;
 						while (flag2)
 						{
@@ -1143,7 +1143,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.changeListeners != null;
 					if (flag)
 					{
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						bool flag2 = true;
 						while (flag2)
 						{

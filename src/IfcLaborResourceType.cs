@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator enumerator = this.changeListeners.iterator();
+						global::java.util.Iterator enumerator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

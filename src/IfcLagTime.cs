@@ -66,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.ese != null)
 					{
-						Iterator iterator = this.ese.iterator();
+						Iterator iterator = new ArrayList(this.ese).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -129,7 +129,7 @@ public partial interface Ifc2x3 : ClassInterface_Ifc2x3, com.solnero.step.core.C
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent() {
             if (changeListeners != null) {
-                for (global::java.util.Iterator iterator = changeListeners.iterator(); iterator.hasNext();)
+                for (global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator(); iterator.hasNext();)
                     ((s.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
             }
         }

@@ -141,7 +141,7 @@ public partial interface Ifc4 : ClassInterface_Ifc4, com.solnero.step.core.Class
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent() {
             if (changeListeners != null) {
-                for (global::java.util.Iterator iterator = changeListeners.iterator(); iterator.hasNext();)
+                for (global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator(); iterator.hasNext();)
                     ((s.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
             }
         }

@@ -66,12 +66,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are notified in HashSet iteration order, which is unspecified. A
-					// listener that adds or removes listeners on this object during notification
-					// changes the set while it is being iterated.
+					// Listeners are notified in HashSet iteration order, which is unspecified.
 					if (this.ocListeners != null)
 					{
-						Iterator iterator = this.ocListeners.iterator();
+						Iterator iterator = new ArrayList(this.ocListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -468,7 +466,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.ocListeners != null)
 					{
-						Iterator iterator = this.ocListeners.iterator();
+						Iterator iterator = new ArrayList(this.ocListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// Each listener gets this object itself; listeners are held in a HashSet,
 						// so notification order is not fixed.
-						Iterator iterator = this.objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(this.objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -2207,7 +2207,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.objectChangeListeners != null;
 					if (flag)
 					{
-						Iterator iterator = this.objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(this.objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -98,9 +98,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                 }
                 
-                // Notifies each registered listener with this object. A listener must not add or
-                // remove listeners during the call, since the HashSet iterator fails fast on
-                // change. Null means no listeners were ever added, or all have been removed.
+                // Notifies each registered listener with this object. Null means no listeners
+                // were ever added, or all have been removed.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                         161, 30, 136, 122, 39, 168})]
@@ -108,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (listeners != null)
                     {
-                        global::java.util.Iterator it = listeners.iterator();
+                        global::java.util.Iterator it = new global::java.util.ArrayList(listeners).iterator();
                         for (; it.hasNext(); )
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -652,8 +651,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                 }
                 
-                // A listener must not change the listener set while being notified, because the
-                // iterator fails fast.
+                // The listeners are iterated over a copy, so a listener may add or remove
+                // listeners while being notified.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] {
                         162, 255, 136, 122, 39, 168})]
@@ -661,7 +660,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (listeners != null)
                     {
-                        global::java.util.Iterator it = listeners.iterator();
+                        global::java.util.Iterator it = new global::java.util.ArrayList(listeners).iterator();
                         for (; it.hasNext(); )
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);

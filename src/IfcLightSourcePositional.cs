@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -680,7 +680,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // before iterating.
                     if (this.changeListeners != null)
                     {
-                        Iterator iterator = this.changeListeners.iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -1058,7 +1058,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.changeListeners != null)
                     {
-                        Iterator iterator = this.changeListeners.iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

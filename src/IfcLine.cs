@@ -30,15 +30,13 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                 }
                 /// <summary>
-                /// Does nothing when no listener was ever added, since the set is created lazily. A
-                /// listener that adds or removes listeners on this entity during the loop changes
-                /// the set while it is being iterated.
+                /// Does nothing when no listener was ever added, since the set is created lazily.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.changeListeners != null)
                     {
-                        Iterator it = this.changeListeners.iterator();
+                        Iterator it = new ArrayList(this.changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ((ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -341,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.changeListeners != null)
                     {
-                        Iterator it = this.changeListeners.iterator();
+                        Iterator it = new ArrayList(this.changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

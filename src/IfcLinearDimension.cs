@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
 				  // A null listener set means no listeners, so nothing is iterated.
 				  if (changeListeners != null)
 				  {
-					  Iterator iterator = changeListeners.iterator();
+					  Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 
 					  while (iterator.hasNext())
 					  {

@@ -87,10 +87,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [LineNumberTable(new byte[] { 160, 236, 136, 122, 39, 168 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
-                    // Listeners are called in HashSet order, which is not defined. A listener that
-                    // adds or removes listeners during the loop can make the iterator throw.
+                    // Listeners are called in HashSet order, which is not defined.
                     if (changeListeners != null) {
-                        Iterator iterator = changeListeners.iterator();
+                        Iterator iterator = new ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -476,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
                     if (changeListeners != null) {
-                        Iterator iterator = changeListeners.iterator();
+                        Iterator iterator = new ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }

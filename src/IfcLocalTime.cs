@@ -79,9 +79,9 @@ namespace com.solnero.ifctoolbox.ifc{
 				    if (changeListeners != null)
 				    {
 				        Iterator iterator;
-				        // A listener that adds or removes listeners during the notification
-				        // changes the set while it is being iterated.
-				        for (iterator = changeListeners.iterator(); iterator.hasNext();)
+				        // The listeners are iterated over a copy, so a listener may add or remove
+				        // listeners during the notification.
+				        for (iterator = new global::java.util.ArrayList(changeListeners).iterator(); iterator.hasNext();)
 				        {
 				            ObjectChangeListener objectchangelistener = (ObjectChangeListener)iterator.next();
 							objectchangelistener.ifcModelObjectChange(this);

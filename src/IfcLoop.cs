@@ -311,11 +311,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        Iterator iterator = changeListeners.iterator();
+                        Iterator iterator = new ArrayList(changeListeners).iterator();
                         // Iteration order is that of the HashSet, so listeners get no defined
-                        // order. If a listener adds or removes a listener during its callback, the
-                        // set changes under the fail-fast java.util iterator, and the next call to
-                        // next() throws ConcurrentModificationException.
+                        // order.
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -657,10 +655,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        Iterator iterator = changeListeners.iterator();
-                        // Listener order is undefined. Changing the listener set from inside a
-                        // callback makes the fail-fast iterator throw
-                        // ConcurrentModificationException on the next element.
+                        Iterator iterator = new ArrayList(changeListeners).iterator();
+                        // Listener order is undefined.
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

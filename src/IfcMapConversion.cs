@@ -104,11 +104,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// removeAllObjectChangeListeners rely on this.
 					if (changeListeners != null)
 					{
-						// Listeners are called in HashSet order, which is unspecified. A listener
-						// that adds or removes a listener on this object during the call changes
-						// the set under the iterator. The java.util iterator then throws
-						// ConcurrentModificationException.
-						Iterator iterator = changeListeners.iterator();
+						// Listeners are called in HashSet order, which is unspecified.
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 					}

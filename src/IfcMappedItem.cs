@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((Object)listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext() == true)
 						{
 							((ObjectChangeListener)(Object)iterator.next()).ifcModelObjectChange(this);
@@ -658,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((Object)listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext() == true)
 						{
 							((ObjectChangeListener)(Object)iterator.next()).ifcModelObjectChange(this);

@@ -93,11 +93,8 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 					// With no listeners the set is null, and nothing is done.
 					if (listeners != null) {
-						 global::java.util.Iterator iterator =   listeners.iterator();
-						// Each listener receives this object. A listener that adds or removes
-						// listeners on this same object while being notified changes the set
-						// mid-iteration, which the HashSet iterator rejects with
-						// ConcurrentModificationException.
+						 global::java.util.Iterator iterator =   new global::java.util.ArrayList(listeners).iterator();
+						// Each listener receives this object.
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)
 									this);
@@ -700,7 +697,7 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 					{
 					if (listeners != null) {
-						 global::java.util.Iterator iterator =   listeners.iterator();
+						 global::java.util.Iterator iterator =   new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((com.solnero.step.core.ClassInterface)
 									this);

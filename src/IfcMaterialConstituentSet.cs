@@ -187,11 +187,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 161, 101, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are called in HashSet order, which is not defined. A listener that
-					// adds or removes listeners during this loop can cause the iterator to fail.
+					// Listeners are called in HashSet order, which is not defined.
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

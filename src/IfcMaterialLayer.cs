@@ -91,10 +91,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// null simply means there is no one to notify.
 					if (this.listeners != null)
 					{
-						// Listeners are called while the HashSet is being iterated. If a listener
-						// adds or removes a listener on this object during the callback, the next
-						// call to next() can throw ConcurrentModificationException.
-						Iterator iterator = this.listeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// a listener on this object during the callback.
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -648,7 +647,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// were added.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator enumerator = changeListeners.iterator();
+						global::java.util.Iterator enumerator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
@@ -932,7 +932,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator enumerator = changeListeners.iterator();
+						global::java.util.Iterator enumerator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

@@ -90,11 +90,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 161, 18, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent() {
                     // The listener set is null until the first listener is added and again after
-                    // the last is removed, so a null check replaces an empty-set walk. A listener
-                    // that adds or removes listeners on this object while being notified makes the
-                    // HashSet iterator throw ConcurrentModificationException.
+                    // the last is removed, so a null check replaces an empty-set walk.
                     if (this.fbk != null) {
-                        java.util.Iterator obj = this.fbk.iterator();
+                        java.util.Iterator obj = new java.util.ArrayList(this.fbk).iterator();
                         while (obj.hasNext()) {
                             ((ObjectChangeListener)obj.next()).ifcModelObjectChange(this);
                         }
@@ -514,11 +512,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 162, 238, 136, 122, 39, 168 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
-                    // Null means no listeners, as in the older schema; listeners must not change
-                    // this set while the loop runs.
+                    // Null means no listeners, as in the older schema.
                     if (fbn != null)
                     {
-                        java.util.Iterator obj = fbn.iterator();
+                        java.util.Iterator obj = new java.util.ArrayList(fbn).iterator();
                         while (obj.hasNext())
                         {
                             ((ObjectChangeListener)obj.next()).ifcModelObjectChange(this);

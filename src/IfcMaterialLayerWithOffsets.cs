@@ -119,15 +119,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// The listener set is iterated directly, so a listener that adds or removes
-				/// listeners on this object during the callback would change the set while it is
-				/// being iterated.
+				/// The listeners are iterated over a copy, so a listener may add or remove
+				/// listeners on this object during the callback.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.listeners != null)
 					{
-						java.util.Iterator e = this.listeners.iterator();
+						java.util.Iterator e = new java.util.ArrayList(this.listeners).iterator();
 						while (e.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)e.next()).ifcModelObjectChange(this);

@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// state. With no listeners, the field is null and nothing runs.
 					if (changeListeners != null)
 					{
-						var iterator = changeListeners.iterator();
+						var iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -519,7 +519,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						var iterator = changeListeners.iterator();
+						var iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -138,16 +138,14 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Notifies every registered listener, passing this instance. Does nothing when no
                 // listener was ever added or the last one was removed, because the set is dropped
-                // to null then. A listener that adds or removes listeners during the callback
-                // changes the HashSet while it is being iterated, and Java's HashSet iterator then
-                // throws ConcurrentModificationException.
+                // to null then.
                 [LineNumberTable(new byte[] {161, 157, 136, 122, 39, 168})]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
                     if (fbz !=  null)
                     {
-                        Iterator e = fbz.iterator(); 
+                        Iterator e = new ArrayList(fbz).iterator(); 
                         while (e.hasNext())
                             ((ObjectChangeListener) e.next()).ifcModelObjectChange(this);
                     }

@@ -77,9 +77,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// when no one listens.
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
-						// A listener that adds or removes listeners on this object during
-						// notification changes the set while it is being iterated.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during notification.
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

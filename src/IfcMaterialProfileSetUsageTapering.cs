@@ -87,10 +87,9 @@ namespace com.solnero.ifctoolbox.ifc
 					if ((object) this.changeListeners != null)
 					{
 						
-						// Listeners are called while the set is being iterated. A listener that
-						// adds or removes listeners on this object during the callback changes the
-						// set under the live iterator.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -49,15 +49,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// A listener must not add or remove listeners on this object while being notified,
-				/// because the java.util HashSet iterator fails fast on concurrent modification.
 				/// Notification order is unspecified.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

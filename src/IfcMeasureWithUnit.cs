@@ -70,10 +70,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        // A java.util.HashSet iterator is fail-fast. A listener that adds or
-                        // removes listeners on this object during the callback makes the next
-                        // hasNext/next throw ConcurrentModificationException.
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or remove
+                        // listeners on this object during the callback.
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -412,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -133,10 +133,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// checked before iterating.
 					if (this.changeListeners != null)
 					{
-						// Each listener is notified once per setter call. A listener that adds or
-						// removes listeners during the notification changes the set while this
-						// loop is walking it.
-						Iterator iterator = this.changeListeners.iterator();
+						// Each listener is notified once per setter call.
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

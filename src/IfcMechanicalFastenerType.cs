@@ -156,14 +156,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Notifies every listener with this object. A listener that adds or removes
-                /// listeners during the call changes the set while it is being enumerated.
+                /// Notifies every listener with this object.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (Object.Equals(changeListeners, null) != true)
                     {
-                        IEnumerator i = changeListeners.GetEnumerator();
+                        IEnumerator i = new List<ObjectChangeListener>(changeListeners).GetEnumerator();
                         while (i.MoveNext())
                         {
                             ((ObjectChangeListener)i.Current).ifcModelObjectChange(this);
@@ -1059,14 +1058,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Notifies every listener with this object. A listener that adds or removes
-                /// listeners during the call changes the set while it is being enumerated.
+                /// Notifies every listener with this object.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (Object.Equals(changeListeners, null) != true)
                     {
-                        IEnumerator i = changeListeners.GetEnumerator();
+                        IEnumerator i = new List<ObjectChangeListener>(changeListeners).GetEnumerator();
                         while (i.MoveNext())
                         {
                             ((ObjectChangeListener)i.Current).ifcModelObjectChange(this);

@@ -108,11 +108,9 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// A null set means no listener has been added, or the last one was removed.
-					// Listeners must not add or remove listeners from inside the callback, since
-					// the HashSet iterator would then throw ConcurrentModificationException.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

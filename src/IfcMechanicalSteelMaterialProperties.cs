@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						if (flag)
 						{
-							Iterator enumeration = this.changeListeners.iterator();
+							Iterator enumeration = new ArrayList(this.changeListeners).iterator();
 							while (enumeration.hasNext())
 							{
 								((ObjectChangeListener)enumeration.next()).ifcModelObjectChange(this);

@@ -164,10 +164,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal virtual void fireChangeEvent() {
 					if ((object)this.changeListeners != null)
 					{
-						// The listener set is walked live, so a listener that adds or removes
-						// listeners on this object during the callback can make the iterator
-						// throw.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -1119,7 +1118,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				protected internal virtual void fireChangeEvent() {
 					if ((object)this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

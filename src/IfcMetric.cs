@@ -128,12 +128,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are notified one by one, in the set's unspecified order. A
-					// listener that changes the listener set while being notified breaks the
-					// iteration.
+					// Listeners are notified one by one, in the set's unspecified order.
 					if (listeners != null)
 					{
-						global::java.util.Iterator enumerator = listeners.iterator();
+						global::java.util.Iterator enumerator = new global::java.util.ArrayList(listeners).iterator();
 						while (enumerator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)enumerator.next();
@@ -898,11 +896,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// With no set there is nothing to notify. Each listener gets this instance
-					// itself. If a listener adds or removes listeners during the loop, the HashSet
-					// iterator throws ConcurrentModificationException.
+					// itself.
 					if (listeners != null)
 					{
-						global::java.util.Iterator enumerator = listeners.iterator();
+						global::java.util.Iterator enumerator = new global::java.util.ArrayList(listeners).iterator();
 						while (enumerator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)enumerator.next();

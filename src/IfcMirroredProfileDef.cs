@@ -84,15 +84,15 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Listeners must not add or remove listeners during the callback, since changing a
-				// HashSet while iterating it makes the iterator throw.
+				// The listeners are iterated over a copy, so a listener may add or remove
+				// listeners during the callback.
 				[LineNumberTable(new byte[] { 161, 20, 136, 122, 39, 168 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (fgv != null)
 					{
-						Iterator iterator = fgv.iterator();
+						Iterator iterator = new ArrayList(fgv).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

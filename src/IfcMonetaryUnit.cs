@@ -53,15 +53,14 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			}
 
 			// Notifies each registered listener with this instance, in HashSet order, which is
-			// unspecified. It iterates the live set, so a listener that adds or removes listeners
-			// during the callback makes the iterator throw ConcurrentModificationException.
+			// unspecified.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(new byte[] { 160, 140, 136, 122, 39, 168 })]
 			protected internal virtual void fireChangeEvent()
 			{
 				if (listeners != null)
 				{
-					Iterator iterator = listeners.iterator();
+					Iterator iterator = new ArrayList(listeners).iterator();
 					while (iterator.hasNext())
 					{
 						((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -333,7 +332,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			{
 				if (listeners != null)
 				{
-					Iterator iterator = listeners.iterator();
+					Iterator iterator = new ArrayList(listeners).iterator();
 					while (iterator.hasNext())
 					{
 						((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -237,11 +237,8 @@ namespace com.solnero.ifctoolbox.ifc {
 					// to null when the last one is removed. That null is what lets the common
 					// no-listener case skip the loop.
 					if ((object)this.changeListeners != null) {
-						global::java.util.Iterator localIterator = this.changeListeners.iterator();
-						// Iterates the live HashSet. A listener that adds or removes listeners on
-						// this object from inside ifcModelObjectChange makes the iterator throw
-						// ConcurrentModificationException. Listeners are called in HashSet order,
-						// which is not insertion order.
+						global::java.util.Iterator localIterator = new global::java.util.ArrayList(this.changeListeners).iterator();
+						// Listeners are called in HashSet order, which is not insertion order.
 						while (localIterator.hasNext())
 							((global::com.solnero.step.core.ObjectChangeListener)(object)localIterator.next()).ifcModelObjectChange(this);
 					}
@@ -1542,10 +1539,9 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 165, 241, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are called in HashSet order. They must not add or remove listeners
-					// on this object during the callback, or the iterator throws.
+					// Listeners are called in HashSet order.
 					if ((object)this.changeListeners != null) {
-						global::java.util.Iterator localIterator = this.changeListeners.iterator();
+						global::java.util.Iterator localIterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (localIterator.hasNext())
 							((global::com.solnero.step.core.ObjectChangeListener)(object)localIterator.next()).ifcModelObjectChange(this);
 					}

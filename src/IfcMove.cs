@@ -225,11 +225,9 @@ namespace com.solnero.ifctoolbox.ifc {
                 [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
                     // Listeners are created lazily, so a null set means none are registered and no
-                    // event is sent. Each listener receives this object. A listener that adds or
-                    // removes listeners on this object while being notified changes the set during
-                    // iteration, which the HashSet iterator reports by throwing.
+                    // event is sent. Each listener receives this object.
                     if ((changeListeners != null)) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         for (; iterator.hasNext(); ) {
                             ((com.solnero.step.core.ObjectChangeListener)(iterator.next())).ifcModelObjectChange(this);
                         }

@@ -136,10 +136,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// needed.
 					if ((object)changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
-						// Each listener receives this object, not the changed value. A listener
-						// that adds or removes listeners on this object during the loop modifies
-						// the set while it is being iterated.
+						Iterator iterator = new ArrayList(changeListeners).iterator();
+						// Each listener receives this object, not the changed value.
 						while (iterator.hasNext())
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 					}
@@ -1017,7 +1015,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((object)changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 					}

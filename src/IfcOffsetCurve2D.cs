@@ -44,14 +44,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 /// <summary>
-                /// Listeners are called in HashSet order, which is not the order they were added. A
-                /// listener must not add or remove listeners during its callback. That changes the
-                /// set while it is being iterated, and the java.util iterator then throws
-                /// ConcurrentModificationException.
+                /// Listeners are called in HashSet order, which is not the order they were added.
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if (this.changeListeners != null) {
-                        global::java.util.Iterator objectChangeListeners = this.changeListeners.iterator();
+                        global::java.util.Iterator objectChangeListeners = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (objectChangeListeners.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)objectChangeListeners.next()).ifcModelObjectChange(this);
                         }
@@ -383,12 +380,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
 
                 /// <summary>
-                /// Listeners must not change the listener set during the callback, because the
-                /// HashSet iterator would throw.
+                /// The listeners are iterated over a copy, so a listener may add or remove
+                /// listeners during the callback.
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if (this.changeListeners != null) {
-                        global::java.util.Iterator objectChangeListeners = this.changeListeners.iterator();
+                        global::java.util.Iterator objectChangeListeners = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (objectChangeListeners.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)objectChangeListeners.next()).ifcModelObjectChange(this);
                         }

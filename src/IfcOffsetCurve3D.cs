@@ -64,15 +64,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Each listener is told about this object after the value has changed. A listener
-				/// that adds or removes listeners while being notified modifies the set during
-				/// iteration, which the Java iterator reports with ConcurrentModificationException.
+				/// Each listener is told about this object after the value has changed.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.listeners != null)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -490,7 +488,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -73,9 +73,9 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.changeListeners != null;
 					if (flag)
 					{
-						// A listener that adds or removes listeners while being notified changes
-						// the set in the middle of the loop, and the iterator will then throw.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners while being notified.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							global::com.solnero.step.core.ObjectChangeListener objectChangeListener = (global::com.solnero.step.core.ObjectChangeListener)iterator.next();

@@ -172,9 +172,9 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.listeners != null;
 					if (flag)
 					{
-						// A listener must not add or remove listeners on this object from inside
-						// its callback. Doing so changes the set while it is being iterated.
-						Iterator enumerator = this.listeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object from inside its callback.
+						Iterator enumerator = new ArrayList(this.listeners).iterator();
 						while (enumerator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)enumerator.next();

@@ -233,9 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Listeners are notified in HashSet order, which is not fixed. A listener that
-				// adds or removes listeners during the loop changes the set while it is being
-				// iterated.
+				// Listeners are notified in HashSet order, which is not fixed.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					161, 113, 136, 122, 39, 168
@@ -244,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -936,9 +934,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Listeners are notified in HashSet order, which is not fixed. A listener that
-				// adds or removes listeners during the loop changes the set while it is being
-				// iterated.
+				// Listeners are notified in HashSet order, which is not fixed.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] {
 					163, 251, 136, 122, 39, 168
@@ -947,7 +943,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				/// </summary>
 				protected internal virtual void fireChangeEvent() {
 					if (this.changeListeners != null) {
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}

@@ -68,16 +68,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Listeners must not add or remove listeners from inside ifcModelObjectChange,
-				/// because the set's iterator fails fast and would throw
-				/// ConcurrentModificationException. With no listeners the set is null and nothing
-				/// runs.
+				/// With no listeners the set is null and nothing runs.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -488,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

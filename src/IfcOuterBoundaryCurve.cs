@@ -178,12 +178,11 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 248, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// The set is iterated directly, so a listener that adds or removes listeners
-					// on this object during the callback would modify the set while it is being
-					// iterated.
+					// The listeners are iterated over a copy, so a listener may add or remove
+					// listeners on this object during the callback.
 					if ((object)this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

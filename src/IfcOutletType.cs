@@ -206,11 +206,9 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     // Listeners are called in HashSet order, so no particular order is guaranteed.
-                    // A listener that adds or removes listeners on this object during the loop
-                    // would upset the iterator.
                     if (this.changeListeners != null)
                     {
-                        java.util.Iterator iterator = this.changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener) ((com.solnero.step.core.ObjectChangeListener) iterator.next())).ifcModelObjectChange(this);
@@ -1318,7 +1316,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.changeListeners != null)
                     {
-                        java.util.Iterator iterator = this.changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener) ((com.solnero.step.core.ObjectChangeListener) iterator.next())).ifcModelObjectChange(this);

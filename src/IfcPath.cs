@@ -80,12 +80,10 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     // Listeners are created lazily, so a null set means nobody is registered and
-                    // no event is raised. Iteration runs over the live HashSet, so a listener that
-                    // adds or removes listeners on this object from inside its callback may cause
-                    // a concurrent-modification failure partway through the loop.
+                    // no event is raised.
                     if ((object)changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             global::com.solnero.step.core.ObjectChangeListener listener = (global::com.solnero.step.core.ObjectChangeListener)iterator.next();
@@ -556,7 +554,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             global::com.solnero.step.core.ObjectChangeListener listener = (global::com.solnero.step.core.ObjectChangeListener)iterator.next();

@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// set to null when the last listener is removed.
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -1864,7 +1864,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -342,9 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Notifies each registered listener with this object. A listener must not add or
-				// remove listeners on this object during the callback, because the set is still
-				// being iterated.
+				// Notifies each registered listener with this object.
 				[LineNumberTable(new byte[]
 				{
 					162, 97, 136, 122, 39, 168
@@ -354,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -236,14 +236,12 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Notifies each registered listener with this object. Nothing happens while
                 // listeners is null, which is the state before any add and after the last remove.
-                // Listeners should not add or remove listeners during the callback, because the
-                // loop walks the same HashSet.
                 [LineNumberTable(new byte[] { 162, 9, 136, 122, 39, 168 }), MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.listeners != null)
                     {
-                        Iterator iterator = this.listeners.iterator();
+                        Iterator iterator = new ArrayList(this.listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1577,7 +1575,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.listeners != null)
                     {
-                        Iterator iterator = this.listeners.iterator();
+                        Iterator iterator = new ArrayList(this.listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -131,12 +131,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// The set is null whenever no listener is registered, so this check is what
-					// keeps an untouched object from allocating. The set is iterated directly, so
-					// a listener must not add or remove listeners on this object from inside its
-					// callback.
+					// keeps an untouched object from allocating.
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -801,12 +799,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// The set is null whenever no listener is registered, so this check is what
-					// keeps an untouched object from allocating. The set is iterated directly, so
-					// a listener must not add or remove listeners on this object from inside its
-					// callback.
+					// keeps an untouched object from allocating.
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

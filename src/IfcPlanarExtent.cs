@@ -79,10 +79,9 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = listeners != null;
 					if (flag)
 					{
-						// A listener that adds or removes listeners on this object during the
-						// callback modifies the set while it is being iterated, which makes the
-						// iterator throw.
-						java.util.Iterator iterator = listeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -643,10 +642,9 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = listeners != null;
 					if (flag)
 					{
-						// A listener that adds or removes listeners on this object during the
-						// callback modifies the set while it is being iterated, which makes the
-						// iterator throw.
-						java.util.Iterator iterator = listeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

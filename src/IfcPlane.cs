@@ -43,15 +43,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Listeners are called in HashSet order, which is unspecified. The loop walks the
-				/// live set, so a listener that adds or removes listeners during the callback may
-				/// cause the iterator to fail.
+				/// Listeners are called in HashSet order, which is unspecified.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						Iterator it = changeListeners.iterator();
+						Iterator it = new ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -325,14 +323,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Same unspecified order as in the older schema, and the same risk if listeners
-				/// are changed during the loop.
+				/// Same unspecified order as in the older schema.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						Iterator it = changeListeners.iterator();
+						Iterator it = new ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -273,9 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// This notifies every registered listener with this object as the source, once per
-				// change call. A listener must not add or remove listeners on this object while
-				// being notified. The iteration is over the live HashSet, and changing it mid-loop
-				// fails under java.util iterator rules.
+				// change call.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{162, 9, 136, 122, 39, 168})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
@@ -284,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null and nothing happens.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -1598,15 +1596,14 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 				
-				// This notifies each listener once. Listeners must not change this object's
-				// listener set during the callback, because the live HashSet is being iterated.
+				// This notifies each listener once.
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{165, 241, 136, 122, 39, 168})]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -90,9 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Listeners get this object after a setter has already stored the new value. The
-				// set is iterated directly, so a listener must not add or remove listeners on this
-				// object from inside the callback.
+				// Listeners get this object after a setter has already stored the new value.
 				[LineNumberTable(new byte[]
 				{
 					160,
@@ -106,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -615,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -85,10 +85,8 @@ namespace com.solnero.ifctoolbox.ifc
 					if (this.changeListeners != null)
 					{
 						// Listeners are called in HashSet order, which is not the order they were
-						// added. If a callback adds or removes a listener, the set changes while
-						// it is being iterated, and the java.util iterator can throw
-						// ConcurrentModificationException.
-						Iterator enumerator = this.changeListeners.iterator();
+						// added.
+						Iterator enumerator = new ArrayList(this.changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
@@ -677,7 +675,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// removed.
 					if (this.changeListeners != null)
 					{
-						Iterator enumerator = this.changeListeners.iterator();
+						Iterator enumerator = new ArrayList(this.changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

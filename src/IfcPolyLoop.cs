@@ -102,10 +102,8 @@ namespace com.solnero.ifctoolbox.ifc
 					if (this.changeListeners != null)
 					{
 						// HashSet iteration order is unspecified, so listeners must not depend on
-						// being called in the order they were added. A listener that adds or
-						// removes listeners during this loop makes the iterator throw
-						// ConcurrentModificationException.
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						// being called in the order they were added.
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)RuntimeHelpers.GetObjectValue(iterator.next())).ifcModelObjectChange(this);
@@ -693,9 +691,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						// Same iteration rules as the 2x3 class: order is unspecified, and the set
-						// must not change while it is being walked.
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						// Same iteration rules as the 2x3 class: order is unspecified.
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)RuntimeHelpers.GetObjectValue(iterator.next())).ifcModelObjectChange(this);

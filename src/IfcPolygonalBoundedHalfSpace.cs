@@ -58,14 +58,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Listeners are notified in HashSet order, which is not defined; a listener that
-				/// adds or removes listeners while being notified may break the iteration.
+				/// Listeners are notified in HashSet order, which is not defined.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator enumerator = listeners.iterator();
+						java.util.Iterator enumerator = new java.util.ArrayList(listeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
@@ -504,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator enumerator = listeners.iterator();
+						java.util.Iterator enumerator = new java.util.ArrayList(listeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

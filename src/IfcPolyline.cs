@@ -83,14 +83,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Notifies each listener once; the set keeps out duplicates and its iteration
-				// order is unspecified. A listener that adds or removes listeners during this call
-				// changes the HashSet while it is iterated, which the Java iterator rejects.
+				// order is unspecified.
 				[LineNumberTable(new byte[] { 160, 247, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -633,8 +632,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Notifies each listener once; the set keeps out duplicates and its iteration
-				// order is unspecified. A listener that adds or removes listeners during this call
-				// changes the HashSet while it is iterated, which the Java iterator rejects.
+				// order is unspecified.
 				[LineNumberTable(new byte[]
 				{
 					162,
@@ -648,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

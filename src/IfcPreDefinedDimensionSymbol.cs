@@ -49,7 +49,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						Iterator e = changeListeners.iterator();
+						Iterator e = new ArrayList(changeListeners).iterator();
 						while (e.hasNext())
 						{
 							((ObjectChangeListener) e.next()).ifcModelObjectChange(this);

@@ -49,16 +49,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Notifies every listener with this object. A listener that adds or removes
-				// listeners on this object during the loop makes the Java iterator throw
-				// ConcurrentModificationException.
+				// Notifies every listener with this object.
 				[LineNumberTable(new byte[] { 160, 141, 136, 122, 39, 168 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						Iterator it = changeListeners.iterator();
+						Iterator it = new ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -179,7 +179,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			{
 				if (listeners != null)
 				{
-					global::java.util.Iterator iterator = listeners.iterator();
+					global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 					while (iterator.hasNext())
 					{
 						((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

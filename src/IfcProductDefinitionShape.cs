@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        Iterator it = changeListeners.iterator();
+                        Iterator it = new ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ((ObjectChangeListener) it.next()).ifcModelObjectChange(this);
@@ -738,7 +738,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        Iterator it = changeListeners.iterator();
+                        Iterator it = new ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ((ObjectChangeListener) it.next()).ifcModelObjectChange(this);

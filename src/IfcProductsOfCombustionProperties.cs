@@ -55,15 +55,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				/// <summary>
-				/// Iterates the live HashSet. If a listener adds or removes a listener on this
-				/// object during the callback, the iterator can throw
-				/// ConcurrentModificationException.
+				/// The listeners are iterated over a copy, so a listener may add or remove a
+				/// listener on this object during the callback.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (((object) this.changeListeners != null))
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 					}

@@ -57,7 +57,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        global::java.util.Iterator ocl = changeListeners.iterator();
+                        global::java.util.Iterator ocl = new global::java.util.ArrayList(changeListeners).iterator();
                         while (ocl.hasNext())
                         {
                             global::com.solnero.step.core.ObjectChangeListener k = (global::com.solnero.step.core.ObjectChangeListener)(object)ocl.next();

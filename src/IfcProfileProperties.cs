@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (changeListeners != null)
 					{
 						// Goes through the listeners in the HashSet's order, which is unspecified.
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -195,11 +195,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// needed.
 					if (this.listeners != null)
 					{
-						// Listeners are notified in HashSet order, which is unspecified. A
-						// listener that adds or removes listeners on this object during the
-						// callback changes the set while it is being iterated, so listeners should
-						// not do that.
-						java.util.Iterator it = this.listeners.iterator();
+						// Listeners are notified in HashSet order, which is unspecified.
+						java.util.Iterator it = new java.util.ArrayList(this.listeners).iterator();
 						while (it.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -1489,7 +1486,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						java.util.Iterator it = this.listeners.iterator();
+						java.util.Iterator it = new java.util.ArrayList(this.listeners).iterator();
 						while (it.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -182,12 +182,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
-                    // A null set means no listeners, so the common case costs nothing. Listeners
-                    // must not add or remove listeners on this object while being notified,
-                    // because the HashSet iterator fails on concurrent modification.
+                    // A null set means no listeners, so the common case costs nothing.
                     if ((object)this.changeListeners != null)
                     {
-                        Iterator iterator = this.changeListeners.iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                     }

@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.listeners != null;
 					if (flag)
 					{
-						java.util.Iterator it = this.listeners.iterator();
+						java.util.Iterator it = new java.util.ArrayList(this.listeners).iterator();
 						while (it.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)it.next();

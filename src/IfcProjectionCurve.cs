@@ -95,11 +95,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 16, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are notified in HashSet order, which is not insertion order. A
-					// listener that adds or removes listeners on this object during the callback
-					// changes the set while it is being iterated.
+					// Listeners are notified in HashSet order, which is not insertion order.
 					if (this.listeners != null) {
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						for (; iterator.hasNext(); ) {
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}

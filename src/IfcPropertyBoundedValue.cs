@@ -104,11 +104,10 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The listener set is null until the first listener is added and returns to
                     // null once the last one is removed, so the null check is the no-listener
-                    // case. A listener that adds or removes listeners while being notified changes
-                    // the set during iteration.
+                    // case.
                     if (this.changeListeners != null)
                     {
-                        java.util.Iterator e = this.changeListeners.iterator();
+                        java.util.Iterator e = new java.util.ArrayList(this.changeListeners).iterator();
                         while (e.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)e.next()).ifcModelObjectChange(this);
@@ -797,7 +796,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // The same lazy listener set rule as in the Ifc2x3 class applies here.
                     if (this.changeListeners != null)
                     {
-                        java.util.Iterator e = this.changeListeners.iterator();
+                        java.util.Iterator e = new java.util.ArrayList(this.changeListeners).iterator();
                         while (e.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)e.next()).ifcModelObjectChange(this);

@@ -48,7 +48,7 @@ protected internal virtual void fireChangeEvent() {
 // The listener set is null until the first listener is added, and it is set back to null once the
 // last one is removed.
 if(changeListeners != null) {
-global::java.util.Iterator i = changeListeners.iterator();
+global::java.util.Iterator i = new global::java.util.ArrayList(changeListeners).iterator();
 while (i.hasNext()){
 ((global::com.solnero.step.core.ObjectChangeListener)i.next()).ifcModelObjectChange(this);
 }

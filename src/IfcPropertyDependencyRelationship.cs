@@ -120,13 +120,10 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			[IKVM.Attributes.LineNumberTable(new byte[] {161, 81, 136, 122, 39, 168})]
 			protected internal virtual void fireChangeEvent()
 			{
-				// No listeners means the set is null, and the event is skipped. A listener that
-				// adds or removes listeners on this object during the callback changes the HashSet
-				// while it is being iterated, which makes the Java iterator throw a
-				// ConcurrentModificationException.
+				// No listeners means the set is null, and the event is skipped.
 				if ((object)this.changeListeners != null)
 				{
-					java.util.Iterator listeners = this.changeListeners.iterator();
+					java.util.Iterator listeners = new java.util.ArrayList(this.changeListeners).iterator();
 					while (listeners.hasNext())
 					{
 						((com.solnero.step.core.ObjectChangeListener)listeners.next()).ifcModelObjectChange(this);
@@ -620,7 +617,7 @@ public interface IfcPropertyDependencyRelationship : com.solnero.step.core.Class
 			{
 				if ((object)this.changeListeners != null)
 				{
-					java.util.Iterator listeners = this.changeListeners.iterator();
+					java.util.Iterator listeners = new java.util.ArrayList(this.changeListeners).iterator();
 					while (listeners.hasNext())
 					{
 						((com.solnero.step.core.ObjectChangeListener)listeners.next()).ifcModelObjectChange(this);

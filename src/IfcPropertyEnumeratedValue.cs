@@ -111,10 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Notifies each registered listener once per change. A listener must not add or
-                /// remove listeners from inside ifcModelObjectChange, because the java.util.HashSet
-                /// iterator fails with ConcurrentModificationException when the set changes during
-                /// iteration.
+                /// Notifies each registered listener once per change.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
@@ -122,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // nothing is notified.
                     if (listeners != null)
                     {
-                        java.util.Iterator iter = listeners.iterator();
+                        java.util.Iterator iter = new java.util.ArrayList(listeners).iterator();
                         while (iter.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iter.next()).ifcModelObjectChange(this);
@@ -747,14 +744,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Same rule as in IFC2x3: listeners must not change the listener set from inside
-                /// the callback.
+                /// The listeners are iterated over a copy, so a listener may add or remove
+                /// listeners from inside the callback.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (listeners != null)
                     {
-                        java.util.Iterator iter = listeners.iterator();
+                        java.util.Iterator iter = new java.util.ArrayList(listeners).iterator();
                         while (iter.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iter.next()).ifcModelObjectChange(this);

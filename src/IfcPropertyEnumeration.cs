@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null once the last one is removed, so null means no one to notify.
 					if ((object)gen != null)
 					{
-						global::java.util.Iterator it = gen.iterator();
+						global::java.util.Iterator it = new global::java.util.ArrayList(gen).iterator();
 						while (it.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange(this);
@@ -726,7 +726,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null once the last one is removed, so null means no one to notify.
 					if ((object)geq != null)
 					{
-						global::java.util.Iterator it = geq.iterator();
+						global::java.util.Iterator it = new global::java.util.ArrayList(geq).iterator();
 						while (it.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange(this);

@@ -121,9 +121,8 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						global::java.util.Iterator iterator;
 						// Listeners are called on the thread that made the change, in HashSet
-						// order, which is not defined. A listener that adds or removes listeners
-						// during this loop changes the set while it is being iterated.
-						for (iterator = this.changeListeners.iterator(); iterator.hasNext(); )
+						// order, which is not defined.
+						for (iterator = new global::java.util.ArrayList(this.changeListeners).iterator(); iterator.hasNext(); )
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}
@@ -768,9 +767,8 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						global::java.util.Iterator iterator;
 						// Listeners are called on the thread that made the change, in HashSet
-						// order, which is not defined. A listener that adds or removes listeners
-						// during this loop changes the set while it is being iterated.
-						for (iterator = this.changeListeners.iterator(); iterator.hasNext(); )
+						// order, which is not defined.
+						for (iterator = new global::java.util.ArrayList(this.changeListeners).iterator(); iterator.hasNext(); )
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 						}

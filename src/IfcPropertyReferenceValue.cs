@@ -75,7 +75,7 @@ protected internal virtual void fireChangeEvent()
 {
 	if (changeListeners != null)
 	{
-		java.util.Iterator itr = changeListeners.iterator();
+		java.util.Iterator itr = new java.util.ArrayList(changeListeners).iterator();
 		while (itr.hasNext())
 		{
 			((ObjectChangeListener) itr.next()).ifcModelObjectChange(this);
@@ -515,7 +515,7 @@ protected internal virtual void fireChangeEvent()
 {
 	if (changeListeners != null)
 	{
-		java.util.Iterator itr = changeListeners.iterator();
+		java.util.Iterator itr = new java.util.ArrayList(changeListeners).iterator();
 		while (itr.hasNext())
 		{
 			((ObjectChangeListener) itr.next()).ifcModelObjectChange(this);

@@ -51,15 +51,13 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			}
 
 			/// <summary>
-			/// Listeners are called in HashSet order, which is not their order of registration. If
-			/// a listener adds or removes a listener during the call, the iterator can throw
-			/// ConcurrentModificationException.
+			/// Listeners are called in HashSet order, which is not their order of registration.
 			/// </summary>
 			protected internal virtual void fireChangeEvent()
 			{
 				if (ModelObjectChangeListeners != null)
 				{
-					java.util.Iterator it = ModelObjectChangeListeners.iterator();
+					java.util.Iterator it = new java.util.ArrayList(ModelObjectChangeListeners).iterator();
 					while (it.hasNext())
 					{
 						((ObjectChangeListener) it.next()).ifcModelObjectChange(this);
@@ -576,7 +574,7 @@ public interface IfcPropertySingleValue : com.solnero.step.core.ClassInterface, 
 			{
 				if (ModelObjectChangeListeners != null)
 				{
-					java.util.Iterator it = ModelObjectChangeListeners.iterator();
+					java.util.Iterator it = new java.util.ArrayList(ModelObjectChangeListeners).iterator();
 					while (it.hasNext())
 					{
 						((ObjectChangeListener) it.next()).ifcModelObjectChange(this);

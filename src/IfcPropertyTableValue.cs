@@ -103,14 +103,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Notifies every registered listener in turn, passing this entity. The iteration
-				// runs over the live set, so a listener that adds or removes a listener during the
-				// callback may make the iterator throw.
+				// Notifies every registered listener in turn, passing this entity.
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();
@@ -877,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();

@@ -130,15 +130,13 @@ namespace com.solnero.ifctoolbox.ifc
 				/// <summary>
 				/// Every setter and every add, remove and clear method calls this. The copy
 				/// constructor, setParameters, setParameterList and destruct do not, because they
-				/// assign fields directly. A listener that adds or removes listeners inside its
-				/// callback changes the java.util.HashSet during iteration, which can throw
-				/// ConcurrentModificationException. Notification order is unspecified.
+				/// assign fields directly. Notification order is unspecified.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if ( this.changeListeners != null )
 					{
-						Iterator enumr = this.changeListeners.iterator();
+						Iterator enumr = new ArrayList(this.changeListeners).iterator();
 						while ( enumr.hasNext() )
 						{
 							var ocl = (ObjectChangeListener) enumr.next();

@@ -237,10 +237,9 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     // The listener set is null when there are no listeners, so the usual case
-                    // costs one check. A listener must not add or remove listeners from its
-                    // callback, because the HashSet iterator would then fail.
+                    // costs one check.
                     if ((object)this.gis != null) {
-                        java.util.Iterator f = this.gis.iterator();
+                        java.util.Iterator f = new java.util.ArrayList(this.gis).iterator();
                         while (f.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                         }
@@ -1493,11 +1492,9 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
-                    // The listener set is null when there are no listeners. A listener must not
-                    // add or remove listeners from its callback, because the HashSet iterator
-                    // would then fail.
+                    // The listener set is null when there are no listeners.
                     if ((object)this.giv != null) {
-                        java.util.Iterator f = this.giv.iterator();
+                        java.util.Iterator f = new java.util.ArrayList(this.giv).iterator();
                         while (f.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)f.next()).ifcModelObjectChange(this);
                         }

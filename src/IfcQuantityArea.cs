@@ -105,9 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // Tells every registered listener that this object changed, passing the object
-                // itself. The listener set is iterated directly, so a listener that adds or
-                // removes listeners on this object during the callback makes the java.util
-                // iterator throw ConcurrentModificationException.
+                // itself.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                         160, 251, 136, 122, 
@@ -116,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // The set is null when no listener was ever added or all were removed, so this
                     // check is the "nobody to notify" case.
                     if (this.listners != null) {
-                        for (java.util.Iterator it = this.listners.iterator(); it.hasNext(); ) {
+                        for (java.util.Iterator it = new java.util.ArrayList(this.listners).iterator(); it.hasNext(); ) {
                             com.solnero.step.core.ObjectChangeListener listener = ((com.solnero.step.core.ObjectChangeListener)(it.next()));
                             listener.ifcModelObjectChange(this);
                         }
@@ -660,8 +658,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                 }
 
-                // Notifies each listener with this object. Changing the listener set from inside a
-                // callback makes the iterator throw ConcurrentModificationException.
+                // Notifies each listener with this object.
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
                     { 162, 196, 136, 122, 39, 168 })]
@@ -670,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (this.listners != null)
                     {
                         for (global::java.util.Iterator enumerator =
-                                 this.listners.iterator();
+                                 new global::java.util.ArrayList(this.listners).iterator();
                              enumerator.hasNext();)
                         {
                             var objectChangeListener =

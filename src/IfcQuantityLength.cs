@@ -43,15 +43,13 @@ namespace com.solnero.ifctoolbox.ifc
 				public Instance() { }
 
 				/// <summary>
-				/// Listeners are called in HashSet order, which is unspecified. A listener that
-				/// adds or removes listeners on this object during the call breaks the Java
-				/// iterator.
+				/// Listeners are called in HashSet order, which is unspecified.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.objectChangeListeners != null)
 					{
-						Iterator it = this.objectChangeListeners.iterator();
+						Iterator it = new ArrayList(this.objectChangeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -459,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.objectChangeListeners != null)
 					{
-						Iterator it = this.objectChangeListeners.iterator();
+						Iterator it = new ArrayList(this.objectChangeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -71,14 +71,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     VolumeValue = ivmi;
                 }
                 /// <summary>
-                /// Listeners are called in HashSet order, which is unspecified. A listener must not
-                /// add or remove listeners from inside ifcModelObjectChange. The set is being
-                /// iterated, and java.util.HashSet's iterator is fail-fast, so a change during the
-                /// loop ends in ConcurrentModificationException.
+                /// Listeners are called in HashSet order, which is unspecified.
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if (changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -402,13 +399,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     VolumeValue = ivmi;
                     Formula = ili2;
                 }
-                /// <summary>
-                /// Listeners must not change the listener set during notification, for the same
-                /// reason as in Ifc2x3.Instance.
-                /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if (changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // therefore makes a change with no listeners cost nothing.
                     if (this.changeListeners != default(global::java.util.HashSet))
                     {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.ifctoolbox.ifc.IfcQuantityWeight)this);
                     }
@@ -722,7 +722,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // notified.
                     if (this.changeListeners != default(global::java.util.HashSet))
                     {
-                        global::java.util.Iterator iterator = this.changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange((global::com.solnero.ifctoolbox.ifc.IfcQuantityWeight)this);
                     }

@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // so no order between them is guaranteed.
                     if (changeListeners != null)
                     {
-                        Iterator iterator = changeListeners.iterator();
+                        Iterator iterator = new ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

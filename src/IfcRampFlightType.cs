@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if ((this.changeListeners != null)) {
-                        for (java.util.Iterator iterator = this.changeListeners.iterator() ; iterator.hasNext() ; ) {
+                        for (java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator() ; iterator.hasNext() ; ) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
                     }
@@ -1091,7 +1091,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if ((this.changeListeners != null)) {
-                        for (java.util.Iterator iterator = this.changeListeners.iterator() ; iterator.hasNext() ; ) {
+                        for (java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator() ; iterator.hasNext() ; ) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
                     }

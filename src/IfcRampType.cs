@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// With no listener ever added, the set is null and setters cost no allocation.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

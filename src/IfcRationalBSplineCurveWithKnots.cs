@@ -125,16 +125,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 
                 /// <summary>
-                /// Calls listeners in HashSet iteration order, not registration order. If a
-                /// listener adds or removes a listener during the call, the fail-fast iterator
-                /// throws ConcurrentModificationException on the next step. The null check is
-                /// needed because the set exists only while at least one listener is registered.
+                /// Calls listeners in HashSet iteration order, not registration order. The null
+                /// check is needed because the set exists only while at least one listener is
+                /// registered.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.objChangeListeners != null)
                     {
-                        java.util.Iterator e = this.objChangeListeners.iterator();
+                        java.util.Iterator e = new java.util.ArrayList(this.objChangeListeners).iterator();
                         while (e.hasNext())
                         {
         ((com.solnero.step.core.ObjectChangeListener)e.next()).ifcModelObjectChange(this);

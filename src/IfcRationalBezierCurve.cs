@@ -69,13 +69,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 public Instance() {}
 
                 /// <summary>
-                /// Listeners are called in HashSet order, which is unspecified. A listener that
-                /// adds or removes listeners during this loop changes the set while it is being
-                /// iterated.
+                /// Listeners are called in HashSet order, which is unspecified.
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if (modelObjectListeners != null) {
-                        global::java.util.Iterator iEnum = modelObjectListeners.iterator();
+                        global::java.util.Iterator iEnum = new global::java.util.ArrayList(modelObjectListeners).iterator();
                         while (iEnum.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)iEnum.next()).ifcModelObjectChange(this);
                         }

@@ -68,11 +68,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Listeners are kept lazily: the set stays null until the first add, and it
 					// goes back to null when the last one is removed, so a null check is all that
-					// is needed here. A listener that adds or removes listeners on this object
-					// while being notified changes the set during iteration.
+					// is needed here.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -651,7 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// registered.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

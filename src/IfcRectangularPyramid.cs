@@ -90,9 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 				// Notifies every registered listener with this object after a setter has stored
-				// its value. The HashSet iterator is fail-fast, so a listener that adds or removes
-				// listeners on this object during the call causes a
-				// ConcurrentModificationException.
+				// its value.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
 					161,
@@ -106,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -678,7 +676,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 				// Same notification rule as the 2x3 variant: listeners get this object after the
-				// value is stored and must not change the listener set during the call.
+				// value is stored.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTable(new byte[]
 				{
 					162,
@@ -692,7 +690,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// The listeners live in a HashSet, so their notification order is not
 						// defined. A listener registered twice is still called once.
-						java.util.Iterator e = changeListeners.iterator();
+						java.util.Iterator e = new java.util.ArrayList(changeListeners).iterator();
 						while (e.hasNext())
 						{
 							((ObjectChangeListener)e.next()).ifcModelObjectChange(this);

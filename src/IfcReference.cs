@@ -84,9 +84,8 @@ namespace com.solnero.ifctoolbox.ifc
         {
           if (changeListeners != null)
           {
-            // Listeners are called in HashSet order, which is not defined. A listener that adds or
-            // removes listeners during the call changes the set while it is being walked.
-            java.util.Iterator iterator = changeListeners.iterator();
+            // Listeners are called in HashSet order, which is not defined.
+            java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
             while (iterator.hasNext())
             {
               ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -246,12 +246,10 @@ namespace com.solnero.ifctoolbox.ifc
                 })]
                 protected internal virtual void fireChangeEvent()
                 {
-                    // A null set means nobody is registered, and nothing is called. A listener
-                    // must not add or remove listeners during its callback, because the HashSet
-                    // iterator would throw ConcurrentModificationException.
+                    // A null set means nobody is registered, and nothing is called.
                     if (this.listeners != null)
                     {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

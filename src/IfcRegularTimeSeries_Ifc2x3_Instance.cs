@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null set means nothing is registered, so no iterator is created.
 					if (listenerList != null)
 					{
-						global::java.util.Iterator iterator = listenerList.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listenerList).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

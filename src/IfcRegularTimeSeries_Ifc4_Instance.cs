@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listenerList != null)
 					{
-						global::java.util.Iterator iterator = listenerList.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listenerList).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

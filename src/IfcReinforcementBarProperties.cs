@@ -128,10 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// for an object that nobody observes.
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
-						// A listener that adds or removes listeners on this object during the
-						// callback changes the set while it is being iterated. The HashSet
-						// iterator then throws ConcurrentModificationException.
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -792,10 +789,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// for an object that nobody observes.
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
-						// A listener that adds or removes listeners on this object during the
-						// callback changes the set while it is being iterated. The HashSet
-						// iterator then throws ConcurrentModificationException.
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

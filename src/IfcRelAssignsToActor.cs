@@ -88,7 +88,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if (listeners != null) {
-                        java.util.Iterator iterator = listeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -735,7 +735,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if (listeners != null) {
-                        java.util.Iterator iterator = listeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

@@ -321,11 +321,10 @@ namespace com.solnero.ifctoolbox.ifc
 				)
 				{
 					// Listeners are called in HashSet order, which is not the order they were
-					// added. A listener that adds or removes listeners on this object during the
-					// call changes the set being iterated.
+					// added.
 					if (this.listeners != null)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						
 						while (iterator.hasNext())
 						{
@@ -1646,7 +1645,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						
 						while (iterator.hasNext())
 						{

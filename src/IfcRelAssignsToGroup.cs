@@ -168,15 +168,13 @@ namespace com.solnero.ifctoolbox.ifc{
                 }
                 
                 /// <summary>
-                /// Listeners are called in HashSet order, which is unspecified. A listener that
-                /// adds or removes listeners on this object during the call makes the iterator
-                /// throw ConcurrentModificationException.
+                /// Listeners are called in HashSet order, which is unspecified.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this._complexReferenceChange != null)
                     {
-                        java.util.Iterator localIterator = this._complexReferenceChange.iterator();
+                        java.util.Iterator localIterator = new java.util.ArrayList(this._complexReferenceChange).iterator();
                         for (; localIterator.hasNext(); )
                         {
                             ObjectChangeListener localObjectChangeListener = (ObjectChangeListener)localIterator.next();
@@ -840,15 +838,13 @@ namespace com.solnero.ifctoolbox.ifc{
                 }
                 
                 /// <summary>
-                /// Listeners are called in HashSet order, which is unspecified. A listener that
-                /// adds or removes listeners on this object during the call makes the iterator
-                /// throw ConcurrentModificationException.
+                /// Listeners are called in HashSet order, which is unspecified.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this._complexReferenceChange != null)
                     {
-                        java.util.Iterator localIterator = this._complexReferenceChange.iterator();
+                        java.util.Iterator localIterator = new java.util.ArrayList(this._complexReferenceChange).iterator();
                         for (; localIterator.hasNext(); )
                         {
                             ObjectChangeListener localObjectChangeListener = (ObjectChangeListener)localIterator.next();

@@ -219,16 +219,14 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                 }
 
-                // Listeners are notified in HashSet order, which is unspecified. A listener that
-                // adds or removes listeners on this object during the callback changes the set
-                // while it is being iterated.
+                // Listeners are notified in HashSet order, which is unspecified.
                 [LineNumberTable(new byte[] { 161, 148, 136, 122, 39, 168 })]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.listeners != null)
                     {
-                        java.util.Iterator iterator = this.listeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

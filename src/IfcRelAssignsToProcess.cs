@@ -203,7 +203,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			{
 				if (_listeners != null) 
 				{
-					java.util.Iterator anIter = _listeners.iterator();
+					java.util.Iterator anIter = new java.util.ArrayList(_listeners).iterator();
 					while (anIter.hasNext()) 
 					{
 						((ObjectChangeListener) anIter.next()).ifcModelObjectChange(this);
@@ -963,7 +963,7 @@ public interface IfcRelAssignsToProcess : com.solnero.step.core.ClassInterface, 
 			{
 				if (_listeners != null) 
 				{
-					java.util.Iterator anIter = _listeners.iterator();
+					java.util.Iterator anIter = new java.util.ArrayList(_listeners).iterator();
 					while (anIter.hasNext()) 
 					{
 						((ObjectChangeListener) anIter.next()).ifcModelObjectChange(this);

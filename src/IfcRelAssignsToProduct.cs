@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListenerList != null)
 					{
-						java.util.Iterator it = this.changeListenerList.iterator();
+						java.util.Iterator it = new java.util.ArrayList(this.changeListenerList).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -823,7 +823,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListenerList != null)
 					{
-						java.util.Iterator it = this.changeListenerList.iterator();
+						java.util.Iterator it = new java.util.ArrayList(this.changeListenerList).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

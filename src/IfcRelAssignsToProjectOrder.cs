@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// means there is nobody to notify.
 					if ((object)this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

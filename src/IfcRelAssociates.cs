@@ -242,12 +242,10 @@ namespace com.solnero.ifctoolbox.ifc
         })]
         protected internal virtual void fireChangeEvent()
         {
-          // Listeners are called in HashSet order, which is not defined. A listener that adds or
-          // removes listeners on this object while being notified would change the set during
-          // iteration.
+          // Listeners are called in HashSet order, which is not defined.
           if (this.changeListeners != null)
           {
-            global::java.util.Iterator iterator = this.changeListeners.iterator();
+            global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
             while (iterator.hasNext())
             {
               ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();

@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc {
             if ((this.changeListeners != null)) {
                 // Listeners are called in HashSet order, which is not the order in which they were
                 // added.
-                global::java.util.Iterator iterator = this.changeListeners.iterator();
+                global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
                 for (
                 ; iterator.hasNext(); ) {
                     ((com.solnero.step.core.ObjectChangeListener)(iterator.next())).ifcModelObjectChange(this);

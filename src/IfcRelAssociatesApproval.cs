@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if(!(this.changeListeners == null))
 					{
-						global::java.util.@Iterator listeners = this.changeListeners.iterator();
+						global::java.util.@Iterator listeners = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while(listeners.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)listeners.next()).ifcModelObjectChange(this);
@@ -1031,7 +1031,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// receives this instance as the changed object.
 					if(!(this.changeListeners == null))
 					{
-						global::java.util.@Iterator listeners = this.changeListeners.iterator();
+						global::java.util.@Iterator listeners = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while(listeners.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)listeners.next()).ifcModelObjectChange(this);

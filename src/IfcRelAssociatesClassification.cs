@@ -209,8 +209,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Calls each listener with this object. Listeners run in HashSet order, which is
-				// unspecified. A listener that adds or removes listeners on this object during the
-				// call changes the set being iterated.
+				// unspecified.
 				[LineNumberTable(new byte[]
 				{
 					161, 21, 136, 122, 
@@ -220,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1073,7 +1072,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					// Each listener receives this instance. No listener set is allocated until the
 					// first listener is added, so a null set means there is nobody to notify.
 					if ((object)listeners != null) {
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 						}
@@ -951,7 +951,7 @@ namespace com.solnero.ifctoolbox.ifc{
 					// Notifies every listener with this instance. A null set means there are no
 					// listeners.
 					if ((object)listeners != null) {
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext()) {
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 						}

@@ -174,12 +174,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are called in HashSet order, which is not fixed. A listener that
-					// adds or removes listeners while it is being called changes the set during
-					// the walk, which makes the iterator throw.
+					// Listeners are called in HashSet order, which is not fixed.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							var objectChangeListener = (ObjectChangeListener)iterator.next();
@@ -1088,7 +1086,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							var objectChangeListener = (ObjectChangeListener)iterator.next();

@@ -238,12 +238,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are called in HashSet order, which is unspecified. A listener that
-					// adds or removes listeners during the callback modifies the set while it is
-					// being iterated.
+					// Listeners are called in HashSet order, which is unspecified.
 					if (gxb != null)
 					{
-						global::java.util.Iterator iterator = gxb.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(gxb).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -1267,7 +1265,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (gxe != null)
 					{
-						global::java.util.Iterator iterator = gxe.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(gxe).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.hashSet != null)
 					{
-						Iterator iterator =this.hashSet.iterator();
+						Iterator iterator =new ArrayList(this.hashSet).iterator();
 						while (((java.util.Iterator)iterator).hasNext())
 						{
 							((ObjectChangeListener)((java.util.Iterator)iterator).next()).ifcModelObjectChange(this);
@@ -1171,7 +1171,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.hashSet != null)
 					{
-						Iterator iterator = this.hashSet.iterator();
+						Iterator iterator = new ArrayList(this.hashSet).iterator();
 						while (((java.util.Iterator)iterator).hasNext())
 						{
 							((ObjectChangeListener)((java.util.Iterator)iterator).next()).ifcModelObjectChange(this);

@@ -209,10 +209,8 @@ namespace com.solnero.ifctoolbox.ifc {
                     // No set exists until the first listener is added, so the null check is the
                     // "no listeners" case.
                     if ((_observers != null)) {
-                        // Listeners are called in HashSet order, which is unspecified. A listener
-                        // that adds or removes a listener on this object during the loop changes
-                        // the set while it is being iterated.
-                        global::java.util.Iterator iterator1 = _observers.iterator();
+                        // Listeners are called in HashSet order, which is unspecified.
+                        global::java.util.Iterator iterator1 = new global::java.util.ArrayList(_observers).iterator();
                         while (iterator1.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator1.next()).ifcModelObjectChange(this);
                         }
@@ -1253,9 +1251,8 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal virtual void fireChangeEvent() {
                     // A null set means no listener was ever added, or the last one was removed.
                     if ((_observers != null)) {
-                        // The call order follows the HashSet and is not fixed. Changing the
-                        // listener set from inside a callback alters the set being iterated.
-                        global::java.util.Iterator iterator1 = _observers.iterator();
+                        // The call order follows the HashSet and is not fixed.
+                        global::java.util.Iterator iterator1 = new global::java.util.ArrayList(_observers).iterator();
                         while (iterator1.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator1.next()).ifcModelObjectChange(this);
                         }

@@ -149,10 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// With no listener ever added the set is null, and nothing is fired.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
-						// A listener that adds or removes listeners on this object during the
-						// callback changes the set while it is being iterated. The Java
-						// collections library throws for that.
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1081,7 +1078,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -105,10 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// case.
 					if ((object)changeListeners != null)
 					{
-						// The live set is iterated. A listener that adds or removes listeners on
-						// this object while being notified changes the set mid-iteration, which
-						// Java's HashSet iterator rejects.
-						global::java.util.Iterator iterator = ((global::java.util.AbstractCollection)changeListeners).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)changeListeners)).iterator();
 						while (((global::java.util.Iterator)iterator).hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)((global::java.util.Iterator)iterator).next()).ifcModelObjectChange(this);
@@ -796,11 +793,10 @@ namespace com.solnero.ifctoolbox.ifc
 					})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// As in Ifc2x3: a null set means no listeners, and listeners must not change
-					// the set while being notified.
+					// As in Ifc2x3: a null set means no listeners.
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator iterator = ((global::java.util.AbstractCollection)changeListeners).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)changeListeners)).iterator();
 						while (((global::java.util.Iterator)iterator).hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)((global::java.util.Iterator)iterator).next()).ifcModelObjectChange(this);

@@ -125,12 +125,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// A null set means no listeners. If a listener adds or removes listeners on
-					// this object during the callback, the HashSet iterator can throw
-					// ConcurrentModificationException.
+					// A null set means no listeners.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) (object) iterator.next()).ifcModelObjectChange(this);

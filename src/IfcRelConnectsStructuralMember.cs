@@ -191,11 +191,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						// Listeners are called in HashSet order, which is unspecified. A listener
-						// that adds or removes listeners on this object during the callback
-						// changes the set mid-iteration. Java's HashSet iterator then throws
-						// ConcurrentModificationException.
-						var __iter_ocl = changeListeners.iterator();
+						// Listeners are called in HashSet order, which is unspecified.
+						var __iter_ocl = new global::java.util.ArrayList(changeListeners).iterator();
 						while (__iter_ocl.hasNext())
 						{
 							var ocl = (ObjectChangeListener) __iter_ocl.next();
@@ -1213,9 +1210,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						// Listeners must not add or remove listeners on this object during the
-						// callback, or the iteration throws ConcurrentModificationException.
-						var __iter_ocl = changeListeners.iterator();
+						var __iter_ocl = new global::java.util.ArrayList(changeListeners).iterator();
 						while (__iter_ocl.hasNext())
 						{
 							var ocl = (ObjectChangeListener) __iter_ocl.next();

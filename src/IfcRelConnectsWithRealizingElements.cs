@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						global::java.util.Iterator f = listeners.iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(listeners).iterator();
 						while (f.hasNext())
 							((global::com.solnero.step.core.ObjectChangeListener) f.next())
 								.ifcModelObjectChange(this);
@@ -1025,7 +1025,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						global::java.util.Iterator f = listeners.iterator();
+						global::java.util.Iterator f = new global::java.util.ArrayList(listeners).iterator();
 						while (f.hasNext())
 							((global::com.solnero.step.core.ObjectChangeListener) f.next())
 								.ifcModelObjectChange(this);

@@ -108,12 +108,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 /// <summary>
                 /// Listeners are called in HashSet order, so no listener may rely on running before
-                /// another. A listener that adds or removes listeners on this object during the
-                /// call changes the set while it is being iterated.
+                /// another.
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if ((object)changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -607,7 +606,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 protected internal virtual void fireChangeEvent() {
                     if ((object)changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }

@@ -208,12 +208,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void  fireChangeEvent()
 				{
 					// Listeners are called in HashSet order, which is not the order they were
-					// added. A listener that adds or removes listeners on this object during the
-					// call changes the set while it is being iterated, which java.util.HashSet's
-					// iterator rejects.
+					// added.
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 					}
@@ -997,11 +995,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{164, 99, 136, 122, 39, 168})]
 				protected internal virtual void  fireChangeEvent()
 				{
-					// Listeners are called in HashSet order. Changing the listener set from inside
-					// a callback disturbs the iteration.
+					// Listeners are called in HashSet order.
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 					}

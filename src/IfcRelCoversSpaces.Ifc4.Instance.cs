@@ -140,7 +140,7 @@ private void linkInverseAttributes() {
 protected internal virtual void fireChangeEvent() {
     if (changeListeners == null)
         return;
-    Iterator iterator = changeListeners.iterator();
+    Iterator iterator = new ArrayList(changeListeners).iterator();
     while (iterator.hasNext())
         ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 }

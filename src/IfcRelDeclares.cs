@@ -277,12 +277,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are called in HashSet iteration order, which is unspecified. If a
-					// listener adds or removes listeners on this object during the loop, the
-					// iterator will probably throw ConcurrentModificationException.
+					// Listeners are called in HashSet iteration order, which is unspecified.
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (modelChangeListeners != null)
 					{
-						java.util.Iterator iterator = modelChangeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(modelChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// this instance.
 					if (listeners != null)
 					{
-						java.util.Iterator i = listeners.iterator();
+						java.util.Iterator i = new java.util.ArrayList(listeners).iterator();
 
 						while (i.hasNext())
 						{
@@ -965,7 +965,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator i = listeners.iterator();
+						java.util.Iterator i = new java.util.ArrayList(listeners).iterator();
 
 						while (i.hasNext())
 						{

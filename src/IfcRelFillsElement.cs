@@ -110,10 +110,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// listener is added and returns to null when the last one is removed.
 					if (this.changeListeners != null)
 					{
-						// Each listener receives this object; a listener must not add or remove
-						// listeners on this object during the callback, because the loop walks the
-						// live set with its iterator.
-						global::java.util.Iterator i = this.changeListeners.iterator();
+						// Each listener receives this object.
+						global::java.util.Iterator i = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (i.hasNext())
 							((global::com.solnero.step.core.ObjectChangeListener) i.next()).ifcModelObjectChange(this);
 					}
@@ -722,11 +720,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[]{(byte)163, (byte)136, (byte)136, (byte)122, (byte)39, (byte)168})]
 				protected internal virtual void  fireChangeEvent()
 				{
-					// Listeners are null until the first is added; the live set is iterated, so a
-					// listener must not change the listener set from its callback.
+					// Listeners are null until the first is added.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator i = this.changeListeners.iterator();
+						global::java.util.Iterator i = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (i.hasNext())
 							((global::com.solnero.step.core.ObjectChangeListener) i.next()).ifcModelObjectChange(this);
 					}

@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// registered the field is null, and nothing happens.
 					if (this.changeListeners != null)
 					{
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1294,7 +1294,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// registered.
 					if (this.changeListeners != null)
 					{
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

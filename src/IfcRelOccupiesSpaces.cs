@@ -201,11 +201,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// The listener set is null until the first listener is added, and again after
-					// the last one is removed, so a null check comes first. A listener that adds
-					// or removes listeners during notification changes the set being iterated.
+					// the last one is removed, so a null check comes first.
 					if (this.ifcModelObjectChangedListeners != null)
 					{
-						global::java.util.Iterator iterator = this.ifcModelObjectChangedListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.ifcModelObjectChangedListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener onc = (ObjectChangeListener)iterator.next();

@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (objChangeListeners != null)
 					{
-						java.util.Iterator it = objChangeListeners.iterator();
+						java.util.Iterator it = new java.util.ArrayList(objChangeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

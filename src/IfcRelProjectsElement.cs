@@ -102,14 +102,12 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 				}
 
-				// Each listener receives this relation after every setter call. A listener that
-				// adds or removes listeners on this object while being notified changes the set
-				// during iteration, which the Java iterator reports with an exception.
+				// Each listener receives this relation after every setter call.
 				protected internal virtual void fireChangeEvent()
 				{
 					if(listeners != null)
 					{
-						java.util.Iterator i = listeners.iterator();
+						java.util.Iterator i = new java.util.ArrayList(listeners).iterator();
 						while(i.hasNext())
 						{
 							com.solnero.step.core.ObjectChangeListener objectchangelistener = (com.solnero.step.core.ObjectChangeListener) i.next();
@@ -668,7 +666,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if(listeners != null)
 					{
-						java.util.Iterator i = listeners.iterator();
+						java.util.Iterator i = new java.util.ArrayList(listeners).iterator();
 						while(i.hasNext())
 						{
 							com.solnero.step.core.ObjectChangeListener objectchangelistener = (com.solnero.step.core.ObjectChangeListener) i.next();

@@ -208,7 +208,7 @@ private global::java.util.ArrayList parameterList;
             if ((object)listeners != null)
             {
                 global::java.util.Iterator iterator;
-                for (iterator = listeners.iterator(); iterator.hasNext(); )
+                for (iterator = new global::java.util.ArrayList(listeners).iterator(); iterator.hasNext(); )
                 {
                     ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                 }
@@ -1000,7 +1000,7 @@ private global::java.util.ArrayList parameterList;
             if ((object)listeners != null)
             {
                 global::java.util.Iterator iterator;
-                for (iterator = listeners.iterator(); iterator.hasNext(); )
+                for (iterator = new global::java.util.ArrayList(listeners).iterator(); iterator.hasNext(); )
                 {
                     ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                 }

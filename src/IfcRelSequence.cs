@@ -109,16 +109,14 @@ namespace com.solnero.ifctoolbox.ifc
           ((SET) ((InternalAccessClass) RelatedProcess).a("IsSuccessorFrom")).add((CloneableObject) this);
         }
         
-        // Listeners are called in hash-set order, which is not the order they were added. A
-        // listener that adds or removes listeners on this object during the callback changes the
-        // set while it is being iterated.
+        // Listeners are called in hash-set order, which is not the order they were added.
         [LineNumberTable(new byte[] {161, 135, 136, 122, 39, 168})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent()
         {
           if (this.listeners == null)
             return;
-          Iterator iterator = this.listeners.iterator();
+          Iterator iterator = new ArrayList(this.listeners).iterator();
           while (iterator.hasNext())
             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }
@@ -818,15 +816,14 @@ namespace com.solnero.ifctoolbox.ifc
           ((SET) ((InternalAccessClass) RelatedProcess).a("IsSuccessorFrom")).add((CloneableObject) this);
         }
         
-        // Notifies in hash-set order. Changing the listener set inside a callback alters the set
-        // while it is being iterated.
+        // Notifies in hash-set order.
         [LineNumberTable(new byte[] {164, 74, 136, 122, 39, 168})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal virtual void fireChangeEvent()
         {
           if (this.listeners == null)
             return;
-          Iterator iterator = this.listeners.iterator();
+          Iterator iterator = new ArrayList(this.listeners).iterator();
           while (iterator.hasNext())
             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }

@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)192, (byte)136, (byte)122, (byte)39, (byte)168 })]
                 protected internal virtual void fireChangeEvent() {
                     if ((object)changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }

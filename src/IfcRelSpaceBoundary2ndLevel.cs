@@ -125,9 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Listeners are called in HashSet order, which is unspecified. A listener that
-				/// adds or removes listeners on this object while being notified changes the set
-				/// during iteration.
+				/// Listeners are called in HashSet order, which is unspecified.
 				/// </summary>
 				[LineNumberTable(new byte[] { 161, 244, 136, 122, 39, 168 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -135,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

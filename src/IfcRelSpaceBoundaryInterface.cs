@@ -132,11 +132,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// A null set means there are no listeners. A listener that adds or removes
-					// listeners during the callback changes the set while it is being iterated.
+					// A null set means there are no listeners.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 					}
@@ -964,7 +963,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 					}

@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = listeners != null;
 					if (flag)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -91,13 +91,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Listeners are called in set order, which is unspecified; a listener that adds or
-				// removes listeners on this object during the loop may make the iterator throw.
+				// Listeners are called in set order, which is unspecified.
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (ocls != null)
 					{
-						global::java.util.Iterator iterator = ocls.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(ocls).iterator();
 						while (((global::java.util.Iterator)iterator).hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)((global::java.util.Iterator)iterator).next()).ifcModelObjectChange(this);

@@ -91,12 +91,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// A null set means there are no listeners. Listeners are called in HashSet
-					// order, not in registration order. If a listener adds or removes listeners on
-					// this object during its callback, it changes the set under the running
-					// iterator, and the Java HashSet iterator rejects that with
-					// ConcurrentModificationException.
+					// order, not in registration order. The listeners are iterated over a copy, so
+					// a listener may add or remove listeners on this object during its callback.
 					if (changeListeners != null) {
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
@@ -539,7 +537,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The same ordering and modification rules as the IFC 2x3 notification loop
 					// apply.
 					if (changeListeners != null) {
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}

@@ -71,16 +71,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 				
-				/// <summary>
-				/// Uses a plain HashSet iterator. A listener that adds or removes listeners during
-				/// the callback makes the next iteration step throw
-				/// ConcurrentModificationException.
-				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.ObjectChangeListeners != null)
 					{
-						Iterator iterator = this.ObjectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(this.ObjectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -114,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null means no listeners.
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						// Listeners are called in hash-set order, which is not the order they were
 						// added.
 						while (iterator.hasNext()) {

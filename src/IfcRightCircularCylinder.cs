@@ -106,10 +106,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // listeners.
                     if (listeners != null)
                     {
-                        // Iterates the live set. A listener that adds or removes listeners from
-                        // inside its callback changes the set during iteration, and Java's HashSet
-                        // iterator is fail-fast.
-                        global::java.util.Iterator iterator = listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext())
                         {
                             object listener = iterator.next();
@@ -653,9 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (listeners != null)
                     {
-                        // Live iteration: listeners must not add or remove listeners while being
-                        // notified.
-                        global::java.util.Iterator iterator = listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext())
                         {
                             object listener = iterator.next();

@@ -247,7 +247,7 @@ public partial interface IfcRoofType : ClassInterface , RootInterface, Cloneable
         // The listener set stays null until the first listener is added, so an object with no
         // listeners skips the loop entirely.
         if (this.modelChangeListeners != null) {
-          foreach ( ObjectChangeListener listener in this.modelChangeListeners ){
+          foreach ( ObjectChangeListener listener in new global::java.util.ArrayList(this.modelChangeListeners) ){
             listener.ifcModelObjectChange(this);
           }
         }

@@ -83,10 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Listeners are created lazily, so null means no one is registered.
 					if (objectChangeListeners != null)
 					{
-						// Iterates the live set. A listener that adds or removes listeners on this
-						// object during the callback makes the iterator throw
-						// ConcurrentModificationException.
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -593,9 +590,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (objectChangeListeners != null)
 					{
-						// Iterating the live set means a listener that changes registration during
-						// the callback causes ConcurrentModificationException.
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

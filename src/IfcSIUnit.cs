@@ -52,16 +52,14 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)82, (byte)136 })]
                 public Instance() {
                 }
-                // Notifies every registered listener with this instance. The set's iterator is
-                // fail-fast, so a listener that adds or removes listeners on this object during
-                // the callback makes the loop throw ConcurrentModificationException.
+                // Notifies every registered listener with this instance.
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)160, (byte)245, (byte)136, (byte)122, (byte)39, (byte)168 })]
                 protected internal virtual void fireChangeEvent() {
                     // With no listeners the set is null rather than empty, so this check is what
                     // keeps a plain setter call cheap.
                     if ((object)listeners != null) {
-                        java.util.Iterator iterator = listeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -400,13 +398,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)161, (byte)173, (byte)136 })]
                 public Instance() {
                 }
-                // Same fail-fast iteration as the Ifc2x3 version: listeners must not change this
-                // object's listener set while being notified.
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [IKVM.Attributes.LineNumberTableAttribute(new byte[] { (byte)162, (byte)144, (byte)136, (byte)122, (byte)39, (byte)168 })]
                 protected internal virtual void fireChangeEvent() {
                     if ((object)listeners != null) {
-                        java.util.Iterator iterator = listeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }

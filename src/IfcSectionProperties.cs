@@ -54,14 +54,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Listeners are called in hash-set order, so they must not rely on any calling
-				/// order. A listener that adds or removes listeners on this record during the call
-				/// breaks the iteration.
+				/// order.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -505,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

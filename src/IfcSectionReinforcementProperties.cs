@@ -138,11 +138,10 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     // Listeners are held lazily and the field is null when there are none. Each
-                    // listener receives this object. A listener that adds or removes listeners
-                    // during the loop would modify the set while it is being iterated.
+                    // listener receives this object.
                     if ((object)changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -818,7 +817,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // to every registered listener.
                     if ((object)changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

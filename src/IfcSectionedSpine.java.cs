@@ -137,13 +137,10 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent()
                 {
-                    // Listeners are called in HashSet order, which is unspecified. A listener that
-                    // adds or removes listeners on this object during the callback changes the set
-                    // while it is being iterated, and the Java iterator then throws
-                    // ConcurrentModificationException.
+                    // Listeners are called in HashSet order, which is unspecified.
                     if (changeListeners != null)
                     {
-                        java.util.Iterator enumerator = changeListeners.iterator();
+                        java.util.Iterator enumerator = new java.util.ArrayList(changeListeners).iterator();
                         while (enumerator.hasNext())
                         {
                             ((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
@@ -1022,7 +1019,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        java.util.Iterator enumerator = changeListeners.iterator();
+                        java.util.Iterator enumerator = new java.util.ArrayList(changeListeners).iterator();
                         while (enumerator.hasNext())
                         {
                             ((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

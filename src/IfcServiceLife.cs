@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.hso != null)
 					{
-						Iterator iterator = this.hso.iterator();
+						Iterator iterator = new ArrayList(this.hso).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

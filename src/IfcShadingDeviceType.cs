@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// Listeners are called in HashSet order, which is not the order they were
 						// added in.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

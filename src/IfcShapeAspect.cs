@@ -217,9 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						// Iterates the live set. A listener that adds or removes listeners on this
-						// object during the callback would disturb the iteration.
-						for (java.util.Iterator iterator = listeners.iterator(); iterator.hasNext(); )
+						for (java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator(); iterator.hasNext(); )
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}
@@ -879,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						for (java.util.Iterator iterator = listeners.iterator(); iterator.hasNext(); )
+						for (java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator(); iterator.hasNext(); )
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}

@@ -84,15 +84,13 @@ namespace com.solnero.ifctoolbox.ifc
 
                 /// <summary>
                 /// Notifies every registered listener after an attribute changes. A null set means
-                /// nobody is listening, and in that case the call does nothing. A listener that
-                /// adds or removes listeners on this object while being notified changes the
-                /// HashSet during iteration, which the Java iterator rejects with an exception.
+                /// nobody is listening, and in that case the call does nothing.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (changeListeners != null)
                     {
-                        global::java.util.Iterator listenerIterator = changeListeners.iterator();
+                        global::java.util.Iterator listenerIterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (listenerIterator.hasNext())
                         {
                             global::com.solnero.step.core.ObjectChangeListener listener = (global::com.solnero.step.core.ObjectChangeListener)listenerIterator.next();

@@ -243,14 +243,12 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 /// <summary>
                 /// Calls every registered listener with this site after each setter. No listeners
-                /// means nothing happens. The loop uses a java.util.HashSet iterator. A listener
-                /// that adds or removes listeners on this site during the callback changes the set
-                /// mid-iteration, and the iterator then throws ConcurrentModificationException.
+                /// means nothing happens.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.listeners != null) {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -1330,7 +1328,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 protected internal virtual void fireChangeEvent()
                 {
                     if (this.listeners != null) {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

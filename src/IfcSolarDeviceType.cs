@@ -298,7 +298,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (_ocll != null)
 					{
-						global::java.util.Iterator iterator = ((global::java.util.HashSet)_ocll).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.HashSet)_ocll)).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

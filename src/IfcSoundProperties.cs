@@ -83,7 +83,7 @@ public interface IfcSoundProperties : com.solnero.step.core.ClassInterface, com.
 		/// </summary>
 		protected internal virtual void fireChangeEvent(){
 			if(mmodifiedListeners != null){
-				java.util.Iterator e = mmodifiedListeners.iterator();
+				java.util.Iterator e = new java.util.ArrayList(mmodifiedListeners).iterator();
 				while(e.hasNext()){
 					((com.solnero.step.core.ObjectChangeListener)e.next()).ifcModelObjectChange(this);
 				}

@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if(observers != null)
 					{
-						Iterator iterator = observers.iterator();
+						Iterator iterator = new ArrayList(observers).iterator();
 						while(iterator.hasNext())
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
 					}

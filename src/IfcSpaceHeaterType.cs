@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Null means no listener was ever registered, or the last one was removed.
 					if (this.HasChange_Listeners != null)
 					{
-						global::java.util.Iterator iterator = this.HasChange_Listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.HasChange_Listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -2071,7 +2071,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.HasChange_Listeners != null)
 					{
-						global::java.util.Iterator iterator = this.HasChange_Listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.HasChange_Listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -190,9 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Notifies every listener, in the set's iteration order, with this object as the
-				// source. Listeners must not add or remove listeners on this object from inside
-				// the callback. The set is iterated directly, so changing it during the loop makes
-				// the Java iterator fail.
+				// source.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 53, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
@@ -200,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Without listeners the set is null, not empty, so this check is required.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator e = this.changeListeners.iterator();
+						global::java.util.Iterator e = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (e.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)e.next()).ifcModelObjectChange(this);

@@ -184,7 +184,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             protected internal virtual void fireChangeEvent() {
                 if ((this.changeListeners != null)
                             && !this.changeListeners.isEmpty()) {
-                    global::java.util.Iterator i = this.changeListeners.iterator();
+                    global::java.util.Iterator i = new global::java.util.ArrayList(this.changeListeners).iterator();
                     for (; i.hasNext(); ) {
                         global::com.solnero.step.core.ObjectChangeListener ocl = ((global::com.solnero.step.core.ObjectChangeListener)(i.next()));
                         ocl.ifcModelObjectChange(this);

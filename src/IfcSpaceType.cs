@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 			  if (listenerList != null)
 			  {
-				Iterator it = listenerList.iterator();
+				Iterator it = new ArrayList(listenerList).iterator();
 				while (it.hasNext())
 				{
 				  ((ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -1322,7 +1322,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 			  if (listenerList != null)
 			  {
-				Iterator it = listenerList.iterator();
+				Iterator it = new ArrayList(listenerList).iterator();
 				while (it.hasNext())
 				{
 				  ((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -349,11 +349,9 @@ namespace com.solnero.ifctoolbox.ifc
 					168
 				})]
 				protected internal virtual void fireChangeEvent() {
-					// Listeners are notified in HashSet order, which is not fixed. Adding or
-					// removing a listener from inside a callback changes the set while it is being
-					// iterated.
+					// Listeners are notified in HashSet order, which is not fixed.
 					if (this.changeListeners != null) {
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
 						}

@@ -27,7 +27,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if ((object)changeListeners != null) {
-                        Iterator iterator = (Iterator)changeListeners.iterator();
+                        Iterator iterator = (Iterator)new ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -288,7 +288,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public Instance() {}
                 protected internal virtual void fireChangeEvent() {
                     if ((object)changeListeners != null) {
-                        Iterator iterator = (Iterator)changeListeners.iterator();
+                        Iterator iterator = (Iterator)new ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }

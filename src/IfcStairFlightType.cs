@@ -319,12 +319,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are lazily created, so null means no one is listening. A listener
-					// that adds or removes listeners during the call would change the set while it
-					// is being walked.
+					// Listeners are lazily created, so null means no one is listening.
 					if (this.changeListeners != null)
 					{
-						Iterator enumerator = this.changeListeners.iterator();
+						Iterator enumerator = new ArrayList(this.changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
@@ -2083,11 +2081,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Null means no listeners. Changing the listener set from inside a callback
-					// would alter it during the loop.
+					// Null means no listeners.
 					if (this.changeListeners != null)
 					{
-						Iterator enumerator = this.changeListeners.iterator();
+						Iterator enumerator = new ArrayList(this.changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

@@ -359,12 +359,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are notified in HashSet order, which is not defined. A listener
-					// that adds or removes listeners on this object during the loop would change
-					// the set while it is iterated.
+					// Listeners are notified in HashSet order, which is not defined.
 					if (this.changeListeners != null)
 					{
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

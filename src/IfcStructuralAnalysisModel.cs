@@ -398,9 +398,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// this method cheaply.
 					if (changeListeners != null)
 					{
-						// Listeners must not add or remove listeners on this object from within
-						// the callback. The HashSet iterator would then fail on the next step.
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -1864,11 +1862,9 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
 				{
-					// As in Ifc2x3, listeners must not be changed from within the callback while
-					// this loop runs.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -241,19 +241,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				// Notifies every listener, passing this object, after a setter has stored its
-				// value. Listeners run in HashSet order, not in the order they were added. A
-				// listener must not add or remove listeners on this object from inside
-				// ifcModelObjectChange. Changing the set during the loop makes the iterator throw
-				// ConcurrentModificationException. removeAllObjectChangeListeners is the
-				// exception, because it replaces the field and leaves the set being iterated
-				// unchanged.
+				// value. Listeners run in HashSet order, not in the order they were added.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 159, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.listenerList != null)
 					{
-						java.util.Iterator iterator = this.listenerList.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listenerList).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

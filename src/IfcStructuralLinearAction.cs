@@ -153,14 +153,11 @@ private void registerInverseAttributes(){
 
 /// <summary>
 /// Every registered listener is called with this object. With no listener the set is null and
-/// nothing happens. The loop walks a java.util.HashSet iterator, which is fail-fast, so a listener
-/// that adds or removes listeners on this object during the callback makes the next step throw
-/// ConcurrentModificationException. Listeners are called in hash-set order, not in the order they
-/// were added.
+/// nothing happens. Listeners are called in hash-set order, not in the order they were added.
 /// </summary>
 protected internal virtual void fireChangeEvent(){
 				if (changeListeners != null){
-					global::java.util.Iterator itr = changeListeners.iterator();
+					global::java.util.Iterator itr = new global::java.util.ArrayList(changeListeners).iterator();
 					while (itr.hasNext()){
 						((global::com.solnero.step.core.ObjectChangeListener)itr.next()).ifcModelObjectChange(this);
 					}
@@ -1172,13 +1169,12 @@ private void registerInverseAttributes(){
 			}
 
 /// <summary>
-/// This behaves as in the Ifc2x3 variant: listeners are called in hash-set order. Changing the
-/// listener set from inside a callback throws ConcurrentModificationException on the next step, and
-/// a null set means no listener.
+/// This behaves as in the Ifc2x3 variant: listeners are called in hash-set order, and a null set
+/// means no listener.
 /// </summary>
 protected internal virtual void fireChangeEvent(){
 				if (changeListeners != null){
-					global::java.util.Iterator itr = changeListeners.iterator();
+					global::java.util.Iterator itr = new global::java.util.ArrayList(changeListeners).iterator();
 					while (itr.hasNext()){
 						((global::com.solnero.step.core.ObjectChangeListener)itr.next()).ifcModelObjectChange(this);
 					}

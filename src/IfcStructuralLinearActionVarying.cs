@@ -227,14 +227,12 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                 }
 
-                // Notifies each listener synchronously, in hash order. A listener that adds or
-                // removes listeners during this loop changes the set while it is being iterated,
-                // which HashSet's iterator rejects.
+                // Notifies each listener synchronously, in hash order.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(new byte[] { 162, 209, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent() {
                     if(this.changeListeners != null) {
-                        Iterator iterator = this.changeListeners.iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while(iterator.hasNext()) {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange((ClassInterface)this);
                         }

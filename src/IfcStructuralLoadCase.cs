@@ -222,10 +222,9 @@ public partial interface IfcStructuralLoadCase : ClassInterface, RootInterface, 
             [MethodImpl(MethodImplOptions.NoInlining)]
             protected internal virtual void fireChangeEvent() {
                 // Listeners are notified on the calling thread, in HashSet order, which is
-                // unspecified. A listener that adds or removes listeners on this object during the
-                // loop changes the set while it is being iterated.
+                // unspecified.
                 if (this.changeListeners != null) {
-                    java.util.Iterator iterator = this.changeListeners.iterator();
+                    java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                     while (iterator.hasNext()) {
                         ObjectChangeListener objectChangeListener = (ObjectChangeListener)iterator.next();
                         // The object passes itself, so a listener sees the new value already

@@ -145,10 +145,8 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.listeners != null)
                     {
-                        // Listeners are called in set order, which is not defined. A listener that
-                        // adds or removes listeners on this object while being notified changes
-                        // the set during the loop.
-                        for (global::java.util.Iterator iterator = this.listeners.iterator(); iterator.hasNext(); )
+                        // Listeners are called in set order, which is not defined.
+                        for (global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator(); iterator.hasNext(); )
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
                         }

@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (this.changeListeners != null)
                     {
                         global::java.util.Iterator iterator;
-                        for (iterator = this.changeListeners.iterator(); iterator.hasNext(); )
+                        for (iterator = new global::java.util.ArrayList(this.changeListeners).iterator(); iterator.hasNext(); )
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -1235,7 +1235,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (this.changeListeners != null)
                     {
                         global::java.util.Iterator iterator;
-                        for (iterator = this.changeListeners.iterator(); iterator.hasNext(); )
+                        for (iterator = new global::java.util.ArrayList(this.changeListeners).iterator(); iterator.hasNext(); )
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

@@ -73,10 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // is what makes events free for the usual case.
                     if (this.objectChangeListeners != null)
                     {
-                        // Listeners must not add or remove listeners on this object from inside
-                        // ifcModelObjectChange. The HashSet iterator is fail-fast and would throw
-                        // ConcurrentModificationException.
-                        java.util.Iterator iterator = this.objectChangeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.objectChangeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -683,9 +680,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // allocation in that case.
                     if (this.objectChangeListeners != null)
                     {
-                        // Changing the listener set from inside a callback makes the fail-fast
-                        // iterator throw ConcurrentModificationException.
-                        java.util.Iterator iterator = this.objectChangeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.objectChangeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -75,11 +75,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null set means no listeners, which both removal paths produce.
 					if (this.changeListeners != null)
 					{
-						// If a listener adds or removes a listener on this object during the
-						// callback, the set is modified while this iterator walks it. The HashSet
-						// iterator is fail-fast and can then throw
-						// ConcurrentModificationException.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)(object)this);
@@ -498,11 +496,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null set means no listeners, which both removal paths produce.
 					if (this.changeListeners != null)
 					{
-						// If a listener adds or removes a listener on this object during the
-						// callback, the set is modified while this iterator walks it. The HashSet
-						// iterator is fail-fast and can then throw
-						// ConcurrentModificationException.
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)(object)this);

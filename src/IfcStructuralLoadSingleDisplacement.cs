@@ -81,10 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Called after every setter, even when the new value equals the old one. A
-				// listener that adds or removes listeners on this object during the callback
-				// changes the HashSet while it is being iterated, and the Java iterator then
-				// throws ConcurrentModificationException.
+				// Called after every setter, even when the new value equals the old one.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 161, 125, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
@@ -92,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// No set means no listeners were ever added, or all were removed.
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -715,15 +712,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Fires on every setter call. Listeners must not change this object's listener set
-				// during the callback, or the iterator throws ConcurrentModificationException.
+				// Fires on every setter call.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 193, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

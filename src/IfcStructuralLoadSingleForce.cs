@@ -115,7 +115,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null means there is no one to notify.
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -709,7 +709,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// null means there is no one to notify.
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

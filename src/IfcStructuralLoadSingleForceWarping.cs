@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // the only guard. Each listener then receives this instance itself.
                     if ((object)changeListeners != null)
                     {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -867,7 +867,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)changeListeners != null)
                     {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

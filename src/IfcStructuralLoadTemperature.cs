@@ -58,10 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Notifies every registered listener with this instance. A listener that adds or
-				/// removes listeners during the callback changes the set while it is being
-				/// iterated, and the java.util.HashSet iterator then throws a
-				/// ConcurrentModificationException.
+				/// Notifies every registered listener with this instance.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
@@ -69,7 +66,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// makes that case a no-op.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -460,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

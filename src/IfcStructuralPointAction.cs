@@ -216,13 +216,11 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		  }
 		  }
 		/// <summary>
-		/// Runs after every setter call. The listener set is walked with a Java iterator, so a
-		/// listener that adds or removes listeners on this record while it is being notified makes
-		/// the iterator throw ConcurrentModificationException.
+		/// Runs after every setter call.
 		/// </summary>
 		protected internal virtual void fireChangeEvent() {
 			if(objectChangeListeners!=null) {
-				Iterator iterator = objectChangeListeners.iterator();
+				Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 				while(iterator.hasNext()) {
 					(((ObjectChangeListener) iterator.next())).ifcModelObjectChange(this);
 				}
@@ -1199,12 +1197,12 @@ public partial class Instance : InternalAccessClass, IfcStructuralPointAction.If
 		  }
 		  }
 		/// <summary>
-		/// Same rule as the other version: listeners must not change the listener set from inside
-		/// their callback.
+		/// The listeners are iterated over a copy, so a listener may add or remove listeners
+		/// during the callback.
 		/// </summary>
 		protected internal virtual void fireChangeEvent() {
 			if(objectChangeListeners!=null) {
-				Iterator iterator = objectChangeListeners.iterator();
+				Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 				while(iterator.hasNext()) {
 					(((ObjectChangeListener) iterator.next())).ifcModelObjectChange(this);
 				}

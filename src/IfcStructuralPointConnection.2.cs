@@ -87,12 +87,12 @@ if( ((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == n
 			}
 
 			/// <summary>
-			/// Listeners must not add or remove listeners on this object while being notified,
-			/// because HashSet enumeration throws on modification.
+			/// The listeners are iterated over a copy, so a listener may add or remove listeners
+			/// on this object while being notified.
 			/// </summary>
 			protected internal virtual void fireChangeEvent(){
 			  if(changelisteners!=null){
-			    for (var it = changelisteners.GetEnumerator(); it.MoveNext(); ) {
+			    for (var it = new System.Collections.Generic.List<ObjectChangeListener>(changelisteners).GetEnumerator(); it.MoveNext(); ) {
 			        var l=it.Current;
 			     l.ifcModelObjectChange(this);
 			    }

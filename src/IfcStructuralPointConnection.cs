@@ -100,13 +100,11 @@ if( ((InternalAccessClass)Representation).getInverseValue("ShapeOfProduct") == n
 			}
 
 			/// <summary>
-			/// Notifies each listener with this instance. Listeners must not add or remove
-			/// listeners on this object during the call, because changing a HashSet while
-			/// enumerating it throws InvalidOperationException.
+			/// Notifies each listener with this instance.
 			/// </summary>
 			protected internal virtual void fireChangeEvent(){
 			  if(changelisteners!=null){
-			    for (var it = changelisteners.GetEnumerator(); it.MoveNext(); ) {
+			    for (var it = new System.Collections.Generic.List<ObjectChangeListener>(changelisteners).GetEnumerator(); it.MoveNext(); ) {
 			        var l=it.Current;
 			     l.ifcModelObjectChange(this);
 			    }

@@ -240,15 +240,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 /// <summary>
                 /// Calls every registered listener with this instance, in HashSet order, which is
-                /// unspecified. A listener must not add or remove listeners on this object from
-                /// inside the callback. The HashSet iterator is fail-fast and would throw
-                /// ConcurrentModificationException.
+                /// unspecified.
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     // The listener set is null whenever no listener is registered, so this check
                     // is what makes a change with no listeners cost nothing.
                     if ((this.objectChangeListeners != null)) {
-                        global::java.util.Iterator iterator = this.objectChangeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.objectChangeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

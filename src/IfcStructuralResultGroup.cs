@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// on an object nobody observes.
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						// Each listener receives this instance itself, not the changed value.
 						// Listeners have to read the attribute they care about themselves.
 						while (iterator.hasNext())
@@ -1383,7 +1383,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						Iterator iterator = this.listeners.iterator();
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

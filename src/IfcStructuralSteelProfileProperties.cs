@@ -162,16 +162,13 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 // Calls ifcModelObjectChange(this) on every registered listener, in HashSet
                 // iteration order, which is unspecified. With no listener registered the set is
-                // null and nothing happens. A listener must not add or remove listeners on this
-                // object from inside the callback: java.util.HashSet's iterator is fail-fast and
-                // throws ConcurrentModificationException when the set changes under it. An
-                // exception from one listener ends the loop, skips the remaining listeners and
-                // reaches the setter's caller.
+                // null and nothing happens. An exception from one listener ends the loop, skips
+                // the remaining listeners and reaches the setter's caller.
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 127, 136, 122, 39, 168 })]
                 protected internal virtual void fireChangeEvent() {
                     if ((object)listeners != null) {
-                        java.util.Iterator iterator = ((java.util.Iterator)((global::java.util.HashSet)listeners).iterator());
+                        java.util.Iterator iterator = ((java.util.Iterator)new java.util.ArrayList((global::java.util.HashSet)listeners).iterator());
                         while (((java.util.Iterator)iterator).hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)((global::java.util.Iterator)iterator).next()).ifcModelObjectChange(this);
                         }

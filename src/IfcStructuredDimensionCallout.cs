@@ -107,10 +107,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // when the last one is removed, so the null check stands for "no listeners".
                     if (this.listeners != null)
                     {
-                        // The listener set is iterated directly. A listener that adds or removes
-                        // listeners on this object from inside its callback will make the
-                        // java.util iterator throw ConcurrentModificationException.
-                        java.util.Iterator iterator = this.listeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or remove
+                        // listeners on this object from inside its callback.
+                        java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(

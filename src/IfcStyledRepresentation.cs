@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator it = this.changeListeners.iterator();
+						global::java.util.Iterator it = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -808,7 +808,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator it = this.changeListeners.iterator();
+						global::java.util.Iterator it = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);

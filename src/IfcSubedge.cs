@@ -81,9 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Listeners are called in HashSet order, which is not the order they were added. A
-				// listener must not add or remove listeners during its callback, because the
-				// fail-fast HashSet iterator would then throw ConcurrentModificationException.
+				// Listeners are called in HashSet order, which is not the order they were added.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 160, 232, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
@@ -92,7 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// change with no listeners.
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -561,7 +559,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

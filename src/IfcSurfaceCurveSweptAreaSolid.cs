@@ -85,11 +85,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						// Listeners are called one by one on the caller's thread while the set is
-						// being iterated. A listener that adds or removes listeners on this object
-						// during the callback ends this iteration with the Java iterator's
-						// concurrent-modification exception.
-						java.util.Iterator iter = changeListeners.iterator();
+						// Listeners are called one by one on the caller's thread. The listeners are
+						// iterated over a copy, so a listener may add or remove listeners on this
+						// object during the callback.
+						java.util.Iterator iter = new java.util.ArrayList(changeListeners).iterator();
 						while (iter.hasNext())
 						{
 							((ObjectChangeListener)iter.next()).ifcModelObjectChange(this);
@@ -552,11 +551,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						// Listeners are called one by one on the caller's thread while the set is
-						// being iterated. A listener that adds or removes listeners on this object
-						// during the callback ends this iteration with the Java iterator's
-						// concurrent-modification exception.
-						java.util.Iterator iter = changeListeners.iterator();
+						// Listeners are called one by one on the caller's thread. The listeners are
+						// iterated over a copy, so a listener may add or remove listeners on this
+						// object during the callback.
+						java.util.Iterator iter = new java.util.ArrayList(changeListeners).iterator();
 						while (iter.hasNext())
 						{
 							((ObjectChangeListener)iter.next()).ifcModelObjectChange(this);

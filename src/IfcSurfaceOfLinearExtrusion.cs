@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Every listener receives this object itself as the changed object.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener obj = (ObjectChangeListener)iterator.next();
@@ -660,7 +660,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Every listener receives this object itself as the changed object.
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener obj = (ObjectChangeListener)iterator.next();

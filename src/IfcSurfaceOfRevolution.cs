@@ -95,13 +95,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are called in HashSet order, which is unspecified. A listener that
-					// adds or removes listeners from inside its callback changes the set while it
-					// is being iterated, and the fail-fast iterator then throws
-					// ConcurrentModificationException.
+					// Listeners are called in HashSet order, which is unspecified.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener listener = (ObjectChangeListener) iterator.next();
@@ -632,12 +629,10 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// Listeners are called in unspecified HashSet order and must not add or remove
-					// listeners from inside the callback, or the iterator throws
-					// ConcurrentModificationException.
+					// Listeners are called in unspecified HashSet order.
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener listener = (ObjectChangeListener) iterator.next();

@@ -95,8 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Notifies every registered listener, passing this object. With no listeners the
-				// set is null and nothing is called. A listener that adds or removes listeners
-				// during the loop changes the set while it is being iterated.
+				// set is null and nothing is called.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[]
 				{
@@ -111,7 +110,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -101,9 +101,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// nothing is notified.
 					if (changeListeners != null)
 					{
-						// Iterating the live set means a listener that adds or removes listeners
-						// during the callback can break the iteration.
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners during the callback.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -657,7 +657,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

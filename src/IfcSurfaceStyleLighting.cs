@@ -101,15 +101,12 @@ namespace com.solnero.ifctoolbox.ifc
 					ReflectanceColour = (IfcColourRgb.Ifc2x3)values.get(3);
 				}
 
-				// Listeners are called in HashSet order, which is unspecified. A listener that
-				// adds or removes listeners on this object during the callback changes the set
-				// while it is being iterated, and the Java iterator then throws
-				// ConcurrentModificationException.
+				// Listeners are called in HashSet order, which is unspecified.
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						var iterator = listeners.iterator();
+						var iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -525,15 +522,14 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 
-				// Listeners are called in unspecified order. Changing the listener set from inside
-				// a callback makes the iterator throw ConcurrentModificationException.
+				// Listeners are called in unspecified order.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 162, 202, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						var iterator = listeners.iterator();
+						var iterator = new global::java.util.ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -129,16 +129,14 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Notifies each registered listener with this object. The set is null when no
-				// listener is registered, and that case is skipped. A listener that adds or
-				// removes listeners from inside the callback changes the set mid-iteration, which
-				// makes the Java iterator throw.
+				// listener is registered, and that case is skipped.
 				[LineNumberTable(new byte[] {161, 205, 136, 122, 39, 168})]
 [MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void  fireChangeEvent()
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator Enum = changeListeners.iterator();
+						java.util.Iterator Enum = new java.util.ArrayList(changeListeners).iterator();
 						while (Enum.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener) Enum.next()).ifcModelObjectChange(this);
@@ -831,7 +829,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						java.util.Iterator Enum = changeListeners.iterator();
+						java.util.Iterator Enum = new java.util.ArrayList(changeListeners).iterator();
 						while (Enum.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener) Enum.next()).ifcModelObjectChange(this);

@@ -35,10 +35,9 @@
 					{
 						if (_changeListeners != null)
 						{
-							java.util.Iterator iterator = _changeListeners.iterator();
-							// A listener that adds or removes listeners on this object during the
-							// callback changes the set while it is being iterated, which can throw
-							// a concurrent modification exception.
+							java.util.Iterator iterator = new java.util.ArrayList(_changeListeners).iterator();
+							// The listeners are iterated over a copy, so a listener may add or remove
+							// listeners during the callback.
 							while (iterator.hasNext() != false)
 							{
 								((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -259,7 +258,7 @@
 					{
 						if (_changeListeners != null)
 						{
-							java.util.Iterator iterator = _changeListeners.iterator();
+							java.util.Iterator iterator = new java.util.ArrayList(_changeListeners).iterator();
 							while (iterator.hasNext() != false)
 							{
 								((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        Iterator it = changeListeners.iterator();
+                        Iterator it = new ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -409,15 +409,14 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// The listeners are called on the live set while iterating, so a listener that
-                /// adds or removes listeners from this object during the callback would break the
-                /// iteration.
+                /// The listeners are iterated over a copy, so a listener may add or remove
+                /// listeners from this object during the callback.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (changeListeners != null)
                     {
-                        Iterator it = changeListeners.iterator();
+                        Iterator it = new ArrayList(changeListeners).iterator();
                         while (it.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);

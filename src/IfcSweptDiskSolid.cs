@@ -86,11 +86,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// null when the last one is removed. This check covers both cases.
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						{
 							// Listeners are notified in HashSet order, which is not defined.
-							// Adding or removing a listener from inside a callback changes the set
-							// during iteration.
 							while (iterator.hasNext())
 							{
 								((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -607,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (listeners != null)
 					{
-						java.util.Iterator iterator = listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 						{
 							while (iterator.hasNext())
 							{

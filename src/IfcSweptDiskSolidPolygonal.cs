@@ -86,11 +86,10 @@ namespace com.solnero.ifctoolbox.ifc
 				protected internal virtual void fireChangeEvent()
 				{
 					// Listeners are only told that this object changed, not which attribute
-					// changed. A listener must not add or remove listeners while it is being
-					// notified, because that would change the set during iteration.
+					// changed.
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator val = changeListeners.iterator();
+						global::java.util.Iterator val = new global::java.util.ArrayList(changeListeners).iterator();
 						while (val.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)val.next()).ifcModelObjectChange(this);

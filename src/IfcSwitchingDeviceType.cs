@@ -156,14 +156,11 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// Listeners are notified in HashSet order, not in the order they were added. A
-				/// listener that adds or removes listeners on this object during the callback
-				/// changes the set while it is being iterated, and java.util iterators reject that
-				/// with ConcurrentModificationException.
+				/// Listeners are notified in HashSet order, not in the order they were added.
 				/// </summary>
 				protected internal virtual void fireChangeEvent() {
 					if (changeListeners!=null) {
-						java.util.Iterator i=changeListeners.iterator();
+						java.util.Iterator i=new java.util.ArrayList(changeListeners).iterator();
 						while (i.hasNext()) {
 							((ObjectChangeListener) i.next()).ifcModelObjectChange(this);
 						}
@@ -930,13 +927,11 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				/// <summary>
-				/// Notification order is HashSet order. Listeners must not add or remove listeners
-				/// on this object during the callback, or iteration fails with
-				/// ConcurrentModificationException.
+				/// Notification order is HashSet order.
 				/// </summary>
 				protected internal virtual void fireChangeEvent() {
 					if (changeListeners!=null) {
-						java.util.Iterator i=changeListeners.iterator();
+						java.util.Iterator i=new java.util.ArrayList(changeListeners).iterator();
 						while (i.hasNext()) {
 							((ObjectChangeListener) i.next()).ifcModelObjectChange(this);
 						}

@@ -70,7 +70,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Listeners are held only while at least one is registered, so a null set
                     // means there is no one to notify.
                     if (this.changeListeners != null) {
-                        Iterator iterator = this.changeListeners.iterator();
+                        Iterator iterator = new ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

@@ -198,14 +198,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Notifies every listener with this object. A listener that adds or removes
-				/// listeners during this call changes the HashSet while it is being iterated.
+				/// Notifies every listener with this object.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1299,14 +1298,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Notifies every listener with this object. A listener that adds or removes
-				/// listeners during this call changes the HashSet while it is being iterated.
+				/// Notifies every listener with this object.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.changeListeners != null)
 					{
-						Iterator iterator = this.changeListeners.iterator();
+						Iterator iterator = new ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -137,9 +137,8 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 global::java.util.Iterator iterator;
                 // Both variables hold the same iterator, so the reassignment inside the loop has
-                // no effect. A listener that adds or removes listeners during the callback changes
-                // the HashSet while it is being iterated.
-                global::java.util.Iterator iterator1 = iterator = changeListeners.iterator();
+                // no effect.
+                global::java.util.Iterator iterator1 = iterator = new global::java.util.ArrayList(changeListeners).iterator();
                 while (iterator1.hasNext())
                 {
                     ((ObjectChangeListener)(iterator1.next())).ifcModelObjectChange(this);
@@ -895,7 +894,7 @@ namespace com.solnero.ifctoolbox.ifc
             if ((object) changeListeners != null)
             {
                 global::java.util.Iterator iterator;
-                global::java.util.Iterator iterator1 = iterator = changeListeners.iterator();
+                global::java.util.Iterator iterator1 = iterator = new global::java.util.ArrayList(changeListeners).iterator();
                 while (iterator1.hasNext())
                 {
                     ((ObjectChangeListener)(iterator1.next())).ifcModelObjectChange(this);

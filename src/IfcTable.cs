@@ -163,9 +163,8 @@ namespace com.solnero.ifctoolbox.ifc
                     if (changeListeners == null)
                         return;
                     // Listeners are called in HashSet order, which is not the order they were
-                    // added. A listener that adds or removes listeners on this object during the
-                    // call changes the set while it is being iterated.
-                    global::java.util.Iterator iterator = changeListeners.iterator();
+                    // added.
+                    global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                     while (iterator.hasNext())
                     {
                         ((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -728,9 +727,8 @@ namespace com.solnero.ifctoolbox.ifc
                     // A null set means no listeners, because the set is dropped when it empties.
                     if (changeListeners == null)
                         return;
-                    // Listeners are called in HashSet order. Adding or removing a listener during
-                    // the call changes the set while it is being iterated.
-                    global::java.util.Iterator iterator = changeListeners.iterator();
+                    // Listeners are called in HashSet order.
+                    global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                     while (iterator.hasNext())
                     {
                         ((global::com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

@@ -182,11 +182,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // A null set means no listener was ever added or the last one was removed, so
                     // a change with no listeners costs nothing. Each listener gets this object as
-                    // the changed root. A listener that adds or removes listeners on this object
-                    // during the callback changes the set while it is being iterated, and the Java
-                    // HashSet iterator then throws ConcurrentModificationException.
+                    // the changed root.
                     if (changeListeners != null) {
-                        f.Iterator iterator = changeListeners.iterator();
+                        f.Iterator iterator = new f.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((i.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

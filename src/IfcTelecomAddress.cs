@@ -150,7 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// empty. Null is therefore the normal "no listeners" state, not an error.
 					if (jax != null)
 					{
-						global::java.util.Iterator iterator = ((global::java.util.AbstractCollection)jax).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)jax)).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)((((global::java.util.Iterator)iterator)).next())).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);
@@ -1182,7 +1182,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (jba != null)
 					{
-						global::java.util.Iterator iterator = ((global::java.util.AbstractCollection)jba).iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(((global::java.util.AbstractCollection)jba)).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)((((global::java.util.Iterator)iterator)).next())).ifcModelObjectChange((global::com.solnero.step.core.ClassInterface)this);

@@ -296,7 +296,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // listeners stays null until the first addObjectChangeListener and goes back
                     // to null once emptied, so this null check is the normal path.
                     if ((this.listeners != null)) {
-                        global::java.util.Iterator iterator = this.listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
                         for (
                         ; iterator.hasNext(); ) {
                             ((com.solnero.step.core.ObjectChangeListener)(iterator.next())).ifcModelObjectChange(this);

@@ -133,11 +133,10 @@ namespace com.solnero.ifctoolbox.ifc
                 protected internal virtual void fireChangeEvent()
                 {
                     // Listeners are called in HashSet order, which is not the order they were
-                    // added. A listener that adds or removes listeners on this object during the
-                    // call changes the set while the iterator is walking it.
+                    // added.
                     if (changeListeners != null)
                     {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

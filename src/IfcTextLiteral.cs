@@ -54,12 +54,11 @@ namespace com.solnero.ifctoolbox.ifc {
           }
 
           /// <summary>
-          /// This notifies every listener in set order. A listener that adds or removes listeners
-          /// during the loop changes the set while it is being iterated.
+          /// This notifies every listener in set order.
           /// </summary>
           protected internal virtual void fireChangeEvent() {
             if (this.changeListener != null) {
-              java.util.Iterator it = changeListener.iterator();
+              java.util.Iterator it = new java.util.ArrayList(changeListener).iterator();
               while (it.hasNext()) {
                 ((com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange(this);
               }
@@ -443,7 +442,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
           protected internal virtual void fireChangeEvent() {
             if (this.changeListener != null) {
-              java.util.Iterator it = changeListener.iterator();
+              java.util.Iterator it = new java.util.ArrayList(changeListener).iterator();
               while (it.hasNext()) {
                 ((com.solnero.step.core.ObjectChangeListener) it.next()).ifcModelObjectChange(this);
               }

@@ -118,10 +118,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// happens.
 					if (this.changeListeners != null)
 					{
-						// If a listener adds or removes a listener on this object during the
-						// callback, the iterator is expected to fail with a
-						// concurrent-modification exception.
-						Iterator enumerator = this.changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object during the callback.
+						Iterator enumerator = new ArrayList(this.changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);
@@ -809,7 +808,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// A null set means there are no listeners, so nothing is notified.
 					if (this.changeListeners != null)
 					{
-						Iterator enumerator = this.changeListeners.iterator();
+						Iterator enumerator = new ArrayList(this.changeListeners).iterator();
 						while (enumerator.hasNext())
 						{
 							((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

@@ -70,10 +70,9 @@ namespace com.solnero.ifctoolbox.ifc
           // nothing in that case.
           if (this.listeners != null)
           {
-            Iterator e = this.listeners.iterator();
-            // A listener that adds or removes listeners on this object from inside
-            // ifcModelObjectChange changes the set during this iteration. The HashSet iterator
-            // then fails on the next step.
+            Iterator e = new ArrayList(this.listeners).iterator();
+            // The listeners are iterated over a copy, so a listener may add or remove listeners
+            // on this object from inside ifcModelObjectChange.
             while (e.hasNext())
               ((ObjectChangeListener) e.next()).ifcModelObjectChange(this);
           }
@@ -463,9 +462,9 @@ namespace com.solnero.ifctoolbox.ifc
         {
           if (this.listeners == null)
             return;
-          // The same rule as the older version applies: listeners must not alter this object's
-          // listener set while being notified.
-          Iterator iterator = this.listeners.iterator();
+          // The listeners are iterated over a copy, so a listener may add or remove listeners
+          // on this object while being notified.
+          Iterator iterator = new ArrayList(this.listeners).iterator();
           while (iterator.hasNext())
             ((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
         }

@@ -89,13 +89,11 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.listeners != null;
 					if (flag)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener changes = (ObjectChangeListener)iterator.next();
-							// Each listener receives this instance. A listener that adds or
-							// removes listeners on this object while being notified changes the
-							// set during iteration.
+							// Each listener receives this instance.
 							changes.ifcModelObjectChange(this);
 						}
 					}
@@ -514,7 +512,7 @@ namespace com.solnero.ifctoolbox.ifc
 					bool flag = this.listeners != null;
 					if (flag)
 					{
-						java.util.Iterator iterator = this.listeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							ObjectChangeListener changes = (ObjectChangeListener)iterator.next();

@@ -53,13 +53,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 }
                 /// <summary>
                 /// Notifies every registered listener with this object after an attribute setter
-                /// has stored its value. A listener must not add or remove listeners on this object
-                /// during the call, because the set is being iterated. A null set means nobody is
-                /// registered, and nothing happens.
+                /// has stored its value. A null set means nobody is registered, and nothing happens.
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if (changeListeners != null) {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -429,12 +427,11 @@ namespace com.solnero.ifctoolbox.ifc {
                 public Instance() {
                 }
                 /// <summary>
-                /// Calls each listener with this object. Listeners must not change the registration
-                /// set while being notified.
+                /// Calls each listener with this object.
                 /// </summary>
                 protected internal virtual void fireChangeEvent() {
                     if (changeListeners != null) {
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

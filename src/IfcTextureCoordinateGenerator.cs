@@ -255,10 +255,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((this.changeListeners != null) != false)
 					{
-						// HashSet gives no fixed notification order. A listener that adds or
-						// removes listeners on this object during the call makes the fail-fast
-						// iterator throw ConcurrentModificationException.
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						// HashSet gives no fixed notification order.
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while ((iterator.hasNext()) != false)
 						{
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -652,9 +650,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((this.changeListeners != null) != false)
 					{
-						// Listeners must not change this object's listener set during
-						// notification, because the fail-fast iterator would throw.
-						java.util.Iterator iterator = this.changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or
+						// remove listeners on this object during notification.
+						java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
 						while ((iterator.hasNext()) != false)
 						{
 							((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Listeners is null until the first registration and becomes null again once
                     // the last one is removed, so with no listeners there is nothing to iterate.
                     if ((listeners != null)) {
-                        global::java.util.Iterator iterator = listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         39, 168})]
                 protected internal virtual void fireChangeEvent() {
                     if ((listeners != null)) {
-                        global::java.util.Iterator iterator = listeners.iterator();
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
                         while (iterator.hasNext()) {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

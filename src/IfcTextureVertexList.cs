@@ -63,7 +63,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						global::java.util.Iterator it = changeListeners.iterator();
+						global::java.util.Iterator it = new global::java.util.ArrayList(changeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener)it.next()).ifcModelObjectChange(this);

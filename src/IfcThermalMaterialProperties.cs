@@ -103,14 +103,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				protected internal virtual void fireChangeEvent()
 				{
-					// A null set means no listener was added or the last one was removed. A
-					// listener that adds or removes listeners on this object during the callback
-					// changes the HashSet under its iterator, which then throws
-					// ConcurrentModificationException.
+					// A null set means no listener was added or the last one was removed.
 					bool flag = this.listeners != null;
 					if (flag)
 					{
-						global::java.util.Iterator iterator = this.listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (listeners != null)
                     {
-                        Iterator enumerator = this.listeners.iterator();
+                        Iterator enumerator = new ArrayList(this.listeners).iterator();
                         while (enumerator.hasNext())
                         {
                             ((ObjectChangeListener)enumerator.next()).ifcModelObjectChange(this);

@@ -125,9 +125,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						// The iterator is live. A listener that adds or removes listeners during
-						// the callback changes the set while it is being walked.
-						java.util.Iterator iterator = this.listeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners during the callback.
+						java.util.Iterator iterator = new java.util.ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

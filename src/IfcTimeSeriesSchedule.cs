@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// are registered. Each listener receives this instance as the changed object.
 					if ((object)changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 							((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
 					}

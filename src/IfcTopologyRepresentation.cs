@@ -89,15 +89,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Every listener is told about each individual change. A listener that adds or
-				/// removes listeners during the callback changes the set while it is being
-				/// iterated.
+				/// Every listener is told about each individual change.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -684,15 +682,13 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Every listener is told about each individual change. A listener that adds or
-				/// removes listeners during the callback changes the set while it is being
-				/// iterated.
+				/// Every listener is told about each individual change.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if (listeners != null)
 					{
-						Iterator iterator = listeners.iterator();
+						Iterator iterator = new ArrayList(listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

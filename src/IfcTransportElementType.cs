@@ -236,14 +236,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Notifies every registered listener with this object. When no listener was ever
-				/// added, the set is null and nothing happens. A listener that adds or removes
-				/// listeners during the call would modify the HashSet while it is being iterated.
+				/// added, the set is null and nothing happens.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if ((object)listeners != null)
 					{
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						
 						while (iterator.hasNext())
 						{
@@ -1377,14 +1376,13 @@ namespace com.solnero.ifctoolbox.ifc
 
 				/// <summary>
 				/// Notifies every registered listener with this object. When no listener was ever
-				/// added, the set is null and nothing happens. A listener that adds or removes
-				/// listeners during the call would modify the HashSet while it is being iterated.
+				/// added, the set is null and nothing happens.
 				/// </summary>
 				protected internal virtual void fireChangeEvent()
 				{
 					if ((object)listeners != null)
 					{
-						global::java.util.Iterator iterator = listeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 						
 						while (iterator.hasNext())
 						{

@@ -160,10 +160,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				// Each listener receives this object itself. HashSet gives no fixed order, so
-				// listeners must not depend on being called before one another. A listener that
-				// adds or removes listeners on this object during its callback changes the HashSet
-				// under the running iterator, and the iterator reports that with
-				// ConcurrentModificationException.
+				// listeners must not depend on being called before one another.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 161, 219, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
@@ -172,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// the change is reported to no one.
 					if ((global::System.Object)this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -898,16 +895,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 				}
 
-				// Same listener rules as the Ifc2x3 instance: a listener that changes this
-				// object's listener set during its callback makes the HashSet iterator throw
-				// ConcurrentModificationException.
+				// Same listener rules as the Ifc2x3 instance.
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 164, 212, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if ((global::System.Object)this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -379,7 +379,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Notification order follows HashSet iteration order and is not defined.
 					if (listeners != null)
 					{
-						java.util.Iterator itr = listeners.iterator();
+						java.util.Iterator itr = new java.util.ArrayList(listeners).iterator();
 						while (itr.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)itr.next()).ifcModelObjectChange(this);

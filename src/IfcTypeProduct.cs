@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// added, or all were removed.
 					if (_ObjectChangeListeners != null)
 					{
-						java.util.Iterator iterator = _ObjectChangeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(_ObjectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1360,7 +1360,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (_ObjectChangeListeners != null)
 					{
-						java.util.Iterator iterator = _ObjectChangeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(_ObjectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

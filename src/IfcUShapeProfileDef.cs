@@ -114,7 +114,7 @@ protected internal virtual void fireChangeEvent()
 {
 if ((object) listeners != null)
 {
-java.util.Iterator iterator = listeners.iterator();
+java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 
 while (iterator.hasNext())
 {
@@ -917,7 +917,7 @@ protected internal virtual void fireChangeEvent()
 {
 if ((object) listeners != null)
 {
-java.util.Iterator iterator = listeners.iterator();
+java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator();
 
 while (iterator.hasNext())
 {

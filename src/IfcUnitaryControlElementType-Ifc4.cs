@@ -280,13 +280,12 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Notifies each registered listener with this instance. It is called after every
 				// mutation through the public setters and the add, remove and clear methods, and
-				// never by the bulk loaders. A listener that adds or removes listeners during the
-				// callback changes the HashSet while it is being iterated.
+				// never by the bulk loaders.
 				[LineNumberTable( new byte[]{ 162, 97, 136, 122, 39, 168 } )]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (changeListeners != null) {
-						java.util.Iterator iterator = changeListeners.iterator();
+						java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext()) {
 							((com.solnero.step.core.ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange( this );
 						}

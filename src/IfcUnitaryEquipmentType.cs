@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (objectChangeListeners != null)
                     {
-                        java.util.Iterator iterator = objectChangeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(objectChangeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1540,7 +1540,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (objectChangeListeners != null)
                     {
-                        java.util.Iterator iterator = objectChangeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(objectChangeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

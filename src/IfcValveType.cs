@@ -155,11 +155,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (objectChangeListeners != null)
 					{
-						// Listeners run in HashSet order, not the order they were added. A
-						// listener must not add or remove listeners on this object during its
-						// callback: changing a java.util.HashSet under a running iterator throws
-						// ConcurrentModificationException.
-						java.util.Iterator it = objectChangeListeners.iterator();
+						// Listeners run in HashSet order, not the order they were added.
+						java.util.Iterator it = new java.util.ArrayList(objectChangeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener) it.next()).ifcModelObjectChange(this);
@@ -1137,9 +1134,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (objectChangeListeners != null)
 					{
-						// Listeners must not add or remove listeners on this object during the
-						// callback, since that changes the HashSet under this iterator.
-						java.util.Iterator it = objectChangeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners during the callback.
+						java.util.Iterator it = new java.util.ArrayList(objectChangeListeners).iterator();
 						while (it.hasNext())
 						{
 							((ObjectChangeListener) it.next()).ifcModelObjectChange(this);

@@ -191,10 +191,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						// A listener that adds or removes listeners from inside its callback
-						// changes the set while it is being iterated, which the Java iterator is
-						// likely to reject.
-						Iterator iterator = changeListeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners from inside its callback.
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);
@@ -395,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (changeListeners != null)
 					{
-						Iterator iterator = changeListeners.iterator();
+						Iterator iterator = new ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (objectChangeListeners != null)
 					{
-						Iterator iterator = objectChangeListeners.iterator();
+						Iterator iterator = new ArrayList(objectChangeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

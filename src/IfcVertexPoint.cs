@@ -93,9 +93,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						// The set is iterated live. A listener that adds or removes listeners on
-						// this object while being notified can make the iterator fail.
-						Iterator iterator = this.listeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or remove
+						// listeners on this object while being notified.
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -545,9 +545,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if (this.listeners != null)
 					{
-						// Listeners must not change this object's listener set while being
-						// notified, because the iterator is live.
-						Iterator iterator = this.listeners.iterator();
+						// The listeners are iterated over a copy, so a listener may add or
+						// remove listeners on this object while being notified.
+						Iterator iterator = new ArrayList(this.listeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

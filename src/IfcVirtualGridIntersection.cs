@@ -214,11 +214,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				protected internal virtual void fireChangeEvent()
 				{
-					// A null set means that nobody listens. A listener that adds or removes
-					// listeners during this loop changes the set while it is being iterated.
+					// A null set means that nobody listens.
 					if ((changeListeners != null))
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -871,11 +870,10 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				protected internal virtual void fireChangeEvent()
 				{
-					// A null set means that nobody listens. A listener that adds or removes
-					// listeners during this loop changes the set while it is being iterated.
+					// A null set means that nobody listens.
 					if ((changeListeners != null))
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

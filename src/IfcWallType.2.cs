@@ -133,12 +133,11 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			}
 			/// <summary>
 			/// Calls every registered listener with this object, in the unspecified order of the
-			/// HashSet. Listeners must not change the set during the callback, because it is being
-			/// iterated.
+			/// HashSet.
 			/// </summary>
 			protected internal virtual void fireChangeEvent() {
 				if (changeListeners != null) {
-					global::java.util.Iterator f = changeListeners.iterator();
+					global::java.util.Iterator f = new global::java.util.ArrayList(changeListeners).iterator();
 					while (f.hasNext()) {
 						((ObjectChangeListener)(object)f.next()).ifcModelObjectChange(this);
 					}

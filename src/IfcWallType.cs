@@ -158,12 +158,11 @@ ClassInterface, RootInterface, CloneableObject, java.lang.Cloneable.__Interface
 			}
 			/// <summary>
 			/// Notifies each registered listener with this object. The listeners are a HashSet, so
-			/// the notification order is unspecified. A listener that adds or removes listeners
-			/// during the callback changes the set while it is being iterated.
+			/// the notification order is unspecified.
 			/// </summary>
 			protected internal virtual void fireChangeEvent() {
 				if (changeListeners != null) {
-					global::java.util.Iterator f = changeListeners.iterator();
+					global::java.util.Iterator f = new global::java.util.ArrayList(changeListeners).iterator();
 					while (f.hasNext()) {
 						((ObjectChangeListener)(object)f.next()).ifcModelObjectChange(this);
 					}

@@ -243,9 +243,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)changeListeners != null)
                     {
-                        // Listeners are iterated live. A listener that adds or removes listeners
-                        // during the callback would modify the HashSet while it is being iterated.
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or remove
+                        // listeners during the callback.
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);
@@ -1583,8 +1583,7 @@ namespace com.solnero.ifctoolbox.ifc
                         }
                     }
                 }
-                // Calls each listener with this object after a change. The listener set must not
-                // be modified during the callback.
+                // Calls each listener with this object after a change.
                 [MethodImplAttribute(MethodImplOptions.NoInlining)]
                 [LineNumberTableAttribute(new byte[] { 
             165, 241, 136, 122, 39, 168 })]
@@ -1592,7 +1591,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if ((object)changeListeners != null)
                     {
-                        java.util.Iterator iterator = changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)(object)iterator.next()).ifcModelObjectChange(this);

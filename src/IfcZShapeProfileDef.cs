@@ -177,10 +177,8 @@ namespace com.solnero.ifctoolbox.ifc
 					};
 				}
 				// Notifies each registered listener with this entity as the source. With no
-				// listeners registered it does nothing. Under the fail-fast iterator of
-				// java.util.HashSet, a listener that adds or removes listeners on this entity
-				// during notification causes a ConcurrentModificationException. Notification order
-				// follows hash order, not registration order.
+				// listeners registered it does nothing. Notification order follows hash order, not
+				// registration order.
 				[LineNumberTable(new byte[] { 161, 151, 136, 122, 39, 168 })]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				protected internal virtual void fireChangeEvent()
@@ -189,7 +187,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// attached.
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -746,15 +744,14 @@ namespace com.solnero.ifctoolbox.ifc
 					this.HasExternalReference_Inverse = null;
 					this.HasProperties_Inverse = null;
 				}
-				// Same notification rule as in the other version: listeners must not change this
-				// entity's listener set while being notified.
+				// Same notification rule as in the other version.
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(new byte[] { 164, 57, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
 					if (this.changeListeners != null)
 					{
-						global::java.util.Iterator iterator = this.changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(this.changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -111,12 +111,10 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Null means no listener was added or the last one was removed, so setters
 					// notify nobody. Listeners are called in HashSet iteration order, which is
-					// unspecified. A listener that adds or removes listeners on this object during
-					// its callback changes the set under the iterator, which Java's HashSet
-					// iterator reports with a ConcurrentModificationException.
+					// unspecified.
 					if ((System.Object) changeListeners != null)
 					{
-						java.util.Iterator listeners = changeListeners.iterator();
+						java.util.Iterator listeners = new java.util.ArrayList(changeListeners).iterator();
 						while (listeners.hasNext())
 						((ObjectChangeListener) listeners.next()).ifcModelObjectChange(this);
 					}
@@ -887,7 +885,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					if ((System.Object) changeListeners != null)
 					{
-						java.util.Iterator listeners = changeListeners.iterator();
+						java.util.Iterator listeners = new java.util.ArrayList(changeListeners).iterator();
 						while (listeners.hasNext())
 							((ObjectChangeListener) listeners.next()).ifcModelObjectChange(this);
 					}

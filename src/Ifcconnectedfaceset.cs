@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
                     {
                         return;
                     }
-                    java.util.Iterator i = changeListeners.iterator();
+                    java.util.Iterator i = new java.util.ArrayList(changeListeners).iterator();
                     while (i.hasNext())
                     {
                         ObjectChangeListener objectChangeListener = (ObjectChangeListener)i.next();
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
                     {
                         return;
                     }
-                    java.util.Iterator i = changeListeners.iterator();
+                    java.util.Iterator i = new java.util.ArrayList(changeListeners).iterator();
                     while (i.hasNext())
                     {
                         ObjectChangeListener objectChangeListener = (ObjectChangeListener)i.next();

@@ -94,10 +94,8 @@ namespace com.solnero.ifctoolbox.ifc
 					// one is removed, so this check is needed on every change.
 					if (this.listeners != null)
 					{
-						// Listeners are called in HashSet order, which is unspecified. A listener
-						// that adds or removes listeners during this loop can make the iterator
-						// throw.
-						global::java.util.Iterator it = this.listeners.iterator();
+						// Listeners are called in HashSet order, which is unspecified.
+						global::java.util.Iterator it = new global::java.util.ArrayList(this.listeners).iterator();
 						while (it.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);
@@ -507,11 +505,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 162, 84, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// As in the older version, a listener that changes the listener set while this
-					// loop runs can make the iterator throw, and the calls come in no set order.
+					// As in the older version, the calls come in no set order.
 					if (this.listeners != null)
 					{
-						global::java.util.Iterator it = this.listeners.iterator();
+						global::java.util.Iterator it = new global::java.util.ArrayList(this.listeners).iterator();
 						while (it.hasNext())
 						{
 							((global::com.solnero.step.core.ObjectChangeListener)it.next()).ifcModelObjectChange(this);

@@ -97,10 +97,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     // null once the last is removed, so null here simply means there is no one to
                     // notify.
                     if (changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
-                        // Listeners are called through a live HashSet iterator, so a listener must
-                        // not add or remove listeners on this object while being notified, or
-                        // iteration fails with a ConcurrentModificationException.
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
+                        // The listeners are iterated over a copy, so a listener may add or remove
+                        // listeners on this object while being notified.
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }
@@ -427,9 +426,9 @@ namespace com.solnero.ifctoolbox.ifc {
                     // A null listener set means no listener has been added, or the last one has
                     // been removed.
                     if (changeListeners != null) {
-                        java.util.Iterator iterator = changeListeners.iterator();
-                        // A listener must not change this object's listener set while it is being
-                        // notified, because the HashSet iterator is live.
+                        java.util.Iterator iterator = new java.util.ArrayList(changeListeners).iterator();
+                        // The listeners are iterated over a copy, so a listener may add or remove
+                        // listeners on this object while it is being notified.
                         while (iterator.hasNext()) {
                             ((com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                         }

@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.observers != null)
                     {
-                        Iterator iterator = this.observers.iterator();
+                        Iterator iterator = new ArrayList(this.observers).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

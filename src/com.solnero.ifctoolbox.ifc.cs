@@ -52,15 +52,13 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 /// <summary>
-                /// Notifies each registered listener after a setter has stored its value. A
-                /// listener that adds or removes listeners on this object during the call changes
-                /// the set while it is being iterated, which the Java iterator rejects.
+                /// Notifies each registered listener after a setter has stored its value.
                 /// </summary>
                 protected internal virtual void fireChangeEvent()
                 {
                     if (listeners != null)
                     {
-                        Iterator iterator = listeners.iterator();
+                        Iterator iterator = new ArrayList(listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -437,7 +435,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (listeners != null)
                     {
-                        Iterator iterator = listeners.iterator();
+                        Iterator iterator = new ArrayList(listeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

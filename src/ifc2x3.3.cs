@@ -176,10 +176,9 @@ namespace com.solnero.ifctoolbox.ifc
                     // nothing needs to happen.
                     if (changeListeners != null)
                     {
-                        // The iteration runs over the live set, so a listener that adds or removes
-                        // listeners during the callback would modify the set while it is being
-                        // walked.
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or remove
+                        // listeners during the callback.
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

@@ -127,9 +127,9 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (changeListeners != null)
                     {
-                        // The live set is iterated, so a listener must not add or remove listeners
-                        // during the callback.
-                        global::java.util.Iterator iterator = changeListeners.iterator();
+                        // The listeners are iterated over a copy, so a listener may add or remove
+                        // listeners during the callback.
+                        global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((global::com.solnero.step.core.ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

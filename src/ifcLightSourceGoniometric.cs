@@ -131,11 +131,9 @@ namespace com.solnero.ifctoolbox.ifc
 					// notification.
 					if ((object)changeListeners != null)
 					{
-						// The set is iterated directly, in HashSet order, which is unspecified. A
-						// listener that adds or removes listeners on this object during the
-						// callback changes the set under the live iterator, which the Java
-						// iterator rejects with a ConcurrentModificationException.
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						// The set is iterated over a copy, in HashSet order, which is unspecified. A
+						// listener may add or remove listeners on this object during the callback.
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
@@ -1058,11 +1056,10 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 164, 198, 136, 122, 39, 168 })]
 				protected internal virtual void fireChangeEvent()
 				{
-					// A null set means there are no listeners. Iteration follows the live HashSet,
-					// so the listeners must not be changed from inside a callback.
+					// A null set means there are no listeners.
 					if ((object)changeListeners != null)
 					{
-						global::java.util.Iterator iterator = changeListeners.iterator();
+						global::java.util.Iterator iterator = new global::java.util.ArrayList(changeListeners).iterator();
 						while (iterator.hasNext())
 						{
 							((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);

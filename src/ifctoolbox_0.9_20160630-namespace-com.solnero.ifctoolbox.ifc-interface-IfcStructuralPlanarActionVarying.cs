@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     if (this.changeListeners != null)
                     {
-                        java.util.Iterator iterator = this.changeListeners.iterator();
+                        java.util.Iterator iterator = new java.util.ArrayList(this.changeListeners).iterator();
                         while (iterator.hasNext())
                         {
                             ((com.solnero.step.core.ObjectChangeListener) iterator.next()).ifcModelObjectChange(this);

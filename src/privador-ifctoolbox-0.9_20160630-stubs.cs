@@ -301,12 +301,10 @@ namespace com.solnero.ifctoolbox.ifc {
                     162, 97, 136, 122, 39, 168})]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 protected internal virtual void fireChangeEvent() {
-                    // The loop iterates the HashSet directly. A listener that adds or removes
-                    // listeners on this object from inside its callback changes the set during
-                    // iteration, and the java.util iterator can then throw
-                    // ConcurrentModificationException.
+                    // The listeners are iterated over a copy, so a listener may add or remove
+                    // listeners on this object from inside its callback.
                     if ((this.changeListeners != null)) {
-                        global::java.util.Iterator f = this.changeListeners.iterator();
+                        global::java.util.Iterator f = new global::java.util.ArrayList(this.changeListeners).iterator();
                         for (; f.hasNext(); ) {
                             ((global::com.solnero.step.core.ObjectChangeListener)(f.next())).ifcModelObjectChange(this);
                         }

@@ -183,7 +183,7 @@ namespace com {
                             
                             virtual protected internal void fireChangeEvent() {
                                 if ((object) this.changeListeners != null) {
-                                    global::java.util.Iterator i = this.changeListeners.iterator();
+                                    global::java.util.Iterator i = new global::java.util.ArrayList(this.changeListeners).iterator();
                                     while (i.hasNext()) {
                                         ((global::com.solnero.step.core.ObjectChangeListener) i.next()).ifcModelObjectChange(this);
                                     }

@@ -229,7 +229,7 @@ namespace com
 								
 								if (listeners != null)
 								{
-									for (java.util.Iterator iterator = listeners.iterator(); iterator.hasNext(); )
+									for (java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator(); iterator.hasNext(); )
 									{
 										com.solnero.step.core.ObjectChangeListener objectchangelistener = (com.solnero.step.core.ObjectChangeListener) iterator.next();
 										
@@ -1181,7 +1181,7 @@ namespace com
 								
 								if (listeners != null)
 								{
-									for (java.util.Iterator iterator = listeners.iterator(); iterator.hasNext(); )
+									for (java.util.Iterator iterator = new java.util.ArrayList(listeners).iterator(); iterator.hasNext(); )
 									{
 										com.solnero.step.core.ObjectChangeListener objectchangelistener = (com.solnero.step.core.ObjectChangeListener) iterator.next();
 										

@@ -210,6 +210,11 @@ namespace IfcToolbox.Tests
 			public void progressActionPerformed(ProgressEvent pe) => Events.Add(pe.getMessage());
 		}
 
+		private sealed class SelfRemover : ObjectChangeListener
+		{
+			public void ifcModelObjectChange(ClassInterface ci) => ci.removeObjectChangeListener(this);
+		}
+
 		[Fact]
 		public void EditsNumberObjectsTellListenersAndKeepInverseLinks()
 		{
@@ -233,6 +238,9 @@ namespace IfcToolbox.Tests
 			Assert.Same(site, model.getObjectByEntityInstanceName(10));
 
 			rel.addObjectChangeListener(recorder);
+			// Listeners that remove themselves while they are told of a change: the others are told too.
+			rel.addObjectChangeListener(new SelfRemover());
+			rel.addObjectChangeListener(new SelfRemover());
 			rel.setRelatingObject(building);
 			rel.addRelatedObjects(storey);
 			Assert.Same(rel, building.getIsDecomposedBy_Inverse().iterator().next());

@@ -108,13 +108,12 @@ namespace com.solnero.ifctoolbox {
 
 
                     // Notifies every registered listener, with this object as the argument, in no
-                    // guaranteed order. A listener that adds or removes listeners during the loop
-                    // modifies the set while it is being iterated.
+                    // guaranteed order.
                     [LineNumberTable(new byte[] { 
                     161, 109, 136, 122, 39, 168})]
                     protected internal virtual void fireChangeEvent() {
                         if (this.changeListeners != null) {
-                            Iterator iterator = this.changeListeners.iterator();
+                            Iterator iterator = new ArrayList(this.changeListeners).iterator();
                             while (iterator.hasNext()) {
                                 ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                             }
@@ -766,7 +765,7 @@ namespace com.solnero.ifctoolbox {
                     163, 227, 136, 122, 39, 168})]
                     protected internal virtual void fireChangeEvent() {
                         if (this.changeListeners != null) {
-                            Iterator iterator = this.changeListeners.iterator();
+                            Iterator iterator = new ArrayList(this.changeListeners).iterator();
                             while (iterator.hasNext()) {
                                 ((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
                             }

@@ -31,7 +31,7 @@ namespace com.solnero.step.header
 		{
 			if (listeners != null)
 			{
-				global::java.util.Iterator iterator = listeners.iterator();
+				global::java.util.Iterator iterator = new global::java.util.ArrayList(listeners).iterator();
 				while (iterator.hasNext())
 				{
 					((ObjectChangeListener)iterator.next()).ifcModelObjectChange(this);
