@@ -135,11 +135,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[ModifiersAttribute(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcHeatExchangerTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcHeatExchangerTypeEnum_internal ekz;
-				private static readonly IfcHeatExchangerTypeEnum_internal ela;
-				private static readonly IfcHeatExchangerTypeEnum_internal elb;
-				private static readonly IfcHeatExchangerTypeEnum_internal elc;
-				private static readonly IfcHeatExchangerTypeEnum_internal[] a;
+				private static readonly IfcHeatExchangerTypeEnum_internal plate;
+				private static readonly IfcHeatExchangerTypeEnum_internal shellAndTube;
+				private static readonly IfcHeatExchangerTypeEnum_internal userDefined;
+				private static readonly IfcHeatExchangerTypeEnum_internal notDefined;
+				private static readonly IfcHeatExchangerTypeEnum_internal[] allValues;
 				[LineNumberTableAttribute(20)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcHeatExchangerTypeEnum_internal(string b, int c)
@@ -157,14 +157,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Declaration order fixes each constant's ordinal, PLATE 0 to NOTDEFINED 3,
 					// and the order values() reports; reordering these lines changes both.
-					ekz = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal("PLATE", 0);
-					ela = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal("SHELLANDTUBE", 1);
-					elb = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal("USERDEFINED", 2);
-					elc = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal("NOTDEFINED", 3);
+					plate = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal("PLATE", 0);
+					shellAndTube = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal("SHELLANDTUBE", 1);
+					userDefined = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal("USERDEFINED", 2);
+					notDefined = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal("NOTDEFINED", 3);
 					// The cached array backs values() and must list every constant in ordinal
 					// order; a new constant needs a new entry here and a larger length in
 					// values().
-					a = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal[4] { ekz, ela, elb, elc };
+					allValues = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal[4] { plate, shellAndTube, userDefined, notDefined };
 				}
 				[LineNumberTableAttribute((ushort)1)]
 				public static IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal[] values()
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal[] array = new IfcHeatExchangerTypeEnum.Ifc2x3.IfcHeatExchangerTypeEnum_internal[4];
 					// Callers get a fresh copy each time, so changing the returned array never
 					// alters the cached one.
-					ByteCodeHelper.arraycopy_fast(a, 0, array, 0, 4);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, array, 0, 4);
 					return array;
 				}
 				[LineNumberTableAttribute((ushort)1)]
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return ekz;
+						return plate;
 					}
 				}
 				[ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return ela;
+						return shellAndTube;
 					}
 				}
 				[ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return elb;
+						return userDefined;
 					}
 				}
 				[ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return elc;
+						return notDefined;
 					}
 				}
 			}
@@ -327,11 +327,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[ModifiersAttribute(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcHeatExchangerTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcHeatExchangerTypeEnum_internal ele;
-				private static readonly IfcHeatExchangerTypeEnum_internal elf;
-				private static readonly IfcHeatExchangerTypeEnum_internal elg;
-				private static readonly IfcHeatExchangerTypeEnum_internal elh;
-				private static readonly IfcHeatExchangerTypeEnum_internal[] a;
+				private static readonly IfcHeatExchangerTypeEnum_internal plate;
+				private static readonly IfcHeatExchangerTypeEnum_internal shellAndTube;
+				private static readonly IfcHeatExchangerTypeEnum_internal userDefined;
+				private static readonly IfcHeatExchangerTypeEnum_internal notDefined;
+				private static readonly IfcHeatExchangerTypeEnum_internal[] allValues;
 				[LineNumberTableAttribute(86)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcHeatExchangerTypeEnum_internal(string b, int c)
@@ -349,19 +349,19 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same four names and ordinals as the other schema version, but these are
 					// separate constants; values from the two versions never compare equal.
-					ele = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal("PLATE", 0);
-					elf = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal("SHELLANDTUBE", 1);
-					elg = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal("USERDEFINED", 2);
-					elh = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal("NOTDEFINED", 3);
+					plate = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal("PLATE", 0);
+					shellAndTube = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal("SHELLANDTUBE", 1);
+					userDefined = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal("USERDEFINED", 2);
+					notDefined = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal("NOTDEFINED", 3);
 					// Keep in step with the constants above, in ordinal order, with values()
 					// copying the same length.
-					a = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal[4] { ele, elf, elg, elh };
+					allValues = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal[4] { plate, shellAndTube, userDefined, notDefined };
 				}
 				[LineNumberTableAttribute((ushort)1)]
 				public static IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal[] values()
 				{
 					IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal[] array = new IfcHeatExchangerTypeEnum.Ifc4.IfcHeatExchangerTypeEnum_internal[4];
-					ByteCodeHelper.arraycopy_fast(a, 0, array, 0, 4);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, array, 0, 4);
 					return array;
 				}
 				[LineNumberTableAttribute((ushort)1)]
@@ -378,7 +378,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return ele;
+						return plate;
 					}
 				}
 				[ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return elf;
+						return shellAndTube;
 					}
 				}
 				[ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return elg;
+						return userDefined;
 					}
 				}
 				[ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -405,7 +405,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return elh;
+						return notDefined;
 					}
 				}
 			}

@@ -138,13 +138,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcChangeActionEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcChangeActionEnum_internal bau;
-				private static readonly IfcChangeActionEnum_internal bav;
-				private static readonly IfcChangeActionEnum_internal baw;
-				private static readonly IfcChangeActionEnum_internal bax;
-				private static readonly IfcChangeActionEnum_internal bay;
-				private static readonly IfcChangeActionEnum_internal baz;
-				private static readonly IfcChangeActionEnum_internal[] a;
+				private static readonly IfcChangeActionEnum_internal noChange;
+				private static readonly IfcChangeActionEnum_internal modified;
+				private static readonly IfcChangeActionEnum_internal added;
+				private static readonly IfcChangeActionEnum_internal deleted;
+				private static readonly IfcChangeActionEnum_internal modifiedAdded;
+				private static readonly IfcChangeActionEnum_internal modifiedDeleted;
+				private static readonly IfcChangeActionEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bba()
@@ -164,22 +164,22 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The ordinals 0 to 5 follow declaration order and fix the order returned by
 					// values(). Reordering these lines changes ordinal() and compareTo results.
-					bau = new Ifc2x3.IfcChangeActionEnum_internal("NOCHANGE", 0);
-					bav = new Ifc2x3.IfcChangeActionEnum_internal("MODIFIED", 1);
-					baw = new Ifc2x3.IfcChangeActionEnum_internal("ADDED", 2);
-					bax = new Ifc2x3.IfcChangeActionEnum_internal("DELETED", 3);
-					bay = new Ifc2x3.IfcChangeActionEnum_internal("MODIFIEDADDED", 4);
-					baz = new Ifc2x3.IfcChangeActionEnum_internal("MODIFIEDDELETED", 5);
+					noChange = new Ifc2x3.IfcChangeActionEnum_internal("NOCHANGE", 0);
+					modified = new Ifc2x3.IfcChangeActionEnum_internal("MODIFIED", 1);
+					added = new Ifc2x3.IfcChangeActionEnum_internal("ADDED", 2);
+					deleted = new Ifc2x3.IfcChangeActionEnum_internal("DELETED", 3);
+					modifiedAdded = new Ifc2x3.IfcChangeActionEnum_internal("MODIFIEDADDED", 4);
+					modifiedDeleted = new Ifc2x3.IfcChangeActionEnum_internal("MODIFIEDDELETED", 5);
 					// This is the master array that values() copies from. Its length must stay 6
 					// to match the copy in values().
-					a = new Ifc2x3.IfcChangeActionEnum_internal[]
+					allValues = new Ifc2x3.IfcChangeActionEnum_internal[]
 					{
-						bau,
-						bav,
-						baw,
-						bax,
-						bay,
-						baz
+						noChange,
+						modified,
+						added,
+						deleted,
+						modifiedAdded,
+						modifiedDeleted
 					};
 				}
 
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcChangeActionEnum.Ifc2x3.IfcChangeActionEnum_internal[] array;
 					// Returns a fresh copy each call, so callers cannot alter the shared array.
 					// The literal 6 must change with the constant count.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)Ifc2x3.IfcChangeActionEnum_internal.a, 0, (global::System.Array)(array = new Ifc2x3.IfcChangeActionEnum_internal[6]), 0, 6);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)Ifc2x3.IfcChangeActionEnum_internal.allValues, 0, (global::System.Array)(array = new Ifc2x3.IfcChangeActionEnum_internal[6]), 0, 6);
 					return array;
 				}
 
@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return bau;
+						return noChange;
 					}
 				}
 
@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return bav;
+						return modified;
 					}
 				}
 
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return baw;
+						return added;
 					}
 				}
 
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return bax;
+						return deleted;
 					}
 				}
 
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return bay;
+						return modifiedAdded;
 					}
 				}
 
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return baz;
+						return modifiedDeleted;
 					}
 				}
 			}
@@ -393,12 +393,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcChangeActionEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcChangeActionEnum_internal bbb;
-				private static readonly IfcChangeActionEnum_internal bbc;
-				private static readonly IfcChangeActionEnum_internal bbd;
-				private static readonly IfcChangeActionEnum_internal bbe;
-				private static readonly IfcChangeActionEnum_internal bbf;
-				private static readonly IfcChangeActionEnum_internal[] a;
+				private static readonly IfcChangeActionEnum_internal noChange;
+				private static readonly IfcChangeActionEnum_internal modified;
+				private static readonly IfcChangeActionEnum_internal added;
+				private static readonly IfcChangeActionEnum_internal deleted;
+				private static readonly IfcChangeActionEnum_internal notDefined;
+				private static readonly IfcChangeActionEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bbg()
@@ -418,19 +418,19 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// This is the IFC4 set: ordinals 0 to 4, ending in NOTDEFINED instead of the
 					// two combined 2x3 actions.
-					bbb = new Ifc4.IfcChangeActionEnum_internal("NOCHANGE", 0);
-					bbc = new Ifc4.IfcChangeActionEnum_internal("MODIFIED", 1);
-					bbd = new Ifc4.IfcChangeActionEnum_internal("ADDED", 2);
-					bbe = new Ifc4.IfcChangeActionEnum_internal("DELETED", 3);
-					bbf = new Ifc4.IfcChangeActionEnum_internal("NOTDEFINED", 4);
+					noChange = new Ifc4.IfcChangeActionEnum_internal("NOCHANGE", 0);
+					modified = new Ifc4.IfcChangeActionEnum_internal("MODIFIED", 1);
+					added = new Ifc4.IfcChangeActionEnum_internal("ADDED", 2);
+					deleted = new Ifc4.IfcChangeActionEnum_internal("DELETED", 3);
+					notDefined = new Ifc4.IfcChangeActionEnum_internal("NOTDEFINED", 4);
 					// The length must stay 5 to match the hard-coded copy size in values().
-					a = new Ifc4.IfcChangeActionEnum_internal[]
+					allValues = new Ifc4.IfcChangeActionEnum_internal[]
 					{
-						bbb,
-						bbc,
-						bbd,
-						bbe,
-						bbf
+						noChange,
+						modified,
+						added,
+						deleted,
+						notDefined
 					};
 				}
 
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcChangeActionEnum.Ifc4.IfcChangeActionEnum_internal[] array;
 					// Fresh copy of the shared array. The literal 5 must track the number of
 					// constants.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)Ifc4.IfcChangeActionEnum_internal.a, 0, (global::System.Array)(array = new Ifc4.IfcChangeActionEnum_internal[5]), 0, 5);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)Ifc4.IfcChangeActionEnum_internal.allValues, 0, (global::System.Array)(array = new Ifc4.IfcChangeActionEnum_internal[5]), 0, 5);
 					return array;
 				}
 
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return bbb;
+						return noChange;
 					}
 				}
 
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return bbc;
+						return modified;
 					}
 				}
 
@@ -479,7 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return bbd;
+						return added;
 					}
 				}
 
@@ -489,7 +489,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return bbe;
+						return deleted;
 					}
 				}
 
@@ -499,7 +499,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return bbf;
+						return notDefined;
 					}
 				}
 			}

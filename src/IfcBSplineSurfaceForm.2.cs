@@ -29,18 +29,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcBSplineSurfaceForm_internal : global::java.lang.Enum
 			{
-				private static readonly IfcBSplineSurfaceForm_internal amv;
-				private static readonly IfcBSplineSurfaceForm_internal amw;
-				private static readonly IfcBSplineSurfaceForm_internal amx;
-				private static readonly IfcBSplineSurfaceForm_internal amy;
-				private static readonly IfcBSplineSurfaceForm_internal amz;
-				private static readonly IfcBSplineSurfaceForm_internal ana;
-				private static readonly IfcBSplineSurfaceForm_internal anb;
-				private static readonly IfcBSplineSurfaceForm_internal anc;
-				private static readonly IfcBSplineSurfaceForm_internal ane;
-				private static readonly IfcBSplineSurfaceForm_internal anf;
-				private static readonly IfcBSplineSurfaceForm_internal ang;
-				private static readonly IfcBSplineSurfaceForm_internal[] a;
+				private static readonly IfcBSplineSurfaceForm_internal planeSurf;
+				private static readonly IfcBSplineSurfaceForm_internal cylindricalSurf;
+				private static readonly IfcBSplineSurfaceForm_internal conicalSurf;
+				private static readonly IfcBSplineSurfaceForm_internal sphericalSurf;
+				private static readonly IfcBSplineSurfaceForm_internal toroidalSurf;
+				private static readonly IfcBSplineSurfaceForm_internal surfOfRevolution;
+				private static readonly IfcBSplineSurfaceForm_internal ruledSurf;
+				private static readonly IfcBSplineSurfaceForm_internal generalisedCone;
+				private static readonly IfcBSplineSurfaceForm_internal quadricSurf;
+				private static readonly IfcBSplineSurfaceForm_internal surfOfLinearExtrusion;
+				private static readonly IfcBSplineSurfaceForm_internal unspecified;
+				private static readonly IfcBSplineSurfaceForm_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void anh()
@@ -65,30 +65,30 @@ namespace com.solnero.ifctoolbox.ifc
 					// Each constant gets its name and its ordinal. Keep the ordinals contiguous
 					// from 0 to 10 and in the same order as the array built below, because Enum
 					// ordering follows the ordinal and values() follows the array.
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amv = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("PLANE_SURF", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amw = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("CYLINDRICAL_SURF", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amx = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("CONICAL_SURF", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amy = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("SPHERICAL_SURF", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amz = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("TOROIDAL_SURF", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ana = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("SURF_OF_REVOLUTION", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.anb = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("RULED_SURF", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.anc = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("GENERALISED_CONE", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ane = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("QUADRIC_SURF", 8);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.anf = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("SURF_OF_LINEAR_EXTRUSION", 9);
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ang = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("UNSPECIFIED", 10);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.planeSurf = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("PLANE_SURF", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.cylindricalSurf = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("CYLINDRICAL_SURF", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.conicalSurf = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("CONICAL_SURF", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.sphericalSurf = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("SPHERICAL_SURF", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.toroidalSurf = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("TOROIDAL_SURF", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.surfOfRevolution = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("SURF_OF_REVOLUTION", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ruledSurf = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("RULED_SURF", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.generalisedCone = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("GENERALISED_CONE", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.quadricSurf = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("QUADRIC_SURF", 8);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.surfOfLinearExtrusion = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("SURF_OF_LINEAR_EXTRUSION", 9);
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.unspecified = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal("UNSPECIFIED", 10);
 					// Table of all constants in ordinal order; values() copies from it.
-					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal[] {
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amv,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amw,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amx,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amy,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amz,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ana,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.anb,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.anc,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ane,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.anf,
-						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ang
+					global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal[] {
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.planeSurf,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.cylindricalSurf,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.conicalSurf,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.sphericalSurf,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.toroidalSurf,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.surfOfRevolution,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ruledSurf,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.generalisedCone,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.quadricSurf,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.surfOfLinearExtrusion,
+						global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.unspecified
 					};
 				}
 
@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// last one is left out of values(). If there are fewer than 11, the copy
 					// throws an index exception. Each call returns a new array, so callers cannot
 					// reorder or overwrite the shared table a.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.a, 0, result = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal[11], 0, 11);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.allValues, 0, result = new global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal[11], 0, 11);
 					return result;
 				}
 
@@ -122,7 +122,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amv;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.planeSurf;
 					}
 				}
 
@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amw;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.cylindricalSurf;
 					}
 				}
 
@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amx;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.conicalSurf;
 					}
 				}
 
@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amy;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.sphericalSurf;
 					}
 				}
 
@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.amz;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.toroidalSurf;
 					}
 				}
 
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ana;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.surfOfRevolution;
 					}
 				}
 
@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.anb;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ruledSurf;
 					}
 				}
 
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.anc;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.generalisedCone;
 					}
 				}
 
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ane;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.quadricSurf;
 					}
 				}
 
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.anf;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.surfOfLinearExtrusion;
 					}
 				}
 
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.ang;
+						return global::com.solnero.ifctoolbox.ifc.IfcBSplineSurfaceForm.Ifc4.IfcBSplineSurfaceForm_internal.unspecified;
 					}
 				}
 			}

@@ -148,7 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal beamValue;
 				private static readonly IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal joistValue;
 				private static readonly IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal lintelValue;
-				private static readonly IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal tBeamValue;
+				private static readonly IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal tBeam;
 				private static readonly IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal userDefinedValue;
 				private static readonly IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal notDefinedValue;
 				private static readonly IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal[] allValues;
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 					internalArray[0] = IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.beamValue = new IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal("BEAM", 0);
 					internalArray[1] = IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.joistValue = new IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal("JOIST", 1);
 					internalArray[2] = IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.lintelValue = new IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal("LINTEL", 2);
-					internalArray[3] = IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.tBeamValue = new IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal("T_BEAM", 3);
+					internalArray[3] = IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.tBeam = new IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal("T_BEAM", 3);
 					internalArray[4] = IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.userDefinedValue = new IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal("USERDEFINED", 4);
 					internalArray[5] = IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.notDefinedValue = new IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal("NOTDEFINED", 5);
 					IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.allValues = internalArray;
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.tBeamValue;
+						return IfcBeamTypeEnum.Ifc2x3.IfcBeamTypeEnum_internal.tBeam;
 					}
 				}
 
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal hollowCoreValue;
 				private static readonly IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal lintelValue;
 				private static readonly IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal spandrelValue;
-				private static readonly IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal tBeamValue;
+				private static readonly IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal tBeam;
 				private static readonly IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal userDefinedValue;
 				private static readonly IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal notDefinedValue;
 				private static readonly IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal[] allValues;
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
 					internalArray[2] = IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.hollowCoreValue = new IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal("HOLLOWCORE", 2);
 					internalArray[3] = IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.lintelValue = new IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal("LINTEL", 3);
 					internalArray[4] = IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.spandrelValue = new IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal("SPANDREL", 4);
-					internalArray[5] = IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.tBeamValue = new IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal("T_BEAM", 5);
+					internalArray[5] = IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.tBeam = new IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal("T_BEAM", 5);
 					internalArray[6] = IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.userDefinedValue = new IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal("USERDEFINED", 6);
 					internalArray[7] = IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.notDefinedValue = new IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal("NOTDEFINED", 7);
 					IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.allValues = internalArray;
@@ -515,7 +515,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.tBeamValue;
+						return IfcBeamTypeEnum.Ifc4.IfcBeamTypeEnum_internal.tBeam;
 					}
 				}
 

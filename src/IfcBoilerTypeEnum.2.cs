@@ -118,11 +118,11 @@ namespace com.solnero.ifctoolbox.ifc {
             [SourceFile("SourceFile")]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcBoilerTypeEnum_internal : java.lang.Enum {
-                private static readonly IfcBoilerTypeEnum_internal aqg;
-                private static readonly IfcBoilerTypeEnum_internal aqh;
-                private static readonly IfcBoilerTypeEnum_internal aqi;
-                private static readonly IfcBoilerTypeEnum_internal aqj;
-                private static readonly IfcBoilerTypeEnum_internal[] a;
+                private static readonly IfcBoilerTypeEnum_internal water;
+                private static readonly IfcBoilerTypeEnum_internal steam;
+                private static readonly IfcBoilerTypeEnum_internal userDefined;
+                private static readonly IfcBoilerTypeEnum_internal notDefined;
+                private static readonly IfcBoilerTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void InitializeClass() { }
@@ -136,22 +136,22 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] {159, 164, 112, 112, 112, 240, 59})]
                 static IfcBoilerTypeEnum_internal() {
-                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqg =
+                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.water =
                         new IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal("WATER", 0);
-                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqh =
+                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.steam =
                         new IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal("STEAM", 1);
-                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqi =
+                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.userDefined =
                         new IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal("USERDEFINED", 2);
-                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqj =
+                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.notDefined =
                         new IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal("NOTDEFINED", 3);
                     // The ordinals passed above must match the positions in this array, 0 to 3,
                     // because values() copies it and Enum relies on ordinal order.
-                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.a =
+                    IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.allValues =
                         new IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal[4] {
-                        IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqg, 
-                        IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqh, 
-                        IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqi, 
-                        IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqj
+                        IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.water, 
+                        IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.steam, 
+                        IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.userDefined, 
+                        IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.notDefined
                     };
                 }
 
@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // shared array. The length 4 here must follow any change to the number of
                     // constants.
                     var ibteiiteiArray = new IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal[4];
-                    ByteCodeHelper.arraycopy_fast(IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.a, 0,
+                    ByteCodeHelper.arraycopy_fast(IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.allValues, 0,
                         (Array)ibteiiteiArray, 0, 4);
                     return ibteiiteiArray;
                 }
@@ -175,22 +175,22 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]
                 public static IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal WATER {
-                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqg; }
+                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.water; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]
                 public static IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal STEAM {
-                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqh; }
+                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.steam; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]
                 public static IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal USERDEFINED {
-                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqi; }
+                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.userDefined; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]
                 public static IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal NOTDEFINED {
-                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.aqj; }
+                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc2x3.IfcBoilerTypeEnum_internal.notDefined; }
                 }
             }
         }
@@ -299,11 +299,11 @@ namespace com.solnero.ifctoolbox.ifc {
             [SourceFile("SourceFile")]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcBoilerTypeEnum_internal : java.lang.Enum {
-                private static readonly IfcBoilerTypeEnum_internal aql;
-                private static readonly IfcBoilerTypeEnum_internal aqm;
-                private static readonly IfcBoilerTypeEnum_internal aqn;
-                private static readonly IfcBoilerTypeEnum_internal aqo;
-                private static readonly IfcBoilerTypeEnum_internal[] a;
+                private static readonly IfcBoilerTypeEnum_internal water;
+                private static readonly IfcBoilerTypeEnum_internal steam;
+                private static readonly IfcBoilerTypeEnum_internal userDefined;
+                private static readonly IfcBoilerTypeEnum_internal notDefined;
+                private static readonly IfcBoilerTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void InitializeClass() { }
@@ -317,22 +317,22 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [LineNumberTable(new byte[] {38, 112, 112, 112, 240, 59})]
                 static IfcBoilerTypeEnum_internal() {
-                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aql =
+                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.water =
                         new IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal("WATER", 0);
-                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aqm =
+                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.steam =
                         new IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal("STEAM", 1);
-                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aqn =
+                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.userDefined =
                         new IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal("USERDEFINED", 2);
-                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aqo =
+                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.notDefined =
                         new IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal("NOTDEFINED", 3);
                     // The ordinals passed above must match the positions in this array, 0 to 3,
                     // because values() copies it and Enum relies on ordinal order.
-                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.a =
+                    IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.allValues =
                         new IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal[4] {
-                        IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aql, 
-                        IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aqm, 
-                        IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aqn, 
-                        IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aqo
+                        IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.water, 
+                        IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.steam, 
+                        IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.userDefined, 
+                        IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.notDefined
                     };
                 }
 
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // shared array. The length 4 here must follow any change to the number of
                     // constants.
                     var ibteiiteiArray = new IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal[4];
-                    ByteCodeHelper.arraycopy_fast(IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.a, 0,
+                    ByteCodeHelper.arraycopy_fast(IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.allValues, 0,
                         (Array)ibteiiteiArray, 0, 4);
                     return ibteiiteiArray;
                 }
@@ -356,22 +356,22 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]
                 public static IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal WATER {
-                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aql; }
+                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.water; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]
                 public static IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal STEAM {
-                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aqm; }
+                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.steam; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]
                 public static IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal USERDEFINED {
-                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aqn; }
+                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.userDefined; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]
                 public static IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal NOTDEFINED {
-                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.aqo; }
+                    [HideFromJava] get { return IfcBoilerTypeEnum.Ifc4.IfcBoilerTypeEnum_internal.notDefined; }
                 }
             }
         }

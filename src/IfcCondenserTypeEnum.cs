@@ -23,15 +23,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcCondenserTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcCondenserTypeEnum_internal bla;
-				private static readonly IfcCondenserTypeEnum_internal blb;
-				private static readonly IfcCondenserTypeEnum_internal blc;
-				private static readonly IfcCondenserTypeEnum_internal bld;
-				private static readonly IfcCondenserTypeEnum_internal ble;
-				private static readonly IfcCondenserTypeEnum_internal blf;
-				private static readonly IfcCondenserTypeEnum_internal blg;
-				private static readonly IfcCondenserTypeEnum_internal blh;
-				private static readonly IfcCondenserTypeEnum_internal[] a;
+				private static readonly IfcCondenserTypeEnum_internal waterCooledShellTube;
+				private static readonly IfcCondenserTypeEnum_internal waterCooledShellCoil;
+				private static readonly IfcCondenserTypeEnum_internal waterCooledTubeInTube;
+				private static readonly IfcCondenserTypeEnum_internal waterCooledBrazedPlate;
+				private static readonly IfcCondenserTypeEnum_internal airCooled;
+				private static readonly IfcCondenserTypeEnum_internal evaporativeCooled;
+				private static readonly IfcCondenserTypeEnum_internal userDefined;
+				private static readonly IfcCondenserTypeEnum_internal notDefined;
+				private static readonly IfcCondenserTypeEnum_internal[] allValues;
 				/// <summary>
 				/// The eight Ifc2x3 members. The ordinal passed to each constructor is that
 				/// member's position in the list.
@@ -53,26 +53,26 @@ namespace com.solnero.ifctoolbox.ifc
 					// Each name string is the text valueOf matches and toString prints, so it is
 					// also the token written to STEP. Renaming one changes both parsing and
 					// output.
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.bla = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("WATERCOOLEDSHELLTUBE", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blb = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("WATERCOOLEDSHELLCOIL", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blc = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("WATERCOOLEDTUBEINTUBE", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.bld = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("WATERCOOLEDBRAZEDPLATE", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.ble = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("AIRCOOLED", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blf = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("EVAPORATIVECOOLED", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blg = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("USERDEFINED", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blh = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("NOTDEFINED", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledShellTube = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("WATERCOOLEDSHELLTUBE", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledShellCoil = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("WATERCOOLEDSHELLCOIL", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledTubeInTube = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("WATERCOOLEDTUBEINTUBE", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledBrazedPlate = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("WATERCOOLEDBRAZEDPLATE", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.airCooled = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("AIRCOOLED", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.evaporativeCooled = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("EVAPORATIVECOOLED", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("USERDEFINED", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal("NOTDEFINED", 7);
 					// Keep this order equal to the ordinals given above, because values() hands
 					// this order out unchanged.
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.bla, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blb, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blc, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.bld, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.ble, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blf, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blg, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blh
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledShellTube, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledShellCoil, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledTubeInTube, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledBrazedPlate, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.airCooled, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.evaporativeCooled, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.userDefined, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.notDefined
 					};
 				}
 
@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Hands out a fresh copy, so callers cannot reorder or overwrite the shared
 					// list. The count 8 must equal the number of members: a larger count throws,
 					// and a smaller one silently drops members from the end.
-					ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal[8], 0, 8);
+					ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal[8], 0, 8);
 					return array;
 				}
 
@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.bla;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledShellTube;
 					}
 				}
 
@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blb;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledShellCoil;
 					}
 				}
 
@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blc;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledTubeInTube;
 					}
 				}
 
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.bld;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.waterCooledBrazedPlate;
 					}
 				}
 
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.ble;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.airCooled;
 					}
 				}
 
@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blf;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.evaporativeCooled;
 					}
 				}
 
@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blg;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.blh;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc2x3.IfcCondenserTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -309,16 +309,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcCondenserTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcCondenserTypeEnum_internal blj;
-				private static readonly IfcCondenserTypeEnum_internal blk;
-				private static readonly IfcCondenserTypeEnum_internal bll;
-				private static readonly IfcCondenserTypeEnum_internal blm;
-				private static readonly IfcCondenserTypeEnum_internal bln;
-				private static readonly IfcCondenserTypeEnum_internal blo;
-				private static readonly IfcCondenserTypeEnum_internal blp;
-				private static readonly IfcCondenserTypeEnum_internal blq;
-				private static readonly IfcCondenserTypeEnum_internal blr;
-				private static readonly IfcCondenserTypeEnum_internal[] a;
+				private static readonly IfcCondenserTypeEnum_internal airCooled;
+				private static readonly IfcCondenserTypeEnum_internal evaporativeCooled;
+				private static readonly IfcCondenserTypeEnum_internal waterCooled;
+				private static readonly IfcCondenserTypeEnum_internal waterCooledBrazedPlate;
+				private static readonly IfcCondenserTypeEnum_internal waterCooledShellCoil;
+				private static readonly IfcCondenserTypeEnum_internal waterCooledShellTube;
+				private static readonly IfcCondenserTypeEnum_internal waterCooledTubeInTube;
+				private static readonly IfcCondenserTypeEnum_internal userDefined;
+				private static readonly IfcCondenserTypeEnum_internal notDefined;
+				private static readonly IfcCondenserTypeEnum_internal[] allValues;
 				/// <summary>
 				/// The nine Ifc4 members, including WATERCOOLED, which the Ifc2x3 list lacks. The
 				/// ordinal passed to each constructor is that member's position in the list.
@@ -337,30 +337,30 @@ namespace com.solnero.ifctoolbox.ifc
 					// with WATERCOOLEDSHELLTUBE. The same name therefore has different ordinals in
 					// the two editions: AIRCOOLED is 4 there and 0 here. Convert between editions
 					// by name, never by ordinal.
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blj = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("AIRCOOLED", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blk = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("EVAPORATIVECOOLED", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.airCooled = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("AIRCOOLED", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.evaporativeCooled = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("EVAPORATIVECOOLED", 1);
 					// WATERCOOLED exists only in this edition. Text carrying it is accepted by
 					// Ifc4.setValue but rejected by Ifc2x3.setValue.
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.bll = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLED", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blm = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLEDBRAZEDPLATE", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.bln = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLEDSHELLCOIL", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blo = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLEDSHELLTUBE", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blp = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLEDTUBEINTUBE", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blq = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("USERDEFINED", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blr = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("NOTDEFINED", 8);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooled = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLED", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledBrazedPlate = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLEDBRAZEDPLATE", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledShellCoil = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLEDSHELLCOIL", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledShellTube = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLEDSHELLTUBE", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledTubeInTube = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("WATERCOOLEDTUBEINTUBE", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("USERDEFINED", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal("NOTDEFINED", 8);
 					// Keep this order equal to the ordinals given above, because values() hands
 					// this order out unchanged.
-					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blj, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blk, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.bll, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blm, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.bln, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blo, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blp, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blq, 
-						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blr
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.airCooled, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.evaporativeCooled, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooled, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledBrazedPlate, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledShellCoil, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledShellTube, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledTubeInTube, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.userDefined, 
+						global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.notDefined
 					};
 				}
 
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Hands out a fresh copy of the shared list. The count 9 must equal the number
 					// of members in this edition: a larger count throws, and a smaller one drops
 					// the last members.
-					ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal[9], 0, 9);
+					ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal[9], 0, 9);
 					return array;
 				}
 
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blj;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.airCooled;
 					}
 				}
 
@@ -406,7 +406,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blk;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.evaporativeCooled;
 					}
 				}
 
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.bll;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooled;
 					}
 				}
 
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blm;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledBrazedPlate;
 					}
 				}
 
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.bln;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledShellCoil;
 					}
 				}
 
@@ -446,7 +446,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blo;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledShellTube;
 					}
 				}
 
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blp;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.waterCooledTubeInTube;
 					}
 				}
 
@@ -466,7 +466,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blq;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.blr;
+						return global::com.solnero.ifctoolbox.ifc.IfcCondenserTypeEnum.Ifc4.IfcCondenserTypeEnum_internal.notDefined;
 					}
 				}
 			}

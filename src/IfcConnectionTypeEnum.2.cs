@@ -109,11 +109,11 @@ namespace com.solnero.ifctoolbox.ifc {
             
             [Serializable, Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcConnectionTypeEnum$Ifc2x3$IfcConnectionTypeEnum_internal;>;"), SourceFile("SourceFile")]
             public sealed partial class IfcConnectionTypeEnum_internal : Enum {
-                private static readonly IfcConnectionTypeEnum_internal bng;
-                private static readonly IfcConnectionTypeEnum_internal bnh;
-                private static readonly IfcConnectionTypeEnum_internal bni;
-                private static readonly IfcConnectionTypeEnum_internal bnj;
-                private static readonly IfcConnectionTypeEnum_internal[] a;
+                private static readonly IfcConnectionTypeEnum_internal atPath;
+                private static readonly IfcConnectionTypeEnum_internal atStart;
+                private static readonly IfcConnectionTypeEnum_internal atEnd;
+                private static readonly IfcConnectionTypeEnum_internal notDefined;
+                private static readonly IfcConnectionTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining), SpecialName]
                 public static void ensureInitialized() {
                 }
@@ -128,11 +128,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The ordinals 0 to 3 follow declaration order and drive ordinal-based
                     // comparison and ordering. Inserting a constant anywhere but the end shifts
                     // the ordinals of those after it.
-                    Ifc2x3.IfcConnectionTypeEnum_internal.bng = new Ifc2x3.IfcConnectionTypeEnum_internal("ATPATH", 0);
-                    Ifc2x3.IfcConnectionTypeEnum_internal.bnh = new Ifc2x3.IfcConnectionTypeEnum_internal("ATSTART", 1);
-                    Ifc2x3.IfcConnectionTypeEnum_internal.bni = new Ifc2x3.IfcConnectionTypeEnum_internal("ATEND", 2);
-                    Ifc2x3.IfcConnectionTypeEnum_internal.bnj = new Ifc2x3.IfcConnectionTypeEnum_internal("NOTDEFINED", 3);
-                    Ifc2x3.IfcConnectionTypeEnum_internal.a = new Ifc2x3.IfcConnectionTypeEnum_internal[]{Ifc2x3.IfcConnectionTypeEnum_internal.bng, Ifc2x3.IfcConnectionTypeEnum_internal.bnh, Ifc2x3.IfcConnectionTypeEnum_internal.bni, Ifc2x3.IfcConnectionTypeEnum_internal.bnj};
+                    Ifc2x3.IfcConnectionTypeEnum_internal.atPath = new Ifc2x3.IfcConnectionTypeEnum_internal("ATPATH", 0);
+                    Ifc2x3.IfcConnectionTypeEnum_internal.atStart = new Ifc2x3.IfcConnectionTypeEnum_internal("ATSTART", 1);
+                    Ifc2x3.IfcConnectionTypeEnum_internal.atEnd = new Ifc2x3.IfcConnectionTypeEnum_internal("ATEND", 2);
+                    Ifc2x3.IfcConnectionTypeEnum_internal.notDefined = new Ifc2x3.IfcConnectionTypeEnum_internal("NOTDEFINED", 3);
+                    Ifc2x3.IfcConnectionTypeEnum_internal.allValues = new Ifc2x3.IfcConnectionTypeEnum_internal[]{Ifc2x3.IfcConnectionTypeEnum_internal.atPath, Ifc2x3.IfcConnectionTypeEnum_internal.atStart, Ifc2x3.IfcConnectionTypeEnum_internal.atEnd, Ifc2x3.IfcConnectionTypeEnum_internal.notDefined};
                 }
                 
                 [LineNumberTable(1)]
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // length 4 has to match the number of constants built in the static
                     // constructor.
                     var array = new Ifc2x3.IfcConnectionTypeEnum_internal[4];
-                    ByteCodeHelper.arraycopy_fast((Array) Ifc2x3.IfcConnectionTypeEnum_internal.a, 0, (Array) array, 0, 4);
+                    ByteCodeHelper.arraycopy_fast((Array) Ifc2x3.IfcConnectionTypeEnum_internal.allValues, 0, (Array) array, 0, 4);
                     return array;
                 }
                 
@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static Ifc2x3.IfcConnectionTypeEnum_internal ATPATH {
                     [HideFromJava]
                     get {
-                        return Ifc2x3.IfcConnectionTypeEnum_internal.bng;
+                        return Ifc2x3.IfcConnectionTypeEnum_internal.atPath;
                     }
                 }
                 
@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static Ifc2x3.IfcConnectionTypeEnum_internal ATSTART {
                     [HideFromJava]
                     get {
-                        return Ifc2x3.IfcConnectionTypeEnum_internal.bnh;
+                        return Ifc2x3.IfcConnectionTypeEnum_internal.atStart;
                     }
                 }
                 
@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static Ifc2x3.IfcConnectionTypeEnum_internal ATEND {
                     [HideFromJava]
                     get {
-                        return Ifc2x3.IfcConnectionTypeEnum_internal.bni;
+                        return Ifc2x3.IfcConnectionTypeEnum_internal.atEnd;
                     }
                 }
                 
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static Ifc2x3.IfcConnectionTypeEnum_internal NOTDEFINED {
                     [HideFromJava]
                     get {
-                        return Ifc2x3.IfcConnectionTypeEnum_internal.bnj;
+                        return Ifc2x3.IfcConnectionTypeEnum_internal.notDefined;
                     }
                 }
             }
@@ -279,11 +279,11 @@ namespace com.solnero.ifctoolbox.ifc {
             
             [Serializable, Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcConnectionTypeEnum$Ifc4$IfcConnectionTypeEnum_internal;>;"), SourceFile("SourceFile")]
             public sealed partial class IfcConnectionTypeEnum_internal : Enum {
-                private static readonly IfcConnectionTypeEnum_internal bnl;
-                private static readonly IfcConnectionTypeEnum_internal bnm;
-                private static readonly IfcConnectionTypeEnum_internal bnn;
-                private static readonly IfcConnectionTypeEnum_internal bno;
-                private static readonly IfcConnectionTypeEnum_internal[] a;
+                private static readonly IfcConnectionTypeEnum_internal atPath;
+                private static readonly IfcConnectionTypeEnum_internal atStart;
+                private static readonly IfcConnectionTypeEnum_internal atEnd;
+                private static readonly IfcConnectionTypeEnum_internal notDefined;
+                private static readonly IfcConnectionTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining), SpecialName]
                 public static void ensureInitialized() {
                 }
@@ -298,11 +298,11 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The ordinals 0 to 3 follow declaration order and drive ordinal-based
                     // comparison and ordering. Inserting a constant anywhere but the end shifts
                     // the ordinals of those after it.
-                    Ifc4.IfcConnectionTypeEnum_internal.bnl = new Ifc4.IfcConnectionTypeEnum_internal("ATPATH", 0);
-                    Ifc4.IfcConnectionTypeEnum_internal.bnm = new Ifc4.IfcConnectionTypeEnum_internal("ATSTART", 1);
-                    Ifc4.IfcConnectionTypeEnum_internal.bnn = new Ifc4.IfcConnectionTypeEnum_internal("ATEND", 2);
-                    Ifc4.IfcConnectionTypeEnum_internal.bno = new Ifc4.IfcConnectionTypeEnum_internal("NOTDEFINED", 3);
-                    Ifc4.IfcConnectionTypeEnum_internal.a = new Ifc4.IfcConnectionTypeEnum_internal[]{Ifc4.IfcConnectionTypeEnum_internal.bnl, Ifc4.IfcConnectionTypeEnum_internal.bnm, Ifc4.IfcConnectionTypeEnum_internal.bnn, Ifc4.IfcConnectionTypeEnum_internal.bno};
+                    Ifc4.IfcConnectionTypeEnum_internal.atPath = new Ifc4.IfcConnectionTypeEnum_internal("ATPATH", 0);
+                    Ifc4.IfcConnectionTypeEnum_internal.atStart = new Ifc4.IfcConnectionTypeEnum_internal("ATSTART", 1);
+                    Ifc4.IfcConnectionTypeEnum_internal.atEnd = new Ifc4.IfcConnectionTypeEnum_internal("ATEND", 2);
+                    Ifc4.IfcConnectionTypeEnum_internal.notDefined = new Ifc4.IfcConnectionTypeEnum_internal("NOTDEFINED", 3);
+                    Ifc4.IfcConnectionTypeEnum_internal.allValues = new Ifc4.IfcConnectionTypeEnum_internal[]{Ifc4.IfcConnectionTypeEnum_internal.atPath, Ifc4.IfcConnectionTypeEnum_internal.atStart, Ifc4.IfcConnectionTypeEnum_internal.atEnd, Ifc4.IfcConnectionTypeEnum_internal.notDefined};
                 }
                 
                 [LineNumberTable(1)]
@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // length 4 has to match the number of constants built in the static
                     // constructor.
                     var array = new Ifc4.IfcConnectionTypeEnum_internal[4];
-                    ByteCodeHelper.arraycopy_fast((Array) Ifc4.IfcConnectionTypeEnum_internal.a, 0, (Array) array, 0, 4);
+                    ByteCodeHelper.arraycopy_fast((Array) Ifc4.IfcConnectionTypeEnum_internal.allValues, 0, (Array) array, 0, 4);
                     return array;
                 }
                 
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static Ifc4.IfcConnectionTypeEnum_internal ATPATH {
                     [HideFromJava]
                     get {
-                        return Ifc4.IfcConnectionTypeEnum_internal.bnl;
+                        return Ifc4.IfcConnectionTypeEnum_internal.atPath;
                     }
                 }
                 
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static Ifc4.IfcConnectionTypeEnum_internal ATSTART {
                     [HideFromJava]
                     get {
-                        return Ifc4.IfcConnectionTypeEnum_internal.bnm;
+                        return Ifc4.IfcConnectionTypeEnum_internal.atStart;
                     }
                 }
                 
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static Ifc4.IfcConnectionTypeEnum_internal ATEND {
                     [HideFromJava]
                     get {
-                        return Ifc4.IfcConnectionTypeEnum_internal.bnn;
+                        return Ifc4.IfcConnectionTypeEnum_internal.atEnd;
                     }
                 }
                 
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static Ifc4.IfcConnectionTypeEnum_internal NOTDEFINED {
                     [HideFromJava]
                     get {
-                        return Ifc4.IfcConnectionTypeEnum_internal.bno;
+                        return Ifc4.IfcConnectionTypeEnum_internal.notDefined;
                     }
                 }
             }

@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
             public sealed class IfcConstructionProductResourceTypeEnum_internal : java.lang.Enum
             {
                 private static readonly IfcConstructionProductResourceTypeEnum_internal assemblyValue;
-                private static readonly IfcConstructionProductResourceTypeEnum_internal formworkValue;
+                private static readonly IfcConstructionProductResourceTypeEnum_internal formWork;
                 private static readonly IfcConstructionProductResourceTypeEnum_internal userDefinedValue;
                 private static readonly IfcConstructionProductResourceTypeEnum_internal notDefinedValue;
                 private static readonly IfcConstructionProductResourceTypeEnum_internal[] allValues;
@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // java.lang.Enum uses the ordinal for comparison and ordering: ASSEMBLY 0,
                     // FORMWORK 1, USERDEFINED 2, NOTDEFINED 3.
                     assemblyValue = new IfcConstructionProductResourceTypeEnum_internal("ASSEMBLY", 0);
-                    formworkValue = new IfcConstructionProductResourceTypeEnum_internal("FORMWORK", 1);
+                    formWork = new IfcConstructionProductResourceTypeEnum_internal("FORMWORK", 1);
                     userDefinedValue = new IfcConstructionProductResourceTypeEnum_internal("USERDEFINED", 2);
                     notDefinedValue = new IfcConstructionProductResourceTypeEnum_internal("NOTDEFINED", 3);
                     // This array backs values() and keeps the declaration order. A constant added
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
                     allValues = new IfcConstructionProductResourceTypeEnum_internal[4]
                     {
                         assemblyValue,
-                        formworkValue,
+                        formWork,
                         userDefinedValue,
                         notDefinedValue
                     };
@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return formworkValue;
+                        return formWork;
                     }
                 }
 

@@ -174,16 +174,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcCostScheduleTypeEnum_internal : Enum
 			{
-				private static readonly IfcCostScheduleTypeEnum_internal bum;
-				private static readonly IfcCostScheduleTypeEnum_internal bun;
-				private static readonly IfcCostScheduleTypeEnum_internal buo;
-				private static readonly IfcCostScheduleTypeEnum_internal bup;
-				private static readonly IfcCostScheduleTypeEnum_internal buq;
-				private static readonly IfcCostScheduleTypeEnum_internal bur;
-				private static readonly IfcCostScheduleTypeEnum_internal bus;
-				private static readonly IfcCostScheduleTypeEnum_internal but;
-				private static readonly IfcCostScheduleTypeEnum_internal buu;
-				private static readonly IfcCostScheduleTypeEnum_internal[] a;
+				private static readonly IfcCostScheduleTypeEnum_internal budget;
+				private static readonly IfcCostScheduleTypeEnum_internal costPlan;
+				private static readonly IfcCostScheduleTypeEnum_internal estimate;
+				private static readonly IfcCostScheduleTypeEnum_internal tender;
+				private static readonly IfcCostScheduleTypeEnum_internal pricedBillOfQuantities;
+				private static readonly IfcCostScheduleTypeEnum_internal unpricedBillOfQuantities;
+				private static readonly IfcCostScheduleTypeEnum_internal scheduleOfRates;
+				private static readonly IfcCostScheduleTypeEnum_internal userDefined;
+				private static readonly IfcCostScheduleTypeEnum_internal notDefined;
+				private static readonly IfcCostScheduleTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void buv()
@@ -210,28 +210,28 @@ namespace com.solnero.ifctoolbox.ifc
 					// The names passed here are exactly what valueOf matches and what toString and
 					// getStepParameter write, so renaming one changes both parsing and output. The
 					// ordinals run from 0 in declaration order.
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bum = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("BUDGET", 0);
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bun = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("COSTPLAN", 1);
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.buo = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("ESTIMATE", 2);
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bup = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("TENDER", 3);
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.buq = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("PRICEDBILLOFQUANTITIES", 4);
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bur = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("UNPRICEDBILLOFQUANTITIES", 5);
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bus = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("SCHEDULEOFRATES", 6);
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.but = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("USERDEFINED", 7);
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.buu = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("NOTDEFINED", 8);
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.budget = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("BUDGET", 0);
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.costPlan = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("COSTPLAN", 1);
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.estimate = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("ESTIMATE", 2);
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.tender = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("TENDER", 3);
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.pricedBillOfQuantities = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("PRICEDBILLOFQUANTITIES", 4);
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.unpricedBillOfQuantities = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("UNPRICEDBILLOFQUANTITIES", 5);
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.scheduleOfRates = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("SCHEDULEOFRATES", 6);
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.userDefined = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("USERDEFINED", 7);
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.notDefined = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal("NOTDEFINED", 8);
 					// The array order must match the ordinals 0 to 8 given above, because values()
 					// copies it as is and callers may index it by ordinal.
-					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.a = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal[]
+					IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.allValues = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal[]
 					{
-						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bum, 
-						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bun, 
-						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.buo, 
-						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bup, 
-						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.buq, 
-						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bur, 
-						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bus, 
-						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.but, 
-						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.buu
+						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.budget, 
+						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.costPlan, 
+						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.estimate, 
+						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.tender, 
+						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.pricedBillOfQuantities, 
+						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.unpricedBillOfQuantities, 
+						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.scheduleOfRates, 
+						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.userDefined, 
+						IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.notDefined
 					};
 				}
 
@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This returns a fresh nine-element copy on each call, so a caller that
 					// changes the returned array leaves the shared constant list unchanged. The
 					// length 9 must be updated if constants are added.
-					ByteCodeHelper.arraycopy_fast(IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.a, 0, array = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal[9], 0, 9);
+					ByteCodeHelper.arraycopy_fast(IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.allValues, 0, array = new IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal[9], 0, 9);
 					return array;
 				}
 
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bum;
+						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.budget;
 					}
 				}
 
@@ -274,7 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bun;
+						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.costPlan;
 					}
 				}
 
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.buo;
+						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.estimate;
 					}
 				}
 
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bup;
+						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.tender;
 					}
 				}
 
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.buq;
+						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.pricedBillOfQuantities;
 					}
 				}
 
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bur;
+						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.unpricedBillOfQuantities;
 					}
 				}
 
@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.bus;
+						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.scheduleOfRates;
 					}
 				}
 
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.but;
+						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -344,7 +344,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.buu;
+						return IfcCostScheduleTypeEnum.Ifc2x3.IfcCostScheduleTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -503,16 +503,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcCostScheduleTypeEnum_internal : Enum
 			{
-				private static readonly IfcCostScheduleTypeEnum_internal buw;
-				private static readonly IfcCostScheduleTypeEnum_internal bux;
-				private static readonly IfcCostScheduleTypeEnum_internal buy;
-				private static readonly IfcCostScheduleTypeEnum_internal buz;
-				private static readonly IfcCostScheduleTypeEnum_internal bva;
-				private static readonly IfcCostScheduleTypeEnum_internal bvb;
-				private static readonly IfcCostScheduleTypeEnum_internal bvc;
-				private static readonly IfcCostScheduleTypeEnum_internal bvd;
-				private static readonly IfcCostScheduleTypeEnum_internal bve;
-				private static readonly IfcCostScheduleTypeEnum_internal[] a;
+				private static readonly IfcCostScheduleTypeEnum_internal budget;
+				private static readonly IfcCostScheduleTypeEnum_internal costPlan;
+				private static readonly IfcCostScheduleTypeEnum_internal estimate;
+				private static readonly IfcCostScheduleTypeEnum_internal tender;
+				private static readonly IfcCostScheduleTypeEnum_internal pricedBillOfQuantities;
+				private static readonly IfcCostScheduleTypeEnum_internal unpricedBillOfQuantities;
+				private static readonly IfcCostScheduleTypeEnum_internal scheduleOfRates;
+				private static readonly IfcCostScheduleTypeEnum_internal userDefined;
+				private static readonly IfcCostScheduleTypeEnum_internal notDefined;
+				private static readonly IfcCostScheduleTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void bvf()
@@ -538,28 +538,28 @@ namespace com.solnero.ifctoolbox.ifc
 					// These names are the text that is parsed and written for this schema version,
 					// and the ordinals run from 0 in declaration order. They must stay in step
 					// with the array built below.
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.buw = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("BUDGET", 0);
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bux = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("COSTPLAN", 1);
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.buy = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("ESTIMATE", 2);
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.buz = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("TENDER", 3);
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bva = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("PRICEDBILLOFQUANTITIES", 4);
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bvb = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("UNPRICEDBILLOFQUANTITIES", 5);
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bvc = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("SCHEDULEOFRATES", 6);
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bvd = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("USERDEFINED", 7);
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bve = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("NOTDEFINED", 8);
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.budget = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("BUDGET", 0);
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.costPlan = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("COSTPLAN", 1);
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.estimate = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("ESTIMATE", 2);
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.tender = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("TENDER", 3);
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.pricedBillOfQuantities = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("PRICEDBILLOFQUANTITIES", 4);
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.unpricedBillOfQuantities = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("UNPRICEDBILLOFQUANTITIES", 5);
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.scheduleOfRates = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("SCHEDULEOFRATES", 6);
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.userDefined = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("USERDEFINED", 7);
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.notDefined = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal("NOTDEFINED", 8);
 					// The array order follows ordinals 0 to 8, and values() copies it unchanged,
 					// so reordering the entries would break lookups by ordinal.
-					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.a = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal[]
+					IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.allValues = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal[]
 					{
-						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.buw, 
-						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bux, 
-						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.buy, 
-						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.buz, 
-						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bva, 
-						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bvb, 
-						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bvc, 
-						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bvd, 
-						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bve
+						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.budget, 
+						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.costPlan, 
+						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.estimate, 
+						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.tender, 
+						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.pricedBillOfQuantities, 
+						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.unpricedBillOfQuantities, 
+						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.scheduleOfRates, 
+						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.userDefined, 
+						IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.notDefined
 					};
 				}
 
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This returns a fresh nine-element copy on each call, so the shared list
 					// cannot be altered through the result. The count 9 has to track the number of
 					// constants.
-					ByteCodeHelper.arraycopy_fast(IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.a, 0, array = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal[9], 0, 9);
+					ByteCodeHelper.arraycopy_fast(IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.allValues, 0, array = new IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal[9], 0, 9);
 					return array;
 				}
 
@@ -592,7 +592,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.buw;
+						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.budget;
 					}
 				}
 
@@ -602,7 +602,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bux;
+						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.costPlan;
 					}
 				}
 
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.buy;
+						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.estimate;
 					}
 				}
 
@@ -622,7 +622,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.buz;
+						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.tender;
 					}
 				}
 
@@ -632,7 +632,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bva;
+						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.pricedBillOfQuantities;
 					}
 				}
 
@@ -642,7 +642,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bvb;
+						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.unpricedBillOfQuantities;
 					}
 				}
 
@@ -652,7 +652,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bvc;
+						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.scheduleOfRates;
 					}
 				}
 
@@ -662,7 +662,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bvd;
+						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -672,7 +672,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.bve;
+						return IfcCostScheduleTypeEnum.Ifc4.IfcCostScheduleTypeEnum_internal.notDefined;
 					}
 				}
 			}

@@ -150,17 +150,17 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcCoveringTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcCoveringTypeEnum_internal bvy;
-				private static readonly IfcCoveringTypeEnum_internal bvz;
-				private static readonly IfcCoveringTypeEnum_internal bwa;
-				private static readonly IfcCoveringTypeEnum_internal bwb;
-				private static readonly IfcCoveringTypeEnum_internal bwc;
-				private static readonly IfcCoveringTypeEnum_internal bwd;
-				private static readonly IfcCoveringTypeEnum_internal bwe;
-				private static readonly IfcCoveringTypeEnum_internal bwf;
-				private static readonly IfcCoveringTypeEnum_internal bwg;
-				private static readonly IfcCoveringTypeEnum_internal bwh;
-				private static readonly IfcCoveringTypeEnum_internal[] a;
+				private static readonly IfcCoveringTypeEnum_internal ceiling;
+				private static readonly IfcCoveringTypeEnum_internal flooring;
+				private static readonly IfcCoveringTypeEnum_internal cladding;
+				private static readonly IfcCoveringTypeEnum_internal roofing;
+				private static readonly IfcCoveringTypeEnum_internal insulation;
+				private static readonly IfcCoveringTypeEnum_internal membrane;
+				private static readonly IfcCoveringTypeEnum_internal sleeving;
+				private static readonly IfcCoveringTypeEnum_internal wrapping;
+				private static readonly IfcCoveringTypeEnum_internal userDefined;
+				private static readonly IfcCoveringTypeEnum_internal notDefined;
+				private static readonly IfcCoveringTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bwi()
@@ -180,20 +180,20 @@ namespace com.solnero.ifctoolbox.ifc
 					// Each ordinal must equal the constant's position in the array built below.
 					// values() and the ordinal-based comparisons inherited from java.lang.Enum
 					// both rely on that match.
-					bvy = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("CEILING", 0);
-					bvz = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("FLOORING", 1);
-					bwa = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("CLADDING", 2);
-					bwb = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("ROOFING", 3);
-					bwc = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("INSULATION", 4);
-					bwd = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("MEMBRANE", 5);
-					bwe = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("SLEEVING", 6);
-					bwf = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("WRAPPING", 7);
-					bwg = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("USERDEFINED", 8);
-					bwh = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("NOTDEFINED", 9);
+					ceiling = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("CEILING", 0);
+					flooring = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("FLOORING", 1);
+					cladding = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("CLADDING", 2);
+					roofing = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("ROOFING", 3);
+					insulation = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("INSULATION", 4);
+					membrane = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("MEMBRANE", 5);
+					sleeving = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("SLEEVING", 6);
+					wrapping = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("WRAPPING", 7);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("USERDEFINED", 8);
+					notDefined = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal("NOTDEFINED", 9);
 					// This array is the one source for values(). If a constant is added or
 					// removed, this list, the literal 10 in values() and the ordinals above must
 					// all change together.
-					a = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal[]{bvy, bvz, bwa, bwb, bwc, bwd, bwe, bwf, bwg, bwh};
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal[]{ceiling, flooring, cladding, roofing, insulation, membrane, sleeving, wrapping, userDefined, notDefined};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(1)]
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal[] copy;
 					// Callers get a fresh 10-element copy, so changing the returned array cannot
 					// alter this table. The length is a literal and has to track the array above.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array) a, 0, (global::System.Array) (copy = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal[10]), 0, 10);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array) allValues, 0, (global::System.Array) (copy = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc2x3.IfcCoveringTypeEnum_internal[10]), 0, 10);
 					return copy;
 				}
 				
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bvy;
+						return ceiling;
 					}
 					
 				}
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bvz;
+						return flooring;
 					}
 					
 				}
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwa;
+						return cladding;
 					}
 					
 				}
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwb;
+						return roofing;
 					}
 					
 				}
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwc;
+						return insulation;
 					}
 					
 				}
@@ -276,7 +276,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwd;
+						return membrane;
 					}
 					
 				}
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwe;
+						return sleeving;
 					}
 					
 				}
@@ -298,7 +298,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwf;
+						return wrapping;
 					}
 					
 				}
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwg;
+						return userDefined;
 					}
 					
 				}
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwh;
+						return notDefined;
 					}
 					
 				}
@@ -466,19 +466,19 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcCoveringTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcCoveringTypeEnum_internal bwj;
-				private static readonly IfcCoveringTypeEnum_internal bwk;
-				private static readonly IfcCoveringTypeEnum_internal bwl;
-				private static readonly IfcCoveringTypeEnum_internal bwm;
-				private static readonly IfcCoveringTypeEnum_internal bwn;
-				private static readonly IfcCoveringTypeEnum_internal bwo;
-				private static readonly IfcCoveringTypeEnum_internal bwp;
-				private static readonly IfcCoveringTypeEnum_internal bwq;
-				private static readonly IfcCoveringTypeEnum_internal bwr;
-				private static readonly IfcCoveringTypeEnum_internal bws;
-				private static readonly IfcCoveringTypeEnum_internal bwt;
-				private static readonly IfcCoveringTypeEnum_internal bwu;
-				private static readonly IfcCoveringTypeEnum_internal[] a;
+				private static readonly IfcCoveringTypeEnum_internal ceiling;
+				private static readonly IfcCoveringTypeEnum_internal flooring;
+				private static readonly IfcCoveringTypeEnum_internal cladding;
+				private static readonly IfcCoveringTypeEnum_internal roofing;
+				private static readonly IfcCoveringTypeEnum_internal molding;
+				private static readonly IfcCoveringTypeEnum_internal skirtingBoard;
+				private static readonly IfcCoveringTypeEnum_internal insulation;
+				private static readonly IfcCoveringTypeEnum_internal membrane;
+				private static readonly IfcCoveringTypeEnum_internal sleeving;
+				private static readonly IfcCoveringTypeEnum_internal wrapping;
+				private static readonly IfcCoveringTypeEnum_internal userDefined;
+				private static readonly IfcCoveringTypeEnum_internal notDefined;
+				private static readonly IfcCoveringTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void bwv()
@@ -498,21 +498,21 @@ namespace com.solnero.ifctoolbox.ifc
 					// These ordinals differ from the Ifc2x3 set because MOLDING and SKIRTINGBOARD
 					// sit at 4 and 5. INSULATION, for example, is 4 in Ifc2x3 and 6 here. Convert
 					// between versions by name, never by ordinal.
-					bwj = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("CEILING", 0);
-					bwk = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("FLOORING", 1);
-					bwl = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("CLADDING", 2);
-					bwm = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("ROOFING", 3);
-					bwn = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("MOLDING", 4);
-					bwo = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("SKIRTINGBOARD", 5);
-					bwp = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("INSULATION", 6);
-					bwq = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("MEMBRANE", 7);
-					bwr = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("SLEEVING", 8);
-					bws = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("WRAPPING", 9);
-					bwt = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("USERDEFINED", 10);
-					bwu = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("NOTDEFINED", 11);
+					ceiling = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("CEILING", 0);
+					flooring = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("FLOORING", 1);
+					cladding = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("CLADDING", 2);
+					roofing = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("ROOFING", 3);
+					molding = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("MOLDING", 4);
+					skirtingBoard = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("SKIRTINGBOARD", 5);
+					insulation = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("INSULATION", 6);
+					membrane = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("MEMBRANE", 7);
+					sleeving = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("SLEEVING", 8);
+					wrapping = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("WRAPPING", 9);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("USERDEFINED", 10);
+					notDefined = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal("NOTDEFINED", 11);
 					// The constants are listed in ordinal order, twelve in all, matching the
 					// literal 12 in values().
-					a = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal[]{bwj, bwk, bwl, bwm, bwn, bwo, bwp, bwq, bwr, bws, bwt, bwu};
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal[]{ceiling, flooring, cladding, roofing, molding, skirtingBoard, insulation, membrane, sleeving, wrapping, userDefined, notDefined};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable(1)]
@@ -521,7 +521,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal[] copy;
 					// This returns a 12-element copy, so the table itself stays unchanged whatever
 					// callers do with the result.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array) a, 0, (global::System.Array) (copy = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal[12]), 0, 12);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array) allValues, 0, (global::System.Array) (copy = new global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.Ifc4.IfcCoveringTypeEnum_internal[12]), 0, 12);
 					return copy;
 				}
 				
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwj;
+						return ceiling;
 					}
 					
 				}
@@ -551,7 +551,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwk;
+						return flooring;
 					}
 					
 				}
@@ -562,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwl;
+						return cladding;
 					}
 					
 				}
@@ -573,7 +573,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwm;
+						return roofing;
 					}
 					
 				}
@@ -584,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwn;
+						return molding;
 					}
 					
 				}
@@ -595,7 +595,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwo;
+						return skirtingBoard;
 					}
 					
 				}
@@ -606,7 +606,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwp;
+						return insulation;
 					}
 					
 				}
@@ -617,7 +617,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwq;
+						return membrane;
 					}
 					
 				}
@@ -628,7 +628,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwr;
+						return sleeving;
 					}
 					
 				}
@@ -639,7 +639,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bws;
+						return wrapping;
 					}
 					
 				}
@@ -650,7 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwt;
+						return userDefined;
 					}
 					
 				}
@@ -661,7 +661,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return bwu;
+						return notDefined;
 					}
 					
 				}

@@ -124,11 +124,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClassAttribute((string)null, (Modifiers)16409), Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcCrewResourceTypeEnum$Ifc4$IfcCrewResourceTypeEnum_internal;>;"), SourceFileAttribute("SourceFile"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), Serializable]
 			public sealed partial class IfcCrewResourceTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcCrewResourceTypeEnum_internal[] a;
-				private static readonly IfcCrewResourceTypeEnum_internal bxl;
-				private static readonly IfcCrewResourceTypeEnum_internal bxm;
-				private static readonly IfcCrewResourceTypeEnum_internal bxn;
-				private static readonly IfcCrewResourceTypeEnum_internal bxo;
+				private static readonly IfcCrewResourceTypeEnum_internal[] allValues;
+				private static readonly IfcCrewResourceTypeEnum_internal office;
+				private static readonly IfcCrewResourceTypeEnum_internal site;
+				private static readonly IfcCrewResourceTypeEnum_internal userDefined;
+				private static readonly IfcCrewResourceTypeEnum_internal notDefined;
 				[LineNumberTable((ushort) 20), MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcCrewResourceTypeEnum_internal(string str, int i)
 				: base(str, i)
@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcCrewResourceTypeEnum_internal[] copy;
 					// A fresh array is returned each call so callers cannot reorder or overwrite
 					// the shared table; the count of 4 must match the constants created below.
-					System.Array.Copy(a, 0, copy = new IfcCrewResourceTypeEnum_internal[4], 0, 4);
+					System.Array.Copy(allValues, 0, copy = new IfcCrewResourceTypeEnum_internal[4], 0, 4);
 					return copy;
 				}
 				
@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
                     {
-						return bxl;
+						return office;
 					}
 				}
 				
@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
                     {
-						return bxm;
+						return site;
 					}
 				}
 				
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
                     {
-						return bxn;
+						return userDefined;
 					}
 				}
 				
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
                     {
-						return bxo;
+						return notDefined;
 					}
 				}
 				
@@ -203,16 +203,16 @@ namespace com.solnero.ifctoolbox.ifc
 					// The ordinals 0 to 3 fix the order of values() and of comparisons between
 					// constants; adding a constant means updating these ordinals, the array and
 					// the copy length together.
-					bxl=new IfcCrewResourceTypeEnum_internal("OFFICE", 0);
-					bxm=new IfcCrewResourceTypeEnum_internal("SITE", 1);
-					bxn=new IfcCrewResourceTypeEnum_internal("USERDEFINED", 2);
-					bxo=new IfcCrewResourceTypeEnum_internal("NOTDEFINED", 3);
-					a = new IfcCrewResourceTypeEnum_internal[]
+					office=new IfcCrewResourceTypeEnum_internal("OFFICE", 0);
+					site=new IfcCrewResourceTypeEnum_internal("SITE", 1);
+					userDefined=new IfcCrewResourceTypeEnum_internal("USERDEFINED", 2);
+					notDefined=new IfcCrewResourceTypeEnum_internal("NOTDEFINED", 3);
+					allValues = new IfcCrewResourceTypeEnum_internal[]
 					{
-						bxl,
-						bxm,
-						bxn,
-						bxo
+						office,
+						site,
+						userDefined,
+						notDefined
 					};
 				}
 			}

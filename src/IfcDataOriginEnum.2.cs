@@ -141,12 +141,12 @@ public partial interface IfcDataOriginEnum : com.solnero.step.core.CloneableObje
 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum | global::IKVM.Attributes.Modifiers.Static)]
         public sealed partial class IfcDataOriginEnum_internal : global::java.lang.Enum
 {
-            private static readonly IfcDataOriginEnum_internal cfa;
-            private static readonly IfcDataOriginEnum_internal cfb;
-            private static readonly IfcDataOriginEnum_internal cfc;
-            private static readonly IfcDataOriginEnum_internal cfd;
-            private static readonly IfcDataOriginEnum_internal cfe;
-            private static readonly IfcDataOriginEnum_internal[] a;
+            private static readonly IfcDataOriginEnum_internal measured;
+            private static readonly IfcDataOriginEnum_internal predicted;
+            private static readonly IfcDataOriginEnum_internal simulated;
+            private static readonly IfcDataOriginEnum_internal userDefined;
+            private static readonly IfcDataOriginEnum_internal notDefined;
+            private static readonly IfcDataOriginEnum_internal[] allValues;
             /// <summary>
             /// Constants of this enumeration are distinct from the Ifc4 ones even where the names
             /// match. To move a value between editions, go through its name.
@@ -170,14 +170,14 @@ public partial interface IfcDataOriginEnum : com.solnero.step.core.CloneableObje
                 // Ordinals follow declaration order, MEASURED 0 through NOTDEFINED 4, and
                 // ordinal() and compareTo use them. The name strings are what valueOf matches and
                 // what getStepParameter writes.
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfa = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"MEASURED", 0);
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfb = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"PREDICTED", 1);
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfc = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"SIMULATED", 2);
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfd = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"USERDEFINED", 3);
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfe = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"NOTDEFINED", 4);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.measured = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"MEASURED", 0);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.predicted = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"PREDICTED", 1);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.simulated = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"SIMULATED", 2);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"USERDEFINED", 3);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal((global::System.String)"NOTDEFINED", 4);
                 // Lists the constants in ordinal order, 0 to 4. values() copies this array as it
                 // stands, so the order here is the order callers get.
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.@a = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal[]{com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfa, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfb, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfc, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfd, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfe};
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.@allValues = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal[]{com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.measured, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.predicted, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.simulated, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.userDefined, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.notDefined};
             }
             
             [global::IKVM.Attributes.LineNumberTable(1)]
@@ -187,7 +187,7 @@ public partial interface IfcDataOriginEnum : com.solnero.step.core.CloneableObje
                 // Returns a fresh array on each call so callers cannot reorder or overwrite the
                 // shared one. The length 5 is written out and must change together with the
                 // constant list, or later constants are left out of the result.
-                global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.@a, 0, (global::System.Array)(result = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal[5]), 0, 5);
+                global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.@allValues, 0, (global::System.Array)(result = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal[5]), 0, 5);
                 return result;
             }
             
@@ -206,7 +206,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfa;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.measured;
                 }
             }
             
@@ -216,7 +216,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfb;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.predicted;
                 }
             }
             
@@ -226,7 +226,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfc;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.simulated;
                 }
             }
             
@@ -236,7 +236,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfd;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.userDefined;
                 }
             }
             
@@ -246,7 +246,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.cfe;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDataOriginEnum_internal.notDefined;
                 }
             }
         }
@@ -377,12 +377,12 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum | global::IKVM.Attributes.Modifiers.Static)]
         public sealed partial class IfcDataOriginEnum_internal : global::java.lang.Enum
 {
-            private static readonly IfcDataOriginEnum_internal cfg;
-            private static readonly IfcDataOriginEnum_internal cfh;
-            private static readonly IfcDataOriginEnum_internal cfi;
-            private static readonly IfcDataOriginEnum_internal cfj;
-            private static readonly IfcDataOriginEnum_internal cfk;
-            private static readonly IfcDataOriginEnum_internal[] a;
+            private static readonly IfcDataOriginEnum_internal measured;
+            private static readonly IfcDataOriginEnum_internal predicted;
+            private static readonly IfcDataOriginEnum_internal simulated;
+            private static readonly IfcDataOriginEnum_internal userDefined;
+            private static readonly IfcDataOriginEnum_internal notDefined;
+            private static readonly IfcDataOriginEnum_internal[] allValues;
             /// <summary>
             /// Constants here are distinct from the 2x3 ones even where the names match.
             /// </summary>
@@ -404,14 +404,14 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
             {
                 // Ordinals follow declaration order, 0 to 4, and the name strings are what valueOf
                 // accepts and getStepParameter writes.
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfg = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"MEASURED", 0);
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfh = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"PREDICTED", 1);
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfi = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"SIMULATED", 2);
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfj = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"USERDEFINED", 3);
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfk = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"NOTDEFINED", 4);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.measured = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"MEASURED", 0);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.predicted = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"PREDICTED", 1);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.simulated = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"SIMULATED", 2);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"USERDEFINED", 3);
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal((global::System.String)"NOTDEFINED", 4);
                 // Must list the constants in ordinal order; values() hands out a copy in exactly
                 // this order.
-                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.@a = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal[]{com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfg, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfh, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfi, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfj, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfk};
+                global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.@allValues = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal[]{com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.measured, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.predicted, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.simulated, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.userDefined, com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.notDefined};
             }
             
             [global::IKVM.Attributes.LineNumberTable(1)]
@@ -419,7 +419,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
             {
                 global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal[] result;
                 // Fresh copy on each call. The fixed length 5 must track the number of constants.
-                global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.@a, 0, (global::System.Array)(result = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal[5]), 0, 5);
+                global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.@allValues, 0, (global::System.Array)(result = new global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal[5]), 0, 5);
                 return result;
             }
             
@@ -436,7 +436,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataO
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfg;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.measured;
                 }
             }
             
@@ -446,7 +446,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataO
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfh;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.predicted;
                 }
             }
             
@@ -456,7 +456,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataO
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfi;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.simulated;
                 }
             }
             
@@ -466,7 +466,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataO
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfj;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.userDefined;
                 }
             }
             
@@ -476,7 +476,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataO
                 [global::IKVM.Attributes.HideFromJava]
                 get
                 {
-                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.cfk;
+                    return com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc4.IfcDataOriginEnum_internal.notDefined;
                 }
             }
         }

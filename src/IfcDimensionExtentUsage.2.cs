@@ -149,8 +149,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDimensionExtentUsage_internal : global::java.lang.Enum
 			{
-				private static readonly IfcDimensionExtentUsage_internal ckz;
-				private static readonly IfcDimensionExtentUsage_internal cla;
+				private static readonly IfcDimensionExtentUsage_internal origin;
+				private static readonly IfcDimensionExtentUsage_internal target;
 				private static readonly IfcDimensionExtentUsage_internal[] a;
 				/// <summary>
 				/// Empty static hook.
@@ -181,16 +181,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 164, 112, 240, 61 })]
 				static IfcDimensionExtentUsage_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.ckz = new global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal("ORIGIN", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.cla = new global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal("TARGET", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.origin = new global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal("ORIGIN", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.target = new global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal("TARGET", 1);
 					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal[] entries = new global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal[2];
 					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal[] firstTarget = entries;
 					int firstIndex = 0;
-					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal firstEntry = global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.ckz;
+					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal firstEntry = global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.origin;
 					firstTarget[firstIndex] = firstEntry;
 					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal[] secondTarget = entries;
 					int secondIndex = 1;
-					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal secondEntry = global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.cla;
+					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal secondEntry = global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.target;
 					secondTarget[secondIndex] = secondEntry;
 					global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.a = entries;
 				}
@@ -224,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.ckz;
+						return global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.origin;
 					}
 				}
 				
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.cla;
+						return global::com.solnero.ifctoolbox.ifc.IfcDimensionExtentUsage.Ifc2x3.IfcDimensionExtentUsage_internal.target;
 					}
 				}
 			}

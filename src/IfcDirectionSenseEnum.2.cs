@@ -143,8 +143,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDirectionSenseEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcDirectionSenseEnum_internal clr;
-				private static readonly IfcDirectionSenseEnum_internal cls;
+				private static readonly IfcDirectionSenseEnum_internal positive;
+				private static readonly IfcDirectionSenseEnum_internal negative;
 				private static readonly IfcDirectionSenseEnum_internal[] a;
 				/// <summary>
 				/// Empty static hook.
@@ -174,16 +174,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 164, 112, 240, 61 })]
 				static IfcDirectionSenseEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.clr = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal("POSITIVE", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.cls = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal("NEGATIVE", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.positive = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal("POSITIVE", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.negative = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal("NEGATIVE", 1);
 					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal[] entries = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal[2];
 					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal[] firstTarget = entries;
 					int firstIndex = 0;
-					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal firstEntry = global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.clr;
+					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal firstEntry = global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.positive;
 					firstTarget[firstIndex] = firstEntry;
 					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal[] secondTarget = entries;
 					int secondIndex = 1;
-					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal secondEntry = global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.cls;
+					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal secondEntry = global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.negative;
 					secondTarget[secondIndex] = secondEntry;
 					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.a = entries;
 				}
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.clr;
+						return global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.positive;
 					}
 				}
 				
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.cls;
+						return global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3.IfcDirectionSenseEnum_internal.negative;
 					}
 				}
 			}
@@ -365,8 +365,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDirectionSenseEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcDirectionSenseEnum_internal clu;
-				private static readonly IfcDirectionSenseEnum_internal clv;
+				private static readonly IfcDirectionSenseEnum_internal positive;
+				private static readonly IfcDirectionSenseEnum_internal negative;
 				private static readonly IfcDirectionSenseEnum_internal[] a;
 				/// <summary>
 				/// Empty static hook.
@@ -395,16 +395,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 36, 112, 240, 61 })]
 				static IfcDirectionSenseEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.clu = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal("POSITIVE", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.clv = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal("NEGATIVE", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.positive = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal("POSITIVE", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.negative = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal("NEGATIVE", 1);
 					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal[] entries = new global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal[2];
 					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal[] firstTarget = entries;
 					int firstIndex = 0;
-					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal firstEntry = global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.clu;
+					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal firstEntry = global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.positive;
 					firstTarget[firstIndex] = firstEntry;
 					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal[] secondTarget = entries;
 					int secondIndex = 1;
-					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal secondEntry = global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.clv;
+					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal secondEntry = global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.negative;
 					secondTarget[secondIndex] = secondEntry;
 					global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.a = entries;
 				}
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.clu;
+						return global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.positive;
 					}
 				}
 				
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.clv;
+						return global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4.IfcDirectionSenseEnum_internal.negative;
 					}
 				}
 			}

@@ -150,12 +150,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 "_internal;>;")]
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcDocumentStatusEnum_internal : java.lang.Enum {
-                private static readonly IfcDocumentStatusEnum_internal csr;
-                private static readonly IfcDocumentStatusEnum_internal css;
-                private static readonly IfcDocumentStatusEnum_internal cst;
-                private static readonly IfcDocumentStatusEnum_internal csu;
-                private static readonly IfcDocumentStatusEnum_internal csv;
-                private static readonly IfcDocumentStatusEnum_internal[] a;
+                private static readonly IfcDocumentStatusEnum_internal draft;
+                private static readonly IfcDocumentStatusEnum_internal finalDraft;
+                private static readonly IfcDocumentStatusEnum_internal final;
+                private static readonly IfcDocumentStatusEnum_internal revision;
+                private static readonly IfcDocumentStatusEnum_internal notDefined;
+                private static readonly IfcDocumentStatusEnum_internal[] allValues;
                 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName()]
@@ -176,17 +176,17 @@ namespace com.solnero.ifctoolbox.ifc {
                     // order. values() therefore lists DRAFT first and NOTDEFINED last, and
                     // compareTo ranks them the same way. Renaming a constant changes which text
                     // valueOf accepts.
-                    csr = new IfcDocumentStatusEnum_internal("DRAFT", 0);
-                    css = new IfcDocumentStatusEnum_internal("FINALDRAFT", 1);
-                    cst = new IfcDocumentStatusEnum_internal("FINAL", 2);
-                    csu = new IfcDocumentStatusEnum_internal("REVISION", 3);
-                    csv = new IfcDocumentStatusEnum_internal("NOTDEFINED", 4);
-                    a = new IfcDocumentStatusEnum_internal[] {
-                            csr,
-                            css,
-                            cst,
-                            csu,
-                            csv};
+                    draft = new IfcDocumentStatusEnum_internal("DRAFT", 0);
+                    finalDraft = new IfcDocumentStatusEnum_internal("FINALDRAFT", 1);
+                    final = new IfcDocumentStatusEnum_internal("FINAL", 2);
+                    revision = new IfcDocumentStatusEnum_internal("REVISION", 3);
+                    notDefined = new IfcDocumentStatusEnum_internal("NOTDEFINED", 4);
+                    allValues = new IfcDocumentStatusEnum_internal[] {
+                            draft,
+                            finalDraft,
+                            final,
+                            revision,
+                            notDefined};
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // constant in the static constructor means changing both. A fresh array is
                     // built on every call, so a caller writing into the result never alters the
                     // shared table.
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(((global::System.Array)(a)), 0, ((global::System.Array)(b = new IfcDocumentStatusEnum_internal[] {
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(((global::System.Array)(allValues)), 0, ((global::System.Array)(b = new IfcDocumentStatusEnum_internal[] {
                                         null,
                                         null,
                                         null,
@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal DRAFT {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.csr;
+                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.draft;
                     }
                 }
                 
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal FINALDRAFT {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.css;
+                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.finalDraft;
                     }
                 }
                 
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal FINAL {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.cst;
+                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.final;
                     }
                 }
                 
@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal REVISION {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.csu;
+                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.revision;
                     }
                 }
                 
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal NOTDEFINED {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.csv;
+                        return ifc.IfcDocumentStatusEnum.Ifc2x3.IfcDocumentStatusEnum_internal.notDefined;
                     }
                 }
             }
@@ -380,12 +380,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 "_internal;>;")]
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcDocumentStatusEnum_internal : java.lang.Enum {
-                private static readonly IfcDocumentStatusEnum_internal csx;
-                private static readonly IfcDocumentStatusEnum_internal csy;
-                private static readonly IfcDocumentStatusEnum_internal csz;
-                private static readonly IfcDocumentStatusEnum_internal cta;
-                private static readonly IfcDocumentStatusEnum_internal ctb;
-                private static readonly IfcDocumentStatusEnum_internal[] a;
+                private static readonly IfcDocumentStatusEnum_internal draft;
+                private static readonly IfcDocumentStatusEnum_internal finalDraft;
+                private static readonly IfcDocumentStatusEnum_internal final;
+                private static readonly IfcDocumentStatusEnum_internal revision;
+                private static readonly IfcDocumentStatusEnum_internal notDefined;
+                private static readonly IfcDocumentStatusEnum_internal[] allValues;
                 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName()]
@@ -405,17 +405,17 @@ namespace com.solnero.ifctoolbox.ifc {
                     // These are the same five names and ordinals as the Ifc2x3 enum, but they are
                     // distinct objects. A constant from one version never equals one from the
                     // other.
-                    csx = new IfcDocumentStatusEnum_internal("DRAFT", 0);
-                    csy = new IfcDocumentStatusEnum_internal("FINALDRAFT", 1);
-                    csz = new IfcDocumentStatusEnum_internal("FINAL", 2);
-                    cta = new IfcDocumentStatusEnum_internal("REVISION", 3);
-                    ctb = new IfcDocumentStatusEnum_internal("NOTDEFINED", 4);
-                    a = new IfcDocumentStatusEnum_internal[] {
-                            csx,
-                            csy,
-                            csz,
-                            cta,
-                            ctb};
+                    draft = new IfcDocumentStatusEnum_internal("DRAFT", 0);
+                    finalDraft = new IfcDocumentStatusEnum_internal("FINALDRAFT", 1);
+                    final = new IfcDocumentStatusEnum_internal("FINAL", 2);
+                    revision = new IfcDocumentStatusEnum_internal("REVISION", 3);
+                    notDefined = new IfcDocumentStatusEnum_internal("NOTDEFINED", 4);
+                    allValues = new IfcDocumentStatusEnum_internal[] {
+                            draft,
+                            finalDraft,
+                            final,
+                            revision,
+                            notDefined};
                 }
                 
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
@@ -423,7 +423,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal[] b = default;
                     // The same rule as the Ifc2x3 list applies here. The 5 must follow the number
                     // of constants, and each call hands out a new array.
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(((global::System.Array)(a)), 0, ((global::System.Array)(b = new IfcDocumentStatusEnum_internal[] {
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(((global::System.Array)(allValues)), 0, ((global::System.Array)(b = new IfcDocumentStatusEnum_internal[] {
                                         null,
                                         null,
                                         null,
@@ -444,7 +444,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal DRAFT {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.csx;
+                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.draft;
                     }
                 }
                 
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal FINALDRAFT {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.csy;
+                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.finalDraft;
                     }
                 }
                 
@@ -460,7 +460,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal FINAL {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.csz;
+                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.final;
                     }
                 }
                 
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal REVISION {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.cta;
+                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.revision;
                     }
                 }
                 
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal NOTDEFINED {
                     [global::IKVM.Attributes.HideFromJavaAttribute()]
                     get {
-                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.ctb;
+                        return ifc.IfcDocumentStatusEnum.Ifc4.IfcDocumentStatusEnum_internal.notDefined;
                     }
                 }
             }

@@ -41,16 +41,16 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Enum | Modifiers.Super)]
             public sealed partial class IfcDoorStyleConstructionEnum_internal : java.lang.Enum
             {
-                private static readonly IfcDoorStyleConstructionEnum_internal[] a;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvr;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvs;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvt;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvu;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvv;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvw;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvx;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvy;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvz;
+                private static readonly IfcDoorStyleConstructionEnum_internal[] allValues;
+                private static readonly IfcDoorStyleConstructionEnum_internal aluminium;
+                private static readonly IfcDoorStyleConstructionEnum_internal highGradeSteel;
+                private static readonly IfcDoorStyleConstructionEnum_internal steel;
+                private static readonly IfcDoorStyleConstructionEnum_internal wood;
+                private static readonly IfcDoorStyleConstructionEnum_internal aluminiumWood;
+                private static readonly IfcDoorStyleConstructionEnum_internal aluminiumPlastic;
+                private static readonly IfcDoorStyleConstructionEnum_internal plastic;
+                private static readonly IfcDoorStyleConstructionEnum_internal userDefined;
+                private static readonly IfcDoorStyleConstructionEnum_internal notDefined;
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName()]
@@ -75,7 +75,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // The array is copied on every call so callers cannot reorder or overwrite the
                     // shared table. The length 9 must match the number of constants built in the
                     // static constructor.
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.a, 0, (copy = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal[9]), 0, 9);
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.allValues, 0, (copy = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal[9]), 0, 9);
                     return copy;
                 }
                 
@@ -87,27 +87,27 @@ namespace com.solnero.ifctoolbox.ifc
                     // The ordinals 0 to 8 follow declaration order and give each constant its
                     // position in values(); adding or moving a constant means renumbering the rest
                     // and updating the array and the copy length.
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvr = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("ALUMINIUM", 0);
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvs = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("HIGH_GRADE_STEEL", 1);
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvt = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("STEEL", 2);
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvu = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("WOOD", 3);
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvv = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("ALUMINIUM_WOOD", 4);
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvw = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("ALUMINIUM_PLASTIC", 5);
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvx = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("PLASTIC", 6);
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvy = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("USERDEFINED", 7);
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvz = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("NOTDEFINED", 8);
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.aluminium = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("ALUMINIUM", 0);
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.highGradeSteel = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("HIGH_GRADE_STEEL", 1);
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.steel = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("STEEL", 2);
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.wood = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("WOOD", 3);
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.aluminiumWood = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("ALUMINIUM_WOOD", 4);
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.aluminiumPlastic = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("ALUMINIUM_PLASTIC", 5);
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.plastic = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("PLASTIC", 6);
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.userDefined = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("USERDEFINED", 7);
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.notDefined = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal("NOTDEFINED", 8);
                     // This table is the one values() copies from, so its order must match the
                     // ordinals given above.
-                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.a = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal[] {
-                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvr, 
-                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvs, 
-                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvt, 
-                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvu, 
-                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvv, 
-                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvw, 
-                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvx, 
-                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvy, 
-                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvz};
+                    IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.allValues = new IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal[] {
+                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.aluminium, 
+                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.highGradeSteel, 
+                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.steel, 
+                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.wood, 
+                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.aluminiumWood, 
+                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.aluminiumPlastic, 
+                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.plastic, 
+                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.userDefined, 
+                            IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.notDefined};
                 }
                 
                 [LineNumberTable(1)]
@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvr;
+                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.aluminium;
                     }
                 }
                 
@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvs;
+                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.highGradeSteel;
                     }
                 }
                 
@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvt;
+                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.steel;
                     }
                 }
                 
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvu;
+                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.wood;
                     }
                 }
                 
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvv;
+                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.aluminiumWood;
                     }
                 }
                 
@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvw;
+                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.aluminiumPlastic;
                     }
                 }
                 
@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvx;
+                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.plastic;
                     }
                 }
                 
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvy;
+                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.userDefined;
                     }
                 }
                 
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.cvz;
+                        return IfcDoorStyleConstructionEnum.Ifc4.IfcDoorStyleConstructionEnum_internal.notDefined;
                     }
                 }
             }
@@ -359,16 +359,16 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Enum | Modifiers.Super)]
             public sealed partial class IfcDoorStyleConstructionEnum_internal : java.lang.Enum
             {
-                private static readonly IfcDoorStyleConstructionEnum_internal[] a;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvh;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvi;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvj;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvk;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvl;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvm;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvn;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvo;
-                private static readonly IfcDoorStyleConstructionEnum_internal cvp;
+                private static readonly IfcDoorStyleConstructionEnum_internal[] allValues;
+                private static readonly IfcDoorStyleConstructionEnum_internal aluminium;
+                private static readonly IfcDoorStyleConstructionEnum_internal highGradeSteel;
+                private static readonly IfcDoorStyleConstructionEnum_internal steel;
+                private static readonly IfcDoorStyleConstructionEnum_internal wood;
+                private static readonly IfcDoorStyleConstructionEnum_internal aluminiumWood;
+                private static readonly IfcDoorStyleConstructionEnum_internal aluminiumPlastic;
+                private static readonly IfcDoorStyleConstructionEnum_internal plastic;
+                private static readonly IfcDoorStyleConstructionEnum_internal userDefined;
+                private static readonly IfcDoorStyleConstructionEnum_internal notDefined;
                 
                 [SpecialName()]
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal[] copy;
                     // A fresh copy is returned each time to protect the shared table; the fixed
                     // length 9 has to track the constant count below.
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.a, 0, (copy = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal[9]), 0, 9);
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.allValues, 0, (copy = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal[9]), 0, 9);
                     return copy;
                 }
                 
@@ -402,27 +402,27 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The ordinals must run 0 to 8 in the same order as the array below, and the
                     // names must be the exact literals used both by valueOf and by step output.
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvh = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("ALUMINIUM", 0);
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvi = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("HIGH_GRADE_STEEL", 1);
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvj = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("STEEL", 2);
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvk = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("WOOD", 3);
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvl = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("ALUMINIUM_WOOD", 4);
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvm = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("ALUMINIUM_PLASTIC", 5);
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvn = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("PLASTIC", 6);
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvo = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("USERDEFINED", 7);
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvp = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("NOTDEFINED", 8);
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.aluminium = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("ALUMINIUM", 0);
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.highGradeSteel = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("HIGH_GRADE_STEEL", 1);
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.steel = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("STEEL", 2);
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.wood = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("WOOD", 3);
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.aluminiumWood = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("ALUMINIUM_WOOD", 4);
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.aluminiumPlastic = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("ALUMINIUM_PLASTIC", 5);
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.plastic = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("PLASTIC", 6);
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.userDefined = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("USERDEFINED", 7);
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.notDefined = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal("NOTDEFINED", 8);
                     // The order here must match the ordinals above, because values() exposes this
                     // table in that order.
-                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.a = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal[] {
-                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvh, 
-                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvi, 
-                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvj, 
-                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvk, 
-                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvl, 
-                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvm, 
-                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvn, 
-                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvo, 
-                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvp};
+                    IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.allValues = new IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal[] {
+                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.aluminium, 
+                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.highGradeSteel, 
+                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.steel, 
+                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.wood, 
+                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.aluminiumWood, 
+                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.aluminiumPlastic, 
+                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.plastic, 
+                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.userDefined, 
+                            IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.notDefined};
                 }
                 
                 [LineNumberTable(1)]
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvh;
+                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.aluminium;
                     }
                 }
                 
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvi;
+                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.highGradeSteel;
                     }
                 }
                 
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvj;
+                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.steel;
                     }
                 }
                 
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvk;
+                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.wood;
                     }
                 }
                 
@@ -479,7 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvl;
+                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.aluminiumWood;
                     }
                 }
                 
@@ -489,7 +489,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvm;
+                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.aluminiumPlastic;
                     }
                 }
                 
@@ -499,7 +499,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvn;
+                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.plastic;
                     }
                 }
                 
@@ -509,7 +509,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvo;
+                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.userDefined;
                     }
                 }
                 
@@ -519,7 +519,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava()]
                     get
                     {
-                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.cvp;
+                        return IfcDoorStyleConstructionEnum.Ifc2x3.IfcDoorStyleConstructionEnum_internal.notDefined;
                     }
                 }
             }

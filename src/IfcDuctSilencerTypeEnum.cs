@@ -157,12 +157,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDuctSilencerTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcDuctSilencerTypeEnum_internal dbr;
-				private static readonly IfcDuctSilencerTypeEnum_internal dbs;
-				private static readonly IfcDuctSilencerTypeEnum_internal dbt;
-				private static readonly IfcDuctSilencerTypeEnum_internal dbu;
-				private static readonly IfcDuctSilencerTypeEnum_internal dbv;
-				private static readonly IfcDuctSilencerTypeEnum_internal[] a;
+				private static readonly IfcDuctSilencerTypeEnum_internal flatOval;
+				private static readonly IfcDuctSilencerTypeEnum_internal rectangular;
+				private static readonly IfcDuctSilencerTypeEnum_internal round;
+				private static readonly IfcDuctSilencerTypeEnum_internal userDefined;
+				private static readonly IfcDuctSilencerTypeEnum_internal notDefined;
+				private static readonly IfcDuctSilencerTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void staticInit()
@@ -182,14 +182,14 @@ namespace com.solnero.ifctoolbox.ifc
 					// The order of these lines fixes the ordinals 0 to 4 that compareTo and
 					// ordinal() use. Inserting a constant in the middle shifts the ordinals of
 					// every constant after it.
-					dbr = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("FLATOVAL", 0);
-					dbs = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("RECTANGULAR", 1);
-					dbt = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("ROUND", 2);
-					dbu = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("USERDEFINED", 3);
-					dbv = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("NOTDEFINED", 4);
+					flatOval = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("FLATOVAL", 0);
+					rectangular = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("RECTANGULAR", 1);
+					round = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("ROUND", 2);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("USERDEFINED", 3);
+					notDefined = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal("NOTDEFINED", 4);
 					// The array must list the constants in ordinal order, because values() copies
 					// it unchanged.
-					a = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal[] {dbr, dbs, dbt, dbu, dbv};
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal[] {flatOval, rectangular, round, userDefined, notDefined};
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort) 1)]
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Returning a copy keeps callers from changing the shared array. The length 5
 					// is fixed here: if more constants are added to the array, the extra ones are
 					// silently left out, and if fewer remain, the copy throws.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array) a, 0, (global::System.Array) (copy = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal[5]), 0, 5);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array) allValues, 0, (global::System.Array) (copy = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc2x3.IfcDuctSilencerTypeEnum_internal[5]), 0, 5);
 					return copy;
 				}
 
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dbr;
+						return flatOval;
 					}
 				}
 
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dbs;
+						return rectangular;
 					}
 				}
 
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dbt;
+						return round;
 					}
 				}
 
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dbu;
+						return userDefined;
 					}
 				}
 
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dbv;
+						return notDefined;
 					}
 				}
 			}
@@ -385,12 +385,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcDuctSilencerTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcDuctSilencerTypeEnum_internal dbx;
-				private static readonly IfcDuctSilencerTypeEnum_internal dby;
-				private static readonly IfcDuctSilencerTypeEnum_internal dbz;
-				private static readonly IfcDuctSilencerTypeEnum_internal dca;
-				private static readonly IfcDuctSilencerTypeEnum_internal dcb;
-				private static readonly IfcDuctSilencerTypeEnum_internal[] a;
+				private static readonly IfcDuctSilencerTypeEnum_internal flatOval;
+				private static readonly IfcDuctSilencerTypeEnum_internal rectangular;
+				private static readonly IfcDuctSilencerTypeEnum_internal round;
+				private static readonly IfcDuctSilencerTypeEnum_internal userDefined;
+				private static readonly IfcDuctSilencerTypeEnum_internal notDefined;
+				private static readonly IfcDuctSilencerTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void staticInit()
@@ -409,12 +409,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same names and ordinals as the Ifc2x3 list, but these are distinct objects
 					// of a distinct type.
-					dbx = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("FLATOVAL", 0);
-					dby = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("RECTANGULAR", 1);
-					dbz = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("ROUND", 2);
-					dca = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("USERDEFINED", 3);
-					dcb = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("NOTDEFINED", 4);
-					a = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal[] {dbx, dby, dbz, dca, dcb};
+					flatOval = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("FLATOVAL", 0);
+					rectangular = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("RECTANGULAR", 1);
+					round = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("ROUND", 2);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("USERDEFINED", 3);
+					notDefined = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal("NOTDEFINED", 4);
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal[] {flatOval, rectangular, round, userDefined, notDefined};
 				}
 
 				[global::IKVM.Attributes.LineNumberTable((ushort) 1)]
@@ -423,7 +423,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal[] copy;
 					// The fixed length 5 must match the number of constants in the array, as in
 					// Ifc2x3.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array) a, 0, (global::System.Array) (copy = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal[5]), 0, 5);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array) allValues, 0, (global::System.Array) (copy = new global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4.IfcDuctSilencerTypeEnum_internal[5]), 0, 5);
 					return copy;
 				}
 
@@ -439,7 +439,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dbx;
+						return flatOval;
 					}
 				}
 
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dby;
+						return rectangular;
 					}
 				}
 
@@ -457,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dbz;
+						return round;
 					}
 				}
 
@@ -466,7 +466,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dca;
+						return userDefined;
 					}
 				}
 
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					[global::IKVM.Attributes.HideFromJava]get
 					{
-						return dcb;
+						return notDefined;
 					}
 				}
 			}

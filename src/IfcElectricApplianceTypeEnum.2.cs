@@ -177,25 +177,25 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcElectricApplianceTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcElectricApplianceTypeEnum_internal def;
-				private static readonly IfcElectricApplianceTypeEnum_internal deg;
-				private static readonly IfcElectricApplianceTypeEnum_internal deh;
-				private static readonly IfcElectricApplianceTypeEnum_internal dei;
-				private static readonly IfcElectricApplianceTypeEnum_internal dej;
-				private static readonly IfcElectricApplianceTypeEnum_internal dek;
-				private static readonly IfcElectricApplianceTypeEnum_internal del;
-				private static readonly IfcElectricApplianceTypeEnum_internal dem;
-				private static readonly IfcElectricApplianceTypeEnum_internal den;
-				private static readonly IfcElectricApplianceTypeEnum_internal deo;
-				private static readonly IfcElectricApplianceTypeEnum_internal dep;
-				private static readonly IfcElectricApplianceTypeEnum_internal deq;
-				private static readonly IfcElectricApplianceTypeEnum_internal der;
-				private static readonly IfcElectricApplianceTypeEnum_internal des;
-				private static readonly IfcElectricApplianceTypeEnum_internal det;
-				private static readonly IfcElectricApplianceTypeEnum_internal deu;
-				private static readonly IfcElectricApplianceTypeEnum_internal dev;
-				private static readonly IfcElectricApplianceTypeEnum_internal dew;
-				private static readonly IfcElectricApplianceTypeEnum_internal[] a;
+				private static readonly IfcElectricApplianceTypeEnum_internal dishwasher;
+				private static readonly IfcElectricApplianceTypeEnum_internal electricCooker;
+				private static readonly IfcElectricApplianceTypeEnum_internal freestandingElectricHeater;
+				private static readonly IfcElectricApplianceTypeEnum_internal freestandingFan;
+				private static readonly IfcElectricApplianceTypeEnum_internal freestandingWaterHeater;
+				private static readonly IfcElectricApplianceTypeEnum_internal freestandingWaterCooler;
+				private static readonly IfcElectricApplianceTypeEnum_internal freezer;
+				private static readonly IfcElectricApplianceTypeEnum_internal fridgeFreezer;
+				private static readonly IfcElectricApplianceTypeEnum_internal handDryer;
+				private static readonly IfcElectricApplianceTypeEnum_internal kitchenMachine;
+				private static readonly IfcElectricApplianceTypeEnum_internal microwave;
+				private static readonly IfcElectricApplianceTypeEnum_internal photocopier;
+				private static readonly IfcElectricApplianceTypeEnum_internal refrigerator;
+				private static readonly IfcElectricApplianceTypeEnum_internal tumbleDryer;
+				private static readonly IfcElectricApplianceTypeEnum_internal vendingMachine;
+				private static readonly IfcElectricApplianceTypeEnum_internal washingMachine;
+				private static readonly IfcElectricApplianceTypeEnum_internal userDefined;
+				private static readonly IfcElectricApplianceTypeEnum_internal notDefined;
+				private static readonly IfcElectricApplianceTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void dex()
@@ -243,68 +243,68 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				static IfcElectricApplianceTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.def = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("DISHW" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dishwasher = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("DISHW" +
 						"ASHER", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deg = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("ELECT" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.electricCooker = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("ELECT" +
 						"RICCOOKER", 1);
 					// The three FREESTANDING heater and cooler entries exist only in this list.
 					// IFC2x3 names such as ELECTRICHEATER, DIRECTWATERHEATER and WATERCOOLER are
 					// absent, so a file using them cannot be read with this type.
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deh = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREES" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingElectricHeater = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREES" +
 						"TANDINGELECTRICHEATER", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dei = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREES" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingFan = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREES" +
 						"TANDINGFAN", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dej = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREES" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingWaterHeater = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREES" +
 						"TANDINGWATERHEATER", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dek = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREES" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingWaterCooler = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREES" +
 						"TANDINGWATERCOOLER", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.del = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREEZ" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freezer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FREEZ" +
 						"ER", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dem = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FRIDG" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.fridgeFreezer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("FRIDG" +
 						"E_FREEZER", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.den = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("HANDD" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.handDryer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("HANDD" +
 						"RYER", 8);
 					// KITCHENMACHINE exists only in the IFC4 list.
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deo = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("KITCH" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.kitchenMachine = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("KITCH" +
 						"ENMACHINE", 9);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dep = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("MICRO" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.microwave = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("MICRO" +
 						"WAVE", 10);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deq = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("PHOTO" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.photocopier = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("PHOTO" +
 						"COPIER", 11);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.der = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("REFRI" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.refrigerator = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("REFRI" +
 						"GERATOR", 12);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.des = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("TUMBL" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.tumbleDryer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("TUMBL" +
 						"EDRYER", 13);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.det = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("VENDI" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.vendingMachine = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("VENDI" +
 						"NGMACHINE", 14);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deu = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("WASHI" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.washingMachine = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("WASHI" +
 						"NGMACHINE", 15);
 					// USERDEFINED is 16 and NOTDEFINED is 17 here, against 24 and 25 in IFC2x3.
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dev = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("USERD" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("USERD" +
 						"EFINED", 16);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dew = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("NOTDE" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal("NOTDE" +
 						"FINED", 17);
 					// values() copies this array, so it must list the constants in ordinal order.
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.def,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deg,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deh,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dei,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dej,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dek,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.del,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dem,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.den,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deo,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dep,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deq,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.der,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.des,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.det,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deu,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dev,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dew
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dishwasher,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.electricCooker,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingElectricHeater,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingFan,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingWaterHeater,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingWaterCooler,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freezer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.fridgeFreezer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.handDryer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.kitchenMachine,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.microwave,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.photocopier,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.refrigerator,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.tumbleDryer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.vendingMachine,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.washingMachine,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.userDefined,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.notDefined
 					};
 				}
 
@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal[] array;
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal[18], 0, 18);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal[18], 0, 18);
 					return array;
 				}
 
@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.def;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dishwasher;
 					}
 				}
 
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deg;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.electricCooker;
 					}
 				}
 
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deh;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingElectricHeater;
 					}
 				}
 
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dei;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingFan;
 					}
 				}
 
@@ -378,7 +378,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dej;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingWaterHeater;
 					}
 				}
 
@@ -388,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dek;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freestandingWaterCooler;
 					}
 				}
 
@@ -398,7 +398,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.del;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.freezer;
 					}
 				}
 
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dem;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.fridgeFreezer;
 					}
 				}
 
@@ -418,7 +418,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.den;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.handDryer;
 					}
 				}
 
@@ -428,7 +428,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deo;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.kitchenMachine;
 					}
 				}
 
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dep;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.microwave;
 					}
 				}
 
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deq;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.photocopier;
 					}
 				}
 
@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.der;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.refrigerator;
 					}
 				}
 
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.des;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.tumbleDryer;
 					}
 				}
 
@@ -478,7 +478,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.det;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.vendingMachine;
 					}
 				}
 
@@ -488,7 +488,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.deu;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.washingMachine;
 					}
 				}
 
@@ -498,7 +498,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dev;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -508,7 +508,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.dew;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc4.IfcElectricApplianceTypeEnum_internal.notDefined;
 					}
 				}
 			}

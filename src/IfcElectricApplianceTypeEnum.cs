@@ -202,33 +202,33 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcElectricApplianceTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcElectricApplianceTypeEnum_internal dde;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddf;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddg;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddh;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddi;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddj;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddk;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddl;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddm;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddn;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddo;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddp;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddq;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddr;
-				private static readonly IfcElectricApplianceTypeEnum_internal dds;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddt;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddu;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddv;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddw;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddx;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddy;
-				private static readonly IfcElectricApplianceTypeEnum_internal ddz;
-				private static readonly IfcElectricApplianceTypeEnum_internal dea;
-				private static readonly IfcElectricApplianceTypeEnum_internal deb;
-				private static readonly IfcElectricApplianceTypeEnum_internal dec;
-				private static readonly IfcElectricApplianceTypeEnum_internal ded;
-				private static readonly IfcElectricApplianceTypeEnum_internal[] a;
+				private static readonly IfcElectricApplianceTypeEnum_internal computer;
+				private static readonly IfcElectricApplianceTypeEnum_internal directWaterHeater;
+				private static readonly IfcElectricApplianceTypeEnum_internal dishwasher;
+				private static readonly IfcElectricApplianceTypeEnum_internal electricCooker;
+				private static readonly IfcElectricApplianceTypeEnum_internal electricHeater;
+				private static readonly IfcElectricApplianceTypeEnum_internal facsimile;
+				private static readonly IfcElectricApplianceTypeEnum_internal freestandingFan;
+				private static readonly IfcElectricApplianceTypeEnum_internal freezer;
+				private static readonly IfcElectricApplianceTypeEnum_internal fridgeFreezer;
+				private static readonly IfcElectricApplianceTypeEnum_internal handDryer;
+				private static readonly IfcElectricApplianceTypeEnum_internal indirectWaterHeater;
+				private static readonly IfcElectricApplianceTypeEnum_internal microwave;
+				private static readonly IfcElectricApplianceTypeEnum_internal photocopier;
+				private static readonly IfcElectricApplianceTypeEnum_internal printer;
+				private static readonly IfcElectricApplianceTypeEnum_internal refrigerator;
+				private static readonly IfcElectricApplianceTypeEnum_internal radiantHeater;
+				private static readonly IfcElectricApplianceTypeEnum_internal scanner;
+				private static readonly IfcElectricApplianceTypeEnum_internal telephone;
+				private static readonly IfcElectricApplianceTypeEnum_internal tumbleDryer;
+				private static readonly IfcElectricApplianceTypeEnum_internal tv;
+				private static readonly IfcElectricApplianceTypeEnum_internal vendingMachine;
+				private static readonly IfcElectricApplianceTypeEnum_internal washingMachine;
+				private static readonly IfcElectricApplianceTypeEnum_internal waterHeater;
+				private static readonly IfcElectricApplianceTypeEnum_internal waterCooler;
+				private static readonly IfcElectricApplianceTypeEnum_internal userDefined;
+				private static readonly IfcElectricApplianceTypeEnum_internal notDefined;
+				private static readonly IfcElectricApplianceTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void dee()
@@ -287,90 +287,90 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				static IfcElectricApplianceTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dde = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("COMPU" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.computer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("COMPU" +
 						"TER", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddf = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("DIREC" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.directWaterHeater = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("DIREC" +
 						"TWATERHEATER", 1);
 					// DISHWASHER is ordinal 2 here but 0 in the IFC4 list. Translate between
 					// versions by name, not by ordinal.
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddg = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("DISH" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dishwasher = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("DISH" +
 						"WASHER", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddh = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("ELEC" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.electricCooker = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("ELEC" +
 						"TRICCOOKER", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddi = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("ELEC" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.electricHeater = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("ELEC" +
 						"TRICHEATER", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddj = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("FACS" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.facsimile = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("FACS" +
 						"IMILE", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddk = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("FREE" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.freestandingFan = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("FREE" +
 						"STANDINGFAN", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddl = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("FREEZER", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddm = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("FRIDG" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.freezer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("FREEZER", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.fridgeFreezer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("FRIDG" +
 						"E_FREEZER", 8);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddn = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("HANDD" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.handDryer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("HANDD" +
 						"RYER", 9);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddo = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("INDIR" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.indirectWaterHeater = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("INDIR" +
 						"ECTWATERHEATER", 10);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddp = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("MICRO" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.microwave = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("MICRO" +
 						"WAVE", 11);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddq = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("PHOTO" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.photocopier = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("PHOTO" +
 						"COPIER", 12);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddr = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("PRINT" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.printer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("PRINT" +
 						"ER", 13);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dds = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("REFRI" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.refrigerator = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("REFRI" +
 						"GERATOR", 14);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddt = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("RADIA" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.radiantHeater = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("RADIA" +
 						"NTHEATER", 15);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddu = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("SCANNER", 16);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddv = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("TELEP" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.scanner = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("SCANNER", 16);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.telephone = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("TELEP" +
 						"HONE", 17);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddw = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("TUMBL" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.tumbleDryer = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("TUMBL" +
 						"EDRYER", 18);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddx = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("TV", 19);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddy = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("VENDI" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.tv = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("TV", 19);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.vendingMachine = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("VENDI" +
 						"NGMACHINE", 20);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddz = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("WASHI" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.washingMachine = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("WASHI" +
 						"NGMACHINE", 21);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dea = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("WATER" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.waterHeater = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("WATER" +
 						"HEATER", 22);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.deb = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("WATER" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.waterCooler = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("WATER" +
 						"COOLER", 23);
 					// USERDEFINED and NOTDEFINED come after the named kinds, at ordinals 24 and 25
 					// here and at 16 and 17 in the IFC4 list. A named kind inserted before them
 					// shifts both.
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dec = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("USERD" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("USERD" +
 						"EFINED", 24);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ded = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("NOTDE" +
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal("NOTDE" +
 						"FINED", 25);
 					// values() copies this array, so its order is the order callers iterate in and
 					// must follow the ordinals given above.
-					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dde,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddf,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddg,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddh,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddi,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddj,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddk,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddl,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddm,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddn,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddo,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddp,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddq,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddr,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dds,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddt,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddu,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddv,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddw,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddx,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddy,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddz,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dea,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.deb,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dec,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ded
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.computer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.directWaterHeater,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dishwasher,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.electricCooker,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.electricHeater,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.facsimile,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.freestandingFan,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.freezer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.fridgeFreezer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.handDryer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.indirectWaterHeater,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.microwave,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.photocopier,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.printer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.refrigerator,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.radiantHeater,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.scanner,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.telephone,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.tumbleDryer,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.tv,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.vendingMachine,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.washingMachine,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.waterHeater,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.waterCooler,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.userDefined,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.notDefined
 					};
 				}
 
@@ -384,7 +384,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal[] array;
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal[26], 0, 26);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal[26], 0, 26);
 					return array;
 				}
 
@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dde;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.computer;
 					}
 				}
 
@@ -420,7 +420,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddf;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.directWaterHeater;
 					}
 				}
 
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddg;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dishwasher;
 					}
 				}
 
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddh;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.electricCooker;
 					}
 				}
 
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddi;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.electricHeater;
 					}
 				}
 
@@ -460,7 +460,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddj;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.facsimile;
 					}
 				}
 
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddk;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.freestandingFan;
 					}
 				}
 
@@ -480,7 +480,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddl;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.freezer;
 					}
 				}
 
@@ -490,7 +490,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddm;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.fridgeFreezer;
 					}
 				}
 
@@ -500,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddn;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.handDryer;
 					}
 				}
 
@@ -510,7 +510,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddo;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.indirectWaterHeater;
 					}
 				}
 
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddp;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.microwave;
 					}
 				}
 
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddq;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.photocopier;
 					}
 				}
 
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddr;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.printer;
 					}
 				}
 
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dds;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.refrigerator;
 					}
 				}
 
@@ -560,7 +560,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddt;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.radiantHeater;
 					}
 				}
 
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddu;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.scanner;
 					}
 				}
 
@@ -580,7 +580,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddv;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.telephone;
 					}
 				}
 
@@ -590,7 +590,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddw;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.tumbleDryer;
 					}
 				}
 
@@ -600,7 +600,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddx;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.tv;
 					}
 				}
 
@@ -610,7 +610,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddy;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.vendingMachine;
 					}
 				}
 
@@ -620,7 +620,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ddz;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.washingMachine;
 					}
 				}
 
@@ -630,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dea;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.waterHeater;
 					}
 				}
 
@@ -640,7 +640,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.deb;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.waterCooler;
 					}
 				}
 
@@ -650,7 +650,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.dec;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -660,7 +660,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.ded;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.Ifc2x3.IfcElectricApplianceTypeEnum_internal.notDefined;
 					}
 				}
 			}

@@ -41,18 +41,18 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcElectricDistributionPointFunctionEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfs;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dft;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfu;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfv;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfw;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfx;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfy;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dfz;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dga;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dgb;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal dgc;
-				private static readonly IfcElectricDistributionPointFunctionEnum_internal[] a;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal alarmPanel;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal consumerUnit;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal controlPanel;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal distributionBoard;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal gasDetectorPanel;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal indicatorPanel;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal mimicPanel;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal motorControlCentre;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal switchboard;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal userDefined;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal notDefined;
+				private static readonly IfcElectricDistributionPointFunctionEnum_internal[] allValues;
 				[LineNumberTable(new byte[]
 				{
 					159,
@@ -76,33 +76,33 @@ namespace com.solnero.ifctoolbox.ifc
 					// writes each constant by its name. Renaming a constant changes the written
 					// files and the accepted input text; reordering changes only the ordinals and
 					// compareTo.
-					IfcElectricDistributionPointFunctionEnum_internal.dfs = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("ALARMPANEL", 0);
-					IfcElectricDistributionPointFunctionEnum_internal.dft = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("CONSUMERUNIT", 1);
-					IfcElectricDistributionPointFunctionEnum_internal.dfu = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("CONTROLPANEL", 2);
-					IfcElectricDistributionPointFunctionEnum_internal.dfv = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("DISTRIBUTIONBOARD", 3);
-					IfcElectricDistributionPointFunctionEnum_internal.dfw = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("GASDETECTORPANEL", 4);
-					IfcElectricDistributionPointFunctionEnum_internal.dfx = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("INDICATORPANEL", 5);
-					IfcElectricDistributionPointFunctionEnum_internal.dfy = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("MIMICPANEL", 6);
-					IfcElectricDistributionPointFunctionEnum_internal.dfz = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("MOTORCONTROLCENTRE", 7);
-					IfcElectricDistributionPointFunctionEnum_internal.dga = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("SWITCHBOARD", 8);
-					IfcElectricDistributionPointFunctionEnum_internal.dgb = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("USERDEFINED", 9);
-					IfcElectricDistributionPointFunctionEnum_internal.dgc = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("NOTDEFINED", 10);
+					IfcElectricDistributionPointFunctionEnum_internal.alarmPanel = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("ALARMPANEL", 0);
+					IfcElectricDistributionPointFunctionEnum_internal.consumerUnit = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("CONSUMERUNIT", 1);
+					IfcElectricDistributionPointFunctionEnum_internal.controlPanel = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("CONTROLPANEL", 2);
+					IfcElectricDistributionPointFunctionEnum_internal.distributionBoard = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("DISTRIBUTIONBOARD", 3);
+					IfcElectricDistributionPointFunctionEnum_internal.gasDetectorPanel = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("GASDETECTORPANEL", 4);
+					IfcElectricDistributionPointFunctionEnum_internal.indicatorPanel = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("INDICATORPANEL", 5);
+					IfcElectricDistributionPointFunctionEnum_internal.mimicPanel = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("MIMICPANEL", 6);
+					IfcElectricDistributionPointFunctionEnum_internal.motorControlCentre = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("MOTORCONTROLCENTRE", 7);
+					IfcElectricDistributionPointFunctionEnum_internal.switchboard = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("SWITCHBOARD", 8);
+					IfcElectricDistributionPointFunctionEnum_internal.userDefined = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("USERDEFINED", 9);
+					IfcElectricDistributionPointFunctionEnum_internal.notDefined = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal("NOTDEFINED", 10);
 					// This table must list every constant in ordinal order, because values()
 					// copies exactly these 11 entries. Any constant added above has to be added
 					// here and to the length in values().
-					IfcElectricDistributionPointFunctionEnum_internal.a = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal[]
+					IfcElectricDistributionPointFunctionEnum_internal.allValues = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal[]
 					{
-						IfcElectricDistributionPointFunctionEnum_internal.dfs,
-						IfcElectricDistributionPointFunctionEnum_internal.dft,
-						IfcElectricDistributionPointFunctionEnum_internal.dfu,
-						IfcElectricDistributionPointFunctionEnum_internal.dfv,
-						IfcElectricDistributionPointFunctionEnum_internal.dfw,
-						IfcElectricDistributionPointFunctionEnum_internal.dfx,
-						IfcElectricDistributionPointFunctionEnum_internal.dfy,
-						IfcElectricDistributionPointFunctionEnum_internal.dfz,
-						IfcElectricDistributionPointFunctionEnum_internal.dga,
-						IfcElectricDistributionPointFunctionEnum_internal.dgb,
-						IfcElectricDistributionPointFunctionEnum_internal.dgc
+						IfcElectricDistributionPointFunctionEnum_internal.alarmPanel,
+						IfcElectricDistributionPointFunctionEnum_internal.consumerUnit,
+						IfcElectricDistributionPointFunctionEnum_internal.controlPanel,
+						IfcElectricDistributionPointFunctionEnum_internal.distributionBoard,
+						IfcElectricDistributionPointFunctionEnum_internal.gasDetectorPanel,
+						IfcElectricDistributionPointFunctionEnum_internal.indicatorPanel,
+						IfcElectricDistributionPointFunctionEnum_internal.mimicPanel,
+						IfcElectricDistributionPointFunctionEnum_internal.motorControlCentre,
+						IfcElectricDistributionPointFunctionEnum_internal.switchboard,
+						IfcElectricDistributionPointFunctionEnum_internal.userDefined,
+						IfcElectricDistributionPointFunctionEnum_internal.notDefined
 					};
 				}
 
@@ -122,7 +122,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The caller gets a new array each time, so changing it cannot alter the
 					// shared table a. The length of 11 must match the number of constants built in
 					// the static initializer.
-					ByteCodeHelper.arraycopy_fast(IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.a, 0, array = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal[11], 0, 11);
+					ByteCodeHelper.arraycopy_fast(IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.allValues, 0, array = new IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal[11], 0, 11);
 					return array;
 				}
 
@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dfs;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.alarmPanel;
 					}
 				}
 
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dft;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.consumerUnit;
 					}
 				}
 
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dfu;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.controlPanel;
 					}
 				}
 
@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dfv;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.distributionBoard;
 					}
 				}
 
@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dfw;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.gasDetectorPanel;
 					}
 				}
 
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dfx;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.indicatorPanel;
 					}
 				}
 
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dfy;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.mimicPanel;
 					}
 				}
 
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dfz;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.motorControlCentre;
 					}
 				}
 
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dga;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.switchboard;
 					}
 				}
 
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dgb;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.userDefined;
 					}
 				}
 
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.dgc;
+						return IfcElectricDistributionPointFunctionEnum.Ifc2x3.IfcElectricDistributionPointFunctionEnum_internal.notDefined;
 					}
 				}
 			}

@@ -392,7 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				private static readonly IfcElectricGeneratorTypeEnum_internal chpValue;
 				private static readonly IfcElectricGeneratorTypeEnum_internal engineGeneratorValue;
-				private static readonly IfcElectricGeneratorTypeEnum_internal standaloneValue;
+				private static readonly IfcElectricGeneratorTypeEnum_internal standAlone;
 				private static readonly IfcElectricGeneratorTypeEnum_internal userDefinedValue;
 				private static readonly IfcElectricGeneratorTypeEnum_internal notDefinedValue;
 				private static readonly IfcElectricGeneratorTypeEnum_internal[] allValues;
@@ -423,14 +423,14 @@ namespace com.solnero.ifctoolbox.ifc
 					// last, and the array below must keep the same order.
 					global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.chpValue = new global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal("CHP", 0);
 					global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.engineGeneratorValue = new global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal("ENGINEGENERATOR", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.standaloneValue = new global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal("STANDALONE", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.standAlone = new global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal("STANDALONE", 2);
 					global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.userDefinedValue = new global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal("USERDEFINED", 3);
 					global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.notDefinedValue = new global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal("NOTDEFINED", 4);
 					global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal[]
 					{
 						global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.chpValue,
 						global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.engineGeneratorValue,
-						global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.standaloneValue,
+						global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.standAlone,
 						global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.userDefinedValue,
 						global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.notDefinedValue
 					};
@@ -479,7 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.standaloneValue;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorTypeEnum.Ifc4.IfcElectricGeneratorTypeEnum_internal.standAlone;
 					}
 				}
 

@@ -149,14 +149,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcElectricMotorTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcElectricMotorTypeEnum_internal din;
-				private static readonly IfcElectricMotorTypeEnum_internal dio;
-				private static readonly IfcElectricMotorTypeEnum_internal dip;
-				private static readonly IfcElectricMotorTypeEnum_internal diq;
-				private static readonly IfcElectricMotorTypeEnum_internal dir;
-				private static readonly IfcElectricMotorTypeEnum_internal dis;
-				private static readonly IfcElectricMotorTypeEnum_internal dit;
-				private static readonly IfcElectricMotorTypeEnum_internal[] a;
+				private static readonly IfcElectricMotorTypeEnum_internal dc;
+				private static readonly IfcElectricMotorTypeEnum_internal induction;
+				private static readonly IfcElectricMotorTypeEnum_internal polyPhase;
+				private static readonly IfcElectricMotorTypeEnum_internal reluctanceSynchronous;
+				private static readonly IfcElectricMotorTypeEnum_internal synchronous;
+				private static readonly IfcElectricMotorTypeEnum_internal userDefined;
+				private static readonly IfcElectricMotorTypeEnum_internal notDefined;
+				private static readonly IfcElectricMotorTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void diu()
@@ -173,16 +173,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 164, 112, 112, 112, 112, 112, 112, 240, 56 })]
 				static IfcElectricMotorTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.din = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("DC", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dio = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("INDUCTION", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dip = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("POLYPHASE", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.diq = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("RELUCTANCESYNCHRONOUS", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dir = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("SYNCHRONOUS", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dis = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("USERDEFINED", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dit = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("NOTDEFINED", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dc = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("DC", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.induction = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("INDUCTION", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.polyPhase = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("POLYPHASE", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.reluctanceSynchronous = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("RELUCTANCESYNCHRONOUS", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.synchronous = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("SYNCHRONOUS", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("USERDEFINED", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal("NOTDEFINED", 6);
 					// The array holds the seven constants in ordinal order; values() copies from
 					// it, so its length and order must match the constants above.
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal[]{ global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.din, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dio, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dip, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.diq, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dir, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dis, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dit };
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal[]{ global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dc, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.induction, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.polyPhase, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.reluctanceSynchronous, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.synchronous, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.userDefined, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.notDefined };
 				}
 
 				/// <summary>
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal[] array;
 					// The length 7 is fixed here and in the new array; adding or removing a
 					// constant means changing both.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal[7], 0, 7);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal[7], 0, 7);
 					return array;
 				}
 
@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.din;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dc;
 					}
 				}
 
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dio;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.induction;
 					}
 				}
 
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dip;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.polyPhase;
 					}
 				}
 
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.diq;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.reluctanceSynchronous;
 					}
 				}
 
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dir;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.synchronous;
 					}
 				}
 
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dis;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.dit;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3.IfcElectricMotorTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -409,14 +409,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcElectricMotorTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcElectricMotorTypeEnum_internal div;
-				private static readonly IfcElectricMotorTypeEnum_internal diw;
-				private static readonly IfcElectricMotorTypeEnum_internal dix;
-				private static readonly IfcElectricMotorTypeEnum_internal diy;
-				private static readonly IfcElectricMotorTypeEnum_internal diz;
-				private static readonly IfcElectricMotorTypeEnum_internal dja;
-				private static readonly IfcElectricMotorTypeEnum_internal djb;
-				private static readonly IfcElectricMotorTypeEnum_internal[] a;
+				private static readonly IfcElectricMotorTypeEnum_internal dc;
+				private static readonly IfcElectricMotorTypeEnum_internal induction;
+				private static readonly IfcElectricMotorTypeEnum_internal polyPhase;
+				private static readonly IfcElectricMotorTypeEnum_internal reluctanceSynchronous;
+				private static readonly IfcElectricMotorTypeEnum_internal synchronous;
+				private static readonly IfcElectricMotorTypeEnum_internal userDefined;
+				private static readonly IfcElectricMotorTypeEnum_internal notDefined;
+				private static readonly IfcElectricMotorTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void djc()
@@ -433,15 +433,15 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 41, 112, 112, 112, 112, 112, 112, 240, 56 })]
 				static IfcElectricMotorTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.div = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("DC", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.diw = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("INDUCTION", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.dix = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("POLYPHASE", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.diy = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("RELUCTANCESYNCHRONOUS", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.diz = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("SYNCHRONOUS", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.dja = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("USERDEFINED", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.djb = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("NOTDEFINED", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.dc = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("DC", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.induction = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("INDUCTION", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.polyPhase = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("POLYPHASE", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.reluctanceSynchronous = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("RELUCTANCESYNCHRONOUS", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.synchronous = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("SYNCHRONOUS", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("USERDEFINED", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal("NOTDEFINED", 6);
 					// The order here must match the ordinals, and values() depends on it.
-					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal[]{ global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.div, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.diw, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.dix, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.diy, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.diz, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.dja, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.djb };
+					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal[]{ global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.dc, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.induction, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.polyPhase, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.reluctanceSynchronous, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.synchronous, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.userDefined, global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.notDefined };
 				}
 
 				/// <summary>
@@ -453,7 +453,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal[] array;
 					// The fixed length 7 must change with the number of constants.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal[7], 0, 7);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal[7], 0, 7);
 					return array;
 				}
 
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.div;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.dc;
 					}
 				}
 
@@ -483,7 +483,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.diw;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.induction;
 					}
 				}
 
@@ -493,7 +493,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.dix;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.polyPhase;
 					}
 				}
 
@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.diy;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.reluctanceSynchronous;
 					}
 				}
 
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.diz;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.synchronous;
 					}
 				}
 
@@ -523,7 +523,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.dja;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -533,7 +533,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.djb;
+						return global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4.IfcElectricMotorTypeEnum_internal.notDefined;
 					}
 				}
 			}

@@ -153,18 +153,18 @@ namespace com.solnero.ifctoolbox.ifc
             [ModifiersAttribute(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcElementAssemblyTypeEnum_internal : java.lang.Enum
             {
-                private static readonly IfcElementAssemblyTypeEnum_internal dkq;
-                private static readonly IfcElementAssemblyTypeEnum_internal dkr;
-                private static readonly IfcElementAssemblyTypeEnum_internal dks;
-                private static readonly IfcElementAssemblyTypeEnum_internal dkt;
-                private static readonly IfcElementAssemblyTypeEnum_internal dku;
-                private static readonly IfcElementAssemblyTypeEnum_internal dkv;
-                private static readonly IfcElementAssemblyTypeEnum_internal dkw;
-                private static readonly IfcElementAssemblyTypeEnum_internal dkx;
-                private static readonly IfcElementAssemblyTypeEnum_internal dky;
-                private static readonly IfcElementAssemblyTypeEnum_internal dkz;
-                private static readonly IfcElementAssemblyTypeEnum_internal dla;
-                private static readonly IfcElementAssemblyTypeEnum_internal[] a;
+                private static readonly IfcElementAssemblyTypeEnum_internal accessoryAssembly;
+                private static readonly IfcElementAssemblyTypeEnum_internal arch;
+                private static readonly IfcElementAssemblyTypeEnum_internal beamGrid;
+                private static readonly IfcElementAssemblyTypeEnum_internal bracedFrame;
+                private static readonly IfcElementAssemblyTypeEnum_internal girder;
+                private static readonly IfcElementAssemblyTypeEnum_internal reinforcementUnit;
+                private static readonly IfcElementAssemblyTypeEnum_internal rigidFrame;
+                private static readonly IfcElementAssemblyTypeEnum_internal slabField;
+                private static readonly IfcElementAssemblyTypeEnum_internal truss;
+                private static readonly IfcElementAssemblyTypeEnum_internal userDefined;
+                private static readonly IfcElementAssemblyTypeEnum_internal notDefined;
+                private static readonly IfcElementAssemblyTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void dlb()
@@ -190,25 +190,25 @@ namespace com.solnero.ifctoolbox.ifc
                     // Constants are created in declaration order, and each ordinal equals its
                     // position. ACCESSORY_ASSEMBLY is 0 and NOTDEFINED is 10. Ordinal-based
                     // comparison and ordering depend on this sequence.
-                    dkq = new IfcElementAssemblyTypeEnum_internal("ACCESSORY_ASSEMBLY", 0);
-                    dkr = new IfcElementAssemblyTypeEnum_internal("ARCH", 1);
-                    dks = new IfcElementAssemblyTypeEnum_internal("BEAM_GRID", 2);
-                    dkt = new IfcElementAssemblyTypeEnum_internal("BRACED_FRAME", 3);
-                    dku = new IfcElementAssemblyTypeEnum_internal("GIRDER", 4);
-                    dkv = new IfcElementAssemblyTypeEnum_internal("REINFORCEMENT_UNIT", 5);
-                    dkw = new IfcElementAssemblyTypeEnum_internal("RIGID_FRAME", 6);
-                    dkx = new IfcElementAssemblyTypeEnum_internal("SLAB_FIELD", 7);
-                    dky = new IfcElementAssemblyTypeEnum_internal("TRUSS", 8);
+                    accessoryAssembly = new IfcElementAssemblyTypeEnum_internal("ACCESSORY_ASSEMBLY", 0);
+                    arch = new IfcElementAssemblyTypeEnum_internal("ARCH", 1);
+                    beamGrid = new IfcElementAssemblyTypeEnum_internal("BEAM_GRID", 2);
+                    bracedFrame = new IfcElementAssemblyTypeEnum_internal("BRACED_FRAME", 3);
+                    girder = new IfcElementAssemblyTypeEnum_internal("GIRDER", 4);
+                    reinforcementUnit = new IfcElementAssemblyTypeEnum_internal("REINFORCEMENT_UNIT", 5);
+                    rigidFrame = new IfcElementAssemblyTypeEnum_internal("RIGID_FRAME", 6);
+                    slabField = new IfcElementAssemblyTypeEnum_internal("SLAB_FIELD", 7);
+                    truss = new IfcElementAssemblyTypeEnum_internal("TRUSS", 8);
                     // USERDEFINED and NOTDEFINED are the last two constants. Adding a constant
                     // before them would change their ordinals.
-                    dkz = new IfcElementAssemblyTypeEnum_internal("USERDEFINED", 9);
-                    dla = new IfcElementAssemblyTypeEnum_internal("NOTDEFINED", 10);
+                    userDefined = new IfcElementAssemblyTypeEnum_internal("USERDEFINED", 9);
+                    notDefined = new IfcElementAssemblyTypeEnum_internal("NOTDEFINED", 10);
                     // The array lists the constants in ordinal order. values() copies from it, so
                     // its length must stay 11 to match the copy there.
-                    a = new IfcElementAssemblyTypeEnum_internal[]
+                    allValues = new IfcElementAssemblyTypeEnum_internal[]
                     {
-                        dkq, dkr, dks, dkt, dku, dkv, dkw, dkx, dky, dkz,
-                        dla
+                        accessoryAssembly, arch, beamGrid, bracedFrame, girder, reinforcementUnit, rigidFrame, slabField, truss, userDefined,
+                        notDefined
                     };
                 }
 
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Returns a new copy each call so callers cannot reorder or overwrite the
                     // shared array. The fixed count of 11 must be updated if a constant is added
                     // or removed.
-                    Array.Copy(a, 0, array = new IfcElementAssemblyTypeEnum_internal[11], 0, 11);
+                    Array.Copy(allValues, 0, array = new IfcElementAssemblyTypeEnum_internal[11], 0, 11);
                     return array;
                 }
 
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dkq;
+                        return accessoryAssembly;
                     }
                 }
 
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dkr;
+                        return arch;
                     }
                 }
 
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dks;
+                        return beamGrid;
                     }
                 }
 
@@ -269,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dkt;
+                        return bracedFrame;
                     }
                 }
 
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dku;
+                        return girder;
                     }
                 }
 
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dkv;
+                        return reinforcementUnit;
                     }
                 }
 
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dkw;
+                        return rigidFrame;
                     }
                 }
 
@@ -309,7 +309,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dkx;
+                        return slabField;
                     }
                 }
 
@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dky;
+                        return truss;
                     }
                 }
 
@@ -329,7 +329,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dkz;
+                        return userDefined;
                     }
                 }
 
@@ -339,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dla;
+                        return notDefined;
                     }
                 }
             }
@@ -473,18 +473,18 @@ namespace com.solnero.ifctoolbox.ifc
             [ModifiersAttribute(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcElementAssemblyTypeEnum_internal : java.lang.Enum
             {
-                private static readonly IfcElementAssemblyTypeEnum_internal dlc;
-                private static readonly IfcElementAssemblyTypeEnum_internal dld;
-                private static readonly IfcElementAssemblyTypeEnum_internal dle;
-                private static readonly IfcElementAssemblyTypeEnum_internal dlf;
-                private static readonly IfcElementAssemblyTypeEnum_internal dlg;
-                private static readonly IfcElementAssemblyTypeEnum_internal dlh;
-                private static readonly IfcElementAssemblyTypeEnum_internal dli;
-                private static readonly IfcElementAssemblyTypeEnum_internal dlj;
-                private static readonly IfcElementAssemblyTypeEnum_internal dlk;
-                private static readonly IfcElementAssemblyTypeEnum_internal dll;
-                private static readonly IfcElementAssemblyTypeEnum_internal dlm;
-                private static readonly IfcElementAssemblyTypeEnum_internal[] a;
+                private static readonly IfcElementAssemblyTypeEnum_internal accessoryAssembly;
+                private static readonly IfcElementAssemblyTypeEnum_internal arch;
+                private static readonly IfcElementAssemblyTypeEnum_internal beamGrid;
+                private static readonly IfcElementAssemblyTypeEnum_internal bracedFrame;
+                private static readonly IfcElementAssemblyTypeEnum_internal girder;
+                private static readonly IfcElementAssemblyTypeEnum_internal reinforcementUnit;
+                private static readonly IfcElementAssemblyTypeEnum_internal rigidFrame;
+                private static readonly IfcElementAssemblyTypeEnum_internal slabField;
+                private static readonly IfcElementAssemblyTypeEnum_internal truss;
+                private static readonly IfcElementAssemblyTypeEnum_internal userDefined;
+                private static readonly IfcElementAssemblyTypeEnum_internal notDefined;
+                private static readonly IfcElementAssemblyTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void dln()
@@ -509,23 +509,23 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // The same eleven names and ordinals as the IFC2x3 set, but these are separate
                     // instances of a different type.
-                    dlc = new IfcElementAssemblyTypeEnum_internal("ACCESSORY_ASSEMBLY", 0);
-                    dld = new IfcElementAssemblyTypeEnum_internal("ARCH", 1);
-                    dle = new IfcElementAssemblyTypeEnum_internal("BEAM_GRID", 2);
-                    dlf = new IfcElementAssemblyTypeEnum_internal("BRACED_FRAME", 3);
-                    dlg = new IfcElementAssemblyTypeEnum_internal("GIRDER", 4);
-                    dlh = new IfcElementAssemblyTypeEnum_internal("REINFORCEMENT_UNIT", 5);
-                    dli = new IfcElementAssemblyTypeEnum_internal("RIGID_FRAME", 6);
-                    dlj = new IfcElementAssemblyTypeEnum_internal("SLAB_FIELD", 7);
-                    dlk = new IfcElementAssemblyTypeEnum_internal("TRUSS", 8);
-                    dll = new IfcElementAssemblyTypeEnum_internal("USERDEFINED", 9);
-                    dlm = new IfcElementAssemblyTypeEnum_internal("NOTDEFINED", 10);
+                    accessoryAssembly = new IfcElementAssemblyTypeEnum_internal("ACCESSORY_ASSEMBLY", 0);
+                    arch = new IfcElementAssemblyTypeEnum_internal("ARCH", 1);
+                    beamGrid = new IfcElementAssemblyTypeEnum_internal("BEAM_GRID", 2);
+                    bracedFrame = new IfcElementAssemblyTypeEnum_internal("BRACED_FRAME", 3);
+                    girder = new IfcElementAssemblyTypeEnum_internal("GIRDER", 4);
+                    reinforcementUnit = new IfcElementAssemblyTypeEnum_internal("REINFORCEMENT_UNIT", 5);
+                    rigidFrame = new IfcElementAssemblyTypeEnum_internal("RIGID_FRAME", 6);
+                    slabField = new IfcElementAssemblyTypeEnum_internal("SLAB_FIELD", 7);
+                    truss = new IfcElementAssemblyTypeEnum_internal("TRUSS", 8);
+                    userDefined = new IfcElementAssemblyTypeEnum_internal("USERDEFINED", 9);
+                    notDefined = new IfcElementAssemblyTypeEnum_internal("NOTDEFINED", 10);
                     // Ordinal-ordered backing array for values(); its length must agree with the
                     // count of 11 used there.
-                    a = new IfcElementAssemblyTypeEnum_internal[]
+                    allValues = new IfcElementAssemblyTypeEnum_internal[]
                     {
-                        dlc, dld, dle, dlf, dlg, dlh, dli, dlj, dlk, dll,
-                        dlm
+                        accessoryAssembly, arch, beamGrid, bracedFrame, girder, reinforcementUnit, rigidFrame, slabField, truss, userDefined,
+                        notDefined
                     };
                 }
 
@@ -535,7 +535,7 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcElementAssemblyTypeEnum_internal[] array;
                     // A fresh 11-element copy is made on every call; the literal count must track
                     // the number of constants.
-                    Array.Copy(a, 0, array = new IfcElementAssemblyTypeEnum_internal[11], 0, 11);
+                    Array.Copy(allValues, 0, array = new IfcElementAssemblyTypeEnum_internal[11], 0, 11);
                     return array;
                 }
 
@@ -554,7 +554,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dlc;
+                        return accessoryAssembly;
                     }
                 }
 
@@ -564,7 +564,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dld;
+                        return arch;
                     }
                 }
 
@@ -574,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dle;
+                        return beamGrid;
                     }
                 }
 
@@ -584,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dlf;
+                        return bracedFrame;
                     }
                 }
 
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dlg;
+                        return girder;
                     }
                 }
 
@@ -604,7 +604,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dlh;
+                        return reinforcementUnit;
                     }
                 }
 
@@ -614,7 +614,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dli;
+                        return rigidFrame;
                     }
                 }
 
@@ -624,7 +624,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dlj;
+                        return slabField;
                     }
                 }
 
@@ -634,7 +634,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dlk;
+                        return truss;
                     }
                 }
 
@@ -644,7 +644,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dll;
+                        return userDefined;
                     }
                 }
 
@@ -654,7 +654,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return dlm;
+                        return notDefined;
                     }
                 }
             }

@@ -144,13 +144,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum), global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcEnergySequenceEnum$Ifc2x3$IfcEnergySequenceEnum_internal;>;"), global::System.SerializableAttribute(), global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.InnerClass((string) null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcEnergySequenceEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcEnergySequenceEnum_internal dmx;
-				private static readonly IfcEnergySequenceEnum_internal dmy;
-				private static readonly IfcEnergySequenceEnum_internal dmz;
-				private static readonly IfcEnergySequenceEnum_internal dna;
-				private static readonly IfcEnergySequenceEnum_internal dnb;
-				private static readonly IfcEnergySequenceEnum_internal dnc;
-				private static readonly IfcEnergySequenceEnum_internal[] a;
+				private static readonly IfcEnergySequenceEnum_internal primary;
+				private static readonly IfcEnergySequenceEnum_internal secondary;
+				private static readonly IfcEnergySequenceEnum_internal tertiary;
+				private static readonly IfcEnergySequenceEnum_internal auxiliary;
+				private static readonly IfcEnergySequenceEnum_internal userDefined;
+				private static readonly IfcEnergySequenceEnum_internal notDefined;
+				private static readonly IfcEnergySequenceEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void dnd()
@@ -170,16 +170,16 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Names passed here are the exact literals written to and read from STEP
 					// files, and the ordinals fix the declaration order used by comparisons.
-					dmx = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("PRIMARY", 0);
-					dmy = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("SECONDARY", 1);
-					dmz = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("TERTIARY", 2);
-					dna = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("AUXILIARY", 3);
-					dnb = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("USERDEFINED", 4);
-					dnc = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("NOTDEFINED", 5);
+					primary = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("PRIMARY", 0);
+					secondary = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("SECONDARY", 1);
+					tertiary = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("TERTIARY", 2);
+					auxiliary = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("AUXILIARY", 3);
+					userDefined = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("USERDEFINED", 4);
+					notDefined = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal("NOTDEFINED", 5);
 					// Array order follows the ordinals 0 to 5 given above; values() copies exactly
 					// six entries, so adding a constant means growing both this array and that
 					// copy length.
-					a = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal[]{dmx, dmy, dmz, dna, dnb, dnc};
+					allValues = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal[]{primary, secondary, tertiary, auxiliary, userDefined, notDefined};
 				}
 				
 				[global::IKVM.Attributes.LineNumberTable((ushort) 1)]
@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal[] ieseiiese;
 					// Returns a fresh copy of the six constants each call, so a caller that edits
 					// the returned array cannot change the shared table used by the class.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, ieseiiese = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal[6], 0, 6);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, ieseiiese = new IfcEnergySequenceEnum.Ifc2x3.IfcEnergySequenceEnum_internal[6], 0, 6);
 					return ieseiiese;
 				}
 				
@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dmx;
+						return primary;
 					}
 				}
 
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dmy;
+						return secondary;
 					}
 				}
 
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dmz;
+						return tertiary;
 					}
 				}
 
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dna;
+						return auxiliary;
 					}
 				}
 
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dnb;
+						return userDefined;
 					}
 				}
 
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dnc;
+						return notDefined;
 					}
 				}
 			}

@@ -175,14 +175,14 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.SerializableAttribute()]
             public sealed partial class IfcEvaporatorTypeEnum_internal : java.lang.Enum
             {
-                private static readonly IfcEvaporatorTypeEnum_internal dpx;
-                private static readonly IfcEvaporatorTypeEnum_internal dpy;
-                private static readonly IfcEvaporatorTypeEnum_internal dpz;
-                private static readonly IfcEvaporatorTypeEnum_internal dqa;
-                private static readonly IfcEvaporatorTypeEnum_internal dqb;
-                private static readonly IfcEvaporatorTypeEnum_internal dqc;
-                private static readonly IfcEvaporatorTypeEnum_internal dqd;
-                private static readonly IfcEvaporatorTypeEnum_internal[] a;
+                private static readonly IfcEvaporatorTypeEnum_internal directExpansionShellAndTube;
+                private static readonly IfcEvaporatorTypeEnum_internal directExpansionTubeInTube;
+                private static readonly IfcEvaporatorTypeEnum_internal directExpansionBrazedPlate;
+                private static readonly IfcEvaporatorTypeEnum_internal floodedShellAndTube;
+                private static readonly IfcEvaporatorTypeEnum_internal shellAndCoil;
+                private static readonly IfcEvaporatorTypeEnum_internal userDefined;
+                private static readonly IfcEvaporatorTypeEnum_internal notDefined;
+                private static readonly IfcEvaporatorTypeEnum_internal[] allValues;
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(20)]
@@ -201,23 +201,23 @@ namespace com.solnero.ifctoolbox.ifc
                     // what valueOf accepts when reading. A name must therefore match the schema
                     // token exactly, in upper case. Ordinals run from 0 to 6 in declaration order
                     // and must agree with the positions in the array built below.
-                    dpx = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONSHELLANDTUBE", 0);
-                    dpy = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONTUBEINTUBE", 1);
-                    dpz = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONBRAZEDPLATE", 2);
-                    dqa = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("FLOODEDSHELLANDTUBE", 3);
-                    dqb = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("SHELLANDCOIL", 4);
-                    dqc = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("USERDEFINED", 5);
-                    dqd = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("NOTDEFINED", 6);
+                    directExpansionShellAndTube = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONSHELLANDTUBE", 0);
+                    directExpansionTubeInTube = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONTUBEINTUBE", 1);
+                    directExpansionBrazedPlate = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONBRAZEDPLATE", 2);
+                    floodedShellAndTube = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("FLOODEDSHELLANDTUBE", 3);
+                    shellAndCoil = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("SHELLANDCOIL", 4);
+                    userDefined = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("USERDEFINED", 5);
+                    notDefined = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal("NOTDEFINED", 6);
                     // values() copies this array with a fixed length of 7. Adding or removing a
                     // constant means changing that length as well as this list.
-                    a = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal[]{
-                            dpx,
-                                dpy,
-                                dpz,
-                                dqa,
-                                dqb,
-                                dqc,
-                                dqd
+                    allValues = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal[]{
+                            directExpansionShellAndTube,
+                                directExpansionTubeInTube,
+                                directExpansionBrazedPlate,
+                                floodedShellAndTube,
+                                shellAndCoil,
+                                userDefined,
+                                notDefined
                         };
                 }
                 
@@ -234,7 +234,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // without touching the shared array. For Ifc2x3 it holds 7 entries in ordinal
                     // order, from DIRECTEXPANSIONSHELLANDTUBE to NOTDEFINED.
                     com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal[] result = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal[7];
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, result, 0, 7);
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, result, 0, 7);
                     return result;
                 }
                 
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.dpx;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.directExpansionShellAndTube;
                     }
                 }
                 
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.dpy;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.directExpansionTubeInTube;
                     }
                 }
                 
@@ -274,7 +274,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.dpz;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.directExpansionBrazedPlate;
                     }
                 }
                 
@@ -284,7 +284,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.dqa;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.floodedShellAndTube;
                     }
                 }
                 
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.dqb;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.shellAndCoil;
                     }
                 }
                 
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.dqc;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.userDefined;
                     }
                 }
                 
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.dqd;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc2x3.IfcEvaporatorTypeEnum_internal.notDefined;
                     }
                 }
             }
@@ -471,15 +471,15 @@ namespace com.solnero.ifctoolbox.ifc
             [global::System.SerializableAttribute()]
             public sealed partial class IfcEvaporatorTypeEnum_internal : java.lang.Enum
             {
-                private static readonly IfcEvaporatorTypeEnum_internal dqf;
-                private static readonly IfcEvaporatorTypeEnum_internal dqg;
-                private static readonly IfcEvaporatorTypeEnum_internal dqh;
-                private static readonly IfcEvaporatorTypeEnum_internal dqi;
-                private static readonly IfcEvaporatorTypeEnum_internal dqj;
-                private static readonly IfcEvaporatorTypeEnum_internal dqk;
-                private static readonly IfcEvaporatorTypeEnum_internal dql;
-                private static readonly IfcEvaporatorTypeEnum_internal dqm;
-                private static readonly IfcEvaporatorTypeEnum_internal[] a;
+                private static readonly IfcEvaporatorTypeEnum_internal directExpansion;
+                private static readonly IfcEvaporatorTypeEnum_internal directExpansionShellAndTube;
+                private static readonly IfcEvaporatorTypeEnum_internal directExpansionTubeInTube;
+                private static readonly IfcEvaporatorTypeEnum_internal directExpansionBrazedPlate;
+                private static readonly IfcEvaporatorTypeEnum_internal floodedShellAndTube;
+                private static readonly IfcEvaporatorTypeEnum_internal shellAndCoil;
+                private static readonly IfcEvaporatorTypeEnum_internal userDefined;
+                private static readonly IfcEvaporatorTypeEnum_internal notDefined;
+                private static readonly IfcEvaporatorTypeEnum_internal[] allValues;
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(89)]
@@ -498,25 +498,25 @@ namespace com.solnero.ifctoolbox.ifc
                     // comes first here. SHELLANDCOIL is 4 in Ifc2x3 but 5 here, and NOTDEFINED is
                     // 6 there but 7 here. Only the name is the same in both versions, so convert
                     // between them by name, never by ordinal.
-                    dqf = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSION", 0);
-                    dqg = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONSHELLANDTUBE", 1);
-                    dqh = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONTUBEINTUBE", 2);
-                    dqi = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONBRAZEDPLATE", 3);
-                    dqj = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("FLOODEDSHELLANDTUBE", 4);
-                    dqk = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("SHELLANDCOIL", 5);
-                    dql = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("USERDEFINED", 6);
-                    dqm = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("NOTDEFINED", 7);
+                    directExpansion = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSION", 0);
+                    directExpansionShellAndTube = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONSHELLANDTUBE", 1);
+                    directExpansionTubeInTube = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONTUBEINTUBE", 2);
+                    directExpansionBrazedPlate = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("DIRECTEXPANSIONBRAZEDPLATE", 3);
+                    floodedShellAndTube = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("FLOODEDSHELLANDTUBE", 4);
+                    shellAndCoil = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("SHELLANDCOIL", 5);
+                    userDefined = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("USERDEFINED", 6);
+                    notDefined = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal("NOTDEFINED", 7);
                     // values() copies this array with a fixed length of 8. Keep that length in
                     // step with this list.
-                    a = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal[]{
-                            dqf,
-                                dqg,
-                                dqh,
-                                dqi,
-                                dqj,
-                                dqk,
-                                dql,
-                                dqm
+                    allValues = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal[]{
+                            directExpansion,
+                                directExpansionShellAndTube,
+                                directExpansionTubeInTube,
+                                directExpansionBrazedPlate,
+                                floodedShellAndTube,
+                                shellAndCoil,
+                                userDefined,
+                                notDefined
                         };
                 }
                 
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // A fresh copy is made on each call. It holds 8 entries in ordinal order, from
                     // DIRECTEXPANSION to NOTDEFINED.
                     com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal[] result = new com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal[8];
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, result, 0, 8);
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, result, 0, 8);
                     return result;
                 }
                 
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.dqf;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.directExpansion;
                     }
                 }
                 
@@ -560,7 +560,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.dqg;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.directExpansionShellAndTube;
                     }
                 }
                 
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.dqh;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.directExpansionTubeInTube;
                     }
                 }
                 
@@ -580,7 +580,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.dqi;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.directExpansionBrazedPlate;
                     }
                 }
                 
@@ -590,7 +590,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.dqj;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.floodedShellAndTube;
                     }
                 }
                 
@@ -600,7 +600,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.dqk;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.shellAndCoil;
                     }
                 }
                 
@@ -610,7 +610,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.dql;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.userDefined;
                     }
                 }
                 
@@ -620,7 +620,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [global::IKVM.Attributes.HideFromJava]
                     get
                     {
-                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.dqm;
+                        return global::com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum.Ifc4.IfcEvaporatorTypeEnum_internal.notDefined;
                     }
                 }
             }

@@ -189,15 +189,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcFanTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcFanTypeEnum_internal dvj;
-				private static readonly IfcFanTypeEnum_internal dvk;
-				private static readonly IfcFanTypeEnum_internal dvl;
-				private static readonly IfcFanTypeEnum_internal dvm;
-				private static readonly IfcFanTypeEnum_internal dvn;
-				private static readonly IfcFanTypeEnum_internal dvo;
-				private static readonly IfcFanTypeEnum_internal dvp;
-				private static readonly IfcFanTypeEnum_internal dvq;
-				private static readonly IfcFanTypeEnum_internal dvr;
+				private static readonly IfcFanTypeEnum_internal centrifugalForwardCurved;
+				private static readonly IfcFanTypeEnum_internal centrifugalRadial;
+				private static readonly IfcFanTypeEnum_internal centrifugalBackwardInclinedCurved;
+				private static readonly IfcFanTypeEnum_internal centrifugalAirfoil;
+				private static readonly IfcFanTypeEnum_internal tubeAxial;
+				private static readonly IfcFanTypeEnum_internal vaneAxial;
+				private static readonly IfcFanTypeEnum_internal propellorAxial;
+				private static readonly IfcFanTypeEnum_internal userDefined;
+				private static readonly IfcFanTypeEnum_internal notDefined;
 				private static readonly IfcFanTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
@@ -233,27 +233,27 @@ namespace com.solnero.ifctoolbox.ifc
 					// writes. Each ordinal is the constant's position, 0 to 8. Renaming a constant
 					// changes written output and rejects text that used to parse. Inserting one
 					// shifts every later ordinal.
-					dvj = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("CENTRIFUGALFORWARDCURVED", 0);
-					dvk = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("CENTRIFUGALRADIAL", 1);
-					dvl = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("CENTRIFUGALBACKWARDINCLINEDCURVED", 2);
-					dvm = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("CENTRIFUGALAIRFOIL", 3);
-					dvn = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("TUBEAXIAL", 4);
-					dvo = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("VANEAXIAL", 5);
-					dvp = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("PROPELLORAXIAL", 6);
-					dvq = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("USERDEFINED", 7);
-					dvr = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("NOTDEFINED", 8);
+					centrifugalForwardCurved = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("CENTRIFUGALFORWARDCURVED", 0);
+					centrifugalRadial = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("CENTRIFUGALRADIAL", 1);
+					centrifugalBackwardInclinedCurved = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("CENTRIFUGALBACKWARDINCLINEDCURVED", 2);
+					centrifugalAirfoil = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("CENTRIFUGALAIRFOIL", 3);
+					tubeAxial = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("TUBEAXIAL", 4);
+					vaneAxial = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("VANEAXIAL", 5);
+					propellorAxial = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("PROPELLORAXIAL", 6);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("USERDEFINED", 7);
+					notDefined = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal("NOTDEFINED", 8);
 					// Must hold all nine constants in ordinal order, because values() copies
 					// exactly nine entries from this array.
 					a = (new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc2x3.IfcFanTypeEnum_internal[] {
-							dvj,
-							dvk,
-							dvl,
-							dvm,
-							dvn,
-							dvo,
-							dvp,
-							dvq,
-							dvr
+							centrifugalForwardCurved,
+							centrifugalRadial,
+							centrifugalBackwardInclinedCurved,
+							centrifugalAirfoil,
+							tubeAxial,
+							vaneAxial,
+							propellorAxial,
+							userDefined,
+							notDefined
 						});
 				}
 				
@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvj;
+						return centrifugalForwardCurved;
 					}
 				}
 				
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvk;
+						return centrifugalRadial;
 					}
 				}
 				
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvl;
+						return centrifugalBackwardInclinedCurved;
 					}
 				}
 				
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvm;
+						return centrifugalAirfoil;
 					}
 				}
 				
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvn;
+						return tubeAxial;
 					}
 				}
 				
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvo;
+						return vaneAxial;
 					}
 				}
 				
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvp;
+						return propellorAxial;
 					}
 				}
 				
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvq;
+						return userDefined;
 					}
 				}
 				
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvr;
+						return notDefined;
 					}
 				}
 			}
@@ -534,15 +534,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcFanTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcFanTypeEnum_internal dvt;
-				private static readonly IfcFanTypeEnum_internal dvu;
-				private static readonly IfcFanTypeEnum_internal dvv;
-				private static readonly IfcFanTypeEnum_internal dvw;
-				private static readonly IfcFanTypeEnum_internal dvx;
-				private static readonly IfcFanTypeEnum_internal dvy;
-				private static readonly IfcFanTypeEnum_internal dvz;
-				private static readonly IfcFanTypeEnum_internal dwa;
-				private static readonly IfcFanTypeEnum_internal dwb;
+				private static readonly IfcFanTypeEnum_internal centrifugalForwardCurved;
+				private static readonly IfcFanTypeEnum_internal centrifugalRadial;
+				private static readonly IfcFanTypeEnum_internal centrifugalBackwardInclinedCurved;
+				private static readonly IfcFanTypeEnum_internal centrifugalAirfoil;
+				private static readonly IfcFanTypeEnum_internal tubeAxial;
+				private static readonly IfcFanTypeEnum_internal vaneAxial;
+				private static readonly IfcFanTypeEnum_internal propellorAxial;
+				private static readonly IfcFanTypeEnum_internal userDefined;
+				private static readonly IfcFanTypeEnum_internal notDefined;
 				private static readonly IfcFanTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
@@ -576,27 +576,27 @@ namespace com.solnero.ifctoolbox.ifc
 					// Same nine names and ordinals as the Ifc2x3 list, but these are separate
 					// objects of a separate type. Names, order and count here must stay in step
 					// with valueOf, getStepParameter and values().
-					dvt = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("CENTRIFUGALFORWARDCURVED", 0);
-					dvu = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("CENTRIFUGALRADIAL", 1);
-					dvv = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("CENTRIFUGALBACKWARDINCLINEDCURVED", 2);
-					dvw = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("CENTRIFUGALAIRFOIL", 3);
-					dvx = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("TUBEAXIAL", 4);
-					dvy = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("VANEAXIAL", 5);
-					dvz = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("PROPELLORAXIAL", 6);
-					dwa = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("USERDEFINED", 7);
-					dwb = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("NOTDEFINED", 8);
+					centrifugalForwardCurved = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("CENTRIFUGALFORWARDCURVED", 0);
+					centrifugalRadial = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("CENTRIFUGALRADIAL", 1);
+					centrifugalBackwardInclinedCurved = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("CENTRIFUGALBACKWARDINCLINEDCURVED", 2);
+					centrifugalAirfoil = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("CENTRIFUGALAIRFOIL", 3);
+					tubeAxial = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("TUBEAXIAL", 4);
+					vaneAxial = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("VANEAXIAL", 5);
+					propellorAxial = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("PROPELLORAXIAL", 6);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("USERDEFINED", 7);
+					notDefined = new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal("NOTDEFINED", 8);
 					// All nine constants in ordinal order; values() copies exactly nine entries
 					// from this array.
 					a = (new global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.Ifc4.IfcFanTypeEnum_internal[] {
-							dvt,
-							dvu,
-							dvv,
-							dvw,
-							dvx,
-							dvy,
-							dvz,
-							dwa,
-							dwb
+							centrifugalForwardCurved,
+							centrifugalRadial,
+							centrifugalBackwardInclinedCurved,
+							centrifugalAirfoil,
+							tubeAxial,
+							vaneAxial,
+							propellorAxial,
+							userDefined,
+							notDefined
 						});
 				}
 				
@@ -624,7 +624,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvt;
+						return centrifugalForwardCurved;
 					}
 				}
 				
@@ -634,7 +634,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvu;
+						return centrifugalRadial;
 					}
 				}
 				
@@ -644,7 +644,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvv;
+						return centrifugalBackwardInclinedCurved;
 					}
 				}
 				
@@ -654,7 +654,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvw;
+						return centrifugalAirfoil;
 					}
 				}
 				
@@ -664,7 +664,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvx;
+						return tubeAxial;
 					}
 				}
 				
@@ -674,7 +674,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvy;
+						return vaneAxial;
 					}
 				}
 				
@@ -684,7 +684,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dvz;
+						return propellorAxial;
 					}
 				}
 				
@@ -694,7 +694,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dwa;
+						return userDefined;
 					}
 				}
 				
@@ -704,7 +704,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return dwb;
+						return notDefined;
 					}
 				}
 			}

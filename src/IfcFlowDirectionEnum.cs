@@ -140,11 +140,11 @@ namespace com.solnero.ifctoolbox.ifc
 		[Serializable]
 		public sealed partial class IfcFlowDirectionEnum_internal : java.lang.Enum
 		{
-            private static readonly IfcFlowDirectionEnum_internal dzy;
-            private static readonly IfcFlowDirectionEnum_internal dzz;
-            private static readonly IfcFlowDirectionEnum_internal eaa;
-            private static readonly IfcFlowDirectionEnum_internal eab;
-            private static readonly IfcFlowDirectionEnum_internal[] a;
+            private static readonly IfcFlowDirectionEnum_internal source;
+            private static readonly IfcFlowDirectionEnum_internal sink;
+            private static readonly IfcFlowDirectionEnum_internal sourceAndSink;
+            private static readonly IfcFlowDirectionEnum_internal notDefined;
+            private static readonly IfcFlowDirectionEnum_internal[] allValues;
             [LineNumberTable(20)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			private IfcFlowDirectionEnum_internal(string name, int ordinal)
@@ -160,11 +160,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(new byte[] { 159, 164, 112, 112, 112, 240, 59 })]
 			static IfcFlowDirectionEnum_internal()
 			{
-				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.dzy = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal("SOURCE", 0);
-				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.dzz = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal("SINK", 1);
-				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.eaa = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal("SOURCEANDSINK", 2);
-				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.eab = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal("NOTDEFINED", 3);
-				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.a = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal[]{IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.dzy, IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.dzz, IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.eaa, IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.eab};
+				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.source = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal("SOURCE", 0);
+				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.sink = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal("SINK", 1);
+				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.sourceAndSink = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal("SOURCEANDSINK", 2);
+				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.notDefined = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal("NOTDEFINED", 3);
+				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.allValues = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal[]{IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.source, IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.sink, IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.sourceAndSink, IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.notDefined};
 			}
 
 			/// <summary>
@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal[] values()
 			{
 				IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal[] array;
-				ByteCodeHelper.arraycopy_fast((System.Array)IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.a, 0, (System.Array)(array = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal[4]), 0, 4);
+				ByteCodeHelper.arraycopy_fast((System.Array)IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.allValues, 0, (System.Array)(array = new IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal[4]), 0, 4);
 				return array;
 			}
 
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				get
 				{
-					return IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.dzy;
+					return IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.source;
 				}
 			}
 
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				get
 				{
-					return IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.dzz;
+					return IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.sink;
 				}
 			}
 
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				get
 				{
-					return IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.eaa;
+					return IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.sourceAndSink;
 				}
 			}
 
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				get
 				{
-					return IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.eab;
+					return IfcFlowDirectionEnum.Ifc2x3.IfcFlowDirectionEnum_internal.notDefined;
 				}
 			}
 
@@ -352,11 +352,11 @@ namespace com.solnero.ifctoolbox.ifc
 		[Serializable]
 		public sealed partial class IfcFlowDirectionEnum_internal : java.lang.Enum
 		{
-				private static readonly IfcFlowDirectionEnum_internal ead;
-				private static readonly IfcFlowDirectionEnum_internal eae;
-				private static readonly IfcFlowDirectionEnum_internal eaf;
-				private static readonly IfcFlowDirectionEnum_internal eag;
-				private static readonly IfcFlowDirectionEnum_internal[] a;
+				private static readonly IfcFlowDirectionEnum_internal source;
+				private static readonly IfcFlowDirectionEnum_internal sink;
+				private static readonly IfcFlowDirectionEnum_internal sourceAndSink;
+				private static readonly IfcFlowDirectionEnum_internal notDefined;
+				private static readonly IfcFlowDirectionEnum_internal[] allValues;
 				[LineNumberTable(86)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcFlowDirectionEnum_internal(string name, int ordinal) : base(name, ordinal)
@@ -369,18 +369,18 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// These have the same names and ordinals as the Ifc2x3 constants, but they are
 				// separate objects and never equal them.
-				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.ead = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal("SOURCE", 0);
-				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.eae = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal("SINK", 1);
-				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.eaf = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal("SOURCEANDSINK", 2);
-				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.eag = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal("NOTDEFINED", 3);
-				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.a = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal[]{IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.ead, IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.eae, IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.eaf, IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.eag};
+				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.source = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal("SOURCE", 0);
+				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.sink = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal("SINK", 1);
+				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.sourceAndSink = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal("SOURCEANDSINK", 2);
+				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.notDefined = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal("NOTDEFINED", 3);
+				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.allValues = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal[]{IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.source, IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.sink, IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.sourceAndSink, IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.notDefined};
 			}
 
 			[LineNumberTable(1)]
 			public static IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal[] values()
 			{
 				IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal[] array;
-				ByteCodeHelper.arraycopy_fast((System.Array)IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.a, 0, (System.Array)(array = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal[4]), 0, 4);
+				ByteCodeHelper.arraycopy_fast((System.Array)IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.allValues, 0, (System.Array)(array = new IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal[4]), 0, 4);
 				return array;
 			}
 
@@ -397,7 +397,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				get
 				{
-					return IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.ead;
+					return IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.source;
 				}
 			}
 
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				get
 				{
-					return IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.eae;
+					return IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.sink;
 				}
 			}
 
@@ -417,7 +417,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				get
 				{
-					return IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.eaf;
+					return IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.sourceAndSink;
 				}
 			}
 
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				get
 				{
-					return IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.eag;
+					return IfcFlowDirectionEnum.Ifc4.IfcFlowDirectionEnum_internal.notDefined;
 				}
 			}
 

@@ -176,17 +176,17 @@ namespace com.solnero.ifctoolbox.ifc
 				"nstrumentTypeEnum_internal;>;"), global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public sealed partial class IfcFlowInstrumentTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcFlowInstrumentTypeEnum_internal eax;
-				private static readonly IfcFlowInstrumentTypeEnum_internal eay;
-				private static readonly IfcFlowInstrumentTypeEnum_internal eaz;
-				private static readonly IfcFlowInstrumentTypeEnum_internal eba;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebb;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebc;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebd;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebe;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebf;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebg;
-				private static readonly IfcFlowInstrumentTypeEnum_internal[] a;
+				private static readonly IfcFlowInstrumentTypeEnum_internal pressureGauge;
+				private static readonly IfcFlowInstrumentTypeEnum_internal thermometer;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ammeter;
+				private static readonly IfcFlowInstrumentTypeEnum_internal frequencyMeter;
+				private static readonly IfcFlowInstrumentTypeEnum_internal powerFactorMeter;
+				private static readonly IfcFlowInstrumentTypeEnum_internal phaseAngleMeter;
+				private static readonly IfcFlowInstrumentTypeEnum_internal voltmeterPeak;
+				private static readonly IfcFlowInstrumentTypeEnum_internal voltmeterRms;
+				private static readonly IfcFlowInstrumentTypeEnum_internal userDefined;
+				private static readonly IfcFlowInstrumentTypeEnum_internal notDefined;
+				private static readonly IfcFlowInstrumentTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
 				public static void ebh()
 				{
@@ -221,30 +221,30 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Construction order sets the ordinals from 0 to 9. Inserting or reordering a
 					// constant shifts the ordinals of every constant after it.
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eax = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("PRESSUREGAUGE", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eay = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("THERMOMETER", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eaz = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("AMMETER", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eba = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("FREQUENCYMETER", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebb = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("POWERFACTORMETER", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebc = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("PHASEANGLEMETER", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebd = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("VOLTMETER_PEAK", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebe = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("VOLTMETER_RMS", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebf = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("USERDEFINED", 8);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebg = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("NOTDEFINED", 9);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.pressureGauge = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("PRESSUREGAUGE", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.thermometer = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("THERMOMETER", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ammeter = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("AMMETER", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.frequencyMeter = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("FREQUENCYMETER", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.powerFactorMeter = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("POWERFACTORMETER", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.phaseAngleMeter = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("PHASEANGLEMETER", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.voltmeterPeak = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("VOLTMETER_PEAK", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.voltmeterRms = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("VOLTMETER_RMS", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("USERDEFINED", 8);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal("NOTDEFINED", 9);
 					// Holds every constant in ordinal order. values() copies from this array, so
 					// it must list all the constants built above.
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eax,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eay,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eaz,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eba,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebb,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebc,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebd,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebe,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebf,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebg
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.pressureGauge,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.thermometer,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ammeter,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.frequencyMeter,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.powerFactorMeter,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.phaseAngleMeter,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.voltmeterPeak,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.voltmeterRms,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.userDefined,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.notDefined
 					};
 				}
 
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal[] result;
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.a, 0, result = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal[10], 0, 10);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.allValues, 0, result = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal[10], 0, 10);
 					return result;
 				}
 
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eax;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.pressureGauge;
 					}
 				}
 
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eay;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.thermometer;
 					}
 				}
 
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eaz;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ammeter;
 					}
 				}
 
@@ -307,7 +307,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.eba;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.frequencyMeter;
 					}
 				}
 
@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebb;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.powerFactorMeter;
 					}
 				}
 
@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebc;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.phaseAngleMeter;
 					}
 				}
 
@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebd;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.voltmeterPeak;
 					}
 				}
 
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebe;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.voltmeterRms;
 					}
 				}
 
@@ -357,7 +357,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebf;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.ebg;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3.IfcFlowInstrumentTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -535,17 +535,17 @@ namespace com.solnero.ifctoolbox.ifc
 				"nstrumentTypeEnum_internal;>;"), global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 			public sealed partial class IfcFlowInstrumentTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebi;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebj;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebk;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebl;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebm;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebn;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebo;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebp;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebq;
-				private static readonly IfcFlowInstrumentTypeEnum_internal ebr;
-				private static readonly IfcFlowInstrumentTypeEnum_internal[] a;
+				private static readonly IfcFlowInstrumentTypeEnum_internal pressureGauge;
+				private static readonly IfcFlowInstrumentTypeEnum_internal thermometer;
+				private static readonly IfcFlowInstrumentTypeEnum_internal ammeter;
+				private static readonly IfcFlowInstrumentTypeEnum_internal frequencyMeter;
+				private static readonly IfcFlowInstrumentTypeEnum_internal powerFactorMeter;
+				private static readonly IfcFlowInstrumentTypeEnum_internal phaseAngleMeter;
+				private static readonly IfcFlowInstrumentTypeEnum_internal voltmeterPeak;
+				private static readonly IfcFlowInstrumentTypeEnum_internal voltmeterRms;
+				private static readonly IfcFlowInstrumentTypeEnum_internal userDefined;
+				private static readonly IfcFlowInstrumentTypeEnum_internal notDefined;
+				private static readonly IfcFlowInstrumentTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
 				public static void ebs()
 				{
@@ -580,30 +580,30 @@ namespace com.solnero.ifctoolbox.ifc
 					// Construction order sets the ordinals from 0 to 9, which is the same order as
 					// the Ifc2x3 set. Changing the order shifts the ordinals of every constant
 					// after the change.
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebi = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("PRESSUREGAUGE", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebj = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("THERMOMETER", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebk = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("AMMETER", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebl = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("FREQUENCYMETER", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebm = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("POWERFACTORMETER", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebn = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("PHASEANGLEMETER", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebo = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("VOLTMETER_PEAK", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebp = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("VOLTMETER_RMS", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebq = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("USERDEFINED", 8);
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebr = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("NOTDEFINED", 9);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.pressureGauge = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("PRESSUREGAUGE", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.thermometer = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("THERMOMETER", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ammeter = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("AMMETER", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.frequencyMeter = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("FREQUENCYMETER", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.powerFactorMeter = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("POWERFACTORMETER", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.phaseAngleMeter = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("PHASEANGLEMETER", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.voltmeterPeak = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("VOLTMETER_PEAK", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.voltmeterRms = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("VOLTMETER_RMS", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("USERDEFINED", 8);
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal("NOTDEFINED", 9);
 					// Holds every constant in ordinal order. values() copies from this array, so
 					// it must list all the constants built above.
-					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebi,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebj,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebk,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebl,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebm,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebn,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebo,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebp,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebq,
-						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebr
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.pressureGauge,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.thermometer,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ammeter,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.frequencyMeter,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.powerFactorMeter,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.phaseAngleMeter,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.voltmeterPeak,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.voltmeterRms,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.userDefined,
+						global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.notDefined
 					};
 				}
 
@@ -615,7 +615,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal[] result;
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.a, 0, result = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal[10], 0, 10);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.allValues, 0, result = new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal[10], 0, 10);
 					return result;
 				}
 
@@ -635,7 +635,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebi;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.pressureGauge;
 					}
 				}
 
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebj;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.thermometer;
 					}
 				}
 
@@ -655,7 +655,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebk;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ammeter;
 					}
 				}
 
@@ -665,7 +665,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebl;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.frequencyMeter;
 					}
 				}
 
@@ -675,7 +675,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebm;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.powerFactorMeter;
 					}
 				}
 
@@ -685,7 +685,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebn;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.phaseAngleMeter;
 					}
 				}
 
@@ -695,7 +695,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebo;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.voltmeterPeak;
 					}
 				}
 
@@ -705,7 +705,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebp;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.voltmeterRms;
 					}
 				}
 
@@ -715,7 +715,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebq;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -725,7 +725,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.ebr;
+						return global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4.IfcFlowInstrumentTypeEnum_internal.notDefined;
 					}
 				}
 			}

@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcFlowMeterTypeEnum_internal ech;
 				private static readonly IfcFlowMeterTypeEnum_internal eci;
 				private static readonly IfcFlowMeterTypeEnum_internal ecj;
-				private static readonly IfcFlowMeterTypeEnum_internal[] a;
+				private static readonly IfcFlowMeterTypeEnum_internal[] allValues;
 
 				[SpecialName]
 				public static void ensureInitialized()
@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 					ecj = notDefined;
 					// Array order must match the ordinals passed above (0 to 7), since values()
 					// copies it position by position and callers may rely on ordinal order.
-					a = new IfcFlowMeterTypeEnum.Ifc2x3.IfcFlowMeterTypeEnum_internal[]{electricMeter, energyMeter, flowMeter, gasMeter, oilMeter, waterMeter, userDefined, notDefined};
+					allValues = new IfcFlowMeterTypeEnum.Ifc2x3.IfcFlowMeterTypeEnum_internal[]{electricMeter, energyMeter, flowMeter, gasMeter, oilMeter, waterMeter, userDefined, notDefined};
 				}
 
 				[LineNumberTable(1)]
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The length 8 is fixed here and must be changed together with the constant
 					// list. Copying means a caller who edits the result cannot alter the shared
 					// table.
-					ByteCodeHelper.arraycopy_fast(a, 0, result, 0, 8);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, result, 0, 8);
 					return result;
 				}
 
@@ -400,7 +400,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcFlowMeterTypeEnum_internal eco;
 				private static readonly IfcFlowMeterTypeEnum_internal ecp;
 				private static readonly IfcFlowMeterTypeEnum_internal ecq;
-				private static readonly IfcFlowMeterTypeEnum_internal[] a;
+				private static readonly IfcFlowMeterTypeEnum_internal[] allValues;
 
 				[SpecialName]
 				public static void ensureInitialized()
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Ifc4 has no ELECTRICMETER or FLOWMETER, so the same name carries a different
 					// ordinal per schema: GASMETER is 3 in Ifc2x3 but 1 here. Compare constants by
 					// name, never by ordinal, across versions.
-					a = new IfcFlowMeterTypeEnum.Ifc4.IfcFlowMeterTypeEnum_internal[]{energyMeter, gasMeter, oilMeter, waterMeter, userDefined, notDefined};
+					allValues = new IfcFlowMeterTypeEnum.Ifc4.IfcFlowMeterTypeEnum_internal[]{energyMeter, gasMeter, oilMeter, waterMeter, userDefined, notDefined};
 				}
 
 				[LineNumberTable(1)]
@@ -445,7 +445,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcFlowMeterTypeEnum.Ifc4.IfcFlowMeterTypeEnum_internal[] result = new IfcFlowMeterTypeEnum.Ifc4.IfcFlowMeterTypeEnum_internal[6];
 					// The length 6 must stay equal to the number of Ifc4 constants created in the
 					// static constructor.
-					ByteCodeHelper.arraycopy_fast(a, 0, result, 0, 6);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, result, 0, 6);
 					return result;
 				}
 

@@ -143,13 +143,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcFootingTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcFootingTypeEnum_internal eei;
-				private static readonly IfcFootingTypeEnum_internal eej;
-				private static readonly IfcFootingTypeEnum_internal eek;
-				private static readonly IfcFootingTypeEnum_internal eel;
-				private static readonly IfcFootingTypeEnum_internal eem;
-				private static readonly IfcFootingTypeEnum_internal een;
-				private static readonly IfcFootingTypeEnum_internal[] a;
+				private static readonly IfcFootingTypeEnum_internal footingBeam;
+				private static readonly IfcFootingTypeEnum_internal padFooting;
+				private static readonly IfcFootingTypeEnum_internal pileCap;
+				private static readonly IfcFootingTypeEnum_internal stripFooting;
+				private static readonly IfcFootingTypeEnum_internal userDefined;
+				private static readonly IfcFootingTypeEnum_internal notDefined;
+				private static readonly IfcFootingTypeEnum_internal[] allValues;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void eeo()
@@ -171,21 +171,21 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 164, 112, 112, 112, 112, 112, 240, 57 })]
 				static IfcFootingTypeEnum_internal()
 				{
-					eei = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("FOOTING_BEAM", 0);
-					eej = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("PAD_FOOTING", 1);
-					eek = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("PILE_CAP", 2);
-					eel = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("STRIP_FOOTING", 3);
-					eem = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("USERDEFINED", 4);
-					een = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("NOTDEFINED", 5);
+					footingBeam = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("FOOTING_BEAM", 0);
+					padFooting = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("PAD_FOOTING", 1);
+					pileCap = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("PILE_CAP", 2);
+					stripFooting = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("STRIP_FOOTING", 3);
+					userDefined = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("USERDEFINED", 4);
+					notDefined = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal("NOTDEFINED", 5);
 					// Must list every constant in ordinal order, because values() copies it as is.
-					a = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal[]
+					allValues = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal[]
 					{
-						eei,
-						eej,
-						eek,
-						eel,
-						eem,
-						een
+						footingBeam,
+						padFooting,
+						pileCap,
+						stripFooting,
+						userDefined,
+						notDefined
 					};
 				}
 				
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal[] values()
 				{
 					IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal[] result;
-					IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, result = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal[6], 0, 6);
+					IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, result = new IfcFootingTypeEnum.Ifc2x3.IfcFootingTypeEnum_internal[6], 0, 6);
 					return result;
 				}
 				
@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eei;
+						return footingBeam;
 					}
 				}
 
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eej;
+						return padFooting;
 					}
 				}
 
@@ -238,7 +238,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eek;
+						return pileCap;
 					}
 				}
 
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eel;
+						return stripFooting;
 					}
 				}
 
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eem;
+						return userDefined;
 					}
 				}
 
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return een;
+						return notDefined;
 					}
 				}
 			}

@@ -145,14 +145,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcFootingTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcFootingTypeEnum_internal eep;
-				private static readonly IfcFootingTypeEnum_internal eeq;
-				private static readonly IfcFootingTypeEnum_internal eer;
-				private static readonly IfcFootingTypeEnum_internal ees;
-				private static readonly IfcFootingTypeEnum_internal eet;
-				private static readonly IfcFootingTypeEnum_internal eeu;
-				private static readonly IfcFootingTypeEnum_internal eev;
-				private static readonly IfcFootingTypeEnum_internal[] a;
+				private static readonly IfcFootingTypeEnum_internal caissonFoundation;
+				private static readonly IfcFootingTypeEnum_internal footingBeam;
+				private static readonly IfcFootingTypeEnum_internal padFooting;
+				private static readonly IfcFootingTypeEnum_internal pileCap;
+				private static readonly IfcFootingTypeEnum_internal stripFooting;
+				private static readonly IfcFootingTypeEnum_internal userDefined;
+				private static readonly IfcFootingTypeEnum_internal notDefined;
+				private static readonly IfcFootingTypeEnum_internal[] allValues;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void eew()
@@ -175,24 +175,24 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 40, 112, 112, 112, 112, 112, 112, 240, 56 })]
 				static IfcFootingTypeEnum_internal()
 				{
-					eep = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("CAISSON_FOUNDATION", 0);
-					eeq = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("FOOTING_BEAM", 1);
-					eer = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("PAD_FOOTING", 2);
-					ees = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("PILE_CAP", 3);
-					eet = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("STRIP_FOOTING", 4);
-					eeu = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("USERDEFINED", 5);
-					eev = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("NOTDEFINED", 6);
+					caissonFoundation = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("CAISSON_FOUNDATION", 0);
+					footingBeam = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("FOOTING_BEAM", 1);
+					padFooting = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("PAD_FOOTING", 2);
+					pileCap = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("PILE_CAP", 3);
+					stripFooting = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("STRIP_FOOTING", 4);
+					userDefined = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("USERDEFINED", 5);
+					notDefined = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal("NOTDEFINED", 6);
 					// Must list all seven constants in ordinal order, because values() copies it
 					// as is.
-					a = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal[]
+					allValues = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal[]
 					{
-						eep,
-						eeq,
-						eer,
-						ees,
-						eet,
-						eeu,
-						eev
+						caissonFoundation,
+						footingBeam,
+						padFooting,
+						pileCap,
+						stripFooting,
+						userDefined,
+						notDefined
 					};
 				}
 				
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal[] values()
 				{
 					IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal[] result;
-					IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, result = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal[7], 0, 7);
+					IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, result = new IfcFootingTypeEnum.Ifc4.IfcFootingTypeEnum_internal[7], 0, 7);
 					return result;
 				}
 				
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eep;
+						return caissonFoundation;
 					}
 				}
 
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eeq;
+						return footingBeam;
 					}
 				}
 
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eer;
+						return padFooting;
 					}
 				}
 
@@ -255,7 +255,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ees;
+						return pileCap;
 					}
 				}
 
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eet;
+						return stripFooting;
 					}
 				}
 
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eeu;
+						return userDefined;
 					}
 				}
 
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return eev;
+						return notDefined;
 					}
 				}
 			}

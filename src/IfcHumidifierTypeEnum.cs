@@ -199,22 +199,22 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcHumidifierTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcHumidifierTypeEnum_internal els;
-				private static readonly IfcHumidifierTypeEnum_internal elt;
-				private static readonly IfcHumidifierTypeEnum_internal elu;
-				private static readonly IfcHumidifierTypeEnum_internal elv;
-				private static readonly IfcHumidifierTypeEnum_internal elw;
-				private static readonly IfcHumidifierTypeEnum_internal elx;
-				private static readonly IfcHumidifierTypeEnum_internal ely;
-				private static readonly IfcHumidifierTypeEnum_internal elz;
-				private static readonly IfcHumidifierTypeEnum_internal ema;
-				private static readonly IfcHumidifierTypeEnum_internal emb;
-				private static readonly IfcHumidifierTypeEnum_internal emc;
-				private static readonly IfcHumidifierTypeEnum_internal emd;
-				private static readonly IfcHumidifierTypeEnum_internal eme;
-				private static readonly IfcHumidifierTypeEnum_internal emf;
-				private static readonly IfcHumidifierTypeEnum_internal emg;
-				private static readonly IfcHumidifierTypeEnum_internal[] a;
+				private static readonly IfcHumidifierTypeEnum_internal steamInjection;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticAirWasher;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticPan;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticWettedElement;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticAtomizing;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticUltrasonic;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticRigidMedia;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticCompressedAirNozzle;
+				private static readonly IfcHumidifierTypeEnum_internal assistedElectric;
+				private static readonly IfcHumidifierTypeEnum_internal assistedNaturalGas;
+				private static readonly IfcHumidifierTypeEnum_internal assistedPropane;
+				private static readonly IfcHumidifierTypeEnum_internal assistedButane;
+				private static readonly IfcHumidifierTypeEnum_internal assistedSteam;
+				private static readonly IfcHumidifierTypeEnum_internal userDefined;
+				private static readonly IfcHumidifierTypeEnum_internal notDefined;
+				private static readonly IfcHumidifierTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void emh()
@@ -257,41 +257,41 @@ namespace com.solnero.ifctoolbox.ifc
 					// The ordinals 0 to 14 follow declaration order. compareTo and ordinal depend
 					// on this order, so insert new constants in their intended place and renumber
 					// the ones after them.
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.els = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("STEAMINJECTION", 0);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elt = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICAIRWASHER", 1);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elu = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICPAN", 2);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elv = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICWETTEDELEMENT", 3);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elw = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICATOMIZING", 4);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elx = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICULTRASONIC", 5);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.ely = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICRIGIDMEDIA", 6);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elz = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICCOMPRESSEDAIRNOZZLE", 7);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.ema = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDELECTRIC", 8);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emb = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDNATURALGAS", 9);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emc = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDPROPANE", 10);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emd = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDBUTANE", 11);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.eme = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDSTEAM", 12);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emf = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("USERDEFINED", 13);
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emg = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("NOTDEFINED", 14);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.steamInjection = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("STEAMINJECTION", 0);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticAirWasher = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICAIRWASHER", 1);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticPan = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICPAN", 2);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticWettedElement = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICWETTEDELEMENT", 3);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticAtomizing = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICATOMIZING", 4);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticUltrasonic = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICULTRASONIC", 5);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticRigidMedia = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICRIGIDMEDIA", 6);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticCompressedAirNozzle = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ADIABATICCOMPRESSEDAIRNOZZLE", 7);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedElectric = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDELECTRIC", 8);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedNaturalGas = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDNATURALGAS", 9);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedPropane = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDPROPANE", 10);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedButane = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDBUTANE", 11);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedSteam = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("ASSISTEDSTEAM", 12);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.userDefined = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("USERDEFINED", 13);
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.notDefined = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal("NOTDEFINED", 14);
 					// The backing array must list every constant in ordinal order. values() copies
 					// exactly 15 entries from it, so adding a constant means updating both this
 					// array and that count.
-					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.a = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal[]
+					IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.allValues = new IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal[]
 					{
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.els,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elt,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elu,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elv,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elw,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elx,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.ely,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elz,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.ema,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emb,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emc,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emd,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.eme,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emf,
-						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emg
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.steamInjection,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticAirWasher,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticPan,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticWettedElement,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticAtomizing,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticUltrasonic,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticRigidMedia,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticCompressedAirNozzle,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedElectric,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedNaturalGas,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedPropane,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedButane,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedSteam,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.userDefined,
+						IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.notDefined
 					};
 				}
 
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal[] array;
 					// A fresh 15-element copy is returned, so callers can reorder or overwrite it
 					// without changing the shared array.
-					ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.a, 0, (Array)(array = new global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal[15]), 0, 15);
+					ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.allValues, 0, (Array)(array = new global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal[15]), 0, 15);
 					return array;
 				}
 
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.els;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.steamInjection;
 					}
 				}
 
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elt;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticAirWasher;
 					}
 				}
 
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elu;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticPan;
 					}
 				}
 
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elv;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticWettedElement;
 					}
 				}
 
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elw;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticAtomizing;
 					}
 				}
 
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elx;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticUltrasonic;
 					}
 				}
 
@@ -383,7 +383,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.ely;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticRigidMedia;
 					}
 				}
 
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.elz;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.adiabaticCompressedAirNozzle;
 					}
 				}
 
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.ema;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedElectric;
 					}
 				}
 
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emb;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedNaturalGas;
 					}
 				}
 
@@ -423,7 +423,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emc;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedPropane;
 					}
 				}
 
@@ -433,7 +433,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emd;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedButane;
 					}
 				}
 
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.eme;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.assistedSteam;
 					}
 				}
 
@@ -453,7 +453,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emf;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -463,7 +463,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.emg;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3.IfcHumidifierTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -645,22 +645,22 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcHumidifierTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcHumidifierTypeEnum_internal emi;
-				private static readonly IfcHumidifierTypeEnum_internal emj;
-				private static readonly IfcHumidifierTypeEnum_internal emk;
-				private static readonly IfcHumidifierTypeEnum_internal eml;
-				private static readonly IfcHumidifierTypeEnum_internal emm;
-				private static readonly IfcHumidifierTypeEnum_internal emn;
-				private static readonly IfcHumidifierTypeEnum_internal emo;
-				private static readonly IfcHumidifierTypeEnum_internal emp;
-				private static readonly IfcHumidifierTypeEnum_internal emq;
-				private static readonly IfcHumidifierTypeEnum_internal emr;
-				private static readonly IfcHumidifierTypeEnum_internal ems;
-				private static readonly IfcHumidifierTypeEnum_internal emt;
-				private static readonly IfcHumidifierTypeEnum_internal emu;
-				private static readonly IfcHumidifierTypeEnum_internal emv;
-				private static readonly IfcHumidifierTypeEnum_internal emw;
-				private static readonly IfcHumidifierTypeEnum_internal[] a;
+				private static readonly IfcHumidifierTypeEnum_internal steamInjection;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticAirWasher;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticPan;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticWettedElement;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticAtomizing;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticUltrasonic;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticRigidMedia;
+				private static readonly IfcHumidifierTypeEnum_internal adiabaticCompressedAirNozzle;
+				private static readonly IfcHumidifierTypeEnum_internal assistedElectric;
+				private static readonly IfcHumidifierTypeEnum_internal assistedNaturalGas;
+				private static readonly IfcHumidifierTypeEnum_internal assistedPropane;
+				private static readonly IfcHumidifierTypeEnum_internal assistedButane;
+				private static readonly IfcHumidifierTypeEnum_internal assistedSteam;
+				private static readonly IfcHumidifierTypeEnum_internal userDefined;
+				private static readonly IfcHumidifierTypeEnum_internal notDefined;
+				private static readonly IfcHumidifierTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void emx()
@@ -700,40 +700,40 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The ordinals 0 to 14 follow declaration order. The list matches the Ifc2x3
 					// variant name for name, but the two enumerations are distinct types.
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emi = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("STEAMINJECTION", 0);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emj = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICAIRWASHER", 1);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emk = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICPAN", 2);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.eml = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICWETTEDELEMENT", 3);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emm = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICATOMIZING", 4);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emn = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICULTRASONIC", 5);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emo = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICRIGIDMEDIA", 6);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emp = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICCOMPRESSEDAIRNOZZLE", 7);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emq = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDELECTRIC", 8);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emr = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDNATURALGAS", 9);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.ems = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDPROPANE", 10);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emt = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDBUTANE", 11);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emu = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDSTEAM", 12);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emv = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("USERDEFINED", 13);
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emw = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("NOTDEFINED", 14);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.steamInjection = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("STEAMINJECTION", 0);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticAirWasher = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICAIRWASHER", 1);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticPan = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICPAN", 2);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticWettedElement = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICWETTEDELEMENT", 3);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticAtomizing = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICATOMIZING", 4);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticUltrasonic = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICULTRASONIC", 5);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticRigidMedia = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICRIGIDMEDIA", 6);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticCompressedAirNozzle = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ADIABATICCOMPRESSEDAIRNOZZLE", 7);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedElectric = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDELECTRIC", 8);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedNaturalGas = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDNATURALGAS", 9);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedPropane = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDPROPANE", 10);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedButane = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDBUTANE", 11);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedSteam = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("ASSISTEDSTEAM", 12);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.userDefined = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("USERDEFINED", 13);
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.notDefined = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal("NOTDEFINED", 14);
 					// The backing array must hold all 15 constants in ordinal order, to match the
 					// fixed count copied in values().
-					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.a = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal[]
+					IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.allValues = new IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal[]
 					{
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emi,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emj,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emk,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.eml,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emm,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emn,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emo,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emp,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emq,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emr,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.ems,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emt,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emu,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emv,
-						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emw
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.steamInjection,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticAirWasher,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticPan,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticWettedElement,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticAtomizing,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticUltrasonic,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticRigidMedia,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticCompressedAirNozzle,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedElectric,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedNaturalGas,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedPropane,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedButane,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedSteam,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.userDefined,
+						IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.notDefined
 					};
 				}
 
@@ -743,7 +743,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal[] array;
 					// A fresh 15-element copy is returned on every call, which keeps the shared
 					// array unchanged.
-					ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.a, 0, (Array)(array = new global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal[15]), 0, 15);
+					ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.allValues, 0, (Array)(array = new global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal[15]), 0, 15);
 					return array;
 				}
 
@@ -765,7 +765,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emi;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.steamInjection;
 					}
 				}
 
@@ -775,7 +775,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emj;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticAirWasher;
 					}
 				}
 
@@ -785,7 +785,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emk;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticPan;
 					}
 				}
 
@@ -795,7 +795,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.eml;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticWettedElement;
 					}
 				}
 
@@ -805,7 +805,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emm;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticAtomizing;
 					}
 				}
 
@@ -815,7 +815,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emn;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticUltrasonic;
 					}
 				}
 
@@ -825,7 +825,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emo;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticRigidMedia;
 					}
 				}
 
@@ -835,7 +835,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emp;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.adiabaticCompressedAirNozzle;
 					}
 				}
 
@@ -845,7 +845,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emq;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedElectric;
 					}
 				}
 
@@ -855,7 +855,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emr;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedNaturalGas;
 					}
 				}
 
@@ -865,7 +865,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.ems;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedPropane;
 					}
 				}
 
@@ -875,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emt;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedButane;
 					}
 				}
 
@@ -885,7 +885,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emu;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.assistedSteam;
 					}
 				}
 
@@ -895,7 +895,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emv;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.emw;
+						return global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4.IfcHumidifierTypeEnum_internal.notDefined;
 					}
 				}
 			}

@@ -197,13 +197,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcInterceptorTypeEnum_internal: Enum
 			{
-				private static readonly IfcInterceptorTypeEnum_internal enz;
-				private static readonly IfcInterceptorTypeEnum_internal eoa;
-				private static readonly IfcInterceptorTypeEnum_internal eob;
-				private static readonly IfcInterceptorTypeEnum_internal eoc;
-				private static readonly IfcInterceptorTypeEnum_internal eod;
-				private static readonly IfcInterceptorTypeEnum_internal eoe;
-				private static readonly IfcInterceptorTypeEnum_internal[] a;
+				private static readonly IfcInterceptorTypeEnum_internal cyclonic;
+				private static readonly IfcInterceptorTypeEnum_internal grease;
+				private static readonly IfcInterceptorTypeEnum_internal oil;
+				private static readonly IfcInterceptorTypeEnum_internal petrol;
+				private static readonly IfcInterceptorTypeEnum_internal userDefined;
+				private static readonly IfcInterceptorTypeEnum_internal notDefined;
+				private static readonly IfcInterceptorTypeEnum_internal[] allValues;
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -235,20 +235,20 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Constants are numbered 0 to 5 in this order, and values() and ordinal()
 					// follow it.
-					enz = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("CYCLONIC", 0);
-					eoa = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("GREASE", 1);
-					eob = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("OIL", 2);
-					eoc = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("PETROL", 3);
-					eod = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("USERDEFINED", 4);
-					eoe = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("NOTDEFINED", 5);
-					a = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal[]
+					cyclonic = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("CYCLONIC", 0);
+					grease = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("GREASE", 1);
+					oil = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("OIL", 2);
+					petrol = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("PETROL", 3);
+					userDefined = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("USERDEFINED", 4);
+					notDefined = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal("NOTDEFINED", 5);
+					allValues = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal[]
 					{
-						enz, 
-						eoa, 
-						eob, 
-						eoc, 
-						eod, 
-						eoe
+						cyclonic, 
+						grease, 
+						oil, 
+						petrol, 
+						userDefined, 
+						notDefined
 					};
 				}
 
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal[] array;
 					// Returns a copy, so callers cannot change the shared array. The length 6 must
 					// match the number of constants in the array built above.
-					ByteCodeHelper.arraycopy_fast(a, 0, array = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal[6], 0, 6);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, array = new IfcInterceptorTypeEnum.Ifc4.IfcInterceptorTypeEnum_internal[6], 0, 6);
 					return array;
 				}
 
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return enz;
+						return cyclonic;
 					}
 				}
 
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eoa;
+						return grease;
 					}
 				}
 
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eob;
+						return oil;
 					}
 				}
 
@@ -305,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eoc;
+						return petrol;
 					}
 				}
 
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eod;
+						return userDefined;
 					}
 				}
 
@@ -325,7 +325,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eoe;
+						return notDefined;
 					}
 				}
 			}

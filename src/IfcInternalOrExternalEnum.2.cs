@@ -201,10 +201,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcInternalOrExternalEnum_internal: Enum
 			{
-				private static readonly IfcInternalOrExternalEnum_internal eog;
-				private static readonly IfcInternalOrExternalEnum_internal eoh;
-				private static readonly IfcInternalOrExternalEnum_internal eoi;
-				private static readonly IfcInternalOrExternalEnum_internal[] a;
+				private static readonly IfcInternalOrExternalEnum_internal @internal;
+				private static readonly IfcInternalOrExternalEnum_internal external;
+				private static readonly IfcInternalOrExternalEnum_internal notDefined;
+				private static readonly IfcInternalOrExternalEnum_internal[] allValues;
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
@@ -233,14 +233,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Constants are numbered 0 to 2 in this order, and values() and ordinal()
 					// follow it.
-					eog = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal("INTERNAL", 0);
-					eoh = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal("EXTERNAL", 1);
-					eoi = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal("NOTDEFINED", 2);
-					a = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal[]
+					@internal = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal("INTERNAL", 0);
+					external = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal("EXTERNAL", 1);
+					notDefined = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal("NOTDEFINED", 2);
+					allValues = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal[]
 					{
-						eog, 
-						eoh, 
-						eoi
+						@internal, 
+						external, 
+						notDefined
 					};
 				}
 
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal[] array;
 					// Returns a copy, so callers cannot change the shared array. The length 3 must
 					// match the number of constants in the array built above.
-					ByteCodeHelper.arraycopy_fast(a, 0, array = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal[3], 0, 3);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, array = new IfcInternalOrExternalEnum.Ifc2x3.IfcInternalOrExternalEnum_internal[3], 0, 3);
 					return array;
 				}
 
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eog;
+						return @internal;
 					}
 				}
 
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eoh;
+						return external;
 					}
 				}
 
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eoi;
+						return notDefined;
 					}
 				}
 			}
@@ -460,13 +460,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcInternalOrExternalEnum_internal: Enum
 			{
-				private static readonly IfcInternalOrExternalEnum_internal eok;
-				private static readonly IfcInternalOrExternalEnum_internal eom;
-				private static readonly IfcInternalOrExternalEnum_internal eon;
-				private static readonly IfcInternalOrExternalEnum_internal eoo;
-				private static readonly IfcInternalOrExternalEnum_internal eop;
-				private static readonly IfcInternalOrExternalEnum_internal eoq;
-				private static readonly IfcInternalOrExternalEnum_internal[] a;
+				private static readonly IfcInternalOrExternalEnum_internal @internal;
+				private static readonly IfcInternalOrExternalEnum_internal external;
+				private static readonly IfcInternalOrExternalEnum_internal externalEarth;
+				private static readonly IfcInternalOrExternalEnum_internal externalWater;
+				private static readonly IfcInternalOrExternalEnum_internal externalFire;
+				private static readonly IfcInternalOrExternalEnum_internal notDefined;
+				private static readonly IfcInternalOrExternalEnum_internal[] allValues;
 
 				[ModifiersAttribute(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 				public static IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal INTERNAL
@@ -474,7 +474,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eok;
+						return @internal;
 					}
 				}
 
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eom;
+						return external;
 					}
 				}
 
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eon;
+						return externalEarth;
 					}
 				}
 
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eoo;
+						return externalWater;
 					}
 				}
 
@@ -514,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eop;
+						return externalFire;
 					}
 				}
 
@@ -524,7 +524,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return eoq;
+						return notDefined;
 					}
 				}
 
@@ -557,20 +557,20 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Constants are numbered 0 to 5 in this order. NOTDEFINED is 5 here but 2 in
 					// the Ifc2x3 set, so ordinals cannot be compared across the two versions.
-					eok = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("INTERNAL", 0);
-					eom = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("EXTERNAL", 1);
-					eon = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("EXTERNAL_EARTH", 2);
-					eoo = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("EXTERNAL_WATER", 3);
-					eop = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("EXTERNAL_FIRE", 4);
-					eoq = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("NOTDEFINED", 5);
-					a = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal[]
+					@internal = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("INTERNAL", 0);
+					external = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("EXTERNAL", 1);
+					externalEarth = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("EXTERNAL_EARTH", 2);
+					externalWater = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("EXTERNAL_WATER", 3);
+					externalFire = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("EXTERNAL_FIRE", 4);
+					notDefined = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal("NOTDEFINED", 5);
+					allValues = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal[]
 					{
-						eok, 
-						eom, 
-						eon, 
-						eoo, 
-						eop, 
-						eoq
+						@internal, 
+						external, 
+						externalEarth, 
+						externalWater, 
+						externalFire, 
+						notDefined
 					};
 				}
 
@@ -580,7 +580,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal[] array;
 					// Returns a copy of the shared array. The length 6 must match the number of
 					// constants in the array built above.
-					ByteCodeHelper.arraycopy_fast(a, 0, array = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal[6], 0, 6);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, array = new IfcInternalOrExternalEnum.Ifc4.IfcInternalOrExternalEnum_internal[6], 0, 6);
 					return array;
 				}
 

@@ -212,28 +212,28 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcLaborResourceTypeEnum_internal : java.lang.Enum
 			{
-				private static readonly IfcLaborResourceTypeEnum_internal erh;
-				private static readonly IfcLaborResourceTypeEnum_internal eri;
-				private static readonly IfcLaborResourceTypeEnum_internal erj;
-				private static readonly IfcLaborResourceTypeEnum_internal erk;
-				private static readonly IfcLaborResourceTypeEnum_internal erl;
-				private static readonly IfcLaborResourceTypeEnum_internal erm;
-				private static readonly IfcLaborResourceTypeEnum_internal ern;
-				private static readonly IfcLaborResourceTypeEnum_internal ero;
-				private static readonly IfcLaborResourceTypeEnum_internal erp;
-				private static readonly IfcLaborResourceTypeEnum_internal erq;
-				private static readonly IfcLaborResourceTypeEnum_internal err;
-				private static readonly IfcLaborResourceTypeEnum_internal ers;
-				private static readonly IfcLaborResourceTypeEnum_internal ert;
-				private static readonly IfcLaborResourceTypeEnum_internal eru;
-				private static readonly IfcLaborResourceTypeEnum_internal erv;
-				private static readonly IfcLaborResourceTypeEnum_internal erw;
-				private static readonly IfcLaborResourceTypeEnum_internal erx;
-				private static readonly IfcLaborResourceTypeEnum_internal ery;
-				private static readonly IfcLaborResourceTypeEnum_internal erz;
-				private static readonly IfcLaborResourceTypeEnum_internal esa;
-				private static readonly IfcLaborResourceTypeEnum_internal esb;
-				private static readonly IfcLaborResourceTypeEnum_internal[] a;
+				private static readonly IfcLaborResourceTypeEnum_internal administration;
+				private static readonly IfcLaborResourceTypeEnum_internal carpentry;
+				private static readonly IfcLaborResourceTypeEnum_internal cleaning;
+				private static readonly IfcLaborResourceTypeEnum_internal concrete;
+				private static readonly IfcLaborResourceTypeEnum_internal drywall;
+				private static readonly IfcLaborResourceTypeEnum_internal electric;
+				private static readonly IfcLaborResourceTypeEnum_internal finishing;
+				private static readonly IfcLaborResourceTypeEnum_internal flooring;
+				private static readonly IfcLaborResourceTypeEnum_internal general;
+				private static readonly IfcLaborResourceTypeEnum_internal hvac;
+				private static readonly IfcLaborResourceTypeEnum_internal landscaping;
+				private static readonly IfcLaborResourceTypeEnum_internal masonry;
+				private static readonly IfcLaborResourceTypeEnum_internal painting;
+				private static readonly IfcLaborResourceTypeEnum_internal paving;
+				private static readonly IfcLaborResourceTypeEnum_internal plumbing;
+				private static readonly IfcLaborResourceTypeEnum_internal roofing;
+				private static readonly IfcLaborResourceTypeEnum_internal siteGrading;
+				private static readonly IfcLaborResourceTypeEnum_internal steelWork;
+				private static readonly IfcLaborResourceTypeEnum_internal surveying;
+				private static readonly IfcLaborResourceTypeEnum_internal userDefined;
+				private static readonly IfcLaborResourceTypeEnum_internal notDefined;
+				private static readonly IfcLaborResourceTypeEnum_internal[] allValues;
 				/// <summary>
 				/// The constants of the enumeration. Every field, property and array entry refers
 				/// to one of 21 shared instances, so comparing by reference is enough.
@@ -286,53 +286,53 @@ namespace com.solnero.ifctoolbox.ifc
 					// accepts and what toString writes into the exchange file, so renaming a
 					// constant changes the file format. USERDEFINED and NOTDEFINED come last, at
 					// 19 and 20.
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erh = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("ADMINISTRATION", 0);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eri = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("CARPENTRY", 1);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erj = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("CLEANING", 2);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erk = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("CONCRETE", 3);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erl = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("DRYWALL", 4);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erm = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("ELECTRIC", 5);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ern = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("FINISHING", 6);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ero = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("FLOORING", 7);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erp = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("GENERAL", 8);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erq = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("HVAC", 9);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.err = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("LANDSCAPING", 10);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ers = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("MASONRY", 11);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ert = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("PAINTING", 12);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eru = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("PAVING", 13);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erv = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("PLUMBING", 14);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erw = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("ROOFING", 15);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erx = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("SITEGRADING", 16);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ery = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("STEELWORK", 17);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erz = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("SURVEYING", 18);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esa = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("USERDEFINED", 19);
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esb = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("NOTDEFINED", 20);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.administration = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("ADMINISTRATION", 0);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.carpentry = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("CARPENTRY", 1);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.cleaning = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("CLEANING", 2);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.concrete = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("CONCRETE", 3);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.drywall = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("DRYWALL", 4);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.electric = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("ELECTRIC", 5);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.finishing = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("FINISHING", 6);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.flooring = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("FLOORING", 7);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.general = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("GENERAL", 8);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.hvac = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("HVAC", 9);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.landscaping = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("LANDSCAPING", 10);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.masonry = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("MASONRY", 11);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.painting = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("PAINTING", 12);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.paving = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("PAVING", 13);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.plumbing = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("PLUMBING", 14);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.roofing = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("ROOFING", 15);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.siteGrading = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("SITEGRADING", 16);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.steelWork = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("STEELWORK", 17);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.surveying = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("SURVEYING", 18);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.userDefined = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("USERDEFINED", 19);
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.notDefined = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal("NOTDEFINED", 20);
 					// The order of this array must follow the ordinals given above, 0 through 20,
 					// because values() copies it as is and ordinal-based lookups depend on that
 					// order.
-					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.a = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal[]
+					com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.allValues = new com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal[]
 					{
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erh,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eri,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erj,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erk,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erl,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erm,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ern,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ero,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erp,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erq,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.err,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ers,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ert,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eru,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erv,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erw,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erx,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ery,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erz,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esa,
-						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esb
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.administration,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.carpentry,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.cleaning,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.concrete,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.drywall,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.electric,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.finishing,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.flooring,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.general,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.hvac,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.landscaping,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.masonry,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.painting,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.paving,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.plumbing,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.roofing,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.siteGrading,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.steelWork,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.surveying,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.userDefined,
+						com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.notDefined
 					};
 				}
 
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The caller gets a fresh array of 21 entries. Writing into it cannot reorder
 					// or replace the shared table that backs the constants. The count 21 must
 					// match the number of constants created in the static constructor.
-					ByteCodeHelper.arraycopy_fast(com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.a, 0, array, 0, 21);
+					ByteCodeHelper.arraycopy_fast(com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.allValues, 0, array, 0, 21);
 					return array;
 				}
 
@@ -366,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erh;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.administration;
 					}
 				}
 
@@ -376,7 +376,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eri;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.carpentry;
 					}
 				}
 
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erj;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.cleaning;
 					}
 				}
 
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erk;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.concrete;
 					}
 				}
 
@@ -406,7 +406,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erl;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.drywall;
 					}
 				}
 
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erm;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.electric;
 					}
 				}
 
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ern;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.finishing;
 					}
 				}
 
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ero;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.flooring;
 					}
 				}
 
@@ -446,7 +446,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erp;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.general;
 					}
 				}
 
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erq;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.hvac;
 					}
 				}
 
@@ -466,7 +466,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.err;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.landscaping;
 					}
 				}
 
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ers;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.masonry;
 					}
 				}
 
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ert;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.painting;
 					}
 				}
 
@@ -496,7 +496,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.eru;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.paving;
 					}
 				}
 
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erv;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.plumbing;
 					}
 				}
 
@@ -516,7 +516,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erw;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.roofing;
 					}
 				}
 
@@ -526,7 +526,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erx;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.siteGrading;
 					}
 				}
 
@@ -536,7 +536,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.ery;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.steelWork;
 					}
 				}
 
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.erz;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.surveying;
 					}
 				}
 
@@ -556,7 +556,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esa;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -566,7 +566,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.esb;
+						return com.solnero.ifctoolbox.ifc.IfcLaborResourceTypeEnum.Ifc4.IfcLaborResourceTypeEnum_internal.notDefined;
 					}
 				}
 			}

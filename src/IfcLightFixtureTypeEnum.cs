@@ -137,11 +137,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public sealed partial class IfcLightFixtureTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcLightFixtureTypeEnum_internal ewb;
-				private static readonly IfcLightFixtureTypeEnum_internal ewc;
-				private static readonly IfcLightFixtureTypeEnum_internal ewd;
-				private static readonly IfcLightFixtureTypeEnum_internal ewe;
-				private static readonly IfcLightFixtureTypeEnum_internal[] a;
+				private static readonly IfcLightFixtureTypeEnum_internal pointSource;
+				private static readonly IfcLightFixtureTypeEnum_internal directionSource;
+				private static readonly IfcLightFixtureTypeEnum_internal userDefined;
+				private static readonly IfcLightFixtureTypeEnum_internal notDefined;
+				private static readonly IfcLightFixtureTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureInitialized()
@@ -164,13 +164,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The names given here are what valueOf accepts and what toString and the STEP
 					// output write, so renaming one changes the file format.
-					ewb = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal("POINTSOURCE", 0);
-					ewc = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal("DIRECTIONSOURCE", 1);
-					ewd = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal("USERDEFINED", 2);
-					ewe = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal("NOTDEFINED", 3);
-					// The order in a must follow the ordinals 0 to 3, because values() copies it
+					pointSource = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal("POINTSOURCE", 0);
+					directionSource = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal("DIRECTIONSOURCE", 1);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal("USERDEFINED", 2);
+					notDefined = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal("NOTDEFINED", 3);
+					// The order in allValues must follow the ordinals 0 to 3, because values() copies it
 					// as it stands.
-					a = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal[] { ewb, ewc, ewd, ewe };
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal[] { pointSource, directionSource, userDefined, notDefined };
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1)]
@@ -178,8 +178,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal[] array;
 					// A fresh array is returned on every call, so a caller that changes it cannot
-					// change the order kept in a.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal[4], 0, 4);
+					// change the order kept in allValues.
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc2x3.IfcLightFixtureTypeEnum_internal[4], 0, 4);
 					return array;
 				}
 
@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ewb;
+						return pointSource;
 					}
 				}
 
@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ewc;
+						return directionSource;
 					}
 				}
 
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ewd;
+						return userDefined;
 					}
 				}
 
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ewe;
+						return notDefined;
 					}
 				}
 			}
@@ -351,12 +351,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.SourceFile("SourceFile")]
 			public sealed partial class IfcLightFixtureTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcLightFixtureTypeEnum_internal ewg;
-				private static readonly IfcLightFixtureTypeEnum_internal ewh;
-				private static readonly IfcLightFixtureTypeEnum_internal ewi;
-				private static readonly IfcLightFixtureTypeEnum_internal ewj;
-				private static readonly IfcLightFixtureTypeEnum_internal ewk;
-				private static readonly IfcLightFixtureTypeEnum_internal[] a;
+				private static readonly IfcLightFixtureTypeEnum_internal pointSource;
+				private static readonly IfcLightFixtureTypeEnum_internal directionSource;
+				private static readonly IfcLightFixtureTypeEnum_internal securityLighting;
+				private static readonly IfcLightFixtureTypeEnum_internal userDefined;
+				private static readonly IfcLightFixtureTypeEnum_internal notDefined;
+				private static readonly IfcLightFixtureTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureInitialized()
@@ -379,14 +379,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 38, 112, 112, 112, 112, 240, 58 })]
 				static IfcLightFixtureTypeEnum_internal()
 				{
-					ewg = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("POINTSOURCE", 0);
-					ewh = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("DIRECTIONSOURCE", 1);
-					ewi = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("SECURITYLIGHTING", 2);
-					ewj = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("USERDEFINED", 3);
-					ewk = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("NOTDEFINED", 4);
-					// The order in a must follow the ordinals 0 to 4, because values() copies all
+					pointSource = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("POINTSOURCE", 0);
+					directionSource = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("DIRECTIONSOURCE", 1);
+					securityLighting = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("SECURITYLIGHTING", 2);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("USERDEFINED", 3);
+					notDefined = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal("NOTDEFINED", 4);
+					// The order in allValues must follow the ordinals 0 to 4, because values() copies all
 					// five entries in this order.
-					a = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal[] { ewg, ewh, ewi, ewj, ewk };
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal[] { pointSource, directionSource, securityLighting, userDefined, notDefined };
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1)]
@@ -395,7 +395,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal[] array;
 					// Returns a new array each time. Its length, 5, must match the number of
 					// constants.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal[5], 0, 5);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcLightFixtureTypeEnum.Ifc4.IfcLightFixtureTypeEnum_internal[5], 0, 5);
 					return array;
 				}
 
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ewg;
+						return pointSource;
 					}
 				}
 
@@ -423,7 +423,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ewh;
+						return directionSource;
 					}
 				}
 
@@ -433,7 +433,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ewi;
+						return securityLighting;
 					}
 				}
 
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ewj;
+						return userDefined;
 					}
 				}
 
@@ -453,7 +453,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return ewk;
+						return notDefined;
 					}
 				}
 			}

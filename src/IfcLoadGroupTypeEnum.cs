@@ -144,13 +144,13 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public sealed partial class IfcLoadGroupTypeEnum_internal : java.lang.Enum
             {
-                private static readonly IfcLoadGroupTypeEnum_internal eyf;
-                private static readonly IfcLoadGroupTypeEnum_internal eyg;
-                private static readonly IfcLoadGroupTypeEnum_internal eyh;
-                private static readonly IfcLoadGroupTypeEnum_internal eyi;
-                private static readonly IfcLoadGroupTypeEnum_internal eyj;
-                private static readonly IfcLoadGroupTypeEnum_internal eyk;
-                private static readonly IfcLoadGroupTypeEnum_internal[] a;
+                private static readonly IfcLoadGroupTypeEnum_internal loadGroup;
+                private static readonly IfcLoadGroupTypeEnum_internal loadCase;
+                private static readonly IfcLoadGroupTypeEnum_internal loadCombinationGroup;
+                private static readonly IfcLoadGroupTypeEnum_internal loadCombination;
+                private static readonly IfcLoadGroupTypeEnum_internal userDefined;
+                private static readonly IfcLoadGroupTypeEnum_internal notDefined;
+                private static readonly IfcLoadGroupTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void eyl() { }
@@ -172,22 +172,22 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Ordinals follow declaration order, 0 to 5. LOAD_COMBINATION is 3 here but 2
                     // in Ifc4, so ordinals must not be compared or stored across schema versions.
-                    eyf = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("LOAD_GROUP", 0);
-                    eyg = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("LOAD_CASE", 1);
-                    eyh = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("LOAD_COMBINATION_GROUP", 2);
-                    eyi = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("LOAD_COMBINATION", 3);
-                    eyj = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("USERDEFINED", 4);
-                    eyk = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("NOTDEFINED", 5);
+                    loadGroup = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("LOAD_GROUP", 0);
+                    loadCase = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("LOAD_CASE", 1);
+                    loadCombinationGroup = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("LOAD_COMBINATION_GROUP", 2);
+                    loadCombination = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("LOAD_COMBINATION", 3);
+                    userDefined = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("USERDEFINED", 4);
+                    notDefined = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal("NOTDEFINED", 5);
                     // The array order must match the ordinals given above. values() and
                     // ordinal-based lookups rely on it.
-                    a = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal[6]
+                    allValues = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal[6]
                     {
-                eyf,
-                eyg,
-                eyh,
-                eyi,
-                eyj,
-                eyk
+                loadGroup,
+                loadCase,
+                loadCombinationGroup,
+                loadCombination,
+                userDefined,
+                notDefined
                     };
                 }
 
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal[] result;
                     // A fresh copy is returned on every call, so callers cannot change the shared
                     // array. The length 6 must equal the number of constants.
-                    ByteCodeHelper.arraycopy_fast(a, 0, result = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal[6], 0, 6);
+                    ByteCodeHelper.arraycopy_fast(allValues, 0, result = new IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal[6], 0, 6);
                     return result;
                 }
 
@@ -214,42 +214,42 @@ namespace com.solnero.ifctoolbox.ifc
                 public static IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal LOAD_GROUP
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.eyf; }
+                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.loadGroup; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal LOAD_CASE
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.eyg; }
+                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.loadCase; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal LOAD_COMBINATION_GROUP
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.eyh; }
+                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.loadCombinationGroup; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal LOAD_COMBINATION
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.eyi; }
+                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.loadCombination; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal USERDEFINED
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.eyj; }
+                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.userDefined; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal NOTDEFINED
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.eyk; }
+                    get { return IfcLoadGroupTypeEnum.Ifc2x3.IfcLoadGroupTypeEnum_internal.notDefined; }
                 }
             }
         }
@@ -378,12 +378,12 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public sealed partial class IfcLoadGroupTypeEnum_internal : java.lang.Enum
             {
-                private static readonly IfcLoadGroupTypeEnum_internal eym;
-                private static readonly IfcLoadGroupTypeEnum_internal eyn;
-                private static readonly IfcLoadGroupTypeEnum_internal eyo;
-                private static readonly IfcLoadGroupTypeEnum_internal eyp;
-                private static readonly IfcLoadGroupTypeEnum_internal eyq;
-                private static readonly IfcLoadGroupTypeEnum_internal[] a;
+                private static readonly IfcLoadGroupTypeEnum_internal loadGroup;
+                private static readonly IfcLoadGroupTypeEnum_internal loadCase;
+                private static readonly IfcLoadGroupTypeEnum_internal loadCombination;
+                private static readonly IfcLoadGroupTypeEnum_internal userDefined;
+                private static readonly IfcLoadGroupTypeEnum_internal notDefined;
+                private static readonly IfcLoadGroupTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void eyr() { }
@@ -405,19 +405,19 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Ordinals run 0 to 4. There is no LOAD_COMBINATION_GROUP, so LOAD_COMBINATION
                     // gets ordinal 2 here versus 3 in Ifc2x3.
-                    eym = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("LOAD_GROUP", 0);
-                    eyn = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("LOAD_CASE", 1);
-                    eyo = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("LOAD_COMBINATION", 2);
-                    eyp = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("USERDEFINED", 3);
-                    eyq = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("NOTDEFINED", 4);
+                    loadGroup = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("LOAD_GROUP", 0);
+                    loadCase = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("LOAD_CASE", 1);
+                    loadCombination = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("LOAD_COMBINATION", 2);
+                    userDefined = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("USERDEFINED", 3);
+                    notDefined = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal("NOTDEFINED", 4);
                     // The array order must match the ordinals given above.
-                    a = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal[5]
+                    allValues = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal[5]
                     {
-                eym,
-                eyn,
-                eyo,
-                eyp,
-                eyq
+                loadGroup,
+                loadCase,
+                loadCombination,
+                userDefined,
+                notDefined
                     };
                 }
 
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal[] result;
                     // A fresh copy is returned on every call. The length 5 must equal the number
                     // of constants.
-                    ByteCodeHelper.arraycopy_fast(a, 0, result = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal[5], 0, 5);
+                    ByteCodeHelper.arraycopy_fast(allValues, 0, result = new IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal[5], 0, 5);
                     return result;
                 }
 
@@ -444,35 +444,35 @@ namespace com.solnero.ifctoolbox.ifc
                 public static IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal LOAD_GROUP
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.eym; }
+                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.loadGroup; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal LOAD_CASE
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.eyn; }
+                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.loadCase; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal LOAD_COMBINATION
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.eyo; }
+                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.loadCombination; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal USERDEFINED
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.eyp; }
+                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.userDefined; }
                 }
 
                 [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
                 public static IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal NOTDEFINED
                 {
                     [HideFromJava]
-                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.eyq; }
+                    get { return IfcLoadGroupTypeEnum.Ifc4.IfcLoadGroupTypeEnum_internal.notDefined; }
                 }
             }
         }

@@ -195,15 +195,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcObjectTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcObjectTypeEnum_internal[] a;
-				private static IfcObjectTypeEnum_internal fif;
-				private static IfcObjectTypeEnum_internal fig;
-				private static IfcObjectTypeEnum_internal fih;
-				private static IfcObjectTypeEnum_internal fii;
-				private static IfcObjectTypeEnum_internal fij;
-				private static IfcObjectTypeEnum_internal fik;
-				private static IfcObjectTypeEnum_internal fil;
-				private static IfcObjectTypeEnum_internal fim;
+				private static IfcObjectTypeEnum_internal[] allValues;
+				private static IfcObjectTypeEnum_internal product;
+				private static IfcObjectTypeEnum_internal process;
+				private static IfcObjectTypeEnum_internal control;
+				private static IfcObjectTypeEnum_internal resource;
+				private static IfcObjectTypeEnum_internal actor;
+				private static IfcObjectTypeEnum_internal group;
+				private static IfcObjectTypeEnum_internal project;
+				private static IfcObjectTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void initializeClass()
@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Each ordinal must equal the constant's position in the array a, from 0 to 7 in
+				/// Each ordinal must equal the constant's position in the array allValues, from 0 to 7 in
 				/// declaration order. Ordinal and compareTo depend on this order, so new constants
 				/// go at the end with the next number.
 				/// </summary>
@@ -238,37 +238,37 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				static IfcObjectTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fif = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("PRODUCT", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fig = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("PROCESS", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fih = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("CONTROL", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fii = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("RESOURCE", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fij = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("ACTOR", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fik = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("GROUP", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fil = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("PROJECT", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fim = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("NOTDEFINED", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.product = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("PRODUCT", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.process = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("PROCESS", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.control = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("CONTROL", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.resource = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("RESOURCE", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.actor = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("ACTOR", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.group = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("GROUP", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.project = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("PROJECT", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal("NOTDEFINED", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fif,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fig,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fih,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fii,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fij,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fik,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fil,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fim
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.product,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.process,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.control,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.resource,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.actor,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.group,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.project,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.notDefined
 					};
 				}
 
 				/// <summary>
 				/// Returns a fresh copy of all eight constants, so callers cannot change the shared
-				/// array a. The length 8 is written twice here and must match a when constants are
+				/// array allValues. The length 8 is written twice here and must match allValues when constants are
 				/// added.
 				/// </summary>
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
 				public static global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal[] array;
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal[8], 0, 8);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal[8], 0, 8);
 					return array;
 				}
 
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fif;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.product;
 					}
 				}
 
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fig;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.process;
 					}
 				}
 
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fih;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.control;
 					}
 				}
 
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fii;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.resource;
 					}
 				}
 
@@ -333,7 +333,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fij;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.actor;
 					}
 				}
 
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fik;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.group;
 					}
 				}
 
@@ -353,7 +353,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fil;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.project;
 					}
 				}
 
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.fim;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3.IfcObjectTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -530,15 +530,15 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcObjectTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcObjectTypeEnum_internal[] a;
-				private static IfcObjectTypeEnum_internal fio;
-				private static IfcObjectTypeEnum_internal fip;
-				private static IfcObjectTypeEnum_internal fiq;
-				private static IfcObjectTypeEnum_internal fir;
-				private static IfcObjectTypeEnum_internal fis;
-				private static IfcObjectTypeEnum_internal fit;
-				private static IfcObjectTypeEnum_internal fiu;
-				private static IfcObjectTypeEnum_internal fiv;
+				private static IfcObjectTypeEnum_internal[] allValues;
+				private static IfcObjectTypeEnum_internal product;
+				private static IfcObjectTypeEnum_internal process;
+				private static IfcObjectTypeEnum_internal control;
+				private static IfcObjectTypeEnum_internal resource;
+				private static IfcObjectTypeEnum_internal actor;
+				private static IfcObjectTypeEnum_internal group;
+				private static IfcObjectTypeEnum_internal project;
+				private static IfcObjectTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void initializeClass()
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Ordinals 0 to 7 must follow the order of array a, the same way as in Ifc2x3. New
+				/// Ordinals 0 to 7 must follow the order of array allValues, the same way as in Ifc2x3. New
 				/// constants go at the end.
 				/// </summary>
 				[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -571,35 +571,35 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				static IfcObjectTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fio = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("PRODUCT", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fip = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("PROCESS", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fiq = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("CONTROL", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fir = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("RESOURCE", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fis = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("ACTOR", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fit = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("GROUP", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fiu = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("PROJECT", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fiv = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("NOTDEFINED", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.product = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("PRODUCT", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.process = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("PROCESS", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.control = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("CONTROL", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.resource = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("RESOURCE", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.actor = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("ACTOR", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.group = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("GROUP", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.project = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("PROJECT", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal("NOTDEFINED", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fio,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fip,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fiq,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fir,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fis,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fit,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fiu,
-						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fiv
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.product,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.process,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.control,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.resource,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.actor,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.group,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.project,
+						global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.notDefined
 					};
 				}
 
 				/// <summary>
-				/// Returns a new eight-element copy of a. The count 8 must be kept in step with a.
+				/// Returns a new eight-element copy of allValues. The count 8 must be kept in step with allValues.
 				/// </summary>
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
 				public static global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal[] array;
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal[8], 0, 8);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal[8], 0, 8);
 					return array;
 				}
 
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fio;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.product;
 					}
 				}
 
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fip;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.process;
 					}
 				}
 
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fiq;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.control;
 					}
 				}
 
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fir;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.resource;
 					}
 				}
 
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fis;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.actor;
 					}
 				}
 
@@ -666,7 +666,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fit;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.group;
 					}
 				}
 
@@ -676,7 +676,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fiu;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.project;
 					}
 				}
 
@@ -686,7 +686,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.fiv;
+						return global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4.IfcObjectTypeEnum_internal.notDefined;
 					}
 				}
 			}

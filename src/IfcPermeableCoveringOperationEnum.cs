@@ -124,12 +124,12 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             [global::IKVM.Attributes.Signature(@"Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcPermeableCoveringOperationEnum$Ifc2x3$IfcPermeableCoveringOperationEnum_internal;>;")][global::IKVM.Attributes.SourceFile(@"SourceFile")][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcPermeableCoveringOperationEnum_internal : global::java.lang.Enum {
-                private static IfcPermeableCoveringOperationEnum_internal[] a;
-                private static IfcPermeableCoveringOperationEnum_internal fpg;
-                private static IfcPermeableCoveringOperationEnum_internal fph;
-                private static IfcPermeableCoveringOperationEnum_internal fpi;
-                private static IfcPermeableCoveringOperationEnum_internal fpj;
-                private static IfcPermeableCoveringOperationEnum_internal fpk;
+                private static IfcPermeableCoveringOperationEnum_internal[] allValues;
+                private static IfcPermeableCoveringOperationEnum_internal grill;
+                private static IfcPermeableCoveringOperationEnum_internal louver;
+                private static IfcPermeableCoveringOperationEnum_internal screen;
+                private static IfcPermeableCoveringOperationEnum_internal userDefined;
+                private static IfcPermeableCoveringOperationEnum_internal notDefined;
                 [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void staticInit() {
@@ -146,15 +146,15 @@ namespace com.solnero.ifctoolbox.ifc {
                 static IfcPermeableCoveringOperationEnum_internal() {
                     // Each literal's ordinal is its position here, 0 to 4, and compareTo and
                     // ordinal() follow this order.
-                    com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fpg = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"GRILL", 0);
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fph = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"LOUVER", 1);
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fpi = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"SCREEN", 2);
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fpj = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"USERDEFINED", 3);
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fpk = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"NOTDEFINED", 4);
+                    com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.grill = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"GRILL", 0);
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.louver = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"LOUVER", 1);
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.screen = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"SCREEN", 2);
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"USERDEFINED", 3);
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal(@"NOTDEFINED", 4);
                     // The array order has to match the ordinals 0 to 4 given above. values() hands
                     // out copies of this array, so the two must stay in step when a literal is
                     // added or moved.
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal[5] { fpg, fph, fpi, fpj, fpk
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal[5] { grill, louver, screen, userDefined, notDefined
                     };
                 }
                 
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // This returns a fresh copy each call, so a caller that changes the returned
                     // array cannot change the shared list. The length 5 is fixed and must grow
                     // with the literals.
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)a, 0, (global::System.Array)(result = new com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal[5]), 
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)allValues, 0, (global::System.Array)(result = new com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal[5]), 
                         0, 5);
                     return result;
                 }
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fpg;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.grill;
                     }
                 }
                 
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fph;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.louver;
                     }
                 }
                 
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fpi;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.screen;
                     }
                 }
                 
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fpj;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.userDefined;
                     }
                 }
                 
@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.fpk;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3.IfcPermeableCoveringOperationEnum_internal.notDefined;
                     }
                 }
             }
@@ -335,12 +335,12 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
             [global::IKVM.Attributes.Signature(@"Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcPermeableCoveringOperationEnum$Ifc4$IfcPermeableCoveringOperationEnum_internal;>;")][global::IKVM.Attributes.SourceFile(@"SourceFile")][global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
             public sealed partial class IfcPermeableCoveringOperationEnum_internal : global::java.lang.Enum {
-                private static IfcPermeableCoveringOperationEnum_internal[] a;
-                private static IfcPermeableCoveringOperationEnum_internal fpm;
-                private static IfcPermeableCoveringOperationEnum_internal fpn;
-                private static IfcPermeableCoveringOperationEnum_internal fpo;
-                private static IfcPermeableCoveringOperationEnum_internal fpp;
-                private static IfcPermeableCoveringOperationEnum_internal fpq;
+                private static IfcPermeableCoveringOperationEnum_internal[] allValues;
+                private static IfcPermeableCoveringOperationEnum_internal grill;
+                private static IfcPermeableCoveringOperationEnum_internal louver;
+                private static IfcPermeableCoveringOperationEnum_internal screen;
+                private static IfcPermeableCoveringOperationEnum_internal userDefined;
+                private static IfcPermeableCoveringOperationEnum_internal notDefined;
                 [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]
                 [global::System.Runtime.CompilerServices.SpecialName]
                 public static void staticInit() {
@@ -357,15 +357,15 @@ namespace com.solnero.ifctoolbox.ifc {
                 static IfcPermeableCoveringOperationEnum_internal() {
                     // The ordinals run from 0 for GRILL to 4 for NOTDEFINED, in the order
                     // constructed.
-                    com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpm = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"GRILL", 0);
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpn = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"LOUVER", 1);
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpo = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"SCREEN", 2);
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpp = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"USERDEFINED", 3);
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpq = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"NOTDEFINED", 4);
+                    com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.grill = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"GRILL", 0);
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.louver = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"LOUVER", 1);
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.screen = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"SCREEN", 2);
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"USERDEFINED", 3);
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal(@"NOTDEFINED", 4);
                     // The array order has to match the ordinals 0 to 4 given above. values()
                     // copies this array, and a new literal must be added here as well as being
                     // constructed.
-                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal[5] { fpm, fpn, fpo, fpp, fpq
+                    global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal[5] { grill, louver, screen, userDefined, notDefined
                     };
                 }
                 
@@ -374,7 +374,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal[] result;
                     // This returns a fresh copy of the shared list. The length 5 is written out
                     // and must match the number of literals.
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)a, 0, (global::System.Array)(result = new com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal[5]), 
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)allValues, 0, (global::System.Array)(result = new com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal[5]), 
                         0, 5);
                     return result;
                 }
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpm;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.grill;
                     }
                 }
                 
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpn;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.louver;
                     }
                 }
                 
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpo;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.screen;
                     }
                 }
                 
@@ -420,7 +420,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpp;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.userDefined;
                     }
                 }
                 
@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.fpq;
+                        return global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4.IfcPermeableCoveringOperationEnum_internal.notDefined;
                     }
                 }
             }

@@ -125,16 +125,16 @@ namespace com.solnero.ifctoolbox.ifc
 #endif
 			public sealed partial class IfcPipeFittingTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcPipeFittingTypeEnum_internal[] a;
-				private static IfcPipeFittingTypeEnum_internal ftf;
-				private static IfcPipeFittingTypeEnum_internal ftg;
-				private static IfcPipeFittingTypeEnum_internal fth;
-				private static IfcPipeFittingTypeEnum_internal fti;
-				private static IfcPipeFittingTypeEnum_internal ftj;
-				private static IfcPipeFittingTypeEnum_internal ftk;
-				private static IfcPipeFittingTypeEnum_internal ftl;
-				private static IfcPipeFittingTypeEnum_internal ftm;
-				private static IfcPipeFittingTypeEnum_internal ftn;
+				private static IfcPipeFittingTypeEnum_internal[] allValues;
+				private static IfcPipeFittingTypeEnum_internal bend;
+				private static IfcPipeFittingTypeEnum_internal connector;
+				private static IfcPipeFittingTypeEnum_internal entry;
+				private static IfcPipeFittingTypeEnum_internal exit;
+				private static IfcPipeFittingTypeEnum_internal junction;
+				private static IfcPipeFittingTypeEnum_internal obstruction;
+				private static IfcPipeFittingTypeEnum_internal transition;
+				private static IfcPipeFittingTypeEnum_internal userDefined;
+				private static IfcPipeFittingTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(20)]
 				private IfcPipeFittingTypeEnum_internal(string _param1, int _param2)
@@ -148,25 +148,25 @@ namespace com.solnero.ifctoolbox.ifc
 				112, 240, 54 })]
 				static IfcPipeFittingTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftf = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("BEND", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftg = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("CONNECTOR", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fth = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("ENTRY", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fti = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("EXIT", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftj = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("JUNCTION", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftk = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("OBSTRUCTION", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftl = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("TRANSITION", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftm = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("USERDEFINED", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftn = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("NOTDEFINED", 8);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.bend = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("BEND", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.connector = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("CONNECTOR", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.entry = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("ENTRY", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.exit = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("EXIT", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.junction = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("JUNCTION", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.obstruction = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("OBSTRUCTION", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.transition = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("TRANSITION", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("USERDEFINED", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal("NOTDEFINED", 8);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftf, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftg, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fth, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fti, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftj, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftk, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftl, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftm, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftn
+						global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.bend, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.connector, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.entry, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.exit, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.junction, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.obstruction, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.transition, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.userDefined, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.notDefined
 					};
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[] values()
 				{
-					return (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[])(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[])global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.a.Clone();
+					return (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[])(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal[])global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.allValues.Clone();
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftf;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.bend;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftg;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.connector;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fth;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.entry;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.fti;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.exit;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftj;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.junction;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftk;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.obstruction;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftl;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.transition;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftm;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.userDefined;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.ftn;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc2x3.IfcPipeFittingTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -367,16 +367,16 @@ namespace com.solnero.ifctoolbox.ifc
 #endif
 			public sealed partial class IfcPipeFittingTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcPipeFittingTypeEnum_internal[] a;
-				private static IfcPipeFittingTypeEnum_internal ftp;
-				private static IfcPipeFittingTypeEnum_internal ftq;
-				private static IfcPipeFittingTypeEnum_internal ftr;
-				private static IfcPipeFittingTypeEnum_internal fts;
-				private static IfcPipeFittingTypeEnum_internal ftt;
-				private static IfcPipeFittingTypeEnum_internal ftu;
-				private static IfcPipeFittingTypeEnum_internal ftv;
-				private static IfcPipeFittingTypeEnum_internal ftw;
-				private static IfcPipeFittingTypeEnum_internal ftx;
+				private static IfcPipeFittingTypeEnum_internal[] allValues;
+				private static IfcPipeFittingTypeEnum_internal bend;
+				private static IfcPipeFittingTypeEnum_internal connector;
+				private static IfcPipeFittingTypeEnum_internal entry;
+				private static IfcPipeFittingTypeEnum_internal exit;
+				private static IfcPipeFittingTypeEnum_internal junction;
+				private static IfcPipeFittingTypeEnum_internal obstruction;
+				private static IfcPipeFittingTypeEnum_internal transition;
+				private static IfcPipeFittingTypeEnum_internal userDefined;
+				private static IfcPipeFittingTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.LineNumberTable(91)]
 				private IfcPipeFittingTypeEnum_internal(string _param1, int _param2)
@@ -389,25 +389,25 @@ namespace com.solnero.ifctoolbox.ifc
 				112, 240, 54 })]
 				static IfcPipeFittingTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftp = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("BEND", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftq = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("CONNECTOR", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftr = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("ENTRY", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.fts = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("EXIT", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftt = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("JUNCTION", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftu = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("OBSTRUCTION", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftv = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("TRANSITION", 6);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftw = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("USERDEFINED", 7);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftx = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("NOTDEFINED", 8);
-					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.bend = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("BEND", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.connector = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("CONNECTOR", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.entry = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("ENTRY", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.exit = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("EXIT", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.junction = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("JUNCTION", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.obstruction = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("OBSTRUCTION", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.transition = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("TRANSITION", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("USERDEFINED", 7);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal("NOTDEFINED", 8);
+					global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftp, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftq, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftr, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.fts, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftt, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftu, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftv, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftw, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftx
+						global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.bend, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.connector, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.entry, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.exit, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.junction, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.obstruction, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.transition, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.userDefined, global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.notDefined
 					};
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public static global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[] values()
 				{
-					return (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[])(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[])global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.a.Clone();
+					return (global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[])(global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal[])global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.allValues.Clone();
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -423,7 +423,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftp;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.bend;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftq;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.connector;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -441,7 +441,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftr;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.entry;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.fts;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.exit;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftt;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.junction;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftu;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.obstruction;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -477,7 +477,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftv;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.transition;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftw;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.userDefined;
 					}
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.ftx;
+						return global::com.solnero.ifctoolbox.ifc.IfcPipeFittingTypeEnum.Ifc4.IfcPipeFittingTypeEnum_internal.notDefined;
 					}
 				}
 			}

@@ -120,11 +120,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcPlateTypeEnum_internal : java.lang.Enum
 			{
-				private static IfcPlateTypeEnum_internal[] a;
-				private static IfcPlateTypeEnum_internal fwk;
-				private static IfcPlateTypeEnum_internal fwl;
-				private static IfcPlateTypeEnum_internal fwm;
-				private static IfcPlateTypeEnum_internal fwn;
+				private static IfcPlateTypeEnum_internal[] allValues;
+				private static IfcPlateTypeEnum_internal curtainPanel;
+				private static IfcPlateTypeEnum_internal sheet;
+				private static IfcPlateTypeEnum_internal userDefined;
+				private static IfcPlateTypeEnum_internal notDefined;
 				[LineNumberTable(20), MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcPlateTypeEnum_internal(string b, int c)
 					: base(b, c)
@@ -133,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				/// <summary>
-				/// Ordinals 0 to 3 follow declaration order, and the array a lists the constants in
+				/// Ordinals 0 to 3 follow declaration order, and the array allValues lists the constants in
 				/// that same order, which is the order values() returns.
 				/// </summary>
 				[LineNumberTable(new byte[]
@@ -142,11 +142,11 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				static IfcPlateTypeEnum_internal()
 				{
-					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwk = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal("CURTAIN_PANEL", 0);
-					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwl = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal("SHEET", 1);
-					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwm = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal("USERDEFINED", 2);
-					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwn = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal("NOTDEFINED", 3);
-					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.a = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal[] { IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwk, IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwl, IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwm, IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwn };
+					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.curtainPanel = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal("CURTAIN_PANEL", 0);
+					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.sheet = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal("SHEET", 1);
+					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.userDefined = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal("USERDEFINED", 2);
+					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.notDefined = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal("NOTDEFINED", 3);
+					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.allValues = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal[] { IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.curtainPanel, IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.sheet, IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.userDefined, IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.notDefined };
 				}
 
 				[LineNumberTable(1)]
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal[] array;
 					// Returns a fresh copy so callers cannot change the shared array. The length 4
 					// must match the number of constants.
-					ByteCodeHelper.arraycopy_fast(IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.a, 0, array = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal[4], 0, 4);
+					ByteCodeHelper.arraycopy_fast(IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.allValues, 0, array = new IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal[4], 0, 4);
 					return array;
 				}
 
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwk;
+						return IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.curtainPanel;
 					}
 				}
 				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwl;
+						return IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.sheet;
 					}
 				}
 				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwm;
+						return IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.userDefined;
 					}
 				}
 				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.fwn;
+						return IfcPlateTypeEnum.Ifc2x3.IfcPlateTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -298,11 +298,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcPlateTypeEnum_internal : java.lang.Enum
 			{
-				private static IfcPlateTypeEnum_internal[] a;
-				private static IfcPlateTypeEnum_internal fwp;
-				private static IfcPlateTypeEnum_internal fwq;
-				private static IfcPlateTypeEnum_internal fwr;
-				private static IfcPlateTypeEnum_internal fws;
+				private static IfcPlateTypeEnum_internal[] allValues;
+				private static IfcPlateTypeEnum_internal curtainPanel;
+				private static IfcPlateTypeEnum_internal sheet;
+				private static IfcPlateTypeEnum_internal userDefined;
+				private static IfcPlateTypeEnum_internal notDefined;
 				[LineNumberTable(86), MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcPlateTypeEnum_internal(string b, int c)
 					: base(b, c)
@@ -318,11 +318,11 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Ordinals and array order must match the Ifc2x3 list to keep both versions in
 					// step.
-					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fwp = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal("CURTAIN_PANEL", 0);
-					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fwq = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal("SHEET", 1);
-					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fwr = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal("USERDEFINED", 2);
-					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fws = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal("NOTDEFINED", 3);
-					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.a = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal[] { IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fwp, IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fwq, IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fwr, IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fws };
+					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.curtainPanel = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal("CURTAIN_PANEL", 0);
+					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.sheet = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal("SHEET", 1);
+					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.userDefined = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal("USERDEFINED", 2);
+					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.notDefined = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal("NOTDEFINED", 3);
+					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.allValues = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal[] { IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.curtainPanel, IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.sheet, IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.userDefined, IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.notDefined };
 				}
 
 				[LineNumberTable(1)]
@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal[] array;
 					// Fresh copy of the four constants, as in Ifc2x3.
-					ByteCodeHelper.arraycopy_fast(IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.a, 0, array = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal[4], 0, 4);
+					ByteCodeHelper.arraycopy_fast(IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.allValues, 0, array = new IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal[4], 0, 4);
 					return array;
 				}
 
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fwp;
+						return IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.curtainPanel;
 					}
 				}
 				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -355,7 +355,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fwq;
+						return IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.sheet;
 					}
 				}
 				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -364,7 +364,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fwr;
+						return IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.userDefined;
 					}
 				}
 				[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.fws;
+						return IfcPlateTypeEnum.Ifc4.IfcPlateTypeEnum_internal.notDefined;
 					}
 				}
 			}

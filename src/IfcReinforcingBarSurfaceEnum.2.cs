@@ -171,9 +171,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable, global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum), global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcReinforcingBarSurfaceEnum$Ifc2x3$IfcReinforcingBarSurfaceEnum_internal;>;"), global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcReinforcingBarSurfaceEnum_internal : global::java.lang.Enum
 			{
-				private static IfcReinforcingBarSurfaceEnum_internal[] a;
-				private static IfcReinforcingBarSurfaceEnum_internal gsl;
-				private static IfcReinforcingBarSurfaceEnum_internal gsm;
+				private static IfcReinforcingBarSurfaceEnum_internal[] allValues;
+				private static IfcReinforcingBarSurfaceEnum_internal plain;
+				private static IfcReinforcingBarSurfaceEnum_internal textured;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
 				public static void staticInit()
 				{
@@ -195,16 +195,16 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				static IfcReinforcingBarSurfaceEnum_internal()
 				{
-					// Ordinals 0 and 1 follow the order of these lines, and array a lists the
+					// Ordinals 0 and 1 follow the order of these lines, and array allValues lists the
 					// constants in the same order, so values()[n].ordinal() equals n. The name
 					// strings must equal the property names, because valueOf finds constants by
 					// name.
-					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.gsl = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal("PLAIN", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.gsm = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal("TEXTURED", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.plain = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal("PLAIN", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.textured = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal("TEXTURED", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.gsl,
-						global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.gsm
+						global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.plain,
+						global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.textured
 					};
 				}
 
@@ -213,9 +213,9 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal[] array;
 					// This returns a new two-element copy, so callers cannot reorder or overwrite
-					// the shared array a. The length 2 must change together with the number of
+					// the shared array allValues. The length 2 must change together with the number of
 					// constants.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal[2], 0, 2);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal[2], 0, 2);
 					return array;
 				}
 
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.gsl;
+						return global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.plain;
 					}
 				}
 
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.gsm;
+						return global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc2x3.IfcReinforcingBarSurfaceEnum_internal.textured;
 					}
 				}
 			}
@@ -399,9 +399,9 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable, global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum), global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcReinforcingBarSurfaceEnum$Ifc4$IfcReinforcingBarSurfaceEnum_internal;>;"), global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcReinforcingBarSurfaceEnum_internal : global::java.lang.Enum
 			{
-				private static IfcReinforcingBarSurfaceEnum_internal[] a;
-				private static IfcReinforcingBarSurfaceEnum_internal gso;
-				private static IfcReinforcingBarSurfaceEnum_internal gsp;
+				private static IfcReinforcingBarSurfaceEnum_internal[] allValues;
+				private static IfcReinforcingBarSurfaceEnum_internal plain;
+				private static IfcReinforcingBarSurfaceEnum_internal textured;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
 				public static void staticInit()
 				{
@@ -423,13 +423,13 @@ namespace com.solnero.ifctoolbox.ifc
 				static IfcReinforcingBarSurfaceEnum_internal()
 				{
 					// The order rules are the same as in the older version: ordinals 0 and 1,
-					// array a in the same order, and names equal to the property names.
-					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.gso = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal("PLAIN", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.gsp = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal("TEXTURED", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal[]
+					// array allValues in the same order, and names equal to the property names.
+					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.plain = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal("PLAIN", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.textured = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal("TEXTURED", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.gso,
-						global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.gsp
+						global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.plain,
+						global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.textured
 					};
 				}
 
@@ -437,9 +437,9 @@ namespace com.solnero.ifctoolbox.ifc
 				public static global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal[] array;
-					// This is a fresh copy of length 2, so the shared array a cannot be changed
+					// This is a fresh copy of length 2, so the shared array allValues cannot be changed
 					// through it.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.a, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal[2], 0, 2);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.allValues, 0, array = new global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal[2], 0, 2);
 					return array;
 				}
 
@@ -457,7 +457,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.gso;
+						return global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.plain;
 					}
 				}
 
@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.gsp;
+						return global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4.IfcReinforcingBarSurfaceEnum_internal.textured;
 					}
 				}
 			}

@@ -54,8 +54,8 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal _RING;
 				private static readonly IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal _SHEAR;
 				private static readonly IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal _STUD;
-				private static readonly IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal _USERDEFINED;
-				private static readonly IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal _NOTDEFINED;
+				private static readonly IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal userDefined;
+				private static readonly IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal notDefined;
 				private static readonly IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal[] _values;
 
 				[LineNumberTable(1)]
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._USERDEFINED;
+						return IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._NOTDEFINED;
+						return IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal.notDefined;
 					}
 				}
 
@@ -205,8 +205,8 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._RING = new IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal("RING", 5);
 					IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._SHEAR = new IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal("SHEAR", 6);
 					IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._STUD = new IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal("STUD", 7);
-					IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._USERDEFINED = new IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal("USERDEFINED", 8);
-					IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._NOTDEFINED = new IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal("NOTDEFINED", 9);
+					IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal.userDefined = new IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal("USERDEFINED", 8);
+					IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal.notDefined = new IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal("NOTDEFINED", 9);
 					// The backing array for values(); its length sets the copy count used there.
 					IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._values = new IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal[]
 					{
@@ -218,8 +218,8 @@ namespace com.solnero.ifctoolbox.ifc
 						IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._RING,
 						IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._SHEAR,
 						IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._STUD,
-						IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._USERDEFINED,
-						IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal._NOTDEFINED
+						IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal.userDefined,
+						IfcReinforcingBarTypeEnum.Ifc4.IfcReinforcingBarTypeEnum_internal.notDefined
 					};
 				}
 			}

@@ -45,8 +45,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed class IfcReinforcingMeshTypeEnum_internal : global::java.lang.Enum
 			{
-				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal _USERDEFINED;
-				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal _NOTDEFINED;
+				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal userDefined;
+				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal notDefined;
 				private static readonly IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal[] _values;
 
 				[LineNumberTable(1)]
@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._USERDEFINED;
+						return IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.userDefined;
 					}
 				}
 				
@@ -84,7 +84,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._NOTDEFINED;
+						return IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.notDefined;
 					}
 				}
 				
@@ -101,12 +101,12 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Declaration order fixes the ordinals and must match the array built just
 					// after.
-					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._USERDEFINED = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal("USERDEFINED", 0);
-					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._NOTDEFINED = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal("NOTDEFINED", 1);
+					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.userDefined = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal("USERDEFINED", 0);
+					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.notDefined = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal("NOTDEFINED", 1);
 					IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._values = new IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal[]
 					{
-						IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._USERDEFINED,
-						IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal._NOTDEFINED
+						IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.userDefined,
+						IfcReinforcingMeshTypeEnum.Ifc4.IfcReinforcingMeshTypeEnum_internal.notDefined
 					};
 				}
 			}

@@ -148,16 +148,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcServiceLifeFactorTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcServiceLifeFactorTypeEnum_internal[] a;
-				private static IfcServiceLifeFactorTypeEnum_internal hst;
-				private static IfcServiceLifeFactorTypeEnum_internal hsu;
-				private static IfcServiceLifeFactorTypeEnum_internal hsv;
-				private static IfcServiceLifeFactorTypeEnum_internal hsw;
-				private static IfcServiceLifeFactorTypeEnum_internal hsx;
-				private static IfcServiceLifeFactorTypeEnum_internal hsy;
-				private static IfcServiceLifeFactorTypeEnum_internal hsz;
-				private static IfcServiceLifeFactorTypeEnum_internal hta;
-				private static IfcServiceLifeFactorTypeEnum_internal htb;
+				private static IfcServiceLifeFactorTypeEnum_internal[] allValues;
+				private static IfcServiceLifeFactorTypeEnum_internal aQualityOfComponents;
+				private static IfcServiceLifeFactorTypeEnum_internal bDesignLevel;
+				private static IfcServiceLifeFactorTypeEnum_internal cWorkExecutionLevel;
+				private static IfcServiceLifeFactorTypeEnum_internal dIndoorEnvironment;
+				private static IfcServiceLifeFactorTypeEnum_internal eOutdoorEnvironment;
+				private static IfcServiceLifeFactorTypeEnum_internal fInUseConditions;
+				private static IfcServiceLifeFactorTypeEnum_internal gMaintenanceLevel;
+				private static IfcServiceLifeFactorTypeEnum_internal userDefined;
+				private static IfcServiceLifeFactorTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.SpecialName, global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public static void initialize()
 				{
@@ -183,19 +183,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 164, 112, 112, 112, 112, 112, 112, 112, 112, 240, 54 })]
 				static IfcServiceLifeFactorTypeEnum_internal()
 				{
-					hst = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("A_QUALITYOFCOMPONENTS", 0);
-					hsu = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("B_DESIGNLEVEL", 1);
-					hsv = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("C_WORKEXECUTIONLEVEL", 2);
-					hsw = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("D_INDOORENVIRONMENT", 3);
-					hsx = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("E_OUTDOORENVIRONMENT", 4);
-					hsy = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("F_INUSECONDITIONS", 5);
-					hsz = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("G_MAINTENANCELEVEL", 6);
+					aQualityOfComponents = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("A_QUALITYOFCOMPONENTS", 0);
+					bDesignLevel = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("B_DESIGNLEVEL", 1);
+					cWorkExecutionLevel = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("C_WORKEXECUTIONLEVEL", 2);
+					dIndoorEnvironment = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("D_INDOORENVIRONMENT", 3);
+					eOutdoorEnvironment = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("E_OUTDOORENVIRONMENT", 4);
+					fInUseConditions = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("F_INUSECONDITIONS", 5);
+					gMaintenanceLevel = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("G_MAINTENANCELEVEL", 6);
 					// USERDEFINED and NOTDEFINED come after the seven lettered factors and take
 					// ordinals 7 and 8.
-					hta = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("USERDEFINED", 7);
-					htb = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("NOTDEFINED", 8);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("USERDEFINED", 7);
+					notDefined = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal("NOTDEFINED", 8);
 					// Backing array for values(). Its order is the ordinal order.
-					a = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal[]{hst, hsu, hsv, hsw, hsx, hsy, hsz, hta, htb};
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal[]{aQualityOfComponents, bDesignLevel, cWorkExecutionLevel, dIndoorEnvironment, eOutdoorEnvironment, fInUseConditions, gMaintenanceLevel, userDefined, notDefined};
 				}
 				
 				/// <summary>
@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal[] result = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3.IfcServiceLifeFactorTypeEnum_internal[9];
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, result, 0, 9);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, result, 0, 9);
 					return result;
 				}
 				
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hst;
+						return aQualityOfComponents;
 					}
 				}
 
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hsu;
+						return bDesignLevel;
 					}
 				}
 
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hsv;
+						return cWorkExecutionLevel;
 					}
 				}
 
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hsw;
+						return dIndoorEnvironment;
 					}
 				}
 
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hsx;
+						return eOutdoorEnvironment;
 					}
 				}
 
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hsy;
+						return fInUseConditions;
 					}
 				}
 
@@ -291,7 +291,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hsz;
+						return gMaintenanceLevel;
 					}
 				}
 
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hta;
+						return userDefined;
 					}
 				}
 
@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return htb;
+						return notDefined;
 					}
 				}
 			}

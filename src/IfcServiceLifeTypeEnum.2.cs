@@ -141,12 +141,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcServiceLifeTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcServiceLifeTypeEnum_internal[] a;
-				private static IfcServiceLifeTypeEnum_internal htd;
-				private static IfcServiceLifeTypeEnum_internal hte;
-				private static IfcServiceLifeTypeEnum_internal htf;
-				private static IfcServiceLifeTypeEnum_internal htg;
-				private static IfcServiceLifeTypeEnum_internal hth;
+				private static IfcServiceLifeTypeEnum_internal[] allValues;
+				private static IfcServiceLifeTypeEnum_internal actualServiceLife;
+				private static IfcServiceLifeTypeEnum_internal expectedServiceLife;
+				private static IfcServiceLifeTypeEnum_internal optimisticReferenceServiceLife;
+				private static IfcServiceLifeTypeEnum_internal pessimisticReferenceServiceLife;
+				private static IfcServiceLifeTypeEnum_internal referenceServiceLife;
 				[global::System.Runtime.CompilerServices.SpecialName, global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				public static void initialize()
 				{
@@ -171,13 +171,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 164, 112, 112, 112, 112, 240, 58 })]
 				static IfcServiceLifeTypeEnum_internal()
 				{
-					htd = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("ACTUALSERVICELIFE", 0);
-					hte = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("EXPECTEDSERVICELIFE", 1);
-					htf = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("OPTIMISTICREFERENCESERVICELIFE", 2);
-					htg = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("PESSIMISTICREFERENCESERVICELIFE", 3);
-					hth = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("REFERENCESERVICELIFE", 4);
+					actualServiceLife = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("ACTUALSERVICELIFE", 0);
+					expectedServiceLife = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("EXPECTEDSERVICELIFE", 1);
+					optimisticReferenceServiceLife = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("OPTIMISTICREFERENCESERVICELIFE", 2);
+					pessimisticReferenceServiceLife = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("PESSIMISTICREFERENCESERVICELIFE", 3);
+					referenceServiceLife = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal("REFERENCESERVICELIFE", 4);
 					// Backing array for values(). Its order must follow the ordinals.
-					a = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal[]{htd, hte, htf, htg, hth};
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal[]{actualServiceLife, expectedServiceLife, optimisticReferenceServiceLife, pessimisticReferenceServiceLife, referenceServiceLife};
 				}
 				
 				/// <summary>
@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal[] result = new global::com.solnero.ifctoolbox.ifc.IfcServiceLifeTypeEnum.Ifc2x3.IfcServiceLifeTypeEnum_internal[5];
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, result, 0, 5);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, result, 0, 5);
 					return result;
 				}
 				
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return htd;
+						return actualServiceLife;
 					}
 				}
 
@@ -222,7 +222,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hte;
+						return expectedServiceLife;
 					}
 				}
 
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return htf;
+						return optimisticReferenceServiceLife;
 					}
 				}
 
@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return htg;
+						return pessimisticReferenceServiceLife;
 					}
 				}
 
@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return hth;
+						return referenceServiceLife;
 					}
 				}
 			}

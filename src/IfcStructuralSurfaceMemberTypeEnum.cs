@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private static readonly IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal notdefined;
 
-				private static readonly IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal[] __vals;
+				private static readonly IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal[] allValues;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
@@ -60,16 +60,16 @@ namespace com.solnero.ifctoolbox.ifc
 				static IfcStructuralSurfaceMemberTypeEnum_internal()
 				{
 					// The ordinals 0 to 4 follow declaration order and must match the position of
-					// each constant in __vals, since Java enum ordering and values() rely on both
+					// each constant in allValues, since Java enum ordering and values() rely on both
 					// agreeing.
 					bendingElement = new IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal("BENDING_ELEMENT", 0);
 					membraneElement = new IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal("MEMBRANE_ELEMENT", 1);
 					shell = new IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal("SHELL", 2);
 					userdefined = new IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal("USERDEFINED", 3);
 					notdefined = new IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal("NOTDEFINED", 4);
-					// __vals is filled only after all five constants exist, so it never holds a
+					// allValues is filled only after all five constants exist, so it never holds a
 					// null entry.
-					__vals = new IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal[]
+					allValues = new IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal[]
 					{
 						IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal.bendingElement, 
 						IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal.membraneElement, 
@@ -84,8 +84,8 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal[] array;
 					// Returns a fresh copy of five elements so callers cannot reorder or overwrite
-					// the shared __vals array; the literal 5 must change if a constant is added.
-					ByteCodeHelper.arraycopy_fast(__vals, 0, array = new IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal[5], 0, 5);
+					// the shared allValues array; the literal 5 must change if a constant is added.
+					ByteCodeHelper.arraycopy_fast(allValues, 0, array = new IfcStructuralSurfaceMemberTypeEnum.Ifc4.IfcStructuralSurfaceMemberTypeEnum_internal[5], 0, 5);
 					return array;
 				}
 

@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				private static readonly IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal notdefined;
 
-				private static readonly IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal[] __vals;
+				private static readonly IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal[] allValues;
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 159, 164, 112, 112, 112, 112, 240, 58 })]
 				static IfcStructuralSurfaceTypeEnum_internal()
 				{
-					// Ordinals follow declaration order and match the order in __vals; a reorder
+					// Ordinals follow declaration order and match the order in allValues; a reorder
 					// changes ordinal-based comparisons.
 					bendingElement = new IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal("BENDING_ELEMENT", 0);
 					membraneElement = new IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal("MEMBRANE_ELEMENT", 1);
@@ -67,7 +67,7 @@ namespace com.solnero.ifctoolbox.ifc
 					userdefined = new IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal("USERDEFINED", 3);
 					notdefined = new IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal("NOTDEFINED", 4);
 					// Built only after every constant is assigned, so no slot is null.
-					__vals = new IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal[]
+					allValues = new IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal[]
 					{
 						IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal.bendingElement, 
 						IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal.membraneElement, 
@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal[] array;
 					// A defensive copy of the five constants; the fixed length 5 has to track the
 					// number of constants.
-					ByteCodeHelper.arraycopy_fast(__vals, 0, array = new IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal[5], 0, 5);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, array = new IfcStructuralSurfaceTypeEnum.Ifc2x3.IfcStructuralSurfaceTypeEnum_internal[5], 0, 5);
 					return array;
 				}
 

@@ -25,11 +25,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSystemFurnitureElementTypeEnum$Ifc4$IfcSystemFurnitureElementTypeEnum_internal;>;")]
 			public sealed partial class IfcSystemFurnitureElementTypeEnum_internal : java.lang.Enum
 			{
-				private static IfcSystemFurnitureElementTypeEnum_internal[] a;
-				private static IfcSystemFurnitureElementTypeEnum_internal ixm;
-				private static IfcSystemFurnitureElementTypeEnum_internal ixn;
-				private static IfcSystemFurnitureElementTypeEnum_internal ixo;
-				private static IfcSystemFurnitureElementTypeEnum_internal ixp;
+				private static IfcSystemFurnitureElementTypeEnum_internal[] allValues;
+				private static IfcSystemFurnitureElementTypeEnum_internal panel;
+				private static IfcSystemFurnitureElementTypeEnum_internal workSurface;
+				private static IfcSystemFurnitureElementTypeEnum_internal userDefined;
+				private static IfcSystemFurnitureElementTypeEnum_internal notDefined;
 				[LineNumberTable(20)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				private IfcSystemFurnitureElementTypeEnum_internal(string name0, int ordinal) : base(name0, ordinal)
@@ -45,16 +45,16 @@ namespace com.solnero.ifctoolbox.ifc
 					// The ordinals 0 to 3 give the declared order, which values() and ordinal
 					// comparisons rely on; the names are also the exact text that valueOf accepts
 					// and that is written between the dots in the exchange file.
-					IfcSystemFurnitureElementTypeEnum_internal.ixm = new IfcSystemFurnitureElementTypeEnum_internal("PANEL", 0);
-					IfcSystemFurnitureElementTypeEnum_internal.ixn = new IfcSystemFurnitureElementTypeEnum_internal("WORKSURFACE", 1);
-					IfcSystemFurnitureElementTypeEnum_internal.ixo = new IfcSystemFurnitureElementTypeEnum_internal("USERDEFINED", 2);
-					IfcSystemFurnitureElementTypeEnum_internal.ixp = new IfcSystemFurnitureElementTypeEnum_internal("NOTDEFINED", 3);
-					IfcSystemFurnitureElementTypeEnum_internal.a = new IfcSystemFurnitureElementTypeEnum_internal[]
+					IfcSystemFurnitureElementTypeEnum_internal.panel = new IfcSystemFurnitureElementTypeEnum_internal("PANEL", 0);
+					IfcSystemFurnitureElementTypeEnum_internal.workSurface = new IfcSystemFurnitureElementTypeEnum_internal("WORKSURFACE", 1);
+					IfcSystemFurnitureElementTypeEnum_internal.userDefined = new IfcSystemFurnitureElementTypeEnum_internal("USERDEFINED", 2);
+					IfcSystemFurnitureElementTypeEnum_internal.notDefined = new IfcSystemFurnitureElementTypeEnum_internal("NOTDEFINED", 3);
+					IfcSystemFurnitureElementTypeEnum_internal.allValues = new IfcSystemFurnitureElementTypeEnum_internal[]
 					{
-						IfcSystemFurnitureElementTypeEnum_internal.ixm,
-						IfcSystemFurnitureElementTypeEnum_internal.ixn,
-						IfcSystemFurnitureElementTypeEnum_internal.ixo,
-						IfcSystemFurnitureElementTypeEnum_internal.ixp
+						IfcSystemFurnitureElementTypeEnum_internal.panel,
+						IfcSystemFurnitureElementTypeEnum_internal.workSurface,
+						IfcSystemFurnitureElementTypeEnum_internal.userDefined,
+						IfcSystemFurnitureElementTypeEnum_internal.notDefined
 					};
 				}
 
@@ -72,7 +72,7 @@ namespace com.solnero.ifctoolbox.ifc
 					IfcSystemFurnitureElementTypeEnum_internal[] array = new IfcSystemFurnitureElementTypeEnum_internal[4];
 					// The count of 4 must match the number of constants built in the static
 					// constructor; adding a constant means changing both.
-					ByteCodeHelper.arraycopy_fast(IfcSystemFurnitureElementTypeEnum_internal.a, 0, array, 0, 4);
+					ByteCodeHelper.arraycopy_fast(IfcSystemFurnitureElementTypeEnum_internal.allValues, 0, array, 0, 4);
 					return array;
 				}
 
@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcSystemFurnitureElementTypeEnum_internal.ixm;
+						return IfcSystemFurnitureElementTypeEnum_internal.panel;
 					}
 				}
 
@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcSystemFurnitureElementTypeEnum_internal.ixn;
+						return IfcSystemFurnitureElementTypeEnum_internal.workSurface;
 					}
 				}
 
@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcSystemFurnitureElementTypeEnum_internal.ixo;
+						return IfcSystemFurnitureElementTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcSystemFurnitureElementTypeEnum_internal.ixp;
+						return IfcSystemFurnitureElementTypeEnum_internal.notDefined;
 					}
 				}
 			}

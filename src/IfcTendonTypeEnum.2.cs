@@ -140,13 +140,13 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
             public sealed partial class IfcTendonTypeEnum_internal : java.lang.Enum
             {
-                private static IfcTendonTypeEnum_internal[] a;
-                private static IfcTendonTypeEnum_internal jca;
-                private static IfcTendonTypeEnum_internal jcb;
-                private static IfcTendonTypeEnum_internal jcc;
-                private static IfcTendonTypeEnum_internal jcd;
-                private static IfcTendonTypeEnum_internal jce;
-                private static IfcTendonTypeEnum_internal jcf;
+                private static IfcTendonTypeEnum_internal[] allValues;
+                private static IfcTendonTypeEnum_internal strand;
+                private static IfcTendonTypeEnum_internal wire;
+                private static IfcTendonTypeEnum_internal bar;
+                private static IfcTendonTypeEnum_internal coated;
+                private static IfcTendonTypeEnum_internal userDefined;
+                private static IfcTendonTypeEnum_internal notDefined;
                 [SpecialName]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public static void jcg()
@@ -168,23 +168,23 @@ namespace com.solnero.ifctoolbox.ifc
                     // Each constant gets its name and ordinal in declaration order, and the name
                     // is the exact text that valueOf accepts and that toString and
                     // getStepParameter write out.
-                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jca = new IfcTendonTypeEnum_internal("STRAND", 0);
-                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcb = new IfcTendonTypeEnum_internal("WIRE", 1);
-                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcc = new IfcTendonTypeEnum_internal("BAR", 2);
-                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcd = new IfcTendonTypeEnum_internal("COATED", 3);
-                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jce = new IfcTendonTypeEnum_internal("USERDEFINED", 4);
-                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcf = new IfcTendonTypeEnum_internal("NOTDEFINED", 5);
+                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.strand = new IfcTendonTypeEnum_internal("STRAND", 0);
+                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.wire = new IfcTendonTypeEnum_internal("WIRE", 1);
+                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.bar = new IfcTendonTypeEnum_internal("BAR", 2);
+                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.coated = new IfcTendonTypeEnum_internal("COATED", 3);
+                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.userDefined = new IfcTendonTypeEnum_internal("USERDEFINED", 4);
+                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.notDefined = new IfcTendonTypeEnum_internal("NOTDEFINED", 5);
                     // The array order is what values() returns, so it must match the ordinals
                     // passed above, 0 through 5; getting them out of step would make ordinal
                     // lookups disagree with the named constants.
-                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.a = new IfcTendonTypeEnum_internal[6]
+                    IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.allValues = new IfcTendonTypeEnum_internal[6]
                     {
-                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jca,
-                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcb,
-                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcc,
-                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcd,
-                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jce,
-                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcf
+                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.strand,
+                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.wire,
+                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.bar,
+                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.coated,
+                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.userDefined,
+                        IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.notDefined
                     };
                 }
 
@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // values() hands back a fresh copy of six entries each time, so a caller that
                     // changes the returned array cannot disturb the shared array. The length 6
                     // must be kept in step with the number of constants.
-                    ByteCodeHelper.arraycopy_fast((Array)IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.a, 0, (Array)(typeEnumInternalArray = new IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal[6]), 0, 6);
+                    ByteCodeHelper.arraycopy_fast((Array)IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.allValues, 0, (Array)(typeEnumInternalArray = new IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal[6]), 0, 6);
                     return typeEnumInternalArray;
                 }
 
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jca;
+                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.strand;
                     }
                 }
 
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcb;
+                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.wire;
                     }
                 }
 
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcc;
+                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.bar;
                     }
                 }
 
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcd;
+                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.coated;
                     }
                 }
 
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jce;
+                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.userDefined;
                     }
                 }
 
@@ -269,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.jcf;
+                        return IfcTendonTypeEnum.Ifc2x3.IfcTendonTypeEnum_internal.notDefined;
                     }
                 }
             }
@@ -398,13 +398,13 @@ namespace com.solnero.ifctoolbox.ifc
             [SourceFile("SourceFile")]
             public sealed partial class IfcTendonTypeEnum_internal : java.lang.Enum
             {
-                private static IfcTendonTypeEnum_internal[] a;
-                private static IfcTendonTypeEnum_internal jch;
-                private static IfcTendonTypeEnum_internal jci;
-                private static IfcTendonTypeEnum_internal jcj;
-                private static IfcTendonTypeEnum_internal jck;
-                private static IfcTendonTypeEnum_internal jcl;
-                private static IfcTendonTypeEnum_internal jcm;
+                private static IfcTendonTypeEnum_internal[] allValues;
+                private static IfcTendonTypeEnum_internal bar;
+                private static IfcTendonTypeEnum_internal coated;
+                private static IfcTendonTypeEnum_internal strand;
+                private static IfcTendonTypeEnum_internal wire;
+                private static IfcTendonTypeEnum_internal userDefined;
+                private static IfcTendonTypeEnum_internal notDefined;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void jcn()
@@ -425,20 +425,20 @@ namespace com.solnero.ifctoolbox.ifc
                     // In this schema the ordinals differ from the other one: BAR is 0 here while
                     // STRAND is 0 there, so ordinals must never be carried between the two schema
                     // versions; only the names match.
-                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jch = new IfcTendonTypeEnum_internal("BAR", 0);
-                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jci = new IfcTendonTypeEnum_internal("COATED", 1);
-                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jcj = new IfcTendonTypeEnum_internal("STRAND", 2);
-                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jck = new IfcTendonTypeEnum_internal("WIRE", 3);
-                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jcl = new IfcTendonTypeEnum_internal("USERDEFINED", 4);
-                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jcm = new IfcTendonTypeEnum_internal("NOTDEFINED", 5);
-                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.a = new IfcTendonTypeEnum_internal[6]
+                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.bar = new IfcTendonTypeEnum_internal("BAR", 0);
+                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.coated = new IfcTendonTypeEnum_internal("COATED", 1);
+                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.strand = new IfcTendonTypeEnum_internal("STRAND", 2);
+                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.wire = new IfcTendonTypeEnum_internal("WIRE", 3);
+                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.userDefined = new IfcTendonTypeEnum_internal("USERDEFINED", 4);
+                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.notDefined = new IfcTendonTypeEnum_internal("NOTDEFINED", 5);
+                    IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.allValues = new IfcTendonTypeEnum_internal[6]
                     {
-                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jch,
-                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jci,
-                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jcj,
-                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jck,
-                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jcl,
-                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jcm
+                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.bar,
+                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.coated,
+                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.strand,
+                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.wire,
+                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.userDefined,
+                        IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.notDefined
                     };
                 }
 
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal[] typeEnumInternalArray;
                     // The copy keeps the shared array private; the fixed count of 6 has to change
                     // whenever a constant is added or removed.
-                    ByteCodeHelper.arraycopy_fast((Array)IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.a, 0, (Array)(typeEnumInternalArray = new IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal[6]), 0, 6);
+                    ByteCodeHelper.arraycopy_fast((Array)IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.allValues, 0, (Array)(typeEnumInternalArray = new IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal[6]), 0, 6);
                     return typeEnumInternalArray;
                 }
 
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jch;
+                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.bar;
                     }
                 }
 
@@ -480,7 +480,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jci;
+                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.coated;
                     }
                 }
 
@@ -490,7 +490,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jcj;
+                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.strand;
                     }
                 }
 
@@ -500,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jck;
+                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.wire;
                     }
                 }
 
@@ -510,7 +510,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jcl;
+                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.userDefined;
                     }
                 }
 
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.jcm;
+                        return IfcTendonTypeEnum.Ifc4.IfcTendonTypeEnum_internal.notDefined;
                     }
                 }
             }

@@ -170,20 +170,20 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcThermalLoadSourceEnum_internal : java.lang.Enum
 			{
-				private static IfcThermalLoadSourceEnum_internal[] a;
-				private static IfcThermalLoadSourceEnum_internal jfj;
-				private static IfcThermalLoadSourceEnum_internal jfk;
-				private static IfcThermalLoadSourceEnum_internal jfl;
-				private static IfcThermalLoadSourceEnum_internal jfm;
-				private static IfcThermalLoadSourceEnum_internal jfn;
-				private static IfcThermalLoadSourceEnum_internal jfo;
-				private static IfcThermalLoadSourceEnum_internal jfp;
-				private static IfcThermalLoadSourceEnum_internal jfq;
-				private static IfcThermalLoadSourceEnum_internal jfr;
-				private static IfcThermalLoadSourceEnum_internal jfs;
-				private static IfcThermalLoadSourceEnum_internal jft;
-				private static IfcThermalLoadSourceEnum_internal jfu;
-				private static IfcThermalLoadSourceEnum_internal jfv;
+				private static IfcThermalLoadSourceEnum_internal[] allValues;
+				private static IfcThermalLoadSourceEnum_internal people;
+				private static IfcThermalLoadSourceEnum_internal lighting;
+				private static IfcThermalLoadSourceEnum_internal equipment;
+				private static IfcThermalLoadSourceEnum_internal ventilationIndoorAir;
+				private static IfcThermalLoadSourceEnum_internal ventilationOutsideAir;
+				private static IfcThermalLoadSourceEnum_internal recirculatedAir;
+				private static IfcThermalLoadSourceEnum_internal exhaustAir;
+				private static IfcThermalLoadSourceEnum_internal airExchangeRate;
+				private static IfcThermalLoadSourceEnum_internal dryBulbTemperature;
+				private static IfcThermalLoadSourceEnum_internal relativeHumidity;
+				private static IfcThermalLoadSourceEnum_internal infiltration;
+				private static IfcThermalLoadSourceEnum_internal userDefined;
+				private static IfcThermalLoadSourceEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void ensureLoaded()
@@ -208,34 +208,34 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 159, 164, 112, 112, 112, 112, 112, 112, 112, 112, 112, 113, 113, 113, 241, 50 })]
 				static IfcThermalLoadSourceEnum_internal()
 				{
-					jfj = new IfcThermalLoadSourceEnum_internal("PEOPLE", 0);
-					jfk = new IfcThermalLoadSourceEnum_internal("LIGHTING", 1);
-					jfl = new IfcThermalLoadSourceEnum_internal("EQUIPMENT", 2);
-					jfm = new IfcThermalLoadSourceEnum_internal("VENTILATIONINDOORAIR", 3);
-					jfn = new IfcThermalLoadSourceEnum_internal("VENTILATIONOUTSIDEAIR", 4);
-					jfo = new IfcThermalLoadSourceEnum_internal("RECIRCULATEDAIR", 5);
-					jfp = new IfcThermalLoadSourceEnum_internal("EXHAUSTAIR", 6);
-					jfq = new IfcThermalLoadSourceEnum_internal("AIREXCHANGERATE", 7);
-					jfr = new IfcThermalLoadSourceEnum_internal("DRYBULBTEMPERATURE", 8);
-					jfs = new IfcThermalLoadSourceEnum_internal("RELATIVEHUMIDITY", 9);
-					jft = new IfcThermalLoadSourceEnum_internal("INFILTRATION", 10);
-					jfu = new IfcThermalLoadSourceEnum_internal("USERDEFINED", 11);
-					jfv = new IfcThermalLoadSourceEnum_internal("NOTDEFINED", 12);
-					a = new IfcThermalLoadSourceEnum_internal[]
+					people = new IfcThermalLoadSourceEnum_internal("PEOPLE", 0);
+					lighting = new IfcThermalLoadSourceEnum_internal("LIGHTING", 1);
+					equipment = new IfcThermalLoadSourceEnum_internal("EQUIPMENT", 2);
+					ventilationIndoorAir = new IfcThermalLoadSourceEnum_internal("VENTILATIONINDOORAIR", 3);
+					ventilationOutsideAir = new IfcThermalLoadSourceEnum_internal("VENTILATIONOUTSIDEAIR", 4);
+					recirculatedAir = new IfcThermalLoadSourceEnum_internal("RECIRCULATEDAIR", 5);
+					exhaustAir = new IfcThermalLoadSourceEnum_internal("EXHAUSTAIR", 6);
+					airExchangeRate = new IfcThermalLoadSourceEnum_internal("AIREXCHANGERATE", 7);
+					dryBulbTemperature = new IfcThermalLoadSourceEnum_internal("DRYBULBTEMPERATURE", 8);
+					relativeHumidity = new IfcThermalLoadSourceEnum_internal("RELATIVEHUMIDITY", 9);
+					infiltration = new IfcThermalLoadSourceEnum_internal("INFILTRATION", 10);
+					userDefined = new IfcThermalLoadSourceEnum_internal("USERDEFINED", 11);
+					notDefined = new IfcThermalLoadSourceEnum_internal("NOTDEFINED", 12);
+					allValues = new IfcThermalLoadSourceEnum_internal[]
 					{
-						jfj,
-						jfk,
-						jfl,
-						jfm,
-						jfn,
-						jfo,
-						jfp,
-						jfq,
-						jfr,
-						jfs,
-						jft,
-						jfu,
-						jfv
+						people,
+						lighting,
+						equipment,
+						ventilationIndoorAir,
+						ventilationOutsideAir,
+						recirculatedAir,
+						exhaustAir,
+						airExchangeRate,
+						dryBulbTemperature,
+						relativeHumidity,
+						infiltration,
+						userDefined,
+						notDefined
 					};
 				}
 				
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static IfcThermalLoadSourceEnum_internal[] values()
 				{
 					IfcThermalLoadSourceEnum_internal[] array;
-					ByteCodeHelper.arraycopy_fast(a, 0, array = new IfcThermalLoadSourceEnum_internal[13], 0, 13);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, array = new IfcThermalLoadSourceEnum_internal[13], 0, 13);
 					return array;
 				}
 				
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfj;
+						return people;
 					}
 				}
 				
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfk;
+						return lighting;
 					}
 				}
 				
@@ -293,7 +293,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfl;
+						return equipment;
 					}
 				}
 				
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfm;
+						return ventilationIndoorAir;
 					}
 				}
 				
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfn;
+						return ventilationOutsideAir;
 					}
 				}
 				
@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfo;
+						return recirculatedAir;
 					}
 				}
 				
@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfp;
+						return exhaustAir;
 					}
 				}
 				
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfq;
+						return airExchangeRate;
 					}
 				}
 				
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfr;
+						return dryBulbTemperature;
 					}
 				}
 				
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfs;
+						return relativeHumidity;
 					}
 				}
 				
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jft;
+						return infiltration;
 					}
 				}
 				
@@ -392,7 +392,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfu;
+						return userDefined;
 					}
 				}
 				
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfv;
+						return notDefined;
 					}
 				}
 			}

@@ -163,11 +163,11 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			public sealed partial class IfcThermalLoadTypeEnum_internal : java.lang.Enum
 			{
-				private static IfcThermalLoadTypeEnum_internal[] a;
-				private static IfcThermalLoadTypeEnum_internal jfx;
-				private static IfcThermalLoadTypeEnum_internal jfy;
-				private static IfcThermalLoadTypeEnum_internal jfz;
-				private static IfcThermalLoadTypeEnum_internal jga;
+				private static IfcThermalLoadTypeEnum_internal[] allValues;
+				private static IfcThermalLoadTypeEnum_internal sensible;
+				private static IfcThermalLoadTypeEnum_internal latent;
+				private static IfcThermalLoadTypeEnum_internal radiant;
+				private static IfcThermalLoadTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void ensureLoaded()
@@ -191,16 +191,16 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(new byte[] { 159, 164, 112, 112, 112, 240, 59 })]
 				static IfcThermalLoadTypeEnum_internal()
 				{
-					jfx = new IfcThermalLoadTypeEnum_internal("SENSIBLE", 0);
-					jfy = new IfcThermalLoadTypeEnum_internal("LATENT", 1);
-					jfz = new IfcThermalLoadTypeEnum_internal("RADIANT", 2);
-					jga = new IfcThermalLoadTypeEnum_internal("NOTDEFINED", 3);
-					a = new IfcThermalLoadTypeEnum_internal[]
+					sensible = new IfcThermalLoadTypeEnum_internal("SENSIBLE", 0);
+					latent = new IfcThermalLoadTypeEnum_internal("LATENT", 1);
+					radiant = new IfcThermalLoadTypeEnum_internal("RADIANT", 2);
+					notDefined = new IfcThermalLoadTypeEnum_internal("NOTDEFINED", 3);
+					allValues = new IfcThermalLoadTypeEnum_internal[]
 					{
-						jfx,
-						jfy,
-						jfz,
-						jga
+						sensible,
+						latent,
+						radiant,
+						notDefined
 					};
 				}
 				
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static IfcThermalLoadTypeEnum_internal[] values()
 				{
 					IfcThermalLoadTypeEnum_internal[] array;
-					ByteCodeHelper.arraycopy_fast(a, 0, array = new IfcThermalLoadTypeEnum_internal[4], 0, 4);
+					ByteCodeHelper.arraycopy_fast(allValues, 0, array = new IfcThermalLoadTypeEnum_internal[4], 0, 4);
 					return array;
 				}
 				
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfx;
+						return sensible;
 					}
 				}
 				
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfy;
+						return latent;
 					}
 				}
 				
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jfz;
+						return radiant;
 					}
 				}
 				
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return jga;
+						return notDefined;
 					}
 				}
 			}

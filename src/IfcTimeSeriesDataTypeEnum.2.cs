@@ -145,14 +145,14 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcTimeSeriesDataTypeEnum_internal : java.lang.Enum
             {
-                private static IfcTimeSeriesDataTypeEnum_internal[] a;
-                private static IfcTimeSeriesDataTypeEnum_internal jgi;
-                private static IfcTimeSeriesDataTypeEnum_internal jgj;
-                private static IfcTimeSeriesDataTypeEnum_internal jgk;
-                private static IfcTimeSeriesDataTypeEnum_internal jgl;
-                private static IfcTimeSeriesDataTypeEnum_internal jgm;
-                private static IfcTimeSeriesDataTypeEnum_internal jgn;
-                private static IfcTimeSeriesDataTypeEnum_internal jgo;
+                private static IfcTimeSeriesDataTypeEnum_internal[] allValues;
+                private static IfcTimeSeriesDataTypeEnum_internal continuous;
+                private static IfcTimeSeriesDataTypeEnum_internal discrete;
+                private static IfcTimeSeriesDataTypeEnum_internal discreteBinary;
+                private static IfcTimeSeriesDataTypeEnum_internal pieceWiseBinary;
+                private static IfcTimeSeriesDataTypeEnum_internal pieceWiseConstant;
+                private static IfcTimeSeriesDataTypeEnum_internal pieceWiseContinuous;
+                private static IfcTimeSeriesDataTypeEnum_internal notDefined;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void jgp()
@@ -176,20 +176,20 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(new byte[] { 159, 164, 112, 112, 112, 112, 112, 112, 240, 56 })]
                 static IfcTimeSeriesDataTypeEnum_internal()
                 {
-                    jgi = new IfcTimeSeriesDataTypeEnum_internal("CONTINUOUS", 0);
-                    jgj = new IfcTimeSeriesDataTypeEnum_internal("DISCRETE", 1);
+                    continuous = new IfcTimeSeriesDataTypeEnum_internal("CONTINUOUS", 0);
+                    discrete = new IfcTimeSeriesDataTypeEnum_internal("DISCRETE", 1);
                     // Each name is the spelling that setValue(string) and valueOf accept, and it
                     // is written between dots in STEP output. The ordinal passed with it gives the
                     // position in the array "a" built below.
-                    jgk = new IfcTimeSeriesDataTypeEnum_internal("DISCRETEBINARY", 2);
-                    jgl = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISEBINARY", 3);
-                    jgm = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISECONSTANT", 4);
-                    jgn = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISECONTINUOUS", 5);
-                    jgo = new IfcTimeSeriesDataTypeEnum_internal("NOTDEFINED", 6);
+                    discreteBinary = new IfcTimeSeriesDataTypeEnum_internal("DISCRETEBINARY", 2);
+                    pieceWiseBinary = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISEBINARY", 3);
+                    pieceWiseConstant = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISECONSTANT", 4);
+                    pieceWiseContinuous = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISECONTINUOUS", 5);
+                    notDefined = new IfcTimeSeriesDataTypeEnum_internal("NOTDEFINED", 6);
                     // The order of this array must match the ordinals passed to the constructors
                     // above. values() copies from it, so adding a constant means extending this
                     // array and raising the length 7 used in values().
-                    a = new IfcTimeSeriesDataTypeEnum_internal[] { jgi, jgj, jgk, jgl, jgm, jgn, jgo };
+                    allValues = new IfcTimeSeriesDataTypeEnum_internal[] { continuous, discrete, discreteBinary, pieceWiseBinary, pieceWiseConstant, pieceWiseContinuous, notDefined };
                 }
 
                 [LineNumberTable(1)]
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // A fresh copy is returned on every call, so callers can change the result
                     // without touching the shared array. The length 7 is fixed and has to equal
                     // the number of constants.
-                    ByteCodeHelper.arraycopy_fast(a, 0, array = new IfcTimeSeriesDataTypeEnum_internal[7], 0, 7);
+                    ByteCodeHelper.arraycopy_fast(allValues, 0, array = new IfcTimeSeriesDataTypeEnum_internal[7], 0, 7);
                     return array;
                 }
 
@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgi;
+                        return continuous;
                     }
                 }
 
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgj;
+                        return discrete;
                     }
                 }
 
@@ -239,7 +239,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgk;
+                        return discreteBinary;
                     }
                 }
 
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgl;
+                        return pieceWiseBinary;
                     }
                 }
 
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgm;
+                        return pieceWiseConstant;
                     }
                 }
 
@@ -269,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgn;
+                        return pieceWiseContinuous;
                     }
                 }
 
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgo;
+                        return notDefined;
                     }
                 }
             }
@@ -404,14 +404,14 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
             public sealed partial class IfcTimeSeriesDataTypeEnum_internal : java.lang.Enum
             {
-                private static IfcTimeSeriesDataTypeEnum_internal[] a;
-                private static IfcTimeSeriesDataTypeEnum_internal jgq;
-                private static IfcTimeSeriesDataTypeEnum_internal jgr;
-                private static IfcTimeSeriesDataTypeEnum_internal jgs;
-                private static IfcTimeSeriesDataTypeEnum_internal jgt;
-                private static IfcTimeSeriesDataTypeEnum_internal jgu;
-                private static IfcTimeSeriesDataTypeEnum_internal jgv;
-                private static IfcTimeSeriesDataTypeEnum_internal jgw;
+                private static IfcTimeSeriesDataTypeEnum_internal[] allValues;
+                private static IfcTimeSeriesDataTypeEnum_internal continuous;
+                private static IfcTimeSeriesDataTypeEnum_internal discrete;
+                private static IfcTimeSeriesDataTypeEnum_internal discreteBinary;
+                private static IfcTimeSeriesDataTypeEnum_internal pieceWiseBinary;
+                private static IfcTimeSeriesDataTypeEnum_internal pieceWiseConstant;
+                private static IfcTimeSeriesDataTypeEnum_internal pieceWiseContinuous;
+                private static IfcTimeSeriesDataTypeEnum_internal notDefined;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
                 public static void jgx()
@@ -432,16 +432,16 @@ namespace com.solnero.ifctoolbox.ifc
                     // These are the same seven names and ordinals as the Ifc2x3 version. The two
                     // sets are still distinct types, so their values cannot be swapped between the
                     // versions.
-                    jgq = new IfcTimeSeriesDataTypeEnum_internal("CONTINUOUS", 0);
-                    jgr = new IfcTimeSeriesDataTypeEnum_internal("DISCRETE", 1);
-                    jgs = new IfcTimeSeriesDataTypeEnum_internal("DISCRETEBINARY", 2);
-                    jgt = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISEBINARY", 3);
-                    jgu = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISECONSTANT", 4);
-                    jgv = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISECONTINUOUS", 5);
-                    jgw = new IfcTimeSeriesDataTypeEnum_internal("NOTDEFINED", 6);
+                    continuous = new IfcTimeSeriesDataTypeEnum_internal("CONTINUOUS", 0);
+                    discrete = new IfcTimeSeriesDataTypeEnum_internal("DISCRETE", 1);
+                    discreteBinary = new IfcTimeSeriesDataTypeEnum_internal("DISCRETEBINARY", 2);
+                    pieceWiseBinary = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISEBINARY", 3);
+                    pieceWiseConstant = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISECONSTANT", 4);
+                    pieceWiseContinuous = new IfcTimeSeriesDataTypeEnum_internal("PIECEWISECONTINUOUS", 5);
+                    notDefined = new IfcTimeSeriesDataTypeEnum_internal("NOTDEFINED", 6);
                     // This array has to stay in the same order as the ordinals above, and its
                     // length must match the 7 in values().
-                    a = new IfcTimeSeriesDataTypeEnum_internal[] { jgq, jgr, jgs, jgt, jgu, jgv, jgw };
+                    allValues = new IfcTimeSeriesDataTypeEnum_internal[] { continuous, discrete, discreteBinary, pieceWiseBinary, pieceWiseConstant, pieceWiseContinuous, notDefined };
                 }
 
                 [LineNumberTable(1)]
@@ -450,7 +450,7 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcTimeSeriesDataTypeEnum_internal[] array;
                     // Returns a fresh copy of fixed length 7, so callers cannot change the shared
                     // array.
-                    ByteCodeHelper.arraycopy_fast(a, 0, array = new IfcTimeSeriesDataTypeEnum_internal[7], 0, 7);
+                    ByteCodeHelper.arraycopy_fast(allValues, 0, array = new IfcTimeSeriesDataTypeEnum_internal[7], 0, 7);
                     return array;
                 }
 
@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgq;
+                        return continuous;
                     }
                 }
 
@@ -479,7 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgr;
+                        return discrete;
                     }
                 }
 
@@ -489,7 +489,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgs;
+                        return discreteBinary;
                     }
                 }
 
@@ -499,7 +499,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgt;
+                        return pieceWiseBinary;
                     }
                 }
 
@@ -509,7 +509,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgu;
+                        return pieceWiseConstant;
                     }
                 }
 
@@ -519,7 +519,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgv;
+                        return pieceWiseContinuous;
                     }
                 }
 
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
                     [HideFromJava]
                     get
                     {
-                        return jgw;
+                        return notDefined;
                     }
                 }
             }

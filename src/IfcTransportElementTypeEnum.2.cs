@@ -140,12 +140,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcTransportElementTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcTransportElementTypeEnum_internal[] a;
-				private static IfcTransportElementTypeEnum_internal jjq;
-				private static IfcTransportElementTypeEnum_internal jjr;
-				private static IfcTransportElementTypeEnum_internal jjs;
-				private static IfcTransportElementTypeEnum_internal jjt;
-				private static IfcTransportElementTypeEnum_internal jju;
+				private static IfcTransportElementTypeEnum_internal[] allValues;
+				private static IfcTransportElementTypeEnum_internal elevator;
+				private static IfcTransportElementTypeEnum_internal escalator;
+				private static IfcTransportElementTypeEnum_internal movingWalkway;
+				private static IfcTransportElementTypeEnum_internal userDefined;
+				private static IfcTransportElementTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureInitialized()
@@ -163,20 +163,20 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 164, 112, 112, 112, 112, 240, 58 })]
 				static IfcTransportElementTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjq = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("ELEVATOR", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjr = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("ESCALATOR", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjs = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("MOVINGWALKWAY", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjt = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("USERDEFINED", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jju = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("NOTDEFINED", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.elevator = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("ELEVATOR", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.escalator = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("ESCALATOR", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.movingWalkway = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("MOVINGWALKWAY", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("USERDEFINED", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal("NOTDEFINED", 4);
 					// The array order must match the ordinals given above, 0 to 4, because
 					// values() copies it as it stands.
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjq,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjr,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjs,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjt,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jju
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.elevator,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.escalator,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.movingWalkway,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.userDefined,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.notDefined
 					};
 				}
 				
@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal[] array;
 					// The copy is made so that callers cannot reorder or overwrite the shared
 					// array. Its length of 5 is fixed and must change if a constant is added.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.a, 0, (global::System.Array)(array = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal[5]), 0, 5);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.allValues, 0, (global::System.Array)(array = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal[5]), 0, 5);
 					return array;
 				}
 				
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjq;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.elevator;
 					}
 				}
 				
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjr;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.escalator;
 					}
 				}
 				
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjs;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.movingWalkway;
 					}
 				}
 				
@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jjt;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.userDefined;
 					}
 				}
 				
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.jju;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc2x3.IfcTransportElementTypeEnum_internal.notDefined;
 					}
 				}
 			}

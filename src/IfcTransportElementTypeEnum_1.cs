@@ -138,14 +138,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 			public sealed partial class IfcTransportElementTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcTransportElementTypeEnum_internal[] a;
-				private static IfcTransportElementTypeEnum_internal jjw;
-				private static IfcTransportElementTypeEnum_internal jjx;
-				private static IfcTransportElementTypeEnum_internal jjy;
-				private static IfcTransportElementTypeEnum_internal jjz;
-				private static IfcTransportElementTypeEnum_internal jka;
-				private static IfcTransportElementTypeEnum_internal jkb;
-				private static IfcTransportElementTypeEnum_internal jkc;
+				private static IfcTransportElementTypeEnum_internal[] allValues;
+				private static IfcTransportElementTypeEnum_internal elevator;
+				private static IfcTransportElementTypeEnum_internal escalator;
+				private static IfcTransportElementTypeEnum_internal movingWalkway;
+				private static IfcTransportElementTypeEnum_internal craneWay;
+				private static IfcTransportElementTypeEnum_internal liftingGear;
+				private static IfcTransportElementTypeEnum_internal userDefined;
+				private static IfcTransportElementTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureInitialized()
@@ -163,28 +163,28 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 39, 112, 112, 112, 112, 112, 112, 240, 56 })]
 				static IfcTransportElementTypeEnum_internal()
 				{
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjw = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("ELEVATOR", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjx = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("ESCALATOR", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjy = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("MOVINGWALKWAY", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.elevator = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("ELEVATOR", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.escalator = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("ESCALATOR", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.movingWalkway = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("MOVINGWALKWAY", 2);
 					// CRANEWAY and LIFTINGGEAR come before USERDEFINED and NOTDEFINED. This makes
 					// the ordinals of those last two, 5 and 6, differ from the other schema
 					// version, where they are 3 and 4. Compare constants by name across versions,
 					// not by ordinal.
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjz = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("CRANEWAY", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jka = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("LIFTINGGEAR", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jkb = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("USERDEFINED", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jkc = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("NOTDEFINED", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.craneWay = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("CRANEWAY", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.liftingGear = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("LIFTINGGEAR", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("USERDEFINED", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal("NOTDEFINED", 6);
 					// The array order must match the ordinals 0 to 6, because values() returns it
 					// in this order.
-					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal[]
+					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal[]
 					{
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjw,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjx,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjy,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjz,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jka,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jkb,
-						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jkc
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.elevator,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.escalator,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.movingWalkway,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.craneWay,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.liftingGear,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.userDefined,
+						global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.notDefined
 					};
 				}
 				
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal[] array;
 					// A fresh copy is returned on each call, so the shared array stays unchanged.
 					// The length of 7 must be kept in step with the constants above.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.a, 0, (global::System.Array)(array = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal[7]), 0, 7);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast((global::System.Array)global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.allValues, 0, (global::System.Array)(array = new global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal[7]), 0, 7);
 					return array;
 				}
 				
@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjw;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.elevator;
 					}
 				}
 				
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjx;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.escalator;
 					}
 				}
 				
@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjy;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.movingWalkway;
 					}
 				}
 				
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jjz;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.craneWay;
 					}
 				}
 				
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jka;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.liftingGear;
 					}
 				}
 				
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jkb;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.userDefined;
 					}
 				}
 				
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.jkc;
+						return global::com.solnero.ifctoolbox.ifc.IfcTransportElementTypeEnum.Ifc4.IfcTransportElementTypeEnum_internal.notDefined;
 					}
 				}
 			}

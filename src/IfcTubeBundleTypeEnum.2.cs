@@ -103,10 +103,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcTubeBundleTypeEnum_internal : java.lang.Enum
 			{
-				private static IfcTubeBundleTypeEnum_internal[] a;
-				private static IfcTubeBundleTypeEnum_internal jlk;
-				private static IfcTubeBundleTypeEnum_internal jll;
-				private static IfcTubeBundleTypeEnum_internal jlm;
+				private static IfcTubeBundleTypeEnum_internal[] allValues;
+				private static IfcTubeBundleTypeEnum_internal finned;
+				private static IfcTubeBundleTypeEnum_internal userDefined;
+				private static IfcTubeBundleTypeEnum_internal notDefined;
 				private IfcTubeBundleTypeEnum_internal(string name, int ordinal)
 					: base(name, ordinal)
 				{
@@ -118,10 +118,10 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				static IfcTubeBundleTypeEnum_internal()
 				{
-					jlk = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal("FINNED", 0);
-					jll = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal("USERDEFINED", 1);
-					jlm = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal("NOTDEFINED", 2);
-					a = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal[]{jlk, jll, jlm};
+					finned = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal("FINNED", 0);
+					userDefined = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal("USERDEFINED", 1);
+					notDefined = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal("NOTDEFINED", 2);
+					allValues = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal[]{finned, userDefined, notDefined};
 				}
 
 				/// <summary>
@@ -129,7 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				public static com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal[] values()
 				{
-					return (com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal[]) a.Clone();
+					return (com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal[]) allValues.Clone();
 				}
 
 				public static com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc2x3.IfcTubeBundleTypeEnum_internal valueOf(string str)
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					get
 					{
-						return jlk;
+						return finned;
 					}
 				}
 
@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					get
 					{
-						return jll;
+						return userDefined;
 					}
 				}
 
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					get
 					{
-						return jlm;
+						return notDefined;
 					}
 				}
 
@@ -247,10 +247,10 @@ namespace com.solnero.ifctoolbox.ifc
 			[Serializable]
 			public sealed partial class IfcTubeBundleTypeEnum_internal : java.lang.Enum
 			{
-				private static IfcTubeBundleTypeEnum_internal[] a;
-				private static IfcTubeBundleTypeEnum_internal jlo;
-				private static IfcTubeBundleTypeEnum_internal jlp;
-				private static IfcTubeBundleTypeEnum_internal jlq;
+				private static IfcTubeBundleTypeEnum_internal[] allValues;
+				private static IfcTubeBundleTypeEnum_internal finned;
+				private static IfcTubeBundleTypeEnum_internal userDefined;
+				private static IfcTubeBundleTypeEnum_internal notDefined;
 				private IfcTubeBundleTypeEnum_internal(string name, int ordinal)
 					: base(name, ordinal)
 				{
@@ -261,15 +261,15 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				static IfcTubeBundleTypeEnum_internal()
 				{
-					jlo = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal("FINNED", 0);
-					jlp = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal("USERDEFINED", 1);
-					jlq = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal("NOTDEFINED", 2);
-					a = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal[]{jlo, jlp, jlq};
+					finned = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal("FINNED", 0);
+					userDefined = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal("USERDEFINED", 1);
+					notDefined = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal("NOTDEFINED", 2);
+					allValues = new com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal[]{finned, userDefined, notDefined};
 				}
 
 				public static com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal[] values()
 				{
-					return (com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal[]) a.Clone();
+					return (com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal[]) allValues.Clone();
 				}
 
 				public static com.solnero.ifctoolbox.ifc.IfcTubeBundleTypeEnum.Ifc4.IfcTubeBundleTypeEnum_internal valueOf(string str)
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					get
 					{
-						return jlo;
+						return finned;
 					}
 				}
 
@@ -289,7 +289,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					get
 					{
-						return jlp;
+						return userDefined;
 					}
 				}
 
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					get
 					{
-						return jlq;
+						return notDefined;
 					}
 				}
 

@@ -204,37 +204,37 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcUnitEnum_internal : java.lang.Enum
 			{
-				private static IfcUnitEnum_internal[] a;
-				private static IfcUnitEnum_internal jmt;
-				private static IfcUnitEnum_internal jmu;
-				private static IfcUnitEnum_internal jmv;
-				private static IfcUnitEnum_internal jmw;
-				private static IfcUnitEnum_internal jmx;
-				private static IfcUnitEnum_internal jmy;
-				private static IfcUnitEnum_internal jmz;
-				private static IfcUnitEnum_internal jna;
-				private static IfcUnitEnum_internal jnb;
-				private static IfcUnitEnum_internal jnc;
-				private static IfcUnitEnum_internal jnd;
-				private static IfcUnitEnum_internal jne;
-				private static IfcUnitEnum_internal jnf;
-				private static IfcUnitEnum_internal jng;
-				private static IfcUnitEnum_internal jnh;
-				private static IfcUnitEnum_internal jni;
-				private static IfcUnitEnum_internal jnj;
-				private static IfcUnitEnum_internal jnk;
-				private static IfcUnitEnum_internal jnl;
-				private static IfcUnitEnum_internal jnm;
-				private static IfcUnitEnum_internal jnn;
-				private static IfcUnitEnum_internal jno;
-				private static IfcUnitEnum_internal jnp;
-				private static IfcUnitEnum_internal jnq;
-				private static IfcUnitEnum_internal jnr;
-				private static IfcUnitEnum_internal jns;
-				private static IfcUnitEnum_internal jnt;
-				private static IfcUnitEnum_internal jnu;
-				private static IfcUnitEnum_internal jnv;
-				private static IfcUnitEnum_internal jnw;
+				private static IfcUnitEnum_internal[] allValues;
+				private static IfcUnitEnum_internal absorbedDoseUnit;
+				private static IfcUnitEnum_internal amountOfSubstanceUnit;
+				private static IfcUnitEnum_internal areaUnit;
+				private static IfcUnitEnum_internal doseEquivalentUnit;
+				private static IfcUnitEnum_internal electricCapacitanceUnit;
+				private static IfcUnitEnum_internal electricChargeUnit;
+				private static IfcUnitEnum_internal electricConductanceUnit;
+				private static IfcUnitEnum_internal electricCurrentUnit;
+				private static IfcUnitEnum_internal electricResistanceUnit;
+				private static IfcUnitEnum_internal electricVoltageUnit;
+				private static IfcUnitEnum_internal energyUnit;
+				private static IfcUnitEnum_internal forceUnit;
+				private static IfcUnitEnum_internal frequencyUnit;
+				private static IfcUnitEnum_internal illuminanceUnit;
+				private static IfcUnitEnum_internal inductanceUnit;
+				private static IfcUnitEnum_internal lengthUnit;
+				private static IfcUnitEnum_internal luminousFluxUnit;
+				private static IfcUnitEnum_internal luminousIntensityUnit;
+				private static IfcUnitEnum_internal magneticFluxDensityUnit;
+				private static IfcUnitEnum_internal magneticFluxUnit;
+				private static IfcUnitEnum_internal massUnit;
+				private static IfcUnitEnum_internal planeAngleUnit;
+				private static IfcUnitEnum_internal powerUnit;
+				private static IfcUnitEnum_internal pressureUnit;
+				private static IfcUnitEnum_internal radioactivityUnit;
+				private static IfcUnitEnum_internal solidAngleUnit;
+				private static IfcUnitEnum_internal thermodynamicTemperatureUnit;
+				private static IfcUnitEnum_internal timeUnit;
+				private static IfcUnitEnum_internal volumeUnit;
+				private static IfcUnitEnum_internal userDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void jnx()
@@ -298,72 +298,72 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The first constant has ordinal 0. Inserting or reordering entries shifts
 					// every later ordinal and changes compareTo results for existing code.
-					jmt = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ABSORBEDDOSEUNIT", 0);
-					jmu = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("AMOUNTOFSUBSTANCEUNIT", 1);
-					jmv = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("AREAUNIT", 2);
-					jmw = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("DOSEEQUIVALENTUNIT", 3);
-					jmx = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICCAPACITANCEUNIT", 4);
-					jmy = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICCHARGEUNIT", 5);
-					jmz = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICCONDUCTANCEUNIT", 6);
-					jna = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICCURRENTUNIT", 7);
-					jnb = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICRESISTANCEUNIT", 8);
-					jnc = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICVOLTAGEUNIT", 9);
-					jnd = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ENERGYUNIT", 10);
-					jne = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("FORCEUNIT", 11);
-					jnf = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("FREQUENCYUNIT", 12);
-					jng = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ILLUMINANCEUNIT", 13);
-					jnh = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("INDUCTANCEUNIT", 14);
-					jni = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("LENGTHUNIT", 15);
-					jnj = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("LUMINOUSFLUXUNIT", 16);
-					jnk = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("LUMINOUSINTENSITYUNIT", 17);
-					jnl = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("MAGNETICFLUXDENSITYUNIT", 18);
-					jnm = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("MAGNETICFLUXUNIT", 19);
-					jnn = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("MASSUNIT", 20);
-					jno = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("PLANEANGLEUNIT", 21);
-					jnp = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("POWERUNIT", 22);
-					jnq = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("PRESSUREUNIT", 23);
-					jnr = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("RADIOACTIVITYUNIT", 24);
-					jns = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("SOLIDANGLEUNIT", 25);
-					jnt = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("THERMODYNAMICTEMPERATUREUNIT", 26);
-					jnu = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("TIMEUNIT", 27);
-					jnv = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("VOLUMEUNIT", 28);
+					absorbedDoseUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ABSORBEDDOSEUNIT", 0);
+					amountOfSubstanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("AMOUNTOFSUBSTANCEUNIT", 1);
+					areaUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("AREAUNIT", 2);
+					doseEquivalentUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("DOSEEQUIVALENTUNIT", 3);
+					electricCapacitanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICCAPACITANCEUNIT", 4);
+					electricChargeUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICCHARGEUNIT", 5);
+					electricConductanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICCONDUCTANCEUNIT", 6);
+					electricCurrentUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICCURRENTUNIT", 7);
+					electricResistanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICRESISTANCEUNIT", 8);
+					electricVoltageUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ELECTRICVOLTAGEUNIT", 9);
+					energyUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ENERGYUNIT", 10);
+					forceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("FORCEUNIT", 11);
+					frequencyUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("FREQUENCYUNIT", 12);
+					illuminanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("ILLUMINANCEUNIT", 13);
+					inductanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("INDUCTANCEUNIT", 14);
+					lengthUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("LENGTHUNIT", 15);
+					luminousFluxUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("LUMINOUSFLUXUNIT", 16);
+					luminousIntensityUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("LUMINOUSINTENSITYUNIT", 17);
+					magneticFluxDensityUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("MAGNETICFLUXDENSITYUNIT", 18);
+					magneticFluxUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("MAGNETICFLUXUNIT", 19);
+					massUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("MASSUNIT", 20);
+					planeAngleUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("PLANEANGLEUNIT", 21);
+					powerUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("POWERUNIT", 22);
+					pressureUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("PRESSUREUNIT", 23);
+					radioactivityUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("RADIOACTIVITYUNIT", 24);
+					solidAngleUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("SOLIDANGLEUNIT", 25);
+					thermodynamicTemperatureUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("THERMODYNAMICTEMPERATUREUNIT", 26);
+					timeUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("TIMEUNIT", 27);
+					volumeUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("VOLUMEUNIT", 28);
 					// USERDEFINED is last, at ordinal 29. A new unit type added after it also
 					// needs the array size and the copy length in values() raised.
-					jnw = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("USERDEFINED", 29);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal("USERDEFINED", 29);
 					// The backing array is kept private and returned only as copies, so callers
 					// cannot replace a constant.
-					a = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal[30]
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal[30]
 					{
-						jmt,
-						jmu,
-						jmv,
-						jmw,
-						jmx,
-						jmy,
-						jmz,
-						jna,
-						jnb,
-						jnc,
-						jnd,
-						jne,
-						jnf,
-						jng,
-						jnh,
-						jni,
-						jnj,
-						jnk,
-						jnl,
-						jnm,
-						jnn,
-						jno,
-						jnp,
-						jnq,
-						jnr,
-						jns,
-						jnt,
-						jnu,
-						jnv,
-						jnw
+						absorbedDoseUnit,
+						amountOfSubstanceUnit,
+						areaUnit,
+						doseEquivalentUnit,
+						electricCapacitanceUnit,
+						electricChargeUnit,
+						electricConductanceUnit,
+						electricCurrentUnit,
+						electricResistanceUnit,
+						electricVoltageUnit,
+						energyUnit,
+						forceUnit,
+						frequencyUnit,
+						illuminanceUnit,
+						inductanceUnit,
+						lengthUnit,
+						luminousFluxUnit,
+						luminousIntensityUnit,
+						magneticFluxDensityUnit,
+						magneticFluxUnit,
+						massUnit,
+						planeAngleUnit,
+						powerUnit,
+						pressureUnit,
+						radioactivityUnit,
+						solidAngleUnit,
+						thermodynamicTemperatureUnit,
+						timeUnit,
+						volumeUnit,
+						userDefined
 					};
 				}
 
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal[] array = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc2x3.IfcUnitEnum_internal[30];
 					// Copies every slot, from index 0 through 29.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, array, 0, 30);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, array, 0, 30);
 					return array;
 				}
 
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jmt;
+						return absorbedDoseUnit;
 					}
 				}
 
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jmu;
+						return amountOfSubstanceUnit;
 					}
 				}
 
@@ -422,7 +422,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jmv;
+						return areaUnit;
 					}
 				}
 
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jmw;
+						return doseEquivalentUnit;
 					}
 				}
 
@@ -442,7 +442,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jmx;
+						return electricCapacitanceUnit;
 					}
 				}
 
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jmy;
+						return electricChargeUnit;
 					}
 				}
 
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jmz;
+						return electricConductanceUnit;
 					}
 				}
 
@@ -472,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jna;
+						return electricCurrentUnit;
 					}
 				}
 
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnb;
+						return electricResistanceUnit;
 					}
 				}
 
@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnc;
+						return electricVoltageUnit;
 					}
 				}
 
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnd;
+						return energyUnit;
 					}
 				}
 
@@ -512,7 +512,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jne;
+						return forceUnit;
 					}
 				}
 
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnf;
+						return frequencyUnit;
 					}
 				}
 
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jng;
+						return illuminanceUnit;
 					}
 				}
 
@@ -542,7 +542,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnh;
+						return inductanceUnit;
 					}
 				}
 
@@ -552,7 +552,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jni;
+						return lengthUnit;
 					}
 				}
 
@@ -562,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnj;
+						return luminousFluxUnit;
 					}
 				}
 
@@ -572,7 +572,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnk;
+						return luminousIntensityUnit;
 					}
 				}
 
@@ -582,7 +582,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnl;
+						return magneticFluxDensityUnit;
 					}
 				}
 
@@ -592,7 +592,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnm;
+						return magneticFluxUnit;
 					}
 				}
 
@@ -602,7 +602,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnn;
+						return massUnit;
 					}
 				}
 
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jno;
+						return planeAngleUnit;
 					}
 				}
 
@@ -622,7 +622,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnp;
+						return powerUnit;
 					}
 				}
 
@@ -632,7 +632,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnq;
+						return pressureUnit;
 					}
 				}
 
@@ -642,7 +642,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnr;
+						return radioactivityUnit;
 					}
 				}
 
@@ -652,7 +652,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jns;
+						return solidAngleUnit;
 					}
 				}
 
@@ -662,7 +662,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnt;
+						return thermodynamicTemperatureUnit;
 					}
 				}
 
@@ -672,7 +672,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnu;
+						return timeUnit;
 					}
 				}
 
@@ -682,7 +682,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnv;
+						return volumeUnit;
 					}
 				}
 
@@ -692,7 +692,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnw;
+						return userDefined;
 					}
 				}
 			}
@@ -871,37 +871,37 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Serializable]
 			public sealed partial class IfcUnitEnum_internal : java.lang.Enum
 			{
-				private static IfcUnitEnum_internal[] a;
-				private static IfcUnitEnum_internal jny;
-				private static IfcUnitEnum_internal jnz;
-				private static IfcUnitEnum_internal joa;
-				private static IfcUnitEnum_internal job;
-				private static IfcUnitEnum_internal joc;
-				private static IfcUnitEnum_internal jod;
-				private static IfcUnitEnum_internal joe;
-				private static IfcUnitEnum_internal jof;
-				private static IfcUnitEnum_internal jog;
-				private static IfcUnitEnum_internal joh;
-				private static IfcUnitEnum_internal joi;
-				private static IfcUnitEnum_internal joj;
-				private static IfcUnitEnum_internal jok;
-				private static IfcUnitEnum_internal jol;
-				private static IfcUnitEnum_internal jom;
-				private static IfcUnitEnum_internal jon;
-				private static IfcUnitEnum_internal joo;
-				private static IfcUnitEnum_internal jop;
-				private static IfcUnitEnum_internal joq;
-				private static IfcUnitEnum_internal jor;
-				private static IfcUnitEnum_internal jos;
-				private static IfcUnitEnum_internal jot;
-				private static IfcUnitEnum_internal jou;
-				private static IfcUnitEnum_internal jov;
-				private static IfcUnitEnum_internal jow;
-				private static IfcUnitEnum_internal jox;
-				private static IfcUnitEnum_internal joy;
-				private static IfcUnitEnum_internal joz;
-				private static IfcUnitEnum_internal jpa;
-				private static IfcUnitEnum_internal jpb;
+				private static IfcUnitEnum_internal[] allValues;
+				private static IfcUnitEnum_internal absorbedDoseUnit;
+				private static IfcUnitEnum_internal amountOfSubstanceUnit;
+				private static IfcUnitEnum_internal areaUnit;
+				private static IfcUnitEnum_internal doseEquivalentUnit;
+				private static IfcUnitEnum_internal electricCapacitanceUnit;
+				private static IfcUnitEnum_internal electricChargeUnit;
+				private static IfcUnitEnum_internal electricConductanceUnit;
+				private static IfcUnitEnum_internal electricCurrentUnit;
+				private static IfcUnitEnum_internal electricResistanceUnit;
+				private static IfcUnitEnum_internal electricVoltageUnit;
+				private static IfcUnitEnum_internal energyUnit;
+				private static IfcUnitEnum_internal forceUnit;
+				private static IfcUnitEnum_internal frequencyUnit;
+				private static IfcUnitEnum_internal illuminanceUnit;
+				private static IfcUnitEnum_internal inductanceUnit;
+				private static IfcUnitEnum_internal lengthUnit;
+				private static IfcUnitEnum_internal luminousFluxUnit;
+				private static IfcUnitEnum_internal luminousIntensityUnit;
+				private static IfcUnitEnum_internal magneticFluxDensityUnit;
+				private static IfcUnitEnum_internal magneticFluxUnit;
+				private static IfcUnitEnum_internal massUnit;
+				private static IfcUnitEnum_internal planeAngleUnit;
+				private static IfcUnitEnum_internal powerUnit;
+				private static IfcUnitEnum_internal pressureUnit;
+				private static IfcUnitEnum_internal radioactivityUnit;
+				private static IfcUnitEnum_internal solidAngleUnit;
+				private static IfcUnitEnum_internal thermodynamicTemperatureUnit;
+				private static IfcUnitEnum_internal timeUnit;
+				private static IfcUnitEnum_internal volumeUnit;
+				private static IfcUnitEnum_internal userDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void jpc()
@@ -961,70 +961,70 @@ namespace com.solnero.ifctoolbox.ifc
 				})]
 				static IfcUnitEnum_internal()
 				{
-					jny = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ABSORBEDDOSEUNIT", 0);
-					jnz = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("AMOUNTOFSUBSTANCEUNIT", 1);
-					joa = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("AREAUNIT", 2);
-					job = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("DOSEEQUIVALENTUNIT", 3);
-					joc = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICCAPACITANCEUNIT", 4);
-					jod = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICCHARGEUNIT", 5);
-					joe = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICCONDUCTANCEUNIT", 6);
-					jof = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICCURRENTUNIT", 7);
-					jog = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICRESISTANCEUNIT", 8);
-					joh = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICVOLTAGEUNIT", 9);
-					joi = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ENERGYUNIT", 10);
-					joj = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("FORCEUNIT", 11);
-					jok = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("FREQUENCYUNIT", 12);
-					jol = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ILLUMINANCEUNIT", 13);
-					jom = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("INDUCTANCEUNIT", 14);
-					jon = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("LENGTHUNIT", 15);
-					joo = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("LUMINOUSFLUXUNIT", 16);
-					jop = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("LUMINOUSINTENSITYUNIT", 17);
-					joq = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("MAGNETICFLUXDENSITYUNIT", 18);
-					jor = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("MAGNETICFLUXUNIT", 19);
-					jos = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("MASSUNIT", 20);
-					jot = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("PLANEANGLEUNIT", 21);
-					jou = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("POWERUNIT", 22);
-					jov = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("PRESSUREUNIT", 23);
-					jow = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("RADIOACTIVITYUNIT", 24);
-					jox = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("SOLIDANGLEUNIT", 25);
-					joy = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("THERMODYNAMICTEMPERATUREUNIT", 26);
-					joz = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("TIMEUNIT", 27);
-					jpa = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("VOLUMEUNIT", 28);
-					jpb = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("USERDEFINED", 29);
+					absorbedDoseUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ABSORBEDDOSEUNIT", 0);
+					amountOfSubstanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("AMOUNTOFSUBSTANCEUNIT", 1);
+					areaUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("AREAUNIT", 2);
+					doseEquivalentUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("DOSEEQUIVALENTUNIT", 3);
+					electricCapacitanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICCAPACITANCEUNIT", 4);
+					electricChargeUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICCHARGEUNIT", 5);
+					electricConductanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICCONDUCTANCEUNIT", 6);
+					electricCurrentUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICCURRENTUNIT", 7);
+					electricResistanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICRESISTANCEUNIT", 8);
+					electricVoltageUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ELECTRICVOLTAGEUNIT", 9);
+					energyUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ENERGYUNIT", 10);
+					forceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("FORCEUNIT", 11);
+					frequencyUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("FREQUENCYUNIT", 12);
+					illuminanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("ILLUMINANCEUNIT", 13);
+					inductanceUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("INDUCTANCEUNIT", 14);
+					lengthUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("LENGTHUNIT", 15);
+					luminousFluxUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("LUMINOUSFLUXUNIT", 16);
+					luminousIntensityUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("LUMINOUSINTENSITYUNIT", 17);
+					magneticFluxDensityUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("MAGNETICFLUXDENSITYUNIT", 18);
+					magneticFluxUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("MAGNETICFLUXUNIT", 19);
+					massUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("MASSUNIT", 20);
+					planeAngleUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("PLANEANGLEUNIT", 21);
+					powerUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("POWERUNIT", 22);
+					pressureUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("PRESSUREUNIT", 23);
+					radioactivityUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("RADIOACTIVITYUNIT", 24);
+					solidAngleUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("SOLIDANGLEUNIT", 25);
+					thermodynamicTemperatureUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("THERMODYNAMICTEMPERATUREUNIT", 26);
+					timeUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("TIMEUNIT", 27);
+					volumeUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("VOLUMEUNIT", 28);
+					userDefined = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal("USERDEFINED", 29);
 					// The order of this array defines what values() returns, and it must follow
 					// the ordinals.
-					a = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal[30]
+					allValues = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal[30]
 					{
-						jny,
-						jnz,
-						joa,
-						job,
-						joc,
-						jod,
-						joe,
-						jof,
-						jog,
-						joh,
-						joi,
-						joj,
-						jok,
-						jol,
-						jom,
-						jon,
-						joo,
-						jop,
-						joq,
-						jor,
-						jos,
-						jot,
-						jou,
-						jov,
-						jow,
-						jox,
-						joy,
-						joz,
-						jpa,
-						jpb
+						absorbedDoseUnit,
+						amountOfSubstanceUnit,
+						areaUnit,
+						doseEquivalentUnit,
+						electricCapacitanceUnit,
+						electricChargeUnit,
+						electricConductanceUnit,
+						electricCurrentUnit,
+						electricResistanceUnit,
+						electricVoltageUnit,
+						energyUnit,
+						forceUnit,
+						frequencyUnit,
+						illuminanceUnit,
+						inductanceUnit,
+						lengthUnit,
+						luminousFluxUnit,
+						luminousIntensityUnit,
+						magneticFluxDensityUnit,
+						magneticFluxUnit,
+						massUnit,
+						planeAngleUnit,
+						powerUnit,
+						pressureUnit,
+						radioactivityUnit,
+						solidAngleUnit,
+						thermodynamicTemperatureUnit,
+						timeUnit,
+						volumeUnit,
+						userDefined
 					};
 				}
 
@@ -1036,7 +1036,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal[] values()
 				{
 					global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal[] array = new global::com.solnero.ifctoolbox.ifc.IfcUnitEnum.Ifc4.IfcUnitEnum_internal[30];
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(a, 0, array, 0, 30);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(allValues, 0, array, 0, 30);
 					return array;
 				}
 
@@ -1060,7 +1060,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jny;
+						return absorbedDoseUnit;
 					}
 				}
 
@@ -1070,7 +1070,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jnz;
+						return amountOfSubstanceUnit;
 					}
 				}
 
@@ -1080,7 +1080,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joa;
+						return areaUnit;
 					}
 				}
 
@@ -1090,7 +1090,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return job;
+						return doseEquivalentUnit;
 					}
 				}
 
@@ -1100,7 +1100,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joc;
+						return electricCapacitanceUnit;
 					}
 				}
 
@@ -1110,7 +1110,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jod;
+						return electricChargeUnit;
 					}
 				}
 
@@ -1120,7 +1120,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joe;
+						return electricConductanceUnit;
 					}
 				}
 
@@ -1130,7 +1130,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jof;
+						return electricCurrentUnit;
 					}
 				}
 
@@ -1140,7 +1140,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jog;
+						return electricResistanceUnit;
 					}
 				}
 
@@ -1150,7 +1150,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joh;
+						return electricVoltageUnit;
 					}
 				}
 
@@ -1160,7 +1160,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joi;
+						return energyUnit;
 					}
 				}
 
@@ -1170,7 +1170,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joj;
+						return forceUnit;
 					}
 				}
 
@@ -1180,7 +1180,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jok;
+						return frequencyUnit;
 					}
 				}
 
@@ -1190,7 +1190,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jol;
+						return illuminanceUnit;
 					}
 				}
 
@@ -1200,7 +1200,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jom;
+						return inductanceUnit;
 					}
 				}
 
@@ -1210,7 +1210,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jon;
+						return lengthUnit;
 					}
 				}
 
@@ -1220,7 +1220,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joo;
+						return luminousFluxUnit;
 					}
 				}
 
@@ -1230,7 +1230,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jop;
+						return luminousIntensityUnit;
 					}
 				}
 
@@ -1240,7 +1240,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joq;
+						return magneticFluxDensityUnit;
 					}
 				}
 
@@ -1250,7 +1250,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jor;
+						return magneticFluxUnit;
 					}
 				}
 
@@ -1260,7 +1260,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jos;
+						return massUnit;
 					}
 				}
 
@@ -1270,7 +1270,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jot;
+						return planeAngleUnit;
 					}
 				}
 
@@ -1280,7 +1280,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jou;
+						return powerUnit;
 					}
 				}
 
@@ -1290,7 +1290,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jov;
+						return pressureUnit;
 					}
 				}
 
@@ -1300,7 +1300,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jow;
+						return radioactivityUnit;
 					}
 				}
 
@@ -1310,7 +1310,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jox;
+						return solidAngleUnit;
 					}
 				}
 
@@ -1320,7 +1320,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joy;
+						return thermodynamicTemperatureUnit;
 					}
 				}
 
@@ -1330,7 +1330,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return joz;
+						return timeUnit;
 					}
 				}
 
@@ -1340,7 +1340,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jpa;
+						return volumeUnit;
 					}
 				}
 
@@ -1350,7 +1350,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return jpb;
+						return userDefined;
 					}
 				}
 			}

@@ -22,19 +22,19 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(Modifiers.Enum | Modifiers.Public | Modifiers.Final | Modifiers.Super)]
 			public sealed partial class IfcWasteTerminalTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcWasteTerminalTypeEnum_internal[] a;
-				private static IfcWasteTerminalTypeEnum_internal jxn;
-				private static IfcWasteTerminalTypeEnum_internal jxo;
-				private static IfcWasteTerminalTypeEnum_internal jxp;
-				private static IfcWasteTerminalTypeEnum_internal jxq;
-				private static IfcWasteTerminalTypeEnum_internal jxr;
-				private static IfcWasteTerminalTypeEnum_internal jxs;
-				private static IfcWasteTerminalTypeEnum_internal jxt;
-				private static IfcWasteTerminalTypeEnum_internal jxu;
-				private static IfcWasteTerminalTypeEnum_internal jxv;
-				private static IfcWasteTerminalTypeEnum_internal jxw;
-				private static IfcWasteTerminalTypeEnum_internal jxx;
-				private static IfcWasteTerminalTypeEnum_internal jxy;
+				private static IfcWasteTerminalTypeEnum_internal[] allValues;
+				private static IfcWasteTerminalTypeEnum_internal floorTrap;
+				private static IfcWasteTerminalTypeEnum_internal floorWaste;
+				private static IfcWasteTerminalTypeEnum_internal gullySump;
+				private static IfcWasteTerminalTypeEnum_internal gullyTrap;
+				private static IfcWasteTerminalTypeEnum_internal greaseInterceptor;
+				private static IfcWasteTerminalTypeEnum_internal oilInterceptor;
+				private static IfcWasteTerminalTypeEnum_internal petrolInterceptor;
+				private static IfcWasteTerminalTypeEnum_internal roofDrain;
+				private static IfcWasteTerminalTypeEnum_internal wasteDisposalUnit;
+				private static IfcWasteTerminalTypeEnum_internal wasteTrap;
+				private static IfcWasteTerminalTypeEnum_internal userDefined;
+				private static IfcWasteTerminalTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void EnsureClassInit()
@@ -54,22 +54,22 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Each constant is created exactly once, in declaration order. Its ordinal
 					// argument must match its position in the array below.
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxn = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("FLOORTRAP", 0);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxo = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("FLOORWASTE", 1);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxp = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("GULLYSUMP", 2);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxq = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("GULLYTRAP", 3);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxr = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("GREASEINTERCEPTOR", 4);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxs = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("OILINTERCEPTOR", 5);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxt = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("PETROLINTERCEPTOR", 6);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxu = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("ROOFDRAIN", 7);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxv = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("WASTEDISPOSALUNIT", 8);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxw = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("WASTETRAP", 9);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxx = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("USERDEFINED", 10);
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxy = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("NOTDEFINED", 11);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.floorTrap = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("FLOORTRAP", 0);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.floorWaste = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("FLOORWASTE", 1);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.gullySump = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("GULLYSUMP", 2);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.gullyTrap = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("GULLYTRAP", 3);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.greaseInterceptor = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("GREASEINTERCEPTOR", 4);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.oilInterceptor = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("OILINTERCEPTOR", 5);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.petrolInterceptor = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("PETROLINTERCEPTOR", 6);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.roofDrain = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("ROOFDRAIN", 7);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.wasteDisposalUnit = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("WASTEDISPOSALUNIT", 8);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.wasteTrap = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("WASTETRAP", 9);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("USERDEFINED", 10);
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal("NOTDEFINED", 11);
 					// The array lists the constants in ordinal order, 0 to 11. A new constant must
 					// be added here with the next ordinal and counted in values(). Otherwise
 					// values() and ordinal lookups fall out of step.
-					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal[] { IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxn, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxo, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxp, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxq, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxr, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxs, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxt, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxu, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxv, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxw, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxx, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxy };
+					IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal[] { IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.floorTrap, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.floorWaste, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.gullySump, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.gullyTrap, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.greaseInterceptor, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.oilInterceptor, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.petrolInterceptor, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.roofDrain, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.wasteDisposalUnit, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.wasteTrap, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.userDefined, IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.notDefined };
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1)]
@@ -81,7 +81,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal[] array = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal[12];
 					// Each call copies into a fresh array, so a caller that changes the returned
 					// array cannot change what later calls see.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.a, 0, array, 0, 12);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.allValues, 0, array, 0, 12);
 					return array;
 				}
 
@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// Returns the same instance on every call, so constants can be compared by
 						// reference.
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxn;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.floorTrap;
 					}
 				}
 
@@ -114,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxo;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.floorWaste;
 					}
 				}
 
@@ -124,7 +124,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxp;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.gullySump;
 					}
 				}
 
@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxq;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.gullyTrap;
 					}
 				}
 
@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxr;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.greaseInterceptor;
 					}
 				}
 
@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxs;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.oilInterceptor;
 					}
 				}
 
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxt;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.petrolInterceptor;
 					}
 				}
 
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxu;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.roofDrain;
 					}
 				}
 
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxv;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.wasteDisposalUnit;
 					}
 				}
 
@@ -194,7 +194,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxw;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.wasteTrap;
 					}
 				}
 
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxx;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.jxy;
+						return IfcWasteTerminalTypeEnum.Ifc2x3.IfcWasteTerminalTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -360,16 +360,16 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(Modifiers.Enum | Modifiers.Public | Modifiers.Final | Modifiers.Super)]
 			public sealed partial class IfcWasteTerminalTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcWasteTerminalTypeEnum_internal[] a;
-				private static IfcWasteTerminalTypeEnum_internal jya;
-				private static IfcWasteTerminalTypeEnum_internal jyb;
-				private static IfcWasteTerminalTypeEnum_internal jyc;
-				private static IfcWasteTerminalTypeEnum_internal jyd;
-				private static IfcWasteTerminalTypeEnum_internal jye;
-				private static IfcWasteTerminalTypeEnum_internal jyf;
-				private static IfcWasteTerminalTypeEnum_internal jyg;
-				private static IfcWasteTerminalTypeEnum_internal jyh;
-				private static IfcWasteTerminalTypeEnum_internal jyi;
+				private static IfcWasteTerminalTypeEnum_internal[] allValues;
+				private static IfcWasteTerminalTypeEnum_internal floorTrap;
+				private static IfcWasteTerminalTypeEnum_internal floorWaste;
+				private static IfcWasteTerminalTypeEnum_internal gullySump;
+				private static IfcWasteTerminalTypeEnum_internal gullyTrap;
+				private static IfcWasteTerminalTypeEnum_internal roofDrain;
+				private static IfcWasteTerminalTypeEnum_internal wasteDisposalUnit;
+				private static IfcWasteTerminalTypeEnum_internal wasteTrap;
+				private static IfcWasteTerminalTypeEnum_internal userDefined;
+				private static IfcWasteTerminalTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void EnsureClassInit()
@@ -389,20 +389,20 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Created once each, in declaration order. Ordinals are renumbered relative to
 					// the other version because three constants are missing.
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jya = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("FLOORTRAP", 0);
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyb = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("FLOORWASTE", 1);
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyc = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("GULLYSUMP", 2);
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyd = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("GULLYTRAP", 3);
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jye = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("ROOFDRAIN", 4);
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyf = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("WASTEDISPOSALUNIT", 5);
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyg = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("WASTETRAP", 6);
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyh = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("USERDEFINED", 7);
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyi = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("NOTDEFINED", 8);
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.floorTrap = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("FLOORTRAP", 0);
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.floorWaste = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("FLOORWASTE", 1);
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.gullySump = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("GULLYSUMP", 2);
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.gullyTrap = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("GULLYTRAP", 3);
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.roofDrain = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("ROOFDRAIN", 4);
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.wasteDisposalUnit = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("WASTEDISPOSALUNIT", 5);
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.wasteTrap = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("WASTETRAP", 6);
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("USERDEFINED", 7);
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal("NOTDEFINED", 8);
 					// This version has 9 constants, ordinals 0 to 8. The three interceptor kinds
 					// do not exist here, so ROOFDRAIN is ordinal 7 in the other version but
 					// ordinal 4 here. Across versions, match constants by name and never by
 					// ordinal.
-					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal[] { IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jya, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyb, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyc, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyd, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jye, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyf, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyg, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyh, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyi };
+					IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal[] { IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.floorTrap, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.floorWaste, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.gullySump, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.gullyTrap, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.roofDrain, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.wasteDisposalUnit, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.wasteTrap, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.userDefined, IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.notDefined };
 				}
 
 				[global::IKVM.Attributes.LineNumberTable(1)]
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The length 9 must equal this version's constant count. Keep it in step with
 					// the static constructor above.
 					global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal[] array = new global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal[9];
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.a, 0, array, 0, 9);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.allValues, 0, array, 0, 9);
 					return array;
 				}
 
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
 					{
 						// Returns the same instance on every call, so reference comparison is
 						// valid.
-						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jya;
+						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.floorTrap;
 					}
 				}
 
@@ -442,7 +442,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyb;
+						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.floorWaste;
 					}
 				}
 
@@ -452,7 +452,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyc;
+						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.gullySump;
 					}
 				}
 
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyd;
+						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.gullyTrap;
 					}
 				}
 
@@ -472,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jye;
+						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.roofDrain;
 					}
 				}
 
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyf;
+						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.wasteDisposalUnit;
 					}
 				}
 
@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyg;
+						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.wasteTrap;
 					}
 				}
 
@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyh;
+						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -512,7 +512,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJava]
 					get
 					{
-						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.jyi;
+						return IfcWasteTerminalTypeEnum.Ifc4.IfcWasteTerminalTypeEnum_internal.notDefined;
 					}
 				}
 			}

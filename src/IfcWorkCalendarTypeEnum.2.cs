@@ -171,12 +171,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcWorkCalendarTypeEnum_internal : Enum
 			{
-				private static IfcWorkCalendarTypeEnum_internal[] a;
-				private static IfcWorkCalendarTypeEnum_internal kdu;
-				private static IfcWorkCalendarTypeEnum_internal kdv;
-				private static IfcWorkCalendarTypeEnum_internal kdw;
-				private static IfcWorkCalendarTypeEnum_internal kdx;
-				private static IfcWorkCalendarTypeEnum_internal kdy;
+				private static IfcWorkCalendarTypeEnum_internal[] allValues;
+				private static IfcWorkCalendarTypeEnum_internal firstShift;
+				private static IfcWorkCalendarTypeEnum_internal secondShift;
+				private static IfcWorkCalendarTypeEnum_internal thirdShift;
+				private static IfcWorkCalendarTypeEnum_internal userDefined;
+				private static IfcWorkCalendarTypeEnum_internal notDefined;
 				[SpecialName]
 				public static void kdz()
 				{
@@ -204,18 +204,18 @@ namespace com.solnero.ifctoolbox.ifc
 					// Ordinals 0 to 4 follow this order, and values() returns the constants in the
 					// same order, so reordering these lines changes ordinal-based comparisons and
 					// any stored ordinals.
-					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdu = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("FIRSTSHIFT", 0);
-					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdv = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("SECONDSHIFT", 1);
-					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdw = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("THIRDSHIFT", 2);
-					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdx = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("USERDEFINED", 3);
-					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdy = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("NOTDEFINED", 4);
-					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.a = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal[]
+					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.firstShift = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("FIRSTSHIFT", 0);
+					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.secondShift = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("SECONDSHIFT", 1);
+					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.thirdShift = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("THIRDSHIFT", 2);
+					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.userDefined = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("USERDEFINED", 3);
+					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.notDefined = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal("NOTDEFINED", 4);
+					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.allValues = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal[]
 					{
-						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdu,
-						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdv,
-						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdw,
-						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdx,
-						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdy
+						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.firstShift,
+						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.secondShift,
+						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.thirdShift,
+						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.userDefined,
+						IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.notDefined
 					};
 				}
 
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Returns a fresh copy each call so callers cannot alter the shared array of
 					// constants; the length 5 must match the number of constants created above.
 					IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal[] array = new IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal[5];
-					ByteCodeHelper.arraycopy_fast(IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.a, 0, array, 0, 5);
+					ByteCodeHelper.arraycopy_fast(IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.allValues, 0, array, 0, 5);
 					return array;
 				}
 
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdu;
+						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.firstShift;
 					}
 				}
 
@@ -251,7 +251,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdv;
+						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.secondShift;
 					}
 				}
 
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdw;
+						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.thirdShift;
 					}
 				}
 
@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdx;
+						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.kdy;
+						return IfcWorkCalendarTypeEnum.Ifc4.IfcWorkCalendarTypeEnum_internal.notDefined;
 					}
 				}
 			}

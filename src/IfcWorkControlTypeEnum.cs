@@ -170,12 +170,12 @@ namespace com.solnero.ifctoolbox.ifc
 			[SourceFile("SourceFile")]
 			public sealed partial class IfcWorkControlTypeEnum_internal : Enum
 			{
-				private static IfcWorkControlTypeEnum_internal[] a;
-				private static IfcWorkControlTypeEnum_internal kea;
-				private static IfcWorkControlTypeEnum_internal keb;
-				private static IfcWorkControlTypeEnum_internal kec;
-				private static IfcWorkControlTypeEnum_internal ked;
-				private static IfcWorkControlTypeEnum_internal kee;
+				private static IfcWorkControlTypeEnum_internal[] allValues;
+				private static IfcWorkControlTypeEnum_internal actual;
+				private static IfcWorkControlTypeEnum_internal baseline;
+				private static IfcWorkControlTypeEnum_internal planned;
+				private static IfcWorkControlTypeEnum_internal userDefined;
+				private static IfcWorkControlTypeEnum_internal notDefined;
 				[SpecialName]
 				public static void kef()
 				{
@@ -203,18 +203,18 @@ namespace com.solnero.ifctoolbox.ifc
 					// Ordinals 0 to 4 follow this order, and values() returns the constants in the
 					// same order, so reordering these lines changes ordinal-based comparisons and
 					// any stored ordinals.
-					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.kea = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("ACTUAL", 0);
-					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.keb = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("BASELINE", 1);
-					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.kec = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("PLANNED", 2);
-					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.ked = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("USERDEFINED", 3);
-					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.kee = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("NOTDEFINED", 4);
-					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.a = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal[]
+					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.actual = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("ACTUAL", 0);
+					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.baseline = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("BASELINE", 1);
+					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.planned = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("PLANNED", 2);
+					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.userDefined = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("USERDEFINED", 3);
+					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.notDefined = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal("NOTDEFINED", 4);
+					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.allValues = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal[]
 					{
-						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.kea,
-						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.keb,
-						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.kec,
-						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.ked,
-						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.kee
+						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.actual,
+						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.baseline,
+						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.planned,
+						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.userDefined,
+						IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.notDefined
 					};
 				}
 
@@ -224,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Returns a fresh copy each call so callers cannot alter the shared array of
 					// constants; the length 5 must match the number of constants created above.
 					IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal[] array = new IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal[5];
-					ByteCodeHelper.arraycopy_fast(IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.a, 0, array, 0, 5);
+					ByteCodeHelper.arraycopy_fast(IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.allValues, 0, array, 0, 5);
 					return array;
 				}
 
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.kea;
+						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.actual;
 					}
 				}
 
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.keb;
+						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.baseline;
 					}
 				}
 
@@ -260,7 +260,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.kec;
+						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.planned;
 					}
 				}
 
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.ked;
+						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.kee;
+						return IfcWorkControlTypeEnum.Ifc2x3.IfcWorkControlTypeEnum_internal.notDefined;
 					}
 				}
 			}

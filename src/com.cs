@@ -138,13 +138,13 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcUnitaryEquipmentTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcUnitaryEquipmentTypeEnum_internal[] a;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqd;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqe;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqf;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqg;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqh;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqi;
+				private static IfcUnitaryEquipmentTypeEnum_internal[] allValues;
+				private static IfcUnitaryEquipmentTypeEnum_internal airHandler;
+				private static IfcUnitaryEquipmentTypeEnum_internal airConditioningUnit;
+				private static IfcUnitaryEquipmentTypeEnum_internal splitSystem;
+				private static IfcUnitaryEquipmentTypeEnum_internal rooftopUnit;
+				private static IfcUnitaryEquipmentTypeEnum_internal userDefined;
+				private static IfcUnitaryEquipmentTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureClassInitialized()
@@ -165,16 +165,16 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The ordinal given to each constant must follow declaration order starting at
 					// zero and has to agree with its slot in the array built below.
-					com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqd = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("AIRHANDLER", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqe = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("AIRCONDITIONINGUNIT", 1);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqf = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("SPLITSYSTEM", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqg = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("ROOFTOPUNIT", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqh = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("USERDEFINED", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqi = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("NOTDEFINED", 5);
+					com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.airHandler = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("AIRHANDLER", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.airConditioningUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("AIRCONDITIONINGUNIT", 1);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.splitSystem = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("SPLITSYSTEM", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.rooftopUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("ROOFTOPUNIT", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("USERDEFINED", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal("NOTDEFINED", 5);
 					// The array order must match the ordinals passed above, because values() hands
 					// back copies of it and Java enum ordering and ordinal lookups assume index
 					// equals ordinal.
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal[] { com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqd, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqe, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqf, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqg, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqh, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqi };
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal[] { com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.airHandler, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.airConditioningUnit, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.splitSystem, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.rooftopUnit, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.userDefined, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.notDefined };
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
@@ -184,7 +184,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The length 6 is fixed to the number of constants created in the static
 					// constructor; adding or removing a constant without changing both the array
 					// size and the copy count here would truncate the result or throw on copy.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.a, 0, copy = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal[6], 0, 6);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.allValues, 0, copy = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal[6], 0, 6);
 					return (global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal[]) copy;
 				}
 
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqd;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.airHandler;
 					}
 
 				}
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqe;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.airConditioningUnit;
 					}
 
 				}
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqf;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.splitSystem;
 					}
 
 				}
@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqg;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.rooftopUnit;
 					}
 
 				}
@@ -247,7 +247,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqh;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.userDefined;
 					}
 
 				}
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.jqi;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc2x3.IfcUnitaryEquipmentTypeEnum_internal.notDefined;
 					}
 
 				}
@@ -393,14 +393,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 			public sealed partial class IfcUnitaryEquipmentTypeEnum_internal : global::java.lang.Enum
 			{
-				private static IfcUnitaryEquipmentTypeEnum_internal[] a;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqk;
-				private static IfcUnitaryEquipmentTypeEnum_internal jql;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqm;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqn;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqo;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqp;
-				private static IfcUnitaryEquipmentTypeEnum_internal jqq;
+				private static IfcUnitaryEquipmentTypeEnum_internal[] allValues;
+				private static IfcUnitaryEquipmentTypeEnum_internal airHandler;
+				private static IfcUnitaryEquipmentTypeEnum_internal airConditioningUnit;
+				private static IfcUnitaryEquipmentTypeEnum_internal dehumidifier;
+				private static IfcUnitaryEquipmentTypeEnum_internal splitSystem;
+				private static IfcUnitaryEquipmentTypeEnum_internal rooftopUnit;
+				private static IfcUnitaryEquipmentTypeEnum_internal userDefined;
+				private static IfcUnitaryEquipmentTypeEnum_internal notDefined;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
 				public static void EnsureClassInitialized()
@@ -417,20 +417,20 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 40, 112, 112, 112, 112, 112, 112, 240, 56 })]
 				static IfcUnitaryEquipmentTypeEnum_internal()
 				{
-					com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqk = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("AIRHANDLER", 0);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jql = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("AIRCONDITIONINGUNIT", 1);
+					com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.airHandler = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("AIRHANDLER", 0);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.airConditioningUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("AIRCONDITIONINGUNIT", 1);
 					// DEHUMIDIFIER exists only in this set, so ordinals here differ from Ifc2x3
 					// from SPLITSYSTEM onward (SPLITSYSTEM is 2 there and 3 here); convert between
 					// the two by name, never by ordinal.
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqm = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("DEHUMIDIFIER", 2);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqn = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("SPLITSYSTEM", 3);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqo = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("ROOFTOPUNIT", 4);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqp = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("USERDEFINED", 5);
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqq = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("NOTDEFINED", 6);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.dehumidifier = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("DEHUMIDIFIER", 2);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.splitSystem = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("SPLITSYSTEM", 3);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.rooftopUnit = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("ROOFTOPUNIT", 4);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.userDefined = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("USERDEFINED", 5);
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.notDefined = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal("NOTDEFINED", 6);
 					// Index in this array must equal each constant's ordinal, so DEHUMIDIFIER sits
 					// at 2 and every later value is shifted one place compared with the Ifc2x3
 					// set.
-					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.a = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal[] { com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqk, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jql, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqm, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqn, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqo, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqp, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqq };
+					global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.allValues = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal[] { com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.airHandler, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.airConditioningUnit, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.dehumidifier, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.splitSystem, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.rooftopUnit, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.userDefined, com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.notDefined };
 				}
 
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The length 7 must equal the seven constants built in the static constructor;
 					// a new constant needs this count raised as well, or values() silently drops
 					// it or fails on copy.
-					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.a, 0, copy = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal[7], 0, 7);
+					global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.allValues, 0, copy = new global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal[7], 0, 7);
 					return (global::com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal[]) copy;
 				}
 
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqk;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.airHandler;
 					}
 
 				}
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jql;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.airConditioningUnit;
 					}
 
 				}
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqm;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.dehumidifier;
 					}
 
 				}
@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqn;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.splitSystem;
 					}
 
 				}
@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqo;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.rooftopUnit;
 					}
 
 				}
@@ -514,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqp;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.userDefined;
 					}
 
 				}
@@ -525,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[global::IKVM.Attributes.HideFromJavaAttribute]
 					get
 					{
-						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.jqq;
+						return com.solnero.ifctoolbox.ifc.IfcUnitaryEquipmentTypeEnum.Ifc4.IfcUnitaryEquipmentTypeEnum_internal.notDefined;
 					}
 
 				}

@@ -157,19 +157,19 @@ namespace com.solnero.ifctoolbox.ifc
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public sealed partial class IfcMechanicalFastenerTypeEnum_internal : java.lang.Enum
 			{
-				private static IfcMechanicalFastenerTypeEnum_internal[] a;
-				private static IfcMechanicalFastenerTypeEnum_internal fdo;
-				private static IfcMechanicalFastenerTypeEnum_internal fdp;
-				private static IfcMechanicalFastenerTypeEnum_internal fdq;
-				private static IfcMechanicalFastenerTypeEnum_internal fdr;
-				private static IfcMechanicalFastenerTypeEnum_internal fds;
-				private static IfcMechanicalFastenerTypeEnum_internal fdt;
-				private static IfcMechanicalFastenerTypeEnum_internal fdu;
-				private static IfcMechanicalFastenerTypeEnum_internal fdv;
-				private static IfcMechanicalFastenerTypeEnum_internal fdw;
-				private static IfcMechanicalFastenerTypeEnum_internal fdx;
-				private static IfcMechanicalFastenerTypeEnum_internal fdy;
-				private static IfcMechanicalFastenerTypeEnum_internal fdz;
+				private static IfcMechanicalFastenerTypeEnum_internal[] allValues;
+				private static IfcMechanicalFastenerTypeEnum_internal anchorBolt;
+				private static IfcMechanicalFastenerTypeEnum_internal bolt;
+				private static IfcMechanicalFastenerTypeEnum_internal dowel;
+				private static IfcMechanicalFastenerTypeEnum_internal nail;
+				private static IfcMechanicalFastenerTypeEnum_internal nailPlate;
+				private static IfcMechanicalFastenerTypeEnum_internal rivet;
+				private static IfcMechanicalFastenerTypeEnum_internal screw;
+				private static IfcMechanicalFastenerTypeEnum_internal shearConnector;
+				private static IfcMechanicalFastenerTypeEnum_internal staple;
+				private static IfcMechanicalFastenerTypeEnum_internal studShearConnector;
+				private static IfcMechanicalFastenerTypeEnum_internal userDefined;
+				private static IfcMechanicalFastenerTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void fea()
@@ -183,32 +183,32 @@ namespace com.solnero.ifctoolbox.ifc
 					// below keeps the same order, so values() and ordinal comparisons follow it.
 					// Inserting a constant in the middle shifts every later ordinal, and the new
 					// constant must also be added to the array.
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdo = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("ANCHORBOLT", 0);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdp = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("BOLT", 1);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdq = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("DOWEL", 2);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdr = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("NAIL", 3);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fds = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("NAILPLATE", 4);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdt = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("RIVET", 5);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdu = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("SCREW", 6);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdv = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("SHEARCONNECTOR", 7);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdw = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("STAPLE", 8);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdx = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("STUDSHEARCONNECTOR", 9);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdy = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("USERDEFINED", 10);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdz = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("NOTDEFINED", 11);
-					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.a = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal[]
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.anchorBolt = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("ANCHORBOLT", 0);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.bolt = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("BOLT", 1);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.dowel = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("DOWEL", 2);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.nail = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("NAIL", 3);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.nailPlate = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("NAILPLATE", 4);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.rivet = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("RIVET", 5);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.screw = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("SCREW", 6);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.shearConnector = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("SHEARCONNECTOR", 7);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.staple = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("STAPLE", 8);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.studShearConnector = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("STUDSHEARCONNECTOR", 9);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.userDefined = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("USERDEFINED", 10);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.notDefined = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal("NOTDEFINED", 11);
+					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.allValues = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal[]
 					{
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdo, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdp, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdq, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdr, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fds, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdt, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdu, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdv, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdw, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdx, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdy, 
-						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdz
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.anchorBolt, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.bolt, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.dowel, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.nail, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.nailPlate, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.rivet, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.screw, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.shearConnector, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.staple, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.studShearConnector, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.userDefined, 
+						IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.notDefined
 					};
 				}
 
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The length 12 must match the number of constants declared above. A fresh
 					// copy is returned so callers cannot reorder or overwrite the shared array.
 					IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal[] array = new IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal[12];
-					ByteCodeHelper.arraycopy_fast(IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.a, 0, array, 0, 12);
+					ByteCodeHelper.arraycopy_fast(IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.allValues, 0, array, 0, 12);
 					return array;
 				}
 
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdo;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.anchorBolt;
 					}
 				}
 
@@ -258,7 +258,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdp;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.bolt;
 					}
 				}
 
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdq;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.dowel;
 					}
 				}
 
@@ -278,7 +278,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdr;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.nail;
 					}
 				}
 
@@ -288,7 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fds;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.nailPlate;
 					}
 				}
 
@@ -298,7 +298,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdt;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.rivet;
 					}
 				}
 
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdu;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.screw;
 					}
 				}
 
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdv;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.shearConnector;
 					}
 				}
 
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdw;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.staple;
 					}
 				}
 
@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdx;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.studShearConnector;
 					}
 				}
 
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdy;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.fdz;
+						return IfcMechanicalFastenerTypeEnum.Ifc4.IfcMechanicalFastenerTypeEnum_internal.notDefined;
 					}
 				}
 			}
@@ -496,14 +496,14 @@ namespace com.solnero.ifctoolbox.ifc
 			[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcMedicalDeviceTypeEnum$Ifc4$IfcMedicalDeviceTypeEnum_internal;>;")]
 			public sealed partial class IfcMedicalDeviceTypeEnum_internal : java.lang.Enum
 			{
-				private static IfcMedicalDeviceTypeEnum_internal[] a;
-				private static IfcMedicalDeviceTypeEnum_internal fen;
-				private static IfcMedicalDeviceTypeEnum_internal feo;
-				private static IfcMedicalDeviceTypeEnum_internal fep;
-				private static IfcMedicalDeviceTypeEnum_internal feq;
-				private static IfcMedicalDeviceTypeEnum_internal fer;
-				private static IfcMedicalDeviceTypeEnum_internal fes;
-				private static IfcMedicalDeviceTypeEnum_internal fet;
+				private static IfcMedicalDeviceTypeEnum_internal[] allValues;
+				private static IfcMedicalDeviceTypeEnum_internal airStation;
+				private static IfcMedicalDeviceTypeEnum_internal feedAirUnit;
+				private static IfcMedicalDeviceTypeEnum_internal oxygenGenerator;
+				private static IfcMedicalDeviceTypeEnum_internal oxygenPlant;
+				private static IfcMedicalDeviceTypeEnum_internal vacuumStation;
+				private static IfcMedicalDeviceTypeEnum_internal userDefined;
+				private static IfcMedicalDeviceTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
 				public static void feu()
@@ -525,22 +525,22 @@ namespace com.solnero.ifctoolbox.ifc
 					// Each constant's ordinal is its position in this list, and the array built
 					// below keeps the same order. USERDEFINED and NOTDEFINED stay last, as in the
 					// fastener list.
-					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fen = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("AIRSTATION", 0);
-					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feo = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("FEEDAIRUNIT", 1);
-					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fep = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("OXYGENGENERATOR", 2);
-					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feq = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("OXYGENPLANT", 3);
-					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fer = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("VACUUMSTATION", 4);
-					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fes = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("USERDEFINED", 5);
-					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fet = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("NOTDEFINED", 6);
-					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.a = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal[]
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.airStation = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("AIRSTATION", 0);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feedAirUnit = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("FEEDAIRUNIT", 1);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.oxygenGenerator = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("OXYGENGENERATOR", 2);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.oxygenPlant = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("OXYGENPLANT", 3);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.vacuumStation = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("VACUUMSTATION", 4);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.userDefined = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("USERDEFINED", 5);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.notDefined = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal("NOTDEFINED", 6);
+					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.allValues = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal[]
 					{
-						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fen, 
-						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feo, 
-						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fep, 
-						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feq, 
-						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fer, 
-						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fes, 
-						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fet
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.airStation, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feedAirUnit, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.oxygenGenerator, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.oxygenPlant, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.vacuumStation, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.userDefined, 
+						IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.notDefined
 					};
 				}
 
@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The length 7 must match the number of constants declared above. A fresh copy
 					// is returned so the shared array stays unchanged.
 					IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal[] array = new IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal[7];
-					ByteCodeHelper.arraycopy_fast(IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.a, 0, array, 0, 7);
+					ByteCodeHelper.arraycopy_fast(IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.allValues, 0, array, 0, 7);
 					return array;
 				}
 
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fen;
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.airStation;
 					}
 				}
 
@@ -580,7 +580,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feo;
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feedAirUnit;
 					}
 				}
 
@@ -590,7 +590,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fep;
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.oxygenGenerator;
 					}
 				}
 
@@ -600,7 +600,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.feq;
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.oxygenPlant;
 					}
 				}
 
@@ -610,7 +610,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fer;
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.vacuumStation;
 					}
 				}
 
@@ -620,7 +620,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fes;
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.userDefined;
 					}
 				}
 
@@ -630,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
 					[HideFromJava]
 					get
 					{
-						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.fet;
+						return IfcMedicalDeviceTypeEnum.Ifc4.IfcMedicalDeviceTypeEnum_internal.notDefined;
 					}
 				}
 			}

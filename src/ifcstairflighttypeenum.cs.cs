@@ -15,14 +15,14 @@ namespace com.solnero.ifctoolbox.ifc {
             [Serializable]
             [global::IKVM.Attributes.SourceFile("SourceFile")]
             public sealed partial class IfcStairFlightTypeEnum_internal : java.lang.Enum {
-                private static IfcStairFlightTypeEnum_internal[] a;
-                private static IfcStairFlightTypeEnum_internal idb;
-                private static IfcStairFlightTypeEnum_internal idd;
-                private static IfcStairFlightTypeEnum_internal idf;
-                private static IfcStairFlightTypeEnum_internal idg;
-                private static IfcStairFlightTypeEnum_internal idh;
-                private static IfcStairFlightTypeEnum_internal idj;
-                private static IfcStairFlightTypeEnum_internal idk;
+                private static IfcStairFlightTypeEnum_internal[] allValues;
+                private static IfcStairFlightTypeEnum_internal straight;
+                private static IfcStairFlightTypeEnum_internal winder;
+                private static IfcStairFlightTypeEnum_internal spiral;
+                private static IfcStairFlightTypeEnum_internal curved;
+                private static IfcStairFlightTypeEnum_internal freeForm;
+                private static IfcStairFlightTypeEnum_internal userDefined;
+                private static IfcStairFlightTypeEnum_internal notDefined;
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(20)]
                 private IfcStairFlightTypeEnum_internal(string b, int c) : base(b, c) {
@@ -34,17 +34,17 @@ namespace com.solnero.ifctoolbox.ifc {
                     // The ordinals 0 to 6 follow declaration order, and ordinal-based comparison
                     // and ordering depend on it. Inserting a value anywhere but the end shifts the
                     // ordinals of every value after it.
-                    idb = new IfcStairFlightTypeEnum_internal("STRAIGHT", 0);
-                    idd = new IfcStairFlightTypeEnum_internal("WINDER", 1);
-                    idf = new IfcStairFlightTypeEnum_internal("SPIRAL", 2);
-                    idg = new IfcStairFlightTypeEnum_internal("CURVED", 3);
-                    idh = new IfcStairFlightTypeEnum_internal("FREEFORM", 4);
-                    idj = new IfcStairFlightTypeEnum_internal("USERDEFINED", 5);
-                    idk = new IfcStairFlightTypeEnum_internal("NOTDEFINED", 6);
+                    straight = new IfcStairFlightTypeEnum_internal("STRAIGHT", 0);
+                    winder = new IfcStairFlightTypeEnum_internal("WINDER", 1);
+                    spiral = new IfcStairFlightTypeEnum_internal("SPIRAL", 2);
+                    curved = new IfcStairFlightTypeEnum_internal("CURVED", 3);
+                    freeForm = new IfcStairFlightTypeEnum_internal("FREEFORM", 4);
+                    userDefined = new IfcStairFlightTypeEnum_internal("USERDEFINED", 5);
+                    notDefined = new IfcStairFlightTypeEnum_internal("NOTDEFINED", 6);
                     // The a array is the master list. Because values() copies from it with a
                     // hard-coded length of 7, adding a constant also requires changing that
                     // length.
-                    a = new IfcStairFlightTypeEnum_internal[]{ idb, idd, idf, idg, idh, idj, idk};
+                    allValues = new IfcStairFlightTypeEnum_internal[]{ straight, winder, spiral, curved, freeForm, userDefined, notDefined};
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1)]
@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // A fresh copy is returned on each call so that callers cannot reorder or
                     // overwrite the shared array. The fixed count of 7 must equal a.length, or the
                     // copy will fail or truncate.
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcStairFlightTypeEnum_internal.a, 0, result = new IfcStairFlightTypeEnum_internal[7], 0, 7);
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcStairFlightTypeEnum_internal.allValues, 0, result = new IfcStairFlightTypeEnum_internal[7], 0, 7);
                     return result;
                 }
 
@@ -69,7 +69,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal STRAIGHT {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idb;
+                        return straight;
                     }
                 }
 
@@ -77,7 +77,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal WINDER {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idd;
+                        return winder;
                     }
                 }
 
@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal SPIRAL {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idf;
+                        return spiral;
                     }
                 }
 
@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal CURVED {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idg;
+                        return curved;
                     }
                 }
 
@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal FREEFORM {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idh;
+                        return freeForm;
                     }
                 }
 
@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal USERDEFINED {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idj;
+                        return userDefined;
                     }
                 }
 
@@ -117,7 +117,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal NOTDEFINED {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idk;
+                        return notDefined;
                     }
                 }
 
@@ -252,14 +252,14 @@ namespace com.solnero.ifctoolbox.ifc {
             [Serializable]
             [global::IKVM.Attributes.SourceFile("SourceFile")]
             public sealed partial class IfcStairFlightTypeEnum_internal : java.lang.Enum {
-                private static IfcStairFlightTypeEnum_internal[] a;
-                private static IfcStairFlightTypeEnum_internal idm;
-                private static IfcStairFlightTypeEnum_internal idn;
-                private static IfcStairFlightTypeEnum_internal ido;
-                private static IfcStairFlightTypeEnum_internal idp;
-                private static IfcStairFlightTypeEnum_internal idq;
-                private static IfcStairFlightTypeEnum_internal idu;
-                private static IfcStairFlightTypeEnum_internal idv;
+                private static IfcStairFlightTypeEnum_internal[] allValues;
+                private static IfcStairFlightTypeEnum_internal straight;
+                private static IfcStairFlightTypeEnum_internal winder;
+                private static IfcStairFlightTypeEnum_internal spiral;
+                private static IfcStairFlightTypeEnum_internal curved;
+                private static IfcStairFlightTypeEnum_internal freeForm;
+                private static IfcStairFlightTypeEnum_internal userDefined;
+                private static IfcStairFlightTypeEnum_internal notDefined;
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable(89)]
                 private IfcStairFlightTypeEnum_internal(string b, int c) : base(b, c) {
@@ -270,16 +270,16 @@ namespace com.solnero.ifctoolbox.ifc {
                 static IfcStairFlightTypeEnum_internal() {
                     // The ordinals follow declaration order, as in the Ifc2x3 list. Both versions
                     // currently hold the same seven names in the same order.
-                    idm = new IfcStairFlightTypeEnum_internal("STRAIGHT", 0);
-                    idn = new IfcStairFlightTypeEnum_internal("WINDER", 1);
-                    ido = new IfcStairFlightTypeEnum_internal("SPIRAL", 2);
-                    idp = new IfcStairFlightTypeEnum_internal("CURVED", 3);
-                    idq = new IfcStairFlightTypeEnum_internal("FREEFORM", 4);
-                    idu = new IfcStairFlightTypeEnum_internal("USERDEFINED", 5);
-                    idv = new IfcStairFlightTypeEnum_internal("NOTDEFINED", 6);
+                    straight = new IfcStairFlightTypeEnum_internal("STRAIGHT", 0);
+                    winder = new IfcStairFlightTypeEnum_internal("WINDER", 1);
+                    spiral = new IfcStairFlightTypeEnum_internal("SPIRAL", 2);
+                    curved = new IfcStairFlightTypeEnum_internal("CURVED", 3);
+                    freeForm = new IfcStairFlightTypeEnum_internal("FREEFORM", 4);
+                    userDefined = new IfcStairFlightTypeEnum_internal("USERDEFINED", 5);
+                    notDefined = new IfcStairFlightTypeEnum_internal("NOTDEFINED", 6);
                     // The a array is the master list that values() copies from. Its length must
                     // match the 7 used there.
-                    a = new IfcStairFlightTypeEnum_internal[]{ idm, idn, ido, idp, idq, idu, idv};
+                    allValues = new IfcStairFlightTypeEnum_internal[]{ straight, winder, spiral, curved, freeForm, userDefined, notDefined};
                 }
 
                 [global::IKVM.Attributes.LineNumberTable(1)]
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     IfcStairFlightTypeEnum_internal[] result;
                     // A fresh copy is returned on each call so the shared array stays intact. The
                     // count of 7 must track a.length.
-                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcStairFlightTypeEnum_internal.a, 0, result = new IfcStairFlightTypeEnum_internal[7], 0, 7);
+                    global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(IfcStairFlightTypeEnum_internal.allValues, 0, result = new IfcStairFlightTypeEnum_internal[7], 0, 7);
                     return result;
                 }
 
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal STRAIGHT {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idm;
+                        return straight;
                     }
                 }
 
@@ -311,7 +311,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal WINDER {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idn;
+                        return winder;
                     }
                 }
 
@@ -319,7 +319,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal SPIRAL {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return ido;
+                        return spiral;
                     }
                 }
 
@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal CURVED {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idp;
+                        return curved;
                     }
                 }
 
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal FREEFORM {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idq;
+                        return freeForm;
                     }
                 }
 
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal USERDEFINED {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idu;
+                        return userDefined;
                     }
                 }
 
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 public static IfcStairFlightTypeEnum_internal NOTDEFINED {
                     [global::IKVM.Attributes.HideFromJava]
                     get {
-                        return idv;
+                        return notDefined;
                     }
                 }
 

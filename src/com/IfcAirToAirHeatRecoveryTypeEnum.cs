@@ -161,18 +161,18 @@ namespace com
 						[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 						public sealed partial class IfcAirToAirHeatRecoveryTypeEnum_internal : java.lang.Enum
 						{
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adm;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adn;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal ado;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adp;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adq;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adr;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal ads;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adt;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adu;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adv;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adw;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal[] a;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal fixedPlateCounterFlowExchanger;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal fixedPlateCrossFlowExchanger;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal fixedPlateParallelFlowExchanger;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal rotaryWheel;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal runaroundCoilLoop;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal heatPipe;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal twinTowerEnthalpyRecoveryLoops;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal thermosiphonSealedTubeHeatExchangers;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal thermosiphonCoilTypeHeatExchangers;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal userDefined;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal notDefined;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal[] allValues;
 							[MethodImpl(MethodImplOptions.NoInlining)]
 							[SpecialName]
 							public static void adx()
@@ -198,34 +198,34 @@ namespace com
 								// that toString and getStepParameter write out, so renaming a
 								// constant changes both parsing and output. The ordinals fix the
 								// compareTo order.
-								adm = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATECOUNTERFLOWEXCHANGER", 0);
-								adn = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATECROSSFLOWEXCHANGER", 1);
-								ado = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATEPARALLELFLOWEXCHANGER", 2);
-								adp = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("ROTARYWHEEL", 3);
-								adq = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("RUNAROUNDCOILLOOP", 4);
-								adr = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("HEATPIPE", 5);
-								ads = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("TWINTOWERENTHALPYRECOVERYLOOPS", 6);
-								adt = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("THERMOSIPHONSEALEDTUBEHEATEXCHANGERS", 7);
-								adu = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("THERMOSIPHONCOILTYPEHEATEXCHANGERS", 8);
-								adv = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("USERDEFINED", 9);
-								adw = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("NOTDEFINED", 10);
+								fixedPlateCounterFlowExchanger = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATECOUNTERFLOWEXCHANGER", 0);
+								fixedPlateCrossFlowExchanger = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATECROSSFLOWEXCHANGER", 1);
+								fixedPlateParallelFlowExchanger = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATEPARALLELFLOWEXCHANGER", 2);
+								rotaryWheel = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("ROTARYWHEEL", 3);
+								runaroundCoilLoop = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("RUNAROUNDCOILLOOP", 4);
+								heatPipe = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("HEATPIPE", 5);
+								twinTowerEnthalpyRecoveryLoops = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("TWINTOWERENTHALPYRECOVERYLOOPS", 6);
+								thermosiphonSealedTubeHeatExchangers = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("THERMOSIPHONSEALEDTUBEHEATEXCHANGERS", 7);
+								thermosiphonCoilTypeHeatExchangers = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("THERMOSIPHONCOILTYPEHEATEXCHANGERS", 8);
+								userDefined = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("USERDEFINED", 9);
+								notDefined = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal("NOTDEFINED", 10);
 								// The array order must match the ordinals passed above, 0 through
 								// 10. Its length, 11, is repeated in values(), so adding a
 								// constant means changing its ordinal, this array and that copy
 								// length together.
-								a = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal[11]
+								allValues = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal[11]
 								{
-							adm,
-							adn,
-							ado,
-							adp,
-							adq,
-							adr,
-							ads,
-							adt,
-							adu,
-							adv,
-							adw
+							fixedPlateCounterFlowExchanger,
+							fixedPlateCrossFlowExchanger,
+							fixedPlateParallelFlowExchanger,
+							rotaryWheel,
+							runaroundCoilLoop,
+							heatPipe,
+							twinTowerEnthalpyRecoveryLoops,
+							thermosiphonSealedTubeHeatExchangers,
+							thermosiphonCoilTypeHeatExchangers,
+							userDefined,
+							notDefined
 								};
 							}
 
@@ -234,8 +234,8 @@ namespace com
 							{
 								IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal[] array = new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3.IfcAirToAirHeatRecoveryTypeEnum_internal[11];
 								// Returns a fresh copy, so a caller that changes the returned
-								// array cannot reorder or replace the shared constants held in a.
-								IKVM.Runtime.ByteCodeHelper.arraycopy_fast((System.Array)a, 0, (System.Array)array, 0, 11);
+								// array cannot reorder or replace the shared constants held in allValues.
+								IKVM.Runtime.ByteCodeHelper.arraycopy_fast((System.Array)allValues, 0, (System.Array)array, 0, 11);
 								return array;
 							}
 
@@ -252,7 +252,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adm;
+									return fixedPlateCounterFlowExchanger;
 								}
 							}
 
@@ -262,7 +262,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adn;
+									return fixedPlateCrossFlowExchanger;
 								}
 							}
 
@@ -272,7 +272,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return ado;
+									return fixedPlateParallelFlowExchanger;
 								}
 							}
 
@@ -282,7 +282,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adp;
+									return rotaryWheel;
 								}
 							}
 
@@ -292,7 +292,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adq;
+									return runaroundCoilLoop;
 								}
 							}
 
@@ -302,7 +302,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adr;
+									return heatPipe;
 								}
 							}
 
@@ -312,7 +312,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return ads;
+									return twinTowerEnthalpyRecoveryLoops;
 								}
 							}
 
@@ -322,7 +322,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adt;
+									return thermosiphonSealedTubeHeatExchangers;
 								}
 							}
 
@@ -332,7 +332,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adu;
+									return thermosiphonCoilTypeHeatExchangers;
 								}
 							}
 
@@ -342,7 +342,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adv;
+									return userDefined;
 								}
 							}
 
@@ -352,7 +352,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adw;
+									return notDefined;
 								}
 							}
 						}
@@ -488,18 +488,18 @@ namespace com
 						[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]
 						public sealed partial class IfcAirToAirHeatRecoveryTypeEnum_internal : java.lang.Enum
 						{
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal ady;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal adz;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aea;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aeb;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aec;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aed;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aee;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aef;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aeg;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aeh;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal aei;
-							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal[] a;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal fixedPlateCounterFlowExchanger;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal fixedPlateCrossFlowExchanger;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal fixedPlateParallelFlowExchanger;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal rotaryWheel;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal runaroundCoilLoop;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal heatPipe;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal twinTowerEnthalpyRecoveryLoops;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal thermosiphonSealedTubeHeatExchangers;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal thermosiphonCoilTypeHeatExchangers;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal userDefined;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal notDefined;
+							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal[] allValues;
 							[MethodImpl(MethodImplOptions.NoInlining)]
 							[SpecialName]
 							public static void aej()
@@ -523,32 +523,32 @@ namespace com
 							{
 								// Ifc4 repeats the Ifc2x3 names and ordinals, but as separate
 								// constants of a separate type.
-								ady = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATECOUNTERFLOWEXCHANGER", 0);
-								adz = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATECROSSFLOWEXCHANGER", 1);
-								aea = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATEPARALLELFLOWEXCHANGER", 2);
-								aeb = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("ROTARYWHEEL", 3);
-								aec = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("RUNAROUNDCOILLOOP", 4);
-								aed = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("HEATPIPE", 5);
-								aee = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("TWINTOWERENTHALPYRECOVERYLOOPS", 6);
-								aef = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("THERMOSIPHONSEALEDTUBEHEATEXCHANGERS", 7);
-								aeg = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("THERMOSIPHONCOILTYPEHEATEXCHANGERS", 8);
-								aeh = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("USERDEFINED", 9);
-								aei = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("NOTDEFINED", 10);
+								fixedPlateCounterFlowExchanger = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATECOUNTERFLOWEXCHANGER", 0);
+								fixedPlateCrossFlowExchanger = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATECROSSFLOWEXCHANGER", 1);
+								fixedPlateParallelFlowExchanger = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("FIXEDPLATEPARALLELFLOWEXCHANGER", 2);
+								rotaryWheel = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("ROTARYWHEEL", 3);
+								runaroundCoilLoop = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("RUNAROUNDCOILLOOP", 4);
+								heatPipe = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("HEATPIPE", 5);
+								twinTowerEnthalpyRecoveryLoops = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("TWINTOWERENTHALPYRECOVERYLOOPS", 6);
+								thermosiphonSealedTubeHeatExchangers = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("THERMOSIPHONSEALEDTUBEHEATEXCHANGERS", 7);
+								thermosiphonCoilTypeHeatExchangers = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("THERMOSIPHONCOILTYPEHEATEXCHANGERS", 8);
+								userDefined = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("USERDEFINED", 9);
+								notDefined = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal("NOTDEFINED", 10);
 								// As in Ifc2x3, the order must follow ordinals 0 to 10, and the
 								// length 11 is repeated in values().
-								a = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal[11]
+								allValues = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal[11]
 								{
-							ady,
-							adz,
-							aea,
-							aeb,
-							aec,
-							aed,
-							aee,
-							aef,
-							aeg,
-							aeh,
-							aei
+							fixedPlateCounterFlowExchanger,
+							fixedPlateCrossFlowExchanger,
+							fixedPlateParallelFlowExchanger,
+							rotaryWheel,
+							runaroundCoilLoop,
+							heatPipe,
+							twinTowerEnthalpyRecoveryLoops,
+							thermosiphonSealedTubeHeatExchangers,
+							thermosiphonCoilTypeHeatExchangers,
+							userDefined,
+							notDefined
 								};
 							}
 
@@ -556,9 +556,9 @@ namespace com
 							public static IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal[] values()
 							{
 								IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal[] array = new IfcAirToAirHeatRecoveryTypeEnum.Ifc4.IfcAirToAirHeatRecoveryTypeEnum_internal[11];
-								// Copies a for the same reason as in Ifc2x3, so the shared array
+								// Copies allValues for the same reason as in Ifc2x3, so the shared array
 								// is never handed out.
-								IKVM.Runtime.ByteCodeHelper.arraycopy_fast((System.Array)a, 0, (System.Array)array, 0, 11);
+								IKVM.Runtime.ByteCodeHelper.arraycopy_fast((System.Array)allValues, 0, (System.Array)array, 0, 11);
 								return array;
 							}
 
@@ -575,7 +575,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return ady;
+									return fixedPlateCounterFlowExchanger;
 								}
 							}
 
@@ -585,7 +585,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return adz;
+									return fixedPlateCrossFlowExchanger;
 								}
 							}
 
@@ -595,7 +595,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return aea;
+									return fixedPlateParallelFlowExchanger;
 								}
 							}
 
@@ -605,7 +605,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return aeb;
+									return rotaryWheel;
 								}
 							}
 
@@ -615,7 +615,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return aec;
+									return runaroundCoilLoop;
 								}
 							}
 
@@ -625,7 +625,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return aed;
+									return heatPipe;
 								}
 							}
 
@@ -635,7 +635,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return aee;
+									return twinTowerEnthalpyRecoveryLoops;
 								}
 							}
 
@@ -645,7 +645,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return aef;
+									return thermosiphonSealedTubeHeatExchangers;
 								}
 							}
 
@@ -655,7 +655,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return aeg;
+									return thermosiphonCoilTypeHeatExchangers;
 								}
 							}
 
@@ -665,7 +665,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return aeh;
+									return userDefined;
 								}
 							}
 
@@ -675,7 +675,7 @@ namespace com
 								[HideFromJava]
 								get
 								{
-									return aei;
+									return notDefined;
 								}
 							}
 						}
