@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void eld()
+				public static void ensureInitialized()
 				{
 				}
 				[LineNumberTableAttribute(new byte[] { 159, 164, 112, 112, 112, 240, 59 })]

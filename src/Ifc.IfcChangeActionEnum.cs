@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcChangeActionEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void bba()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -401,7 +401,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcChangeActionEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void bbg()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static IfcActuatorTypeEnum.Ifc2x3.IfcActuatorTypeEnum_internal[] allValues;
 
                 [SpecialName]
-                public static void noOp()
+                public static void ensureInitialized()
                 {
                 }
 
@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static IfcActuatorTypeEnum.Ifc4.IfcActuatorTypeEnum_internal[] allValues;
 
                 [SpecialName]
-                public static void noOp()
+                public static void ensureInitialized()
                 {
                 }
 

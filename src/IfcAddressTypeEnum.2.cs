@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public static void initializeStatics()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public static void initializeStatics()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public static void initializeStatics()
+				public static void ensureInitialized()
 				{
 				}
 

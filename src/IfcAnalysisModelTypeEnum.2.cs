@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void initializeStatics() {
+                public static void ensureInitialized() {
                 }
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -426,7 +426,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void initializeStatics() {
+                public static void ensureInitialized() {
                 }
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

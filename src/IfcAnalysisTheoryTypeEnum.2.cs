@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
             private static readonly IfcAnalysisTheoryTypeEnum_internal[] allValues;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [SpecialName]
-            public static void staticInit()
+            public static void ensureInitialized()
             {
             }
             
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
             private static readonly IfcAnalysisTheoryTypeEnum_internal[] allValues;
             [MethodImpl(MethodImplOptions.NoInlining)]
             [SpecialName]
-            public static void staticInit()
+            public static void ensureInitialized()
             {
             }
             

@@ -43,7 +43,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcBSplineSurfaceForm_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void anh()
+				public static void ensureInitialized()
 				{
 				}
 

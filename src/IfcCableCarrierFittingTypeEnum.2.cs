@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.SpecialName]
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-				public static void ClassInit() {
+				public static void ensureInitialized() {
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[global::System.Runtime.CompilerServices.SpecialName]
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-				public static void ClassInit() {
+				public static void ensureInitialized() {
 				}
 
 				[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]

@@ -97,7 +97,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void bli()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void bls()
+				public static void ensureInitialized()
 				{
 				}
 

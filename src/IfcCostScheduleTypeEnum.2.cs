@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcCostScheduleTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void buv()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -515,7 +515,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcCostScheduleTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void bvf()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcCoveringTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void bwi()
+				public static void ensureInitialized()
 				{
 				}
 				
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcCoveringTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void bwv()
+				public static void ensureInitialized()
 				{
 				}
 				

@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-				public static void bxp()
+				public static void ensureInitialized()
                 {
 				}
 

@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void clb()
+				public static void ensureInitialized()
 				{
 				}
 				

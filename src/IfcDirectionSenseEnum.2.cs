@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void clt()
+				public static void ensureInitialized()
 				{
 				}
 				
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void clw()
+				public static void ensureInitialized()
 				{
 				}
 				

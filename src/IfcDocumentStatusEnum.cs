@@ -159,7 +159,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName()]
-                public static void csw() {
+                public static void ensureInitialized() {
                 }
                 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -389,7 +389,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName()]
-                public static void ctc() {
+                public static void ensureInitialized() {
                 }
                 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

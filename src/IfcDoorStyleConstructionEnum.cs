@@ -54,7 +54,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName()]
-                public static void cwa()
+                public static void ensureInitialized()
                 {
                 }
                 
@@ -372,7 +372,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [SpecialName()]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public static void cvq()
+                public static void ensureInitialized()
                 {
                 }
                 

@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcDuctSilencerTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void staticInit()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -393,7 +393,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcDuctSilencerTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void staticInit()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcElectricApplianceTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void dex()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// constructor, and so every constant, has run before later use.
 				/// </summary>
 				[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-				public static void triggerStaticInit()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -397,7 +397,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcElectricGeneratorTypeEnum_internal notDefinedValue;
 				private static readonly IfcElectricGeneratorTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-				public static void triggerStaticInit()
+				public static void ensureInitialized()
 				{
 				}
 

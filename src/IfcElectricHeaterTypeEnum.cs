@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcElectricHeaterTypeEnum_internal notDefinedValue;
 				private static readonly IfcElectricHeaterTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-				public static void triggerStaticInit()
+				public static void ensureInitialized()
 				{
 				}
 

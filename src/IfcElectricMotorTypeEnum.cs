@@ -159,7 +159,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcElectricMotorTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void diu()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcElectricMotorTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void djc()
+				public static void ensureInitialized()
 				{
 				}
 

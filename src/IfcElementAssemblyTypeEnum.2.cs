@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static readonly IfcElementAssemblyTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
-                public static void dlb()
+                public static void ensureInitialized()
                 {
                 }
 
@@ -487,7 +487,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static readonly IfcElementAssemblyTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
-                public static void dln()
+                public static void ensureInitialized()
                 {
                 }
 

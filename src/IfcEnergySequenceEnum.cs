@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcEnergySequenceEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void dnd()
+				public static void ensureInitialized()
 				{
 				}
 				

@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void dqe()
+                public static void ensureInitialized()
                 {
                 }
                 
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void dqn()
+                public static void ensureInitialized()
                 {
                 }
                 

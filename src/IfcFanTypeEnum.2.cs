@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcFanTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void dvs()
+				public static void ensureInitialized()
 				{
 				}
 				
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcFanTypeEnum_internal[] a;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void dwc()
+				public static void ensureInitialized()
 				{
 				}
 				

@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public static void staticInit()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void staticInit() {
+				public static void ensureInitialized() {
 				}
 
 				[LineNumberTable(20)]
@@ -308,7 +308,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void staticInit() {
+				public static void ensureInitialized() {
 				}
 
 				[LineNumberTable(89)]

@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void eac() { }
+				public static void ensureInitialized() { }
 
 		}
 
@@ -433,7 +433,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void eah() { }
+				public static void ensureInitialized() { }
 		}
 
 		}

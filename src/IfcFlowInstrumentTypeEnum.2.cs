@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcFlowInstrumentTypeEnum_internal notDefined;
 				private static readonly IfcFlowInstrumentTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-				public static void ebh()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -547,7 +547,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcFlowInstrumentTypeEnum_internal notDefined;
 				private static readonly IfcFlowInstrumentTypeEnum_internal[] allValues;
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-				public static void ebs()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcFootingTypeEnum_internal[] allValues;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void eew()
+				public static void ensureInitialized()
 				{
 				}
 				

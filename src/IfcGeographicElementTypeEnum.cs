@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcGeographicElementTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void triggerStaticInit()
+				public static void ensureInitialized()
 				{
 				}
 

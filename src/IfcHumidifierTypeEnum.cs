@@ -217,7 +217,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcHumidifierTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void emh()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcHumidifierTypeEnum_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void emx()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public static void eof()
+				public static void ensureInitialized()
 				{
 				}
 

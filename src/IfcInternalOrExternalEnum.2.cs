@@ -208,7 +208,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public static void eoj()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public static void eor()
+				public static void ensureInitialized()
 				{
 				}
 

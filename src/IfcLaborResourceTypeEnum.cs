@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void esc()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static readonly IfcLoadGroupTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
-                public static void eyl() { }
+                public static void ensureInitialized() { }
 
                 [LineNumberTable((ushort)20)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static readonly IfcLoadGroupTypeEnum_internal[] allValues;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
-                public static void eyr() { }
+                public static void ensureInitialized() { }
 
                 [LineNumberTable((ushort)88)]
                 [MethodImpl(MethodImplOptions.NoInlining)]

@@ -167,7 +167,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
             private static readonly IfcMemberTypeEnum_internal[] allValues;
 
             [SpecialName]
-            public static void staticInit()
+            public static void ensureInitialized()
             {
             }
             /// <summary>
@@ -490,7 +490,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
             private static readonly IfcMemberTypeEnum_internal[] allValues;
 
             [SpecialName]
-            public static void staticInit()
+            public static void ensureInitialized()
             {
             }
             [LineNumberTable(new byte[]

@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcNullStyle_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void __clinit()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcNullStyle_internal[] allValues;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void __clinit()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				[SpecialName]
-				public static void fkp()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -548,7 +548,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				}
 
 				[SpecialName]
-				public static void fkz()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 private static IfcPermeableCoveringOperationEnum_internal notDefined;
                 [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void staticInit() {
+                public static void ensureInitialized() {
                 }
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 private static IfcPermeableCoveringOperationEnum_internal notDefined;
                 [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void staticInit() {
+                public static void ensureInitialized() {
                 }
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(((global::System.Runtime.CompilerServices.MethodImplOptions)8))]

@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcPumpTypeEnum_internal[] allValues;
 
 				[SpecialName]
-				public static void gje()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static readonly IfcPumpTypeEnum_internal[] allValues;
 
 				[SpecialName]
-				public static void gjo()
+				public static void ensureInitialized()
 				{
 				}
 

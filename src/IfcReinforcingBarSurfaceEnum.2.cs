@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcReinforcingBarSurfaceEnum_internal plain;
 				private static IfcReinforcingBarSurfaceEnum_internal textured;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-				public static void staticInit()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcReinforcingBarSurfaceEnum_internal plain;
 				private static IfcReinforcingBarSurfaceEnum_internal textured;
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::System.Runtime.CompilerServices.SpecialName]
-				public static void staticInit()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -139,7 +139,7 @@ return new global::java.lang.StringBuilder().append(".").append(value.toString()
 				private static readonly IfcRibPlateDirectionEnum_internal[] allValues;
 
 				[SpecialName, MethodImpl(MethodImplOptions.NoInlining)]
-				public static void staticInit()
+				public static void ensureInitialized()
 				{
 				}
 

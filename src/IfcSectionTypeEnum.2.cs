@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
-				public static void clinit()
+				public static void ensureInitialized()
 				{
 				}
 				
@@ -424,7 +424,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
-				public static void clinit()
+				public static void ensureInitialized()
 				{
 				}
 				

@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void staticInit()
+			public static void ensureInitialized()
 			{
 			}
 			
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::System.Runtime.CompilerServices.SpecialName]
-			public static void staticInit()
+			public static void ensureInitialized()
 			{
 			}
 			

@@ -211,7 +211,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void runStaticInit()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -60,7 +60,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[SpecialName]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public static void ixq()
+				public static void ensureInitialized()
 				{
 				}
 

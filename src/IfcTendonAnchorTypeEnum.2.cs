@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void triggerStaticInit() {
+                public static void ensureInitialized() {
                 }
                 
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static IfcTendonTypeEnum_internal notDefined;
                 [SpecialName]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public static void jcg()
+                public static void ensureInitialized()
                 {
                 }
 
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static IfcTendonTypeEnum_internal notDefined;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
-                public static void jcn()
+                public static void ensureInitialized()
                 {
                 }
 

@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static IfcTimeSeriesDataTypeEnum_internal notDefined;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
-                public static void jgp()
+                public static void ensureInitialized()
                 {
                 }
 
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifc
                 private static IfcTimeSeriesDataTypeEnum_internal notDefined;
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
-                public static void jgx()
+                public static void ensureInitialized()
                 {
                 }
 

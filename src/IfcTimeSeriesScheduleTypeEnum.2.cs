@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void staticInit()
+				public static void ensureInitialized()
 				{
 				}
 

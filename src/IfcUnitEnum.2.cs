@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcUnitEnum_internal userDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void jnx()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -904,7 +904,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcUnitEnum_internal userDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void jpc()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 				/// </summary>
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::System.Runtime.CompilerServices.SpecialName]
-				public static void initializeStatics()
+				public static void ensureInitialized()
 				{
 				}
 				

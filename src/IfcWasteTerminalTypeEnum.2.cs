@@ -37,7 +37,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcWasteTerminalTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void EnsureClassInit()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -372,7 +372,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcWasteTerminalTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void EnsureClassInit()
+				public static void ensureInitialized()
 				{
 				}
 

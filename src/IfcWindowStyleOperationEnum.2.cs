@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
-                public static void classInit()
+                public static void ensureInitialized()
                 {
                     
                 }
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [SpecialName]
-                public static void classInit()
+                public static void ensureInitialized()
                 {
                     
                 }

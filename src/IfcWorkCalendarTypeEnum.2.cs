@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcWorkCalendarTypeEnum_internal userDefined;
 				private static IfcWorkCalendarTypeEnum_internal notDefined;
 				[SpecialName]
-				public static void kdz()
+				public static void ensureInitialized()
 				{
 				}
 

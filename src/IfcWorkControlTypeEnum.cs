@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcWorkControlTypeEnum_internal userDefined;
 				private static IfcWorkControlTypeEnum_internal notDefined;
 				[SpecialName]
-				public static void kef()
+				public static void ensureInitialized()
 				{
 				}
 

@@ -87,7 +87,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void triggerStaticInit()
+				public static void ensureInitialized()
 				{
 				}
 

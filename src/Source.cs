@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void triggerClassInit()
+                public static void ensureInitialized()
                 {
                 }
 
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::System.Runtime.CompilerServices.SpecialName]
-                public static void triggerClassInit()
+                public static void ensureInitialized()
                 {
                 }
 

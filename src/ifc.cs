@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcMechanicalFastenerTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void fea()
+				public static void ensureInitialized()
 				{
 				}
 
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc
 				private static IfcMedicalDeviceTypeEnum_internal notDefined;
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[SpecialName]
-				public static void feu()
+				public static void ensureInitialized()
 				{
 				}
 

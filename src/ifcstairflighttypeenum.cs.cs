@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [System.Runtime.CompilerServices.SpecialName]
-                public static void idl() {
+                public static void ensureInitialized() {
                 }
             }
 
@@ -357,7 +357,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [System.Runtime.CompilerServices.SpecialName]
-                public static void idw() {
+                public static void ensureInitialized() {
                 }
             }
 

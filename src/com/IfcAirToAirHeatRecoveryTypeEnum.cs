@@ -175,7 +175,7 @@ namespace com
 							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal[] allValues;
 							[MethodImpl(MethodImplOptions.NoInlining)]
 							[SpecialName]
-							public static void adx()
+							public static void ensureInitialized()
 							{
 							}
 
@@ -502,7 +502,7 @@ namespace com
 							private static readonly IfcAirToAirHeatRecoveryTypeEnum_internal[] allValues;
 							[MethodImpl(MethodImplOptions.NoInlining)]
 							[SpecialName]
-							public static void aej()
+							public static void ensureInitialized()
 							{
 							}
 
