@@ -108,7 +108,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Bridge that exposes the typed getValue result as a plain java.lang.Enum for the
 				// interface member below.
@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcHeatExchangerTypeEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			[SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcHeatExchangerTypeEnum$Ifc2x3$IfcHeatExchangerTypeEnum_internal;>;")]
 			[Serializable]
@@ -304,7 +304,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcHeatExchangerTypeEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			[SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcHeatExchangerTypeEnum$Ifc4$IfcHeatExchangerTypeEnum_internal;>;")]
 			[Serializable]

@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -128,7 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface getValue is routed through this bridge so callers of the interface
 				// see the value typed as java.lang.Enum.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[global::System.Serializable]
@@ -366,7 +366,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -383,7 +383,7 @@ namespace com.solnero.ifctoolbox.ifc
 			java.lang.Enum IfcChangeActionEnum.getValue()
 			{
 				// Routes the interface accessor to the typed getValue.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[global::System.Serializable]

@@ -122,7 +122,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// interface method returns.
 			/// </summary>
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			java.lang.Enum IfcActionSourceTypeEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[System.Serializable, IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Super | IKVM.Attributes.Modifiers.Enum)]
@@ -685,7 +685,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// interface as well.
 			/// </summary>
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -702,7 +702,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			java.lang.Enum IfcActionSourceTypeEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[System.Serializable, IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Super | IKVM.Attributes.Modifiers.Enum)]

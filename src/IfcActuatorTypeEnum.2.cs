@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable(1)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Synthetic)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return this.getValue();
             }
@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
             [HideFromJava]
             java.lang.Enum IfcActuatorTypeEnum.getValue()
             {
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
 
             // Nested Java enum holding the seven IFC2X3 actuator types. Its constant names are
@@ -405,7 +405,7 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return this.getValue();
             }
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
             [HideFromJava]
             java.lang.Enum IfcActuatorTypeEnum.getValue()
             {
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
 
             // IFC4 copy of the actuator enum. The names and ordinals match IFC2X3, but the types

@@ -120,7 +120,7 @@ namespace com.solnero.ifctoolbox.ifc {
             // and the interface getValue below routes through it.
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1)]
-            public virtual Enum __nb129fa9544914a1db8f5f131() {
+            public virtual Enum getValueBridge() {
                 Enum result;
                 result = getValue();
                 return result;
@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [HideFromJava]
             Enum IfcAirTerminalTypeEnum.getValue() {
                 Enum result;
-                result = __nb129fa9544914a1db8f5f131();
+                result = getValueBridge();
                 return result;
             }
 
@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc {
             // and the interface getValue below routes through it.
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [LineNumberTable(1)]
-            public virtual Enum __nb129fa9544914a1db8f5f131() {
+            public virtual Enum getValueBridge() {
                 Enum result;
                 result = getValue();
                 return result;
@@ -441,7 +441,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [HideFromJava]
             Enum IfcAirTerminalTypeEnum.getValue() {
                 Enum result;
-                result = __nb129fa9544914a1db8f5f131();
+                result = getValueBridge();
                 return result;
             }
 

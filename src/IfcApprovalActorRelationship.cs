@@ -406,7 +406,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcApproval __n9e49312e155221c3951dc594()
+				public virtual IfcApproval getApprovalBridge()
 				{
 					return getApproval();
 				}
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcActorRole __n6e138e45438c89d33ac23ce6()
+				public virtual IfcActorRole getRoleBridge()
 				{
 					return getRole();
 				}
@@ -424,7 +424,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcActorSelect __naa0519063956aceed7313803()
+				public virtual IfcActorSelect getActorBridge()
 				{
 					return getActor();
 				}
@@ -432,19 +432,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcActorSelect IfcApprovalActorRelationship.getActor()
 				{
-					return __naa0519063956aceed7313803();
+					return getActorBridge();
 				}
 
 				[HideFromJava]
 				IfcApproval IfcApprovalActorRelationship.getApproval()
 				{
-					return __n9e49312e155221c3951dc594();
+					return getApprovalBridge();
 				}
 
 				[HideFromJava]
 				IfcActorRole IfcApprovalActorRelationship.getRole()
 				{
-					return __n6e138e45438c89d33ac23ce6();
+					return getRoleBridge();
 				}
 			}
 		}

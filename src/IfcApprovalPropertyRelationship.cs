@@ -442,7 +442,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcApproval __n9e49312e155221c3951dc594() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcApproval getApprovalBridge() {
 					return getApproval();
 				}
 				
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcApproval IfcApprovalPropertyRelationship.getApproval() {
-					return __n9e49312e155221c3951dc594();
+					return getApprovalBridge();
 				}
 			}
 		}

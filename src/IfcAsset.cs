@@ -1288,7 +1288,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return getGlobalId();
 				}
@@ -1297,7 +1297,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPerson __n563a95b91e4e97adbfe1b6ec()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPerson getResponsiblePersonBridge()
 				{
 					return getResponsiblePerson();
 				}
@@ -1306,7 +1306,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
 				{
 					return getObjectType();
 				}
@@ -1315,7 +1315,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1324,7 +1324,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue __ncce151ab75c5194fa51f4c34()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue getTotalReplacementCostBridge()
 				{
 					return getTotalReplacementCost();
 				}
@@ -1333,7 +1333,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue __nac34d465f79bd6ee130d5656()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue getCurrentValueBridge()
 				{
 					return getCurrentValue();
 				}
@@ -1342,7 +1342,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -1351,7 +1351,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcActorSelect __nc4e92c74e68fd7da752bcfc8()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcActorSelect getUserBridge()
 				{
 					return getUser();
 				}
@@ -1360,7 +1360,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -1369,7 +1369,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue __n3f5656848fbd756e19589b21()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue getOriginalValueBridge()
 				{
 					return getOriginalValue();
 				}
@@ -1378,7 +1378,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue __naf9fa31a1a4d1dd480679599()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue getDepreciatedValueBridge()
 				{
 					return getDepreciatedValue();
 				}
@@ -1387,7 +1387,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcActorSelect __n9b857580ca943a2aacd31850()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcActorSelect getOwnerBridge()
 				{
 					return getOwner();
 				}
@@ -1407,73 +1407,73 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Calls through the method returning the shared interface type, which itself
 					// reads the Ifc2x3 field through getCurrentValue.
-					return __nac34d465f79bd6ee130d5656();
+					return getCurrentValueBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcCostValue global::com.solnero.ifctoolbox.ifc.IfcAsset.getDepreciatedValue()
 				{
-					return __naf9fa31a1a4d1dd480679599();
+					return getDepreciatedValueBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcAsset.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcAsset.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcAsset.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcAsset.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcCostValue global::com.solnero.ifctoolbox.ifc.IfcAsset.getOriginalValue()
 				{
-					return __n3f5656848fbd756e19589b21();
+					return getOriginalValueBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcActorSelect global::com.solnero.ifctoolbox.ifc.IfcAsset.getOwner()
 				{
-					return __n9b857580ca943a2aacd31850();
+					return getOwnerBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcAsset.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPerson global::com.solnero.ifctoolbox.ifc.IfcAsset.getResponsiblePerson()
 				{
-					return __n563a95b91e4e97adbfe1b6ec();
+					return getResponsiblePersonBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcCostValue global::com.solnero.ifctoolbox.ifc.IfcAsset.getTotalReplacementCost()
 				{
-					return __ncce151ab75c5194fa51f4c34();
+					return getTotalReplacementCostBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcActorSelect global::com.solnero.ifctoolbox.ifc.IfcAsset.getUser()
 				{
-					return __nc4e92c74e68fd7da752bcfc8();
+					return getUserBridge();
 				}
 		
 				// The shared getters of the parent interfaces all resolve to the same fields as
@@ -1481,109 +1481,109 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText IfcGroup.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId IfcGroup.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcGroup.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcGroup.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory IfcGroup.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText IfcObject.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId IfcObject.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcObject.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcObject.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory IfcObject.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText IfcObjectDefinition.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcObjectDefinition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 			}
 		}
@@ -3042,7 +3042,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return getGlobalId();
 				}
@@ -3051,7 +3051,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPerson __n563a95b91e4e97adbfe1b6ec()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPerson getResponsiblePersonBridge()
 				{
 					return getResponsiblePerson();
 				}
@@ -3060,7 +3060,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
 				{
 					return getObjectType();
 				}
@@ -3069,7 +3069,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -3078,7 +3078,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue __ncce151ab75c5194fa51f4c34()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue getTotalReplacementCostBridge()
 				{
 					return getTotalReplacementCost();
 				}
@@ -3087,7 +3087,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue __nac34d465f79bd6ee130d5656()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue getCurrentValueBridge()
 				{
 					return getCurrentValue();
 				}
@@ -3096,7 +3096,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -3105,7 +3105,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcActorSelect __nc4e92c74e68fd7da752bcfc8()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcActorSelect getUserBridge()
 				{
 					return getUser();
 				}
@@ -3114,7 +3114,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -3123,7 +3123,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue __n3f5656848fbd756e19589b21()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue getOriginalValueBridge()
 				{
 					return getOriginalValue();
 				}
@@ -3132,7 +3132,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue __naf9fa31a1a4d1dd480679599()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCostValue getDepreciatedValueBridge()
 				{
 					return getDepreciatedValue();
 				}
@@ -3141,7 +3141,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcActorSelect __n9b857580ca943a2aacd31850()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcActorSelect getOwnerBridge()
 				{
 					return getOwner();
 				}
@@ -3158,182 +3158,182 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcCostValue global::com.solnero.ifctoolbox.ifc.IfcAsset.getCurrentValue()
 				{
-					return __nac34d465f79bd6ee130d5656();
+					return getCurrentValueBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcCostValue global::com.solnero.ifctoolbox.ifc.IfcAsset.getDepreciatedValue()
 				{
-					return __naf9fa31a1a4d1dd480679599();
+					return getDepreciatedValueBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcAsset.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcAsset.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcAsset.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcAsset.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcCostValue global::com.solnero.ifctoolbox.ifc.IfcAsset.getOriginalValue()
 				{
-					return __n3f5656848fbd756e19589b21();
+					return getOriginalValueBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcActorSelect global::com.solnero.ifctoolbox.ifc.IfcAsset.getOwner()
 				{
-					return __n9b857580ca943a2aacd31850();
+					return getOwnerBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcAsset.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPerson global::com.solnero.ifctoolbox.ifc.IfcAsset.getResponsiblePerson()
 				{
-					return __n563a95b91e4e97adbfe1b6ec();
+					return getResponsiblePersonBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcCostValue global::com.solnero.ifctoolbox.ifc.IfcAsset.getTotalReplacementCost()
 				{
-					return __ncce151ab75c5194fa51f4c34();
+					return getTotalReplacementCostBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcActorSelect global::com.solnero.ifctoolbox.ifc.IfcAsset.getUser()
 				{
-					return __nc4e92c74e68fd7da752bcfc8();
+					return getUserBridge();
 				}
 		
 				// The parent interfaces' getters read the same fields as this class's own getters.
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText IfcGroup.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId IfcGroup.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcGroup.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcGroup.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory IfcGroup.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText IfcObject.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId IfcObject.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcObject.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcObject.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory IfcObject.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText IfcObjectDefinition.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcObjectDefinition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 		
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 			}
 		}

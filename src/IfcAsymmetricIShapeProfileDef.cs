@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge() {
 					return getProfileName();
 				}
 				
@@ -543,7 +543,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n16c1a2490ee65b6c52001360() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getOverallDepthBridge() {
 					return getOverallDepth();
 				}
 				
@@ -552,7 +552,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge() {
 					return getProfileType();
 				}
 				
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nd4dcbe27b92f81e536ed9e15() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getFlangeThicknessBridge() {
 					return getFlangeThickness();
 				}
 				
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n6288ddee3d7f11fd55b1510e() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getTopFlangeThicknessBridge() {
 					return getTopFlangeThickness();
 				}
 				
@@ -579,7 +579,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nc6190c27d92e6db95a488732() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getTopFlangeWidthBridge() {
 					return getTopFlangeWidth();
 				}
 				
@@ -588,7 +588,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n847f316438fcb6dd962c24da() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getWebThicknessBridge() {
 					return getWebThickness();
 				}
 				
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __na2762dbd91a94764bcd54aba() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getOverallWidthBridge() {
 					return getOverallWidth();
 				}
 				
@@ -606,7 +606,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D getPositionBridge() {
 					return getPosition();
 				}
 				
@@ -621,115 +621,115 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getOverallDepth() {
-					return __n16c1a2490ee65b6c52001360();
+					return getOverallDepthBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getTopFlangeThickness() {
-					return __n6288ddee3d7f11fd55b1510e();
+					return getTopFlangeThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getTopFlangeWidth() {
-					return __nc6190c27d92e6db95a488732();
+					return getTopFlangeWidthBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getWebThickness() {
-					return __n847f316438fcb6dd962c24da();
+					return getWebThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getFlangeThickness() {
-					return __nd4dcbe27b92f81e536ed9e15();
+					return getFlangeThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getOverallDepth() {
-					return __n16c1a2490ee65b6c52001360();
+					return getOverallDepthBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getOverallWidth() {
-					return __na2762dbd91a94764bcd54aba();
+					return getOverallWidthBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcIShapeProfileDef.getWebThickness() {
-					return __n847f316438fcb6dd962c24da();
+					return getWebThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 			}
 		}
@@ -1405,7 +1405,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nc6190c27d92e6db95a488732() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getTopFlangeWidthBridge() {
 					return getTopFlangeWidth();
 				}
 				
@@ -1414,7 +1414,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge() {
 					return getProfileName();
 				}
 				
@@ -1423,7 +1423,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n6288ddee3d7f11fd55b1510e() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getTopFlangeThicknessBridge() {
 					return getTopFlangeThickness();
 				}
 				
@@ -1432,7 +1432,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n847f316438fcb6dd962c24da() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getWebThicknessBridge() {
 					return getWebThickness();
 				}
 				
@@ -1441,7 +1441,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge() {
 					return getProfileType();
 				}
 				
@@ -1450,7 +1450,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n16c1a2490ee65b6c52001360() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getOverallDepthBridge() {
 					return getOverallDepth();
 				}
 				
@@ -1459,7 +1459,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505() {
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D getPositionBridge() {
 					return getPosition();
 				}
 				
@@ -1474,73 +1474,73 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getOverallDepth() {
-					return __n16c1a2490ee65b6c52001360();
+					return getOverallDepthBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getTopFlangeThickness() {
-					return __n6288ddee3d7f11fd55b1510e();
+					return getTopFlangeThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getTopFlangeWidth() {
-					return __nc6190c27d92e6db95a488732();
+					return getTopFlangeWidthBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.getWebThickness() {
-					return __n847f316438fcb6dd962c24da();
+					return getWebThicknessBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getPosition() {
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName() {
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType() {
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 			}
 		}

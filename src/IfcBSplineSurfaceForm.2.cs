@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTable(1)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// Exposes getValue with the java.lang.Enum return type that the interface
 				// declares.
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Explicit interface member that delegates through the Enum-typed accessor, so
 				// both routes return the same field.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 

@@ -1325,7 +1325,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
@@ -1334,7 +1334,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -1343,7 +1343,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual IfcLabel getTagBridge()
                 {
                     return getTag();
                 }
@@ -1352,7 +1352,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual IfcLabel getElementTypeBridge()
                 {
                     return getElementType();
                 }
@@ -1361,7 +1361,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcBeamTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcBeamTypeEnum getPredefinedTypeBridge()
                 {
                     return getPredefinedType();
                 }
@@ -1372,7 +1372,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -1383,7 +1383,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -1393,217 +1393,217 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcText IfcBeamType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBeamType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcBeamType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBeamType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcBeamType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcBeamTypeEnum IfcBeamType.getPredefinedType()
                 {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBeamType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcBuildingElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcBuildingElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcBuildingElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
             }
         }
@@ -2848,7 +2848,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
@@ -2857,7 +2857,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -2866,7 +2866,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual IfcLabel getTagBridge()
                 {
                     return getTag();
                 }
@@ -2875,7 +2875,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual IfcLabel getElementTypeBridge()
                 {
                     return getElementType();
                 }
@@ -2884,7 +2884,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcBeamTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcBeamTypeEnum getPredefinedTypeBridge()
                 {
                     return getPredefinedType();
                 }
@@ -2895,7 +2895,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -2906,7 +2906,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
                 [LineNumberTable((ushort)1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -2914,217 +2914,217 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcText IfcBeamType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBeamType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcBeamType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBeamType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcBeamType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcBeamTypeEnum IfcBeamType.getPredefinedType()
                 {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBeamType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcBuildingElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcBuildingElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcBuildingElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
             }
         }

@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Bridge that widens the edition-specific constant to the general enum type
 				// expected by the shared interface.
@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface view of getValue goes through the bridge so both views return the
 				// same constant.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[Serializable]
@@ -395,7 +395,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -411,7 +411,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcBenchmarkEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[Serializable]

@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131() { return getValue(); }
+            public virtual java.lang.Enum getValueBridge() { return getValue(); }
 
             // This conversion wraps the object so it can be passed where IKVM expects
             // java.lang.Cloneable.
@@ -110,7 +110,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             [HideFromJava]
-            java.lang.Enum IfcBoilerTypeEnum.getValue() { return this.__nb129fa9544914a1db8f5f131(); }
+            java.lang.Enum IfcBoilerTypeEnum.getValue() { return this.getValueBridge(); }
 
             [Serializable]
             [InnerClass(null, Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]
@@ -279,7 +279,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131() { return getValue(); }
+            public virtual java.lang.Enum getValueBridge() { return getValue(); }
 
             // This conversion wraps the object so it can be passed where IKVM expects
             // java.lang.Cloneable.
@@ -291,7 +291,7 @@ namespace com.solnero.ifctoolbox.ifc {
             }
 
             [HideFromJava]
-            java.lang.Enum IfcBoilerTypeEnum.getValue() { return this.__nb129fa9544914a1db8f5f131(); }
+            java.lang.Enum IfcBoilerTypeEnum.getValue() { return this.getValueBridge(); }
 
             [Serializable]
             [InnerClass(null, Modifiers.Public | Modifiers.Final | Modifiers.Static | Modifiers.Enum)]

@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This returns the schema-specific name through the shared IfcLabel type, so both
 				// explicit getName implementations below can use it.
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable((ushort) 1), MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323() => this.getName();
+				public virtual IfcLabel getNameBridge() => this.getName();
 
 				// This lets an instance be passed where the runtime's Cloneable wrapper is
 				// expected.
@@ -365,10 +365,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 				// Both inherited getName contracts resolve to the same Name field.
 				[HideFromJava]
-				IfcLabel IfcBoundaryCondition.getName() => this.__n3fe39774389178b1af975323();
+				IfcLabel IfcBoundaryCondition.getName() => this.getNameBridge();
 
 				[HideFromJava]
-				IfcLabel IfcBoundaryFaceCondition.getName() => this.__n3fe39774389178b1af975323();
+				IfcLabel IfcBoundaryFaceCondition.getName() => this.getNameBridge();
 			}
 		}
 		// This holds the IFC4 form of the entity, with three translational stiffness values given
@@ -669,7 +669,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public virtual IfcModulusOfSubgradeReactionSelect.Ifc4 getTranslationalStiffnessByAreaZ() => this.TranslationalStiffnessByAreaZ;
 
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable((ushort) 1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323() => this.getName();
+				public virtual IfcLabel getNameBridge() => this.getName();
 
 				[HideFromJava]
 				public static implicit operator global::java.lang.Cloneable(Instance instance)
@@ -680,10 +680,10 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[HideFromJava]
-				IfcLabel IfcBoundaryCondition.getName() => this.__n3fe39774389178b1af975323();
+				IfcLabel IfcBoundaryCondition.getName() => this.getNameBridge();
 
 				[HideFromJava]
-				IfcLabel IfcBoundaryFaceCondition.getName() => this.__n3fe39774389178b1af975323();
+				IfcLabel IfcBoundaryFaceCondition.getName() => this.getNameBridge();
 			}
 		}
 	}

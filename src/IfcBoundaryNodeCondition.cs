@@ -454,7 +454,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -473,13 +473,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBoundaryCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBoundaryNodeCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 			}
 		}
@@ -901,7 +901,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -918,13 +918,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBoundaryCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBoundaryNodeCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 			}
 		}

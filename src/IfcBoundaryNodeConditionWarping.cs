@@ -511,7 +511,7 @@ public override string toString()
 [global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTable(1)]
-public virtual IfcLabel __n3fe39774389178b1af975323()
+public virtual IfcLabel getNameBridge()
 {
 			// Returns the typed Ifc2x3 label through the general IfcLabel return type used by the
 			// base interfaces.
@@ -526,9 +526,9 @@ public virtual IfcLabel __n3fe39774389178b1af975323()
 				}
 				// The three base interfaces each declare getName with the general IfcLabel type;
 				// all of them route to the same typed Name field.
-				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryCondition.getName() { return __n3fe39774389178b1af975323();  }
-				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryNodeCondition.getName() { return __n3fe39774389178b1af975323();  }
-				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryNodeConditionWarping.getName() { return __n3fe39774389178b1af975323();  }
+				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryCondition.getName() { return getNameBridge();  }
+				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryNodeCondition.getName() { return getNameBridge();  }
+				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryNodeConditionWarping.getName() { return getNameBridge();  }
 			}
 		}
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Interface | global::IKVM.Attributes.Modifiers.Abstract | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
@@ -1011,7 +1011,7 @@ public override string toString()
 [global::IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTable(1)]
-public virtual IfcLabel __n3fe39774389178b1af975323()
+public virtual IfcLabel getNameBridge()
 {
 			return this.getName();
 }
@@ -1023,9 +1023,9 @@ public virtual IfcLabel __n3fe39774389178b1af975323()
 					return result;
 				}
 				// All three inherited getName declarations resolve to the one Ifc4 Name field.
-				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryCondition.getName() { return __n3fe39774389178b1af975323();  }
-				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryNodeCondition.getName() { return __n3fe39774389178b1af975323();  }
-				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryNodeConditionWarping.getName() { return __n3fe39774389178b1af975323();  }
+				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryCondition.getName() { return getNameBridge();  }
+				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryNodeCondition.getName() { return getNameBridge();  }
+				[global::IKVM.Attributes.HideFromJava]  IfcLabel IfcBoundaryNodeConditionWarping.getName() { return getNameBridge();  }
 			}
 		}
 	}

@@ -1673,7 +1673,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
@@ -1682,7 +1682,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -1691,7 +1691,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcIdentifier __nb14db53aba05d57e5b0f90f2()
+				public virtual IfcIdentifier getApplicableOccurrenceBridge()
 				{
 					return this.getApplicableOccurrence();
 				}
@@ -1700,7 +1700,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __nb13d28711248a4951ab04c29()
+				public virtual IfcLabel getTagBridge()
 				{
 					return this.getTag();
 				}
@@ -1709,7 +1709,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-				public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+				public virtual IfcLabel getElementTypeBridge()
 				{
 					return this.getElementType();
 				}
@@ -1718,7 +1718,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcBuildingElementPartTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcBuildingElementPartTypeEnum getPredefinedTypeBridge()
 				{
 					return this.getPredefinedType();
 				}
@@ -1727,7 +1727,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -1736,7 +1736,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
@@ -1754,223 +1754,223 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcIdentifier IfcBuildingElementPartType.getApplicableOccurrence()
 				{
-					return __nb14db53aba05d57e5b0f90f2();
+					return getApplicableOccurrenceBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcBuildingElementPartType.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcBuildingElementPartType.getElementType()
 				{
-					return this.__n4a69899a2a6334c9241b20fa();
+					return this.getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcBuildingElementPartType.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcBuildingElementPartType.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcBuildingElementPartType.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcBuildingElementPartTypeEnum IfcBuildingElementPartType.getPredefinedType()
 				{
-					return this.__n11a75f38a6a1c3d07fa32bf4();
+					return this.getPredefinedTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcBuildingElementPartType.getTag()
 				{
-					return this.__nb13d28711248a4951ab04c29();
+					return this.getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcElementComponentType.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementComponentType.getElementType()
 				{
-					return this.__n4a69899a2a6334c9241b20fa();
+					return this.getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcElementComponentType.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementComponentType.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcElementComponentType.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementComponentType.getTag()
 				{
-					return this.__nb13d28711248a4951ab04c29();
+					return this.getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcElementType.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getElementType()
 				{
-					return this.__n4a69899a2a6334c9241b20fa();
+					return this.getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcElementType.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcElementType.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getTag()
 				{
-					return this.__nb13d28711248a4951ab04c29();
+					return this.getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeObject.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeObject.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeObject.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeObject.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeProduct.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getTag()
 				{
-					return this.__nb13d28711248a4951ab04c29();
+					return this.getTagBridge();
 				}
 			}
 		}

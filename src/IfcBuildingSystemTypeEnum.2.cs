@@ -52,7 +52,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcBuildingSystemTypeEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			// May return null when the instance was built with the empty constructor, or when null
@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			[LineNumberTable((ushort)1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Forwards to the typed getter so callers that only know java.lang.Enum get the
 				// same constant.

@@ -50,7 +50,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Goes through the forwarding method so that overrides of the typed getValue are
 				// honoured.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			public virtual IfcBurnerTypeEnum.Ifc4.IfcBurnerTypeEnum_internal getValue()
@@ -124,7 +124,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			[LineNumberTable((ushort)1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}

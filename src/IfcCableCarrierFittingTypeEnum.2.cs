@@ -133,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
 			[global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// Passes the typed value up as java.lang.Enum. The explicit interface member below
 				// depends on this.
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface getValue goes through the bridge, so callers holding the interface
 				// still get this instance's current constant.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			// Nested types
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
 			[global::IKVM.Attributes.ModifiersAttribute(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -431,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJavaAttribute]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcCableCarrierFittingTypeEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			// Nested types

@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge()
 				{
 					return this.getProfileName();
 				}
@@ -376,7 +376,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nac5b43b5f3acab232684392f()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getThicknessBridge()
 				{
 					return this.getThickness();
 				}
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge()
 				{
 					return this.getProfileType();
 				}
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve __n5ba21164d0751b014efe2bb1()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve getCurveBridge()
 				{
 					return this.getCurve();
 				}
@@ -411,55 +411,55 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getCurve()
 				{
-					return this.__n5ba21164d0751b014efe2bb1();
+					return this.getCurveBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getCurve()
 				{
-					return this.__n5ba21164d0751b014efe2bb1();
+					return this.getCurveBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getThickness()
 				{
-					return this.__nac5b43b5f3acab232684392f();
+					return this.getThicknessBridge();
 				}
 			}
 
@@ -850,7 +850,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge()
 				{
 					return this.getProfileName();
 				}
@@ -859,7 +859,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nac5b43b5f3acab232684392f()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getThicknessBridge()
 				{
 					return this.getThickness();
 				}
@@ -868,7 +868,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge()
 				{
 					return this.getProfileType();
 				}
@@ -877,7 +877,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve __n5ba21164d0751b014efe2bb1()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve getCurveBridge()
 				{
 					return this.getCurve();
 				}
@@ -893,55 +893,55 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getCurve()
 				{
-					return this.__n5ba21164d0751b014efe2bb1();
+					return this.getCurveBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcArbitraryOpenProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcBoundedCurve global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getCurve()
 				{
-					return this.__n5ba21164d0751b014efe2bb1();
+					return this.getCurveBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.getThickness()
 				{
-					return this.__nac5b43b5f3acab232684392f();
+					return this.getThicknessBridge();
 				}
 			}
 

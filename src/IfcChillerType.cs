@@ -1067,7 +1067,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
@@ -1076,7 +1076,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -1085,7 +1085,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getTagBridge()
                 {
                     return getTag();
                 }
@@ -1094,7 +1094,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getElementTypeBridge()
                 {
                     return getElementType();
                 }
@@ -1103,7 +1103,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum getPredefinedTypeBridge()
                 {
                     return getPredefinedType();
                 }
@@ -1112,7 +1112,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -1121,7 +1121,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -1137,289 +1137,289 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcChillerType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcChillerType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcChillerType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcChillerType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcChillerType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum global::com.solnero.ifctoolbox.ifc.IfcChillerType.getPredefinedType()
                 {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcChillerType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
             }
 
@@ -2488,7 +2488,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
@@ -2497,7 +2497,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -2506,7 +2506,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getTagBridge()
                 {
                     return getTag();
                 }
@@ -2515,7 +2515,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getElementTypeBridge()
                 {
                     return getElementType();
                 }
@@ -2524,7 +2524,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum getPredefinedTypeBridge()
                 {
                     return getPredefinedType();
                 }
@@ -2533,7 +2533,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -2542,7 +2542,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -2558,289 +2558,289 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcChillerType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcChillerType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcChillerType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcChillerType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcChillerType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcChillerTypeEnum global::com.solnero.ifctoolbox.ifc.IfcChillerType.getPredefinedType()
                 {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcChillerType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
             }
 

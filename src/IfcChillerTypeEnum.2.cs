@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// This bridge exposes the typed getValue under the interface's java.lang.Enum
 				// signature.
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Satisfies the interface through the bridge. Overriding the typed getValue
 				// therefore also changes what interface callers see.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[Serializable]
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -485,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc
 			java.lang.Enum IfcChillerTypeEnum.getValue()
 			{
 				// Interface callers reach the typed getValue through this bridge.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[Serializable]

@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -183,7 +183,7 @@ namespace com.solnero.ifctoolbox.ifc
 			java.lang.Enum IfcChimneyTypeEnum.getValue()
 			{
 				// Routes interface callers to the typed getValue through the bridge.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[Serializable]

@@ -271,7 +271,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[LineNumberTable((ushort)1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface's getValue returns java.lang.Enum. This forwards to the
 				// edition-typed getValue, so both calls give the same member.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 
@@ -562,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[LineNumberTable((ushort)1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Forwards to the edition-typed getValue, so callers using the interface see the
 				// same member.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 	}

@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual com.solnero.ifctoolbox.ifc.IfcPointOrVertexPoint __n3c93963819b732b8e6bfd0ff()
+				public virtual com.solnero.ifctoolbox.ifc.IfcPointOrVertexPoint getPointOnRelatedElementBridge()
 				{
 					return getPointOnRelatedElement();
 				}
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual com.solnero.ifctoolbox.ifc.IfcPointOrVertexPoint __n5fe0a73b2cdd917701ef8fa3()
+				public virtual com.solnero.ifctoolbox.ifc.IfcPointOrVertexPoint getPointOnRelatingElementBridge()
 				{
 					return getPointOnRelatingElement();
 				}
@@ -365,13 +365,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcPointOrVertexPoint IfcConnectionPointGeometry.getPointOnRelatedElement()
 				{
-					return __n3c93963819b732b8e6bfd0ff();
+					return getPointOnRelatedElementBridge();
 				}
 
 				[HideFromJava]
 				IfcPointOrVertexPoint IfcConnectionPointGeometry.getPointOnRelatingElement()
 				{
-					return __n5fe0a73b2cdd917701ef8fa3();
+					return getPointOnRelatingElementBridge();
 				}
 			}
 		}
@@ -654,7 +654,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual com.solnero.ifctoolbox.ifc.IfcPointOrVertexPoint __n3c93963819b732b8e6bfd0ff()
+				public virtual com.solnero.ifctoolbox.ifc.IfcPointOrVertexPoint getPointOnRelatedElementBridge()
 				{
 					return getPointOnRelatedElement();
 				}
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual com.solnero.ifctoolbox.ifc.IfcPointOrVertexPoint __n5fe0a73b2cdd917701ef8fa3()
+				public virtual com.solnero.ifctoolbox.ifc.IfcPointOrVertexPoint getPointOnRelatingElementBridge()
 				{
 					return getPointOnRelatingElement();
 				}
@@ -679,13 +679,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcPointOrVertexPoint IfcConnectionPointGeometry.getPointOnRelatedElement()
 				{
-					return __n3c93963819b732b8e6bfd0ff();
+					return getPointOnRelatedElementBridge();
 				}
 
 				[HideFromJava]
 				IfcPointOrVertexPoint IfcConnectionPointGeometry.getPointOnRelatingElement()
 				{
-					return __n5fe0a73b2cdd917701ef8fa3();
+					return getPointOnRelatingElementBridge();
 				}
 			}
 		}

@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcText IfcConstraintRelationship.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 // Forwards through __n3fe39774389178b1af975323 to the virtual getName, so an
@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcLabel IfcConstraintRelationship.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 // Forwards through __n5381d4b7a93fdd3b3f3916e7 to the virtual
@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcConstraint IfcConstraintRelationship.getRelatingConstraint()
                 {
-                    return __n5381d4b7a93fdd3b3f3916e7();
+                    return getRelatingConstraintBridge();
                 }
 
                 // Leaves every attribute null and the line number at 0. No links exist until the
@@ -664,7 +664,7 @@ namespace com.solnero.ifctoolbox.ifc
                            Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -675,7 +675,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
                 public virtual global::com.solnero.ifctoolbox.ifc.IfcConstraint
-                    __n5381d4b7a93fdd3b3f3916e7()
+                    getRelatingConstraintBridge()
                 {
                     return this.getRelatingConstraint();
                 }
@@ -685,7 +685,7 @@ namespace com.solnero.ifctoolbox.ifc
                            Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }

@@ -734,7 +734,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -743,7 +743,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual IfcLabel getObjectTypeBridge()
                 {
                     return getObjectType();
                 }
@@ -752,7 +752,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -761,7 +761,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
@@ -770,7 +770,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -790,169 +790,169 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Each inherited interface's getter routes through the same accessor, so every
                     // view returns the one Description field.
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcConstructionProductResource.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcConstructionProductResource.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcConstructionProductResource.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcConstructionProductResource.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcConstructionResource.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcConstructionResource.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcConstructionResource.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcConstructionResource.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcConstructionResource.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcResource.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcResource.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcResource.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcResource.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcResource.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
             }
         }
@@ -1989,7 +1989,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
@@ -1998,7 +1998,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -2007,7 +2007,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual IfcLabel getObjectTypeBridge()
                 {
                     return getObjectType();
                 }
@@ -2016,7 +2016,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -2025,7 +2025,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -2045,169 +2045,169 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Each inherited interface's getter routes through the same accessor, so every
                     // view returns the one Description field.
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcConstructionProductResource.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcConstructionProductResource.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcConstructionProductResource.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcConstructionProductResource.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcConstructionResource.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcConstructionResource.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcConstructionResource.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcConstructionResource.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcConstructionResource.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcResource.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcResource.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcResource.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcResource.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcResource.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
             }
         }

@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return this.getValue();
             }
@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // The interface declares getValue as returning java.lang.Enum, so this explicit
                 // implementation forwards through the bridge method to the typed getValue above.
-                return __nb129fa9544914a1db8f5f131();
+                return getValueBridge();
             }
 
             [Serializable]

@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-				public virtual IfcUnitEnum __n989b0882cf420a33ac5b2a52()
+				public virtual IfcUnitEnum getUnitTypeBridge()
 				{
 					return this.getUnitType();
 				}
@@ -428,7 +428,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-				public virtual IfcDimensionalExponents __n9361ce4cfe5a44cd22c5e5e3()
+				public virtual IfcDimensionalExponents getDimensionsBridge()
 				{
 					return this.getDimensions();
 				}
@@ -444,31 +444,31 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcDimensionalExponents IfcContextDependentUnit.getDimensions()
 				{
-					return __n9361ce4cfe5a44cd22c5e5e3();
+					return getDimensionsBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcContextDependentUnit.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcUnitEnum IfcContextDependentUnit.getUnitType()
 				{
-					return __n989b0882cf420a33ac5b2a52();
+					return getUnitTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcDimensionalExponents IfcNamedUnit.getDimensions()
 				{
-					return __n9361ce4cfe5a44cd22c5e5e3();
+					return getDimensionsBridge();
 				}
 
 				[HideFromJava]
 				IfcUnitEnum IfcNamedUnit.getUnitType()
 				{
-					return __n989b0882cf420a33ac5b2a52();
+					return getUnitTypeBridge();
 				}
 			}
 		}
@@ -910,7 +910,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -919,7 +919,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcUnitEnum __n989b0882cf420a33ac5b2a52()
+				public virtual IfcUnitEnum getUnitTypeBridge()
 				{
 					return this.getUnitType();
 				}
@@ -928,7 +928,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
-				public virtual IfcDimensionalExponents __n9361ce4cfe5a44cd22c5e5e3()
+				public virtual IfcDimensionalExponents getDimensionsBridge()
 				{
 					return this.getDimensions();
 				}
@@ -944,31 +944,31 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcDimensionalExponents IfcContextDependentUnit.getDimensions()
 				{
-					return __n9361ce4cfe5a44cd22c5e5e3();
+					return getDimensionsBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcContextDependentUnit.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcUnitEnum IfcContextDependentUnit.getUnitType()
 				{
-					return __n989b0882cf420a33ac5b2a52();
+					return getUnitTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcDimensionalExponents IfcNamedUnit.getDimensions()
 				{
-					return __n9361ce4cfe5a44cd22c5e5e3();
+					return getDimensionsBridge();
 				}
 
 				[HideFromJava]
 				IfcUnitEnum IfcNamedUnit.getUnitType()
 				{
-					return __n989b0882cf420a33ac5b2a52();
+					return getUnitTypeBridge();
 				}
 			}
 		}

@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
                         | IKVM.Attributes.Modifiers.Public)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(new byte[] {1})]
-            public virtual Enum __nb129fa9544914a1db8f5f131()
+            public virtual Enum getValueBridge()
             {
                 // This serves the interface getValue, whose return type is Enum. The typed
                 // getValue above is used directly.
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // The explicit interface member forwards here, so both getValue forms always
                 // return the same object.
-                return __nb129fa9544914a1db8f5f131();
+                return getValueBridge();
             }
 
             [global::System.Serializable]
@@ -485,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc
                         | IKVM.Attributes.Modifiers.Public)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(new byte[] {1})]
-            public virtual Enum __nb129fa9544914a1db8f5f131()
+            public virtual Enum getValueBridge()
             {
                 return (Enum) this.getValue();
             }
@@ -501,7 +501,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.HideFromJava]
             Enum IfcControllerTypeEnum.getValue()
             {
-                return __nb129fa9544914a1db8f5f131();
+                return getValueBridge();
             }
 
             [global::System.Serializable]

@@ -910,43 +910,43 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86() => getGlobalId();
+                public virtual IfcGloballyUniqueId getGlobalIdBridge() => getGlobalId();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323() => getName();
+                public virtual IfcLabel getNameBridge() => getName();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29() => getTag();
+                public virtual IfcLabel getTagBridge() => getTag();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa() => getElementType();
+                public virtual IfcLabel getElementTypeBridge() => getElementType();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcCooledBeamTypeEnum __n11a75f38a6a1c3d07fa32bf4() => getPredefinedType();
+                public virtual IfcCooledBeamTypeEnum getPredefinedTypeBridge() => getPredefinedType();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419() => getDescription();
+                public virtual IfcText getDescriptionBridge() => getDescription();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff() => getOwnerHistory();
+                public virtual IfcOwnerHistory getOwnerHistoryBridge() => getOwnerHistory();
 
                 // Lets an instance be passed where a java.lang.Cloneable is expected.
                 [HideFromJava]
@@ -955,148 +955,148 @@ namespace com.solnero.ifctoolbox.ifc
                 // Each base interface's getters are routed to the same methods, so every view of
                 // the object returns the same fields.
                 [HideFromJava]
-                IfcText IfcCooledBeamType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcCooledBeamType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcCooledBeamType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcCooledBeamType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcCooledBeamType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcCooledBeamType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcCooledBeamType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcCooledBeamType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcCooledBeamTypeEnum IfcCooledBeamType.getPredefinedType() => __n11a75f38a6a1c3d07fa32bf4();
+                IfcCooledBeamTypeEnum IfcCooledBeamType.getPredefinedType() => getPredefinedTypeBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcCooledBeamType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcDistributionElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcDistributionElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcDistributionElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcDistributionElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcDistributionElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcDistributionElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcDistributionElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcDistributionElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcDistributionElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcObjectDefinition.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcObjectDefinition.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcObjectDefinition.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcObjectDefinition.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcRoot.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcRoot.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcRoot.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcRoot.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcRoot.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcRoot.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcRoot.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcRoot.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcTypeObject.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcTypeObject.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcTypeObject.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcTypeObject.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeObject.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcTypeObject.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcTypeObject.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcTypeObject.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcTypeProduct.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcTypeProduct.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcTypeProduct.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcTypeProduct.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeProduct.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcTypeProduct.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcTypeProduct.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcTypeProduct.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeProduct.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcTypeProduct.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcDistributionFlowElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcDistributionFlowElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcDistributionFlowElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcDistributionFlowElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcDistributionFlowElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcEnergyConversionDeviceType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcEnergyConversionDeviceType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcEnergyConversionDeviceType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcEnergyConversionDeviceType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcEnergyConversionDeviceType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcEnergyConversionDeviceType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcEnergyConversionDeviceType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcEnergyConversionDeviceType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcEnergyConversionDeviceType.getTag() => getTagBridge();
             }
         }
 
@@ -2018,43 +2018,43 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86() => getGlobalId();
+                public virtual IfcGloballyUniqueId getGlobalIdBridge() => getGlobalId();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323() => getName();
+                public virtual IfcLabel getNameBridge() => getName();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29() => getTag();
+                public virtual IfcLabel getTagBridge() => getTag();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa() => getElementType();
+                public virtual IfcLabel getElementTypeBridge() => getElementType();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcCooledBeamTypeEnum __n11a75f38a6a1c3d07fa32bf4() => getPredefinedType();
+                public virtual IfcCooledBeamTypeEnum getPredefinedTypeBridge() => getPredefinedType();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419() => getDescription();
+                public virtual IfcText getDescriptionBridge() => getDescription();
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff() => getOwnerHistory();
+                public virtual IfcOwnerHistory getOwnerHistoryBridge() => getOwnerHistory();
 
                 // Lets an instance be passed where a java.lang.Cloneable is expected.
                 [HideFromJava]
@@ -2063,148 +2063,148 @@ namespace com.solnero.ifctoolbox.ifc
                 // Each base interface's getters are routed to the same methods, so every view of
                 // the object returns the same fields.
                 [HideFromJava]
-                IfcText IfcCooledBeamType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcCooledBeamType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcCooledBeamType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcCooledBeamType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcCooledBeamType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcCooledBeamType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcCooledBeamType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcCooledBeamType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcCooledBeamTypeEnum IfcCooledBeamType.getPredefinedType() => __n11a75f38a6a1c3d07fa32bf4();
+                IfcCooledBeamTypeEnum IfcCooledBeamType.getPredefinedType() => getPredefinedTypeBridge();
 
                 [HideFromJava]
-                IfcLabel IfcCooledBeamType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcCooledBeamType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcDistributionElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcDistributionElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcDistributionElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcDistributionElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcDistributionElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcDistributionElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcDistributionElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcDistributionElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcDistributionElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcObjectDefinition.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcObjectDefinition.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcObjectDefinition.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcObjectDefinition.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcRoot.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcRoot.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcRoot.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcRoot.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcRoot.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcRoot.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcRoot.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcRoot.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcTypeObject.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcTypeObject.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcTypeObject.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcTypeObject.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeObject.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcTypeObject.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcTypeObject.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcTypeObject.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcText IfcTypeProduct.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcTypeProduct.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcTypeProduct.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcTypeProduct.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeProduct.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcTypeProduct.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcTypeProduct.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcTypeProduct.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcTypeProduct.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcTypeProduct.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcDistributionFlowElementType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcDistributionFlowElementType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcDistributionFlowElementType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcDistributionFlowElementType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcDistributionFlowElementType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcDistributionFlowElementType.getTag() => getTagBridge();
 
                 [HideFromJava]
-                IfcText IfcEnergyConversionDeviceType.getDescription() => __n9c1d95dab28db20229aea419();
+                IfcText IfcEnergyConversionDeviceType.getDescription() => getDescriptionBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getElementType() => __n4a69899a2a6334c9241b20fa();
+                IfcLabel IfcEnergyConversionDeviceType.getElementType() => getElementTypeBridge();
 
                 [HideFromJava]
-                IfcGloballyUniqueId IfcEnergyConversionDeviceType.getGlobalId() => __n79f460127d85734096c2ec86();
+                IfcGloballyUniqueId IfcEnergyConversionDeviceType.getGlobalId() => getGlobalIdBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getName() => __n3fe39774389178b1af975323();
+                IfcLabel IfcEnergyConversionDeviceType.getName() => getNameBridge();
 
                 [HideFromJava]
-                IfcOwnerHistory IfcEnergyConversionDeviceType.getOwnerHistory() => __n92b20d23337c61a4454a2cff();
+                IfcOwnerHistory IfcEnergyConversionDeviceType.getOwnerHistory() => getOwnerHistoryBridge();
 
                 [HideFromJava]
-                IfcLabel IfcEnergyConversionDeviceType.getTag() => __nb13d28711248a4951ab04c29();
+                IfcLabel IfcEnergyConversionDeviceType.getTag() => getTagBridge();
             }
         }
     }

@@ -997,7 +997,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     // The synthetic forwarders below widen the schema-specific return types to the
                     // shared interface types. The explicit interface members further down route
@@ -1009,7 +1009,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -1018,7 +1018,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n974621d94122c175d1e68077()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getStatusBridge()
                 {
                     return this.getStatus();
                 }
@@ -1027,7 +1027,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
                 {
                     return this.getObjectType();
                 }
@@ -1036,7 +1036,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -1045,7 +1045,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -1054,7 +1054,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -1070,151 +1070,151 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcControl.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcControl.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcControl.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcControl.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcControl.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcCostSchedule.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcCostSchedule.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcCostSchedule.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum com.solnero.ifctoolbox.ifc.IfcCostSchedule.getPredefinedType ()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getStatus ()
                 {
-                    return this.__n974621d94122c175d1e68077();
+                    return this.getStatusBridge();
                 }
             }
 
@@ -2113,7 +2113,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -2122,7 +2122,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -2131,7 +2131,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n974621d94122c175d1e68077()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getStatusBridge()
                 {
                     return this.getStatus();
                 }
@@ -2140,7 +2140,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
                 {
                     return this.getObjectType();
                 }
@@ -2149,7 +2149,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -2158,7 +2158,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -2167,7 +2167,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                 [global::IKVM.Attributes.LineNumberTable((ushort)1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2184,151 +2184,151 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcControl.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcControl.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcControl.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcControl.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcControl.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcCostSchedule.getDescription ()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcCostSchedule.getGlobalId ()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getName ()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getObjectType ()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcCostSchedule.getOwnerHistory ()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcCostScheduleTypeEnum com.solnero.ifctoolbox.ifc.IfcCostSchedule.getPredefinedType ()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcCostSchedule.getStatus ()
                 {
-                    return this.__n974621d94122c175d1e68077();
+                    return this.getStatusBridge();
                 }
             }
 

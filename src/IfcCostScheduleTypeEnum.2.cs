@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Bridge)]
 			[LineNumberTable(1)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual Enum __nb129fa9544914a1db8f5f131()
+			public virtual Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface's getValue returns a general Enum, so it is routed through the
 				// bridge method to the typed getValue of this class.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[HideFromJava]
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Bridge)]
 			[LineNumberTable(1)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual Enum __nb129fa9544914a1db8f5f131()
+			public virtual Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -485,7 +485,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface view of getValue goes through the bridge so that it returns the
 				// same constant as the typed getValue.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[HideFromJava]

@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// This exposes the chosen constant as the general java.lang.Enum type that the
 				// interface's getValue uses.
@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Interface callers reach the typed getValue through this method, so both paths
 				// return the same constant.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[global::System.Serializable]
@@ -435,7 +435,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// This widens the Ifc4 constant to java.lang.Enum for callers that work through
 				// the interface.
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcCoveringTypeEnum.getValue()
 			{
 				// This forwards to the same value as the public typed getValue.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[global::System.Serializable]

@@ -30,7 +30,7 @@ namespace com.solnero.ifctoolbox.ifc
 			java.lang.Enum IfcCrewResourceTypeEnum.getValue()
 			{
 				// Exposes the typed value through the interface as its general enum base type.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[LineNumberTable(new byte[] { 11, 102, 108 }), MethodImpl(MethodImplOptions.NoInlining)]
@@ -116,7 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable((ushort) 1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
             {
 				return getValue();
 			}

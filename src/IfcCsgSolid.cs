@@ -360,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcCsgSelect __ne432d15ee45f6d4911bb8f8a()
+				public virtual IfcCsgSelect getTreeRootExpressionBridge()
 				{
 					return getTreeRootExpression();
 				}
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcCsgSelect IfcCsgSolid.getTreeRootExpression()
 				{
-					return __ne432d15ee45f6d4911bb8f8a();
+					return getTreeRootExpressionBridge();
 				}
 			}
 		}
@@ -692,7 +692,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcCsgSelect __ne432d15ee45f6d4911bb8f8a()
+				public virtual IfcCsgSelect getTreeRootExpressionBridge()
 				{
 					return getTreeRootExpression();
 				}
@@ -708,7 +708,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcCsgSelect IfcCsgSolid.getTreeRootExpression()
 				{
-					return __ne432d15ee45f6d4911bb8f8a();
+					return getTreeRootExpressionBridge();
 				}
 			}
 		}

@@ -867,7 +867,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -876,7 +876,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -885,7 +885,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
@@ -894,7 +894,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
@@ -903,7 +903,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -912,7 +912,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -921,7 +921,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -937,217 +937,217 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }
@@ -2013,7 +2013,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -2022,7 +2022,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -2031,7 +2031,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
@@ -2040,7 +2040,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
@@ -2049,7 +2049,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -2058,7 +2058,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -2067,7 +2067,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2083,217 +2083,217 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcBuildingElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcCurtainWallTypeEnum global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }

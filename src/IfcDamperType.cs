@@ -1046,7 +1046,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					// Bridges the schema-specific return type to the neutral interface type. It
 					// calls the virtual getter rather than reading the field, so overrides are
@@ -1056,42 +1056,42 @@ namespace com.solnero.ifctoolbox.ifc
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __nb13d28711248a4951ab04c29()
+				public virtual IfcLabel getTagBridge()
 				{
 					return getTag();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+				public virtual IfcLabel getElementTypeBridge()
 				{
 					return getElementType();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcDamperTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcDamperTypeEnum getPredefinedTypeBridge()
 				{
 					return getPredefinedType();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -1112,289 +1112,289 @@ namespace com.solnero.ifctoolbox.ifc
 					// Each explicit interface member routes through a bridge method to the public
 					// virtual getter, so a subclass that overrides a getter is seen through every
 					// ancestor interface.
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDamperType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDamperType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDamperType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDamperType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcDamperTypeEnum IfcDamperType.getPredefinedType()
 				{
-					return __n11a75f38a6a1c3d07fa32bf4();
+					return getPredefinedTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDamperType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcDistributionElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeObject.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeObject.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeObject.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeObject.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeProduct.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcDistributionFlowElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcFlowControllerType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowControllerType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcFlowControllerType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowControllerType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcFlowControllerType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowControllerType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				public override string getStepLine()
@@ -2439,49 +2439,49 @@ namespace com.solnero.ifctoolbox.ifc
 				// Returns the IFC4 value through the neutral type by calling the virtual getter.
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return getGlobalId();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __nb13d28711248a4951ab04c29()
+				public virtual IfcLabel getTagBridge()
 				{
 					return getTag();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+				public virtual IfcLabel getElementTypeBridge()
 				{
 					return getElementType();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcDamperTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcDamperTypeEnum getPredefinedTypeBridge()
 				{
 					return getPredefinedType();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
 
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -2500,289 +2500,289 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Routes to the bridge so that overrides of getDescription apply through this
 					// interface too.
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDamperType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDamperType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDamperType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDamperType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcDamperTypeEnum IfcDamperType.getPredefinedType()
 				{
-					return __n11a75f38a6a1c3d07fa32bf4();
+					return getPredefinedTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDamperType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcDistributionElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeObject.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeObject.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeObject.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeObject.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeProduct.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcDistributionFlowElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcFlowControllerType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowControllerType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcFlowControllerType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowControllerType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcFlowControllerType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowControllerType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				public override string getStepLine()

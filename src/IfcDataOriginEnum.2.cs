@@ -109,7 +109,7 @@ public partial interface IfcDataOriginEnum : com.solnero.step.core.CloneableObje
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::IKVM.Attributes.LineNumberTable(1)]
-        public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+        public virtual global::java.lang.Enum getValueBridge()
         {
             // Returns the edition-specific constant typed as java.lang.Enum. Code holding only the
             // interface can then read name() and ordinal() without knowing the edition.
@@ -131,7 +131,7 @@ public partial interface IfcDataOriginEnum : com.solnero.step.core.CloneableObje
         {
             // Goes through the bridging method, which calls the virtual getValue, so a subclass
             // override of getValue is also what callers holding the interface see.
-            return __nb129fa9544914a1db8f5f131();
+            return getValueBridge();
         }
         
 [global::System.Serializable]
@@ -348,7 +348,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::IKVM.Attributes.LineNumberTable(1)]
-        public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+        public virtual global::java.lang.Enum getValueBridge()
         {
             // Exposes the constant as java.lang.Enum for callers that hold only the interface.
             return this.getValue();
@@ -367,7 +367,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
         global::java.lang.Enum com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.getValue()
         {
             // Goes through the bridging method so a subclass override of getValue is honoured.
-            return __nb129fa9544914a1db8f5f131();
+            return getValueBridge();
         }
         
 [global::System.Serializable]

@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return (global::java.lang.Enum)this.getValue();
 			}
@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJavaAttribute]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 			
 			[global::System.Serializable]
@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return (global::java.lang.Enum)this.getValue();
 			}
@@ -354,7 +354,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJavaAttribute]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 			
 			[global::System.Serializable]

@@ -893,7 +893,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public new virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -903,7 +903,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __n3fe39774389178b1af975323()
+                public new virtual IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -913,7 +913,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public new virtual IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
@@ -923,7 +923,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public new virtual IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
@@ -933,7 +933,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcDistributionChamberElementTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public new virtual IfcDistributionChamberElementTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -943,7 +943,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcText __n9c1d95dab28db20229aea419()
+                public new virtual IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -953,7 +953,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public new virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -970,253 +970,253 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcText IfcDistributionChamberElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionChamberElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionChamberElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcDistributionChamberElementTypeEnum IfcDistributionChamberElementType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }
@@ -2171,7 +2171,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public new virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -2181,7 +2181,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __n3fe39774389178b1af975323()
+                public new virtual IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -2191,7 +2191,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public new virtual IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
@@ -2201,7 +2201,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public new virtual IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
@@ -2211,7 +2211,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcDistributionChamberElementTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public new virtual IfcDistributionChamberElementTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -2221,7 +2221,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcText __n9c1d95dab28db20229aea419()
+                public new virtual IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -2231,7 +2231,7 @@ namespace com.solnero.ifctoolbox.ifc
                  ,
                  System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)
                 ]
-                public new virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public new virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2249,253 +2249,253 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcText IfcDistributionChamberElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionChamberElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionChamberElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcDistributionChamberElementTypeEnum IfcDistributionChamberElementType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionChamberElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }

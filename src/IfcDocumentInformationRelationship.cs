@@ -671,7 +671,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcDocumentInformation __n15695704fa7c35a5d8064970()
+				public virtual IfcDocumentInformation getRelatingDocumentBridge()
 				{
 					return this.getRelatingDocument();
 				}
@@ -679,7 +679,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcLabel __n5c9dea0a02593c777db99efb()
+				public virtual IfcLabel getRelationshipTypeBridge()
 				{
 					return this.getRelationshipType();
 				}
@@ -699,13 +699,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcDocumentInformation IfcDocumentInformationRelationship.getRelatingDocument()
 				{
-					return this.__n15695704fa7c35a5d8064970();
+					return this.getRelatingDocumentBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDocumentInformationRelationship.getRelationshipType()
 				{
-					return this.__n5c9dea0a02593c777db99efb();
+					return this.getRelationshipTypeBridge();
 				}
 			}
 		}
@@ -1360,7 +1360,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -1368,7 +1368,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -1376,7 +1376,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcDocumentInformation __n15695704fa7c35a5d8064970()
+				public virtual IfcDocumentInformation getRelatingDocumentBridge()
 				{
 					return this.getRelatingDocument();
 				}
@@ -1384,7 +1384,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcLabel __n5c9dea0a02593c777db99efb()
+				public virtual IfcLabel getRelationshipTypeBridge()
 				{
 					return this.getRelationshipType();
 				}
@@ -1400,24 +1400,24 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcDocumentInformation IfcDocumentInformationRelationship.getRelatingDocument()
 				{
-					return this.__n15695704fa7c35a5d8064970();
+					return this.getRelatingDocumentBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcDocumentInformationRelationship.getRelationshipType()
 				{
-					return this.__n5c9dea0a02593c777db99efb();
+					return this.getRelationshipTypeBridge();
 				}
 				// Explicit implementations of the resource-level interface getters. They return
 				// the same objects as getDescription and getName.
 				[HideFromJava]
 				IfcText IfcResourceLevelRelationship.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcResourceLevelRelationship.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 			}
 		}

@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131() {
+            public virtual global::java.lang.Enum getValueBridge() {
                 // Returns the same constant as getValue, typed as java.lang.Enum, and null when
                 // unset.
                 return ((java.lang.Enum)(this.getValue()));
@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc {
             
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             java.lang.Enum ifc.IfcDocumentStatusEnum.getValue() {
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
             
             [global::System.Serializable()]
@@ -357,7 +357,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131() {
+            public virtual global::java.lang.Enum getValueBridge() {
                 return ((java.lang.Enum)(this.getValue()));
             }
             
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc {
             
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             java.lang.Enum ifc.IfcDocumentStatusEnum.getValue() {
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
             
             [global::System.Serializable()]

@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
             [MethodImpl(MethodImplOptions.NoInlining)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return this.getValue();
             }
@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // The interface's getValue returns java.lang.Enum, so it is routed through the
                 // bridge method to the typed getter.
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
         }
         
@@ -633,7 +633,7 @@ namespace com.solnero.ifctoolbox.ifc
             [MethodImpl(MethodImplOptions.NoInlining)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return this.getValue();
             }
@@ -649,7 +649,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Interface callers receive the value typed as java.lang.Enum, reached through the
                 // bridge to the typed getter.
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
         }
     }

@@ -1264,7 +1264,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86() {
+                public virtual IfcGloballyUniqueId getGlobalIdBridge() {
                     return this.getGlobalId();
                 }
                 
@@ -1272,7 +1272,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n3fe39774389178b1af975323() {
+                public virtual IfcLabel getNameBridge() {
                     return this.getName();
                 }
                 
@@ -1280,7 +1280,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcIdentifier __nb14db53aba05d57e5b0f90f2() {
+                public virtual IfcIdentifier getApplicableOccurrenceBridge() {
                     return this.getApplicableOccurrence();
                 }
                 
@@ -1288,7 +1288,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29() {
+                public virtual IfcLabel getTagBridge() {
                     return this.getTag();
                 }
                 
@@ -1296,7 +1296,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa() {
+                public virtual IfcLabel getElementTypeBridge() {
                     return this.getElementType();
                 }
                 
@@ -1304,7 +1304,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcDoorTypeEnum __n11a75f38a6a1c3d07fa32bf4() {
+                public virtual IfcDoorTypeEnum getPredefinedTypeBridge() {
                     return this.getPredefinedType();
                 }
                 
@@ -1312,7 +1312,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcText __n9c1d95dab28db20229aea419() {
+                public virtual IfcText getDescriptionBridge() {
                     return this.getDescription();
                 }
                 
@@ -1320,7 +1320,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff() {
+                public virtual IfcOwnerHistory getOwnerHistoryBridge() {
                     return this.getOwnerHistory();
                 }
                 
@@ -1328,7 +1328,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcLabel __n4228cdc3689464f31592e204() {
+                public virtual IfcLabel getUserDefinedOperationTypeBridge() {
                     return this.getUserDefinedOperationType();
                 }
                 
@@ -1336,7 +1336,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcDoorTypeOperationEnum __n2d3ccd829baa1efab10f22a4() {
+                public virtual IfcDoorTypeOperationEnum getOperationTypeBridge() {
                     return this.getOperationType();
                 }
                 
@@ -1354,197 +1354,197 @@ namespace com.solnero.ifctoolbox.ifc {
                 // is viewed through.
                 [HideFromJava]
                 IfcText IfcBuildingElementType.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getElementType() {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcBuildingElementType.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcBuildingElementType.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcBuildingElementType.getTag() {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType() {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag() {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag() {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [HideFromJava]
                 IfcIdentifier IfcDoorType.getApplicableOccurrence() {
-                    return this.__nb14db53aba05d57e5b0f90f2();
+                    return this.getApplicableOccurrenceBridge();
                 }
                 
                 [HideFromJava]
                 IfcText IfcDoorType.getDescription() {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcDoorType.getElementType() {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDoorType.getGlobalId() {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcDoorType.getName() {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
                 
                 [HideFromJava]
                 IfcDoorTypeOperationEnum IfcDoorType.getOperationType() {
-                    return this.__n2d3ccd829baa1efab10f22a4();
+                    return this.getOperationTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcOwnerHistory IfcDoorType.getOwnerHistory() {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
                 
                 [HideFromJava]
                 IfcDoorTypeEnum IfcDoorType.getPredefinedType() {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcDoorType.getTag() {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
                 
                 [HideFromJava]
                 IfcLabel IfcDoorType.getUserDefinedOperationType() {
-                    return this.__n4228cdc3689464f31592e204();
+                    return this.getUserDefinedOperationTypeBridge();
                 }
             }
         }

@@ -518,7 +518,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcVertex __n4340c9b2296acb7f7d4d8977()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcVertex getEdgeEndBridge()
 				{
 					return this.getEdgeEnd();
 				}
@@ -526,7 +526,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcVertex __n8913b1f1451f21e9decbff55()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcVertex getEdgeStartBridge()
 				{
 					return this.getEdgeStart();
 				}
@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCurve __n3582cedbb5720e7fb33f9096()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCurve getEdgeGeometryBridge()
 				{
 					return this.getEdgeGeometry();
 				}
@@ -553,27 +553,27 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcVertex com.solnero.ifctoolbox.ifc.IfcEdge.getEdgeEnd()
 				{
-					return this.__n4340c9b2296acb7f7d4d8977();
+					return this.getEdgeEndBridge();
 				}
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcVertex com.solnero.ifctoolbox.ifc.IfcEdge.getEdgeStart()
 				{
-					return this.__n8913b1f1451f21e9decbff55();
+					return this.getEdgeStartBridge();
 				}
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcVertex com.solnero.ifctoolbox.ifc.IfcEdgeCurve.getEdgeEnd()
 				{
-					return this.__n4340c9b2296acb7f7d4d8977();
+					return this.getEdgeEndBridge();
 				}
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcCurve com.solnero.ifctoolbox.ifc.IfcEdgeCurve.getEdgeGeometry()
 				{
-					return this.__n3582cedbb5720e7fb33f9096();
+					return this.getEdgeGeometryBridge();
 				}
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcVertex com.solnero.ifctoolbox.ifc.IfcEdgeCurve.getEdgeStart()
 				{
-					return this.__n8913b1f1451f21e9decbff55();
+					return this.getEdgeStartBridge();
 				}
 			}
 
@@ -1018,7 +1018,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcVertex __n4340c9b2296acb7f7d4d8977()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcVertex getEdgeEndBridge()
 				{
 					return this.getEdgeEnd();
 				}
@@ -1026,7 +1026,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcVertex __n8913b1f1451f21e9decbff55()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcVertex getEdgeStartBridge()
 				{
 					return this.getEdgeStart();
 				}
@@ -1034,7 +1034,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute((ushort) 1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcCurve __n3582cedbb5720e7fb33f9096()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcCurve getEdgeGeometryBridge()
 				{
 					return this.getEdgeGeometry();
 				}
@@ -1049,27 +1049,27 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcVertex com.solnero.ifctoolbox.ifc.IfcEdge.getEdgeEnd()
 				{
-					return this.__n4340c9b2296acb7f7d4d8977();
+					return this.getEdgeEndBridge();
 				}
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcVertex com.solnero.ifctoolbox.ifc.IfcEdge.getEdgeStart()
 				{
-					return this.__n8913b1f1451f21e9decbff55();
+					return this.getEdgeStartBridge();
 				}
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcVertex com.solnero.ifctoolbox.ifc.IfcEdgeCurve.getEdgeEnd()
 				{
-					return this.__n4340c9b2296acb7f7d4d8977();
+					return this.getEdgeEndBridge();
 				}
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcCurve com.solnero.ifctoolbox.ifc.IfcEdgeCurve.getEdgeGeometry()
 				{
-					return this.__n3582cedbb5720e7fb33f9096();
+					return this.getEdgeGeometryBridge();
 				}
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcVertex com.solnero.ifctoolbox.ifc.IfcEdgeCurve.getEdgeStart()
 				{
-					return this.__n8913b1f1451f21e9decbff55();
+					return this.getEdgeStartBridge();
 				}
 			}
 

@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJavaAttribute]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcElectricApplianceTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[global::System.Serializable]

@@ -345,7 +345,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable((ushort)1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Widens the typed value to java.lang.Enum so the holder can serve callers that
 				// know only the general enumeration type; the result is the same object that
@@ -401,7 +401,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface form of getValue is routed through the bridge method, so it
 				// returns the same constant as the typed getter.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 	}

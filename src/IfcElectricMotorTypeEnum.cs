@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -139,7 +139,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJava]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[global::System.Serializable]
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -399,7 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJava]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[global::System.Serializable]

@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable((ushort) 1)]
             [ModifiersAttribute(Modifiers.Public | Modifiers.Volatile | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 // Returns the current constant typed as the common Java enum base, so callers of
                 // the shared interface can read the value without knowing which schema variant
@@ -143,7 +143,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // The interface getValue is routed through the base-typed accessor. The public
                 // getValue keeps the narrower return type for callers that know the concrete
                 // class.
-                return __nb129fa9544914a1db8f5f131();
+                return getValueBridge();
             }
 
             [Serializable]
@@ -444,7 +444,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable((ushort) 1)]
             [ModifiersAttribute(Modifiers.Public | Modifiers.Volatile | Modifiers.Synthetic)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return getValue();
             }
@@ -463,7 +463,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Routes the interface accessor to the base-typed one, which in turn returns
                 // getValue().
-                return __nb129fa9544914a1db8f5f131();
+                return getValueBridge();
             }
             
             [Serializable]

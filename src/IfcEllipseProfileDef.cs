@@ -596,7 +596,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge()
 				{
 					return getProfileName();
 				}
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __ne3d15026c204047af8403a24()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getSemiAxis1Bridge()
 				{
 					return getSemiAxis1();
 				}
@@ -614,7 +614,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nbafcd02472beb225afdb21b7()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getSemiAxis2Bridge()
 				{
 					return getSemiAxis2();
 				}
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge()
 				{
 					return getProfileType();
 				}
@@ -632,7 +632,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D getPositionBridge()
 				{
 					return getPosition();
 				}
@@ -652,61 +652,61 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The explicit interface members all route through the public getters, so
 					// overriding a getter also changes what these interface views return.
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.getProfileName()
 				{
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.getProfileType()
 				{
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.getSemiAxis1()
 				{
-					return __ne3d15026c204047af8403a24();
+					return getSemiAxis1Bridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.getSemiAxis2()
 				{
-					return __nbafcd02472beb225afdb21b7();
+					return getSemiAxis2Bridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getPosition()
 				{
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileName()
 				{
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileType()
 				{
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName()
 				{
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType()
 				{
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 			}
 		}
@@ -1339,7 +1339,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge()
 				{
 					return getProfileName();
 				}
@@ -1348,7 +1348,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __ne3d15026c204047af8403a24()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getSemiAxis1Bridge()
 				{
 					return getSemiAxis1();
 				}
@@ -1357,7 +1357,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nbafcd02472beb225afdb21b7()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getSemiAxis2Bridge()
 				{
 					return getSemiAxis2();
 				}
@@ -1366,7 +1366,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge()
 				{
 					return getProfileType();
 				}
@@ -1375,7 +1375,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Volatile | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D getPositionBridge()
 				{
 					return getPosition();
 				}
@@ -1391,61 +1391,61 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.getPosition()
 				{
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.getProfileName()
 				{
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.getProfileType()
 				{
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.getSemiAxis1()
 				{
-					return __ne3d15026c204047af8403a24();
+					return getSemiAxis1Bridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.getSemiAxis2()
 				{
-					return __nbafcd02472beb225afdb21b7();
+					return getSemiAxis2Bridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getPosition()
 				{
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileName()
 				{
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcParameterizedProfileDef.getProfileType()
 				{
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileName()
 				{
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum global::com.solnero.ifctoolbox.ifc.IfcProfileDef.getProfileType()
 				{
-					return __n15a9591a2055fef92c776e03();
+					return getProfileTypeBridge();
 				}
 			}
 		}

@@ -114,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable((ushort) 1)]
-			virtual public java.lang.Enum __nb129fa9544914a1db8f5f131()
+			virtual public java.lang.Enum getValueBridge()
 			{
 				// Bridge method returning the typed value as a java.lang.Enum; it must stay in
 				// step with getValue().
@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// The interface exposes the value as a general java.lang.Enum so callers can
 				// handle every schema version alike; this routes through the bridge method to the
 				// typed getter.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum), global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcEnergySequenceEnum$Ifc2x3$IfcEnergySequenceEnum_internal;>;"), global::System.SerializableAttribute(), global::IKVM.Attributes.SourceFile("SourceFile"), global::IKVM.Attributes.InnerClass((string) null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

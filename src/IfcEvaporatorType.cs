@@ -995,7 +995,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge() {
                     return this.getGlobalId();
                 }
                 
@@ -1003,7 +1003,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge() {
                     return this.getName();
                 }
                 
@@ -1011,7 +1011,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcLabel __nb13d28711248a4951ab04c29() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcLabel getTagBridge() {
                     return this.getTag();
                 }
                 
@@ -1019,7 +1019,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcLabel __n4a69899a2a6334c9241b20fa() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcLabel getElementTypeBridge() {
                     return this.getElementType();
                 }
                 
@@ -1027,7 +1027,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum __n11a75f38a6a1c3d07fa32bf4() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum getPredefinedTypeBridge() {
                     return this.getPredefinedType();
                 }
                 
@@ -1035,7 +1035,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge() {
                     return this.getDescription();
                 }
                 
@@ -1043,248 +1043,248 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge() {
                     return this.getOwnerHistory();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcElementType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcElementType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcElementType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcElementType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcElementType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcElementType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcTypeObject.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcTypeObject.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcTypeObject.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcTypeObject.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcTypeProduct.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcTypeProduct.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcTypeProduct.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcTypeProduct.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcTypeProduct.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getPredefinedType() {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
             }
         }
@@ -2296,7 +2296,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge() {
                     return this.getGlobalId();
                 }
                 
@@ -2304,7 +2304,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge() {
                     return this.getName();
                 }
                 
@@ -2312,7 +2312,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcLabel __nb13d28711248a4951ab04c29() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcLabel getTagBridge() {
                     return this.getTag();
                 }
                 
@@ -2320,7 +2320,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcLabel __n4a69899a2a6334c9241b20fa() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcLabel getElementTypeBridge() {
                     return this.getElementType();
                 }
                 
@@ -2328,7 +2328,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum __n11a75f38a6a1c3d07fa32bf4() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum getPredefinedTypeBridge() {
                     return this.getPredefinedType();
                 }
                 
@@ -2336,7 +2336,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge() {
                     return this.getDescription();
                 }
                 
@@ -2344,248 +2344,248 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1)))]
-                public virtual com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff() {
+                public virtual com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge() {
                     return this.getOwnerHistory();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionElementType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcElementType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcElementType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcElementType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcElementType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcElementType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcElementType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcTypeObject.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcTypeObject.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcTypeObject.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcTypeObject.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcTypeProduct.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcTypeProduct.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcTypeProduct.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcTypeProduct.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcTypeProduct.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcDistributionFlowElementType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEnergyConversionDeviceType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getDescription() {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getElementType() {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getGlobalId() {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getName() {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getOwnerHistory() {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcEvaporatorTypeEnum com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getPredefinedType() {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcEvaporatorType.getTag() {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
             }
         }

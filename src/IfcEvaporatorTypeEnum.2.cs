@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1)]
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual global::java.lang.Enum getValueBridge()
             {
                 // Returns the typed value widened to java.lang.Enum. The interface getValue()
                 // below calls this, so a caller holding only the IfcEvaporatorTypeEnum interface
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Reachable only through the IfcEvaporatorTypeEnum interface. The public
                 // getValue() above returns the narrower, version-specific type.
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
             
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
             [global::IKVM.Attributes.LineNumberTableAttribute(1)]
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual global::java.lang.Enum getValueBridge()
             {
                 // Widens the Ifc4 constant to java.lang.Enum for the interface getValue() below.
                 return this.getValue();
@@ -460,7 +460,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Reachable only through the interface; the public getValue() returns the Ifc4
                 // type.
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
             
             [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]

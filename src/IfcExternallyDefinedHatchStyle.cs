@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
 				{
 					// This returns the Ifc2x3 Name through the schema-independent IfcLabel type.
 					// Both explicit getName implementations below route through it.
@@ -425,13 +425,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcExternalReference.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcExternallyDefinedHatchStyle.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 			}
 		}
@@ -842,7 +842,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
 				{
 					// This widens the Ifc4 Name to IfcLabel for the shared interfaces below.
 					return this.getName();
@@ -857,13 +857,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcExternalReference.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcExternallyDefinedHatchStyle.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 			}
 		}

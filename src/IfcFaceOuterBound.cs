@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoop __n52e58b98a2221c3ecfbf49dd() {
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoop getBoundBridge() {
                     return getBound();
                 }
                 
@@ -481,12 +481,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 global::com.solnero.ifctoolbox.ifc.IfcLoop global::com.solnero.ifctoolbox.ifc.IfcFaceBound.getBound() {
-                    return this.__n52e58b98a2221c3ecfbf49dd();
+                    return this.getBoundBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 global::com.solnero.ifctoolbox.ifc.IfcLoop global::com.solnero.ifctoolbox.ifc.IfcFaceOuterBound.getBound() {
-                    return this.__n52e58b98a2221c3ecfbf49dd();
+                    return this.getBoundBridge();
                 }
             }
         }
@@ -895,7 +895,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoop __n52e58b98a2221c3ecfbf49dd() {
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoop getBoundBridge() {
                     return getBound();
                 }
                 
@@ -908,12 +908,12 @@ namespace com.solnero.ifctoolbox.ifc {
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 global::com.solnero.ifctoolbox.ifc.IfcLoop global::com.solnero.ifctoolbox.ifc.IfcFaceBound.getBound() {
-                    return this.__n52e58b98a2221c3ecfbf49dd();
+                    return this.getBoundBridge();
                 }
                 
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 global::com.solnero.ifctoolbox.ifc.IfcLoop global::com.solnero.ifctoolbox.ifc.IfcFaceOuterBound.getBound() {
-                    return this.__n52e58b98a2221c3ecfbf49dd();
+                    return this.getBoundBridge();
                 }
             }
         }

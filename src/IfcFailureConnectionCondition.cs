@@ -583,7 +583,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __ndc942ee9b07c5c9ac17a8707()
+				public virtual IfcForceMeasure getTensionFailureZBridge()
 				{
 					// Returns the narrowed getter's value through the general return type. The
 					// explicit interface members below route to it.
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -603,7 +603,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n1f672a219d19c2e26f5ddc16()
+				public virtual IfcForceMeasure getCompressionFailureXBridge()
 				{
 					return getCompressionFailureX();
 				}
@@ -612,7 +612,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __nd9926cd19dda4bfe690a3575()
+				public virtual IfcForceMeasure getTensionFailureXBridge()
 				{
 					return getTensionFailureX();
 				}
@@ -621,7 +621,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n94fe31d0b4cdf5cee58ba742()
+				public virtual IfcForceMeasure getCompressionFailureYBridge()
 				{
 					return getCompressionFailureY();
 				}
@@ -630,7 +630,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n988c54d7099df239db8dc37b()
+				public virtual IfcForceMeasure getTensionFailureYBridge()
 				{
 					return getTensionFailureY();
 				}
@@ -639,7 +639,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __ne412ce373720820a4c0c14f3()
+				public virtual IfcForceMeasure getCompressionFailureZBridge()
 				{
 					return getCompressionFailureZ();
 				}
@@ -655,49 +655,49 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureX()
 				{
-					return __n1f672a219d19c2e26f5ddc16();
+					return getCompressionFailureXBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureY()
 				{
-					return __n94fe31d0b4cdf5cee58ba742();
+					return getCompressionFailureYBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureZ()
 				{
-					return __ne412ce373720820a4c0c14f3();
+					return getCompressionFailureZBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFailureConnectionCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureX()
 				{
-					return __nd9926cd19dda4bfe690a3575();
+					return getTensionFailureXBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureY()
 				{
-					return __n988c54d7099df239db8dc37b();
+					return getTensionFailureYBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureZ()
 				{
-					return __ndc942ee9b07c5c9ac17a8707();
+					return getTensionFailureZBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcStructuralConnectionCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 			}
 		}
@@ -1245,7 +1245,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __ndc942ee9b07c5c9ac17a8707()
+				public virtual IfcForceMeasure getTensionFailureZBridge()
 				{
 					return getTensionFailureZ();
 				}
@@ -1254,7 +1254,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1263,7 +1263,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n1f672a219d19c2e26f5ddc16()
+				public virtual IfcForceMeasure getCompressionFailureXBridge()
 				{
 					return getCompressionFailureX();
 				}
@@ -1272,7 +1272,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __nd9926cd19dda4bfe690a3575()
+				public virtual IfcForceMeasure getTensionFailureXBridge()
 				{
 					return getTensionFailureX();
 				}
@@ -1281,7 +1281,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n94fe31d0b4cdf5cee58ba742()
+				public virtual IfcForceMeasure getCompressionFailureYBridge()
 				{
 					return getCompressionFailureY();
 				}
@@ -1290,7 +1290,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __n988c54d7099df239db8dc37b()
+				public virtual IfcForceMeasure getTensionFailureYBridge()
 				{
 					return getTensionFailureY();
 				}
@@ -1299,7 +1299,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcForceMeasure __ne412ce373720820a4c0c14f3()
+				public virtual IfcForceMeasure getCompressionFailureZBridge()
 				{
 					return getCompressionFailureZ();
 				}
@@ -1315,49 +1315,49 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureX()
 				{
-					return __n1f672a219d19c2e26f5ddc16();
+					return getCompressionFailureXBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureY()
 				{
-					return __n94fe31d0b4cdf5cee58ba742();
+					return getCompressionFailureYBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getCompressionFailureZ()
 				{
-					return __ne412ce373720820a4c0c14f3();
+					return getCompressionFailureZBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFailureConnectionCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureX()
 				{
-					return __nd9926cd19dda4bfe690a3575();
+					return getTensionFailureXBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureY()
 				{
-					return __n988c54d7099df239db8dc37b();
+					return getTensionFailureYBridge();
 				}
 
 				[HideFromJava]
 				IfcForceMeasure IfcFailureConnectionCondition.getTensionFailureZ()
 				{
-					return __ndc942ee9b07c5c9ac17a8707();
+					return getTensionFailureZBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcStructuralConnectionCondition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 			}
 		}

@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Returns the same constant as getValue(), typed as java.lang.Enum. The
 				// interface's getValue routes through here, so interface callers and direct
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJava]
 			java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[global::System.Serializable]
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Returns the same constant as getValue(), widened to java.lang.Enum; the
 				// interface's getValue below delegates here.
@@ -523,7 +523,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJava]
 			java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcFanTypeEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[global::System.Serializable]

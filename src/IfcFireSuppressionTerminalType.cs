@@ -1135,7 +1135,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return getGlobalId();
 				}
@@ -1144,7 +1144,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1153,7 +1153,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __nb13d28711248a4951ab04c29()
+				public virtual IfcLabel getTagBridge()
 				{
 					return getTag();
 				}
@@ -1162,7 +1162,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+				public virtual IfcLabel getElementTypeBridge()
 				{
 					return getElementType();
 				}
@@ -1171,7 +1171,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcFireSuppressionTerminalTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcFireSuppressionTerminalTypeEnum getPredefinedTypeBridge()
 				{
 					return getPredefinedType();
 				}
@@ -1180,7 +1180,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -1189,7 +1189,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -1209,289 +1209,289 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcFireSuppressionTerminalType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFireSuppressionTerminalType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcFireSuppressionTerminalType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFireSuppressionTerminalType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcFireSuppressionTerminalType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcFireSuppressionTerminalTypeEnum IfcFireSuppressionTerminalType.getPredefinedType()
 				{
-					return __n11a75f38a6a1c3d07fa32bf4();
+					return getPredefinedTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFireSuppressionTerminalType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcDistributionElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeObject.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeObject.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeObject.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeObject.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeProduct.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcDistributionFlowElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcFlowTerminalType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowTerminalType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcFlowTerminalType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowTerminalType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcFlowTerminalType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowTerminalType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 			}
 		}
@@ -2597,7 +2597,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return getGlobalId();
 				}
@@ -2606,7 +2606,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -2615,7 +2615,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __nb13d28711248a4951ab04c29()
+				public virtual IfcLabel getTagBridge()
 				{
 					return getTag();
 				}
@@ -2624,7 +2624,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+				public virtual IfcLabel getElementTypeBridge()
 				{
 					return getElementType();
 				}
@@ -2633,7 +2633,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcFireSuppressionTerminalTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcFireSuppressionTerminalTypeEnum getPredefinedTypeBridge()
 				{
 					return getPredefinedType();
 				}
@@ -2642,7 +2642,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -2651,7 +2651,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -2670,289 +2670,289 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcFireSuppressionTerminalType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFireSuppressionTerminalType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcFireSuppressionTerminalType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFireSuppressionTerminalType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcFireSuppressionTerminalType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcFireSuppressionTerminalTypeEnum IfcFireSuppressionTerminalType.getPredefinedType()
 				{
-					return __n11a75f38a6a1c3d07fa32bf4();
+					return getPredefinedTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFireSuppressionTerminalType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcDistributionElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeObject.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeObject.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeObject.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeObject.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeProduct.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcDistributionFlowElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDistributionFlowElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcFlowTerminalType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowTerminalType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcFlowTerminalType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowTerminalType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcFlowTerminalType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcFlowTerminalType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 			}
 		}

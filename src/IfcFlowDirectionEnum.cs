@@ -110,7 +110,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[LineNumberTable(1)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+		public virtual java.lang.Enum getValueBridge()
 		{
 			return this.getValue();
 		}
@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[HideFromJava]
 		java.lang.Enum IfcFlowDirectionEnum.getValue()
 		{
-			return this.__nb129fa9544914a1db8f5f131();
+			return this.getValueBridge();
 		}
 		
 		[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcFlowDirectionEnum$Ifc2x3$IfcFlowDirectionEnum_internal;>;")]
@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[LineNumberTable(1)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+		public virtual java.lang.Enum getValueBridge()
 		{
 			return this.getValue();
 		}
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[HideFromJava]
 		java.lang.Enum IfcFlowDirectionEnum.getValue()
 		{
-			return this.__nb129fa9544914a1db8f5f131();
+			return this.getValueBridge();
 		}
 
 		[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcFlowDirectionEnum$Ifc4$IfcFlowDirectionEnum_internal;>;")]

@@ -245,187 +245,187 @@ namespace com.solnero.ifctoolbox.ifc
 					// The explicit interface members all route through the public delegating
 					// methods below. That way every interface view of this object returns the same
 					// field.
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcPositiveRatioMeasure IfcFluidFlowProperties.getFlowConditionSingleValue()
 				{
-					return this.__n1f80bd236d7f89d3b0a96e94();
+					return this.getFlowConditionSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getFlowConditionTimeSeries()
 				{
-					return this.__na0f18b3c07cd4e033ebcbf44();
+					return this.getFlowConditionTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcDerivedMeasureValue IfcFluidFlowProperties.getFlowrateSingleValue()
 				{
-					return this.__n315a8b98026813f55b8d2d65();
+					return this.getFlowrateSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getFlowrateTimeSeries()
 				{
-					return this.__n8a34ee9438f53231271c578a();
+					return this.getFlowrateTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcMaterial IfcFluidFlowProperties.getFluid()
 				{
-					return this.__na033901e638ea0b613e22027();
+					return this.getFluidBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcGloballyUniqueId IfcFluidFlowProperties.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcFluidFlowProperties.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcOwnerHistory IfcFluidFlowProperties.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcPressureMeasure IfcFluidFlowProperties.getPressureSingleValue()
 				{
-					return this.__n7a2f31a10f149584302497f5();
+					return this.getPressureSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getPressureTimeSeries()
 				{
-					return this.__nb0b61c8101c68d7ef9005dea();
+					return this.getPressureTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcPropertySourceEnum IfcFluidFlowProperties.getPropertySource()
 				{
-					return this.__n61d5632fe9f6f9e3858ccbf8();
+					return this.getPropertySourceBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcThermodynamicTemperatureMeasure IfcFluidFlowProperties.getTemperatureSingleValue()
 				{
-					return this.__nea9a9ad18556b238adaaa7e0();
+					return this.getTemperatureSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getTemperatureTimeSeries()
 				{
-					return this.__n3f7518de2978d3b4c56a2955();
+					return this.getTemperatureTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcFluidFlowProperties.getUserDefinedPropertySource()
 				{
-					return this.__n826ce0cb29f6269b397c9b6c();
+					return this.getUserDefinedPropertySourceBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLinearVelocityMeasure IfcFluidFlowProperties.getVelocitySingleValue()
 				{
-					return this.__na8782811413c15f75d02cbe6();
+					return this.getVelocitySingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getVelocityTimeSeries()
 				{
-					return this.__nf7d8607b98f4147e3d8732ea();
+					return this.getVelocityTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcThermodynamicTemperatureMeasure IfcFluidFlowProperties.getWetBulbTemperatureSingleValue()
 				{
-					return this.__nae27f6e4c5b8d92f501d1d19();
+					return this.getWetBulbTemperatureSingleValueBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcTimeSeries IfcFluidFlowProperties.getWetBulbTemperatureTimeSeries()
 				{
-					return this.__n6550baa549b425a2c9f7e4dc();
+					return this.getWetBulbTemperatureTimeSeriesBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcText IfcPropertyDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcGloballyUniqueId IfcPropertyDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcPropertyDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcOwnerHistory IfcPropertyDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcText IfcPropertySetDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcGloballyUniqueId IfcPropertySetDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcLabel IfcPropertySetDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), HideFromJava]
 				IfcOwnerHistory IfcPropertySetDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[LineNumberTable(new byte[]
@@ -1746,7 +1746,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcTimeSeries __n6550baa549b425a2c9f7e4dc()
+				public virtual IfcTimeSeries getWetBulbTemperatureTimeSeriesBridge()
 				{
 					// Returns the schema-specific getter's result under the broader interface
 					// type. Each of these methods only delegates.
@@ -1757,7 +1757,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcTimeSeries __n3f7518de2978d3b4c56a2955()
+				public virtual IfcTimeSeries getTemperatureTimeSeriesBridge()
 				{
 					return this.getTemperatureTimeSeries();
 				}
@@ -1766,7 +1766,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLinearVelocityMeasure __na8782811413c15f75d02cbe6()
+				public virtual IfcLinearVelocityMeasure getVelocitySingleValueBridge()
 				{
 					return this.getVelocitySingleValue();
 				}
@@ -1775,7 +1775,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcMaterial __na033901e638ea0b613e22027()
+				public virtual IfcMaterial getFluidBridge()
 				{
 					return this.getFluid();
 				}
@@ -1784,14 +1784,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -1800,14 +1800,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcPropertySourceEnum __n61d5632fe9f6f9e3858ccbf8()
+				public virtual IfcPropertySourceEnum getPropertySourceBridge()
 				{
 					return this.getPropertySource();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcThermodynamicTemperatureMeasure __nae27f6e4c5b8d92f501d1d19()
+				public virtual IfcThermodynamicTemperatureMeasure getWetBulbTemperatureSingleValueBridge()
 				{
 					return this.getWetBulbTemperatureSingleValue();
 				}
@@ -1816,14 +1816,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcThermodynamicTemperatureMeasure __nea9a9ad18556b238adaaa7e0()
+				public virtual IfcThermodynamicTemperatureMeasure getTemperatureSingleValueBridge()
 				{
 					return this.getTemperatureSingleValue();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcPressureMeasure __n7a2f31a10f149584302497f5()
+				public virtual IfcPressureMeasure getPressureSingleValueBridge()
 				{
 					return this.getPressureSingleValue();
 				}
@@ -1832,7 +1832,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcTimeSeries __n8a34ee9438f53231271c578a()
+				public virtual IfcTimeSeries getFlowrateTimeSeriesBridge()
 				{
 					return this.getFlowrateTimeSeries();
 				}
@@ -1841,7 +1841,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n826ce0cb29f6269b397c9b6c()
+				public virtual IfcLabel getUserDefinedPropertySourceBridge()
 				{
 					return this.getUserDefinedPropertySource();
 				}
@@ -1850,14 +1850,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcTimeSeries __nf7d8607b98f4147e3d8732ea()
+				public virtual IfcTimeSeries getVelocityTimeSeriesBridge()
 				{
 					return this.getVelocityTimeSeries();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable((ushort)1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcTimeSeries __na0f18b3c07cd4e033ebcbf44()
+				public virtual IfcTimeSeries getFlowConditionTimeSeriesBridge()
 				{
 					return this.getFlowConditionTimeSeries();
 				}
@@ -1866,7 +1866,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -1875,14 +1875,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1), MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcPositiveRatioMeasure __n1f80bd236d7f89d3b0a96e94()
+				public virtual IfcPositiveRatioMeasure getFlowConditionSingleValueBridge()
 				{
 					return this.getFlowConditionSingleValue();
 				}
@@ -1891,7 +1891,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcTimeSeries __nb0b61c8101c68d7ef9005dea()
+				public virtual IfcTimeSeries getPressureTimeSeriesBridge()
 				{
 					return this.getPressureTimeSeries();
 				}
@@ -1900,7 +1900,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcDerivedMeasureValue __n315a8b98026813f55b8d2d65()
+				public virtual IfcDerivedMeasureValue getFlowrateSingleValueBridge()
 				{
 					return this.getFlowrateSingleValue();
 				}

@@ -591,31 +591,31 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcHeatingValueMeasure __nb5404683b5d71f014493819f()
+				public virtual IfcHeatingValueMeasure getLowerHeatingValueBridge()
 				{
 					return this.getLowerHeatingValue();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcPositiveRatioMeasure __n4ff680af41c0b76ed27e49c6()
+				public virtual IfcPositiveRatioMeasure getCarbonContentBridge()
 				{
 					return this.getCarbonContent();
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1)]
-				public virtual IfcThermodynamicTemperatureMeasure __n939199865a8eab57b040dd26()
+				public virtual IfcThermodynamicTemperatureMeasure getCombustionTemperatureBridge()
 				{
 					return this.getCombustionTemperature();
 				}
 
 				[LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcHeatingValueMeasure __n98c8533f12a0bd4f1f8b3856()
+				public virtual IfcHeatingValueMeasure getHigherHeatingValueBridge()
 				{
 					return this.getHigherHeatingValue();
 				}
 
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcMaterial __n9d68fdf8f6bc24cc07a74113()
+				public virtual IfcMaterial getMaterialBridge()
 				{
 					return this.getMaterial();
 				}
@@ -634,31 +634,31 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Calls through the IfcFuelProperties interface reach the virtual Ifc2x3
 					// getter by way of this forwarding method, so subclass overrides still apply.
-					return this.__n4ff680af41c0b76ed27e49c6();
+					return this.getCarbonContentBridge();
 				}
 
 				[HideFromJava]
 				IfcThermodynamicTemperatureMeasure IfcFuelProperties.getCombustionTemperature()
 				{
-					return this.__n939199865a8eab57b040dd26();
+					return this.getCombustionTemperatureBridge();
 				}
 
 				[HideFromJava]
 				IfcHeatingValueMeasure IfcFuelProperties.getHigherHeatingValue()
 				{
-					return this.__n98c8533f12a0bd4f1f8b3856();
+					return this.getHigherHeatingValueBridge();
 				}
 
 				[HideFromJava]
 				IfcHeatingValueMeasure IfcFuelProperties.getLowerHeatingValue()
 				{
-					return this.__nb5404683b5d71f014493819f();
+					return this.getLowerHeatingValueBridge();
 				}
 
 				[HideFromJava]
 				IfcMaterial IfcFuelProperties.getMaterial()
 				{
-					return this.__n9d68fdf8f6bc24cc07a74113();
+					return this.getMaterialBridge();
 				}
 			}
 		}

@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// Returns the schema-specific constant widened to java.lang.Enum. The explicit
 				// getValue of the interface forwards here, so both paths yield the same object.
@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Callers holding only the interface type get the constant through this path,
 				// still as the Ifc2x3 constant.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[global::System.Serializable]
@@ -480,7 +480,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// Widens the Ifc4 constant to java.lang.Enum for callers of the interface
 				// getValue.
@@ -498,7 +498,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJava]
 			global::java.lang.Enum IfcGeometricProjectionEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[global::System.Serializable]

@@ -609,7 +609,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n2e5aa846d352ccf621773194()
+                public virtual IfcLabel getContextTypeBridge()
                 {
                     return getContextType();
                 }
@@ -618,7 +618,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcDimensionCount __n34433d9a0113451aeca27653()
+                public virtual IfcDimensionCount getCoordinateSpaceDimensionBridge()
                 {
                     return getCoordinateSpaceDimension();
                 }
@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcLabel __n5c8e23adc055fb95378fe585()
+                public virtual IfcLabel getContextIdentifierBridge()
                 {
                     return getContextIdentifier();
                 }
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcAxis2Placement __nd62d1973da461a0b84339283()
+                public virtual IfcAxis2Placement getWorldCoordinateSystemBridge()
                 {
                     return getWorldCoordinateSystem();
                 }
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcDirection __n61ae7b9d70a05d1678faab5f()
+                public virtual IfcDirection getTrueNorthBridge()
                 {
                     return getTrueNorth();
                 }
@@ -666,43 +666,43 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcLabel IfcGeometricRepresentationContext.getContextIdentifier()
                 {
-                    return __n5c8e23adc055fb95378fe585();
+                    return getContextIdentifierBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcGeometricRepresentationContext.getContextType()
                 {
-                    return __n2e5aa846d352ccf621773194();
+                    return getContextTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcDimensionCount IfcGeometricRepresentationContext.getCoordinateSpaceDimension()
                 {
-                    return __n34433d9a0113451aeca27653();
+                    return getCoordinateSpaceDimensionBridge();
                 }
 
                 [HideFromJava]
                 IfcDirection IfcGeometricRepresentationContext.getTrueNorth()
                 {
-                    return __n61ae7b9d70a05d1678faab5f();
+                    return getTrueNorthBridge();
                 }
 
                 [HideFromJava]
                 IfcAxis2Placement IfcGeometricRepresentationContext.getWorldCoordinateSystem()
                 {
-                    return __nd62d1973da461a0b84339283();
+                    return getWorldCoordinateSystemBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRepresentationContext.getContextIdentifier()
                 {
-                    return __n5c8e23adc055fb95378fe585();
+                    return getContextIdentifierBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRepresentationContext.getContextType()
                 {
-                    return __n2e5aa846d352ccf621773194();
+                    return getContextTypeBridge();
                 }
             }
         }
@@ -1261,7 +1261,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [LineNumberTable(1)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcLabel __n2e5aa846d352ccf621773194()
+                public virtual IfcLabel getContextTypeBridge()
                 {
                     return getContextType();
                 }
@@ -1270,7 +1270,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [LineNumberTable(1)]
-                public virtual IfcDimensionCount __n34433d9a0113451aeca27653()
+                public virtual IfcDimensionCount getCoordinateSpaceDimensionBridge()
                 {
                     return getCoordinateSpaceDimension();
                 }
@@ -1279,7 +1279,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n5c8e23adc055fb95378fe585()
+                public virtual IfcLabel getContextIdentifierBridge()
                 {
                     return getContextIdentifier();
                 }
@@ -1288,7 +1288,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcAxis2Placement __nd62d1973da461a0b84339283()
+                public virtual IfcAxis2Placement getWorldCoordinateSystemBridge()
                 {
                     return getWorldCoordinateSystem();
                 }
@@ -1297,7 +1297,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
-                public virtual IfcDirection __n61ae7b9d70a05d1678faab5f()
+                public virtual IfcDirection getTrueNorthBridge()
                 {
                     return getTrueNorth();
                 }
@@ -1315,43 +1315,43 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcLabel IfcGeometricRepresentationContext.getContextIdentifier()
                 {
-                    return __n5c8e23adc055fb95378fe585();
+                    return getContextIdentifierBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcGeometricRepresentationContext.getContextType()
                 {
-                    return __n2e5aa846d352ccf621773194();
+                    return getContextTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcDimensionCount IfcGeometricRepresentationContext.getCoordinateSpaceDimension()
                 {
-                    return __n34433d9a0113451aeca27653();
+                    return getCoordinateSpaceDimensionBridge();
                 }
 
                 [HideFromJava]
                 IfcDirection IfcGeometricRepresentationContext.getTrueNorth()
                 {
-                    return __n61ae7b9d70a05d1678faab5f();
+                    return getTrueNorthBridge();
                 }
 
                 [HideFromJava]
                 IfcAxis2Placement IfcGeometricRepresentationContext.getWorldCoordinateSystem()
                 {
-                    return __nd62d1973da461a0b84339283();
+                    return getWorldCoordinateSystemBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRepresentationContext.getContextIdentifier()
                 {
-                    return __n5c8e23adc055fb95378fe585();
+                    return getContextIdentifierBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRepresentationContext.getContextType()
                 {
-                    return __n2e5aa846d352ccf621773194();
+                    return getContextTypeBridge();
                 }
             }
         }

@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[LineNumberTable(1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcHumidifierTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[LineNumberTable(1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -635,7 +635,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcHumidifierTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]

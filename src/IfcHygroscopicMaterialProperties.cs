@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcVaporPermeabilityMeasure __nc6497839b32b4a12a3693405()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcVaporPermeabilityMeasure getVaporPermeabilityBridge()
 				{
 					// Bridge that returns the value under the wider interface type, so callers of
 					// the base interface reach the same field as the Ifc2x3 getter.
@@ -495,7 +495,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure __n7ede752b26a3bd6d527529ac()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure getLowerVaporResistanceFactorBridge()
 				{
 					return getLowerVaporResistanceFactor();
 				}
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure __n7fb10f91e1cbd862383b8177()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure getUpperVaporResistanceFactorBridge()
 				{
 					return getUpperVaporResistanceFactor();
 				}
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcMaterial __n9d68fdf8f6bc24cc07a74113()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcMaterial getMaterialBridge()
 				{
 					return getMaterial();
 				}
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcIsothermalMoistureCapacityMeasure __nd655e69fddfdd5a86fd63b18()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcIsothermalMoistureCapacityMeasure getIsothermalMoistureCapacityBridge()
 				{
 					return getIsothermalMoistureCapacity();
 				}
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)4161)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcMoistureDiffusivityMeasure __n569058b1efe9b5e7c274971c()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcMoistureDiffusivityMeasure getMoistureDiffusivityBridge()
 				{
 					return getMoistureDiffusivity();
 				}
@@ -540,32 +540,32 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Explicit base-interface getter, routed through the bridge so both interface
 					// views return the same field.
-					return __nd655e69fddfdd5a86fd63b18();
+					return getIsothermalMoistureCapacityBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getLowerVaporResistanceFactor()
 				{
-					return __n7ede752b26a3bd6d527529ac();
+					return getLowerVaporResistanceFactorBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcMaterial global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getMaterial()
 				{
-					return __n9d68fdf8f6bc24cc07a74113();
+					return getMaterialBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcMoistureDiffusivityMeasure global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getMoistureDiffusivity()
 				{
-					return __n569058b1efe9b5e7c274971c();
+					return getMoistureDiffusivityBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getUpperVaporResistanceFactor()
 				{
-					return __n7fb10f91e1cbd862383b8177();
+					return getUpperVaporResistanceFactorBridge();
 				}
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcVaporPermeabilityMeasure global::com.solnero.ifctoolbox.ifc.IfcHygroscopicMaterialProperties.getVaporPermeability()
 				{
-					return __nc6497839b32b4a12a3693405();
+					return getVaporPermeabilityBridge();
 				}
 			}
 		}

@@ -170,14 +170,14 @@ namespace com.solnero.ifctoolbox.ifc
 			Enum IfcInterceptorTypeEnum.getValue()
 			{
 				// Returns the same constant as the typed getValue, seen as java.lang.Enum.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1)]
 			[ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-			public virtual Enum __nb129fa9544914a1db8f5f131()
+			public virtual Enum getValueBridge()
 			{
 				return getValue();
 			}

@@ -172,14 +172,14 @@ namespace com.solnero.ifctoolbox.ifc
 			Enum IfcInternalOrExternalEnum.getValue()
 			{
 				// Returns the same constant as the typed getValue, seen as java.lang.Enum.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[LineNumberTable(1)]
-			public virtual Enum __nb129fa9544914a1db8f5f131()
+			public virtual Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -433,14 +433,14 @@ namespace com.solnero.ifctoolbox.ifc
 			Enum IfcInternalOrExternalEnum.getValue()
 			{
 				// Returns the same constant as the typed getValue, seen as java.lang.Enum.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[LineNumberTable(1)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual Enum __nb129fa9544914a1db8f5f131()
+			public virtual Enum getValueBridge()
 			{
 				return getValue();
 			}

@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual global::java.lang.Enum getValueBridge()
             {
                 // The widening cast always succeeds, because the stored value is always this
                 // version's enum type or null.
@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJavaAttribute]
             global::java.lang.Enum com.solnero.ifctoolbox.ifc.IfcJunctionBoxTypeEnum.getValue()
             {
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
 
             // Enum of the older schema's junction box kinds. Its ordinals follow the order in
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual global::java.lang.Enum getValueBridge()
             {
                 // The cast always succeeds for a stored value that is null or of this version's
                 // enum type.
@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJavaAttribute]
             global::java.lang.Enum com.solnero.ifctoolbox.ifc.IfcJunctionBoxTypeEnum.getValue()
             {
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
 
             // Enum of the newer schema's junction box kinds, with ordinals 0 to 3 in declaration

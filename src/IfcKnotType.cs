@@ -128,7 +128,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual global::java.lang.Enum getValueBridge()
             {
                 return (global::java.lang.Enum)this.getValue();
             }
@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJavaAttribute]
             global::java.lang.Enum com.solnero.ifctoolbox.ifc.IfcKnotType.getValue()
             {
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
 
             // Enum of the knot kinds, with ordinals 0 to 3 in declaration order.

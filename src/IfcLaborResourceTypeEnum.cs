@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable((ushort)1)]
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Returns the same constant as the typed getValue, widened to java.lang.Enum.
 				return this.getValue();
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface getValue returns the value through the more general java.lang.Enum
 				// type, so callers that know only the interface can still reach the constant.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Final | Modifiers.Enum)]

@@ -343,27 +343,27 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic), LineNumberTable(1)]
-				public virtual IfcLabel __ncdb7bd8861678a102df7c175()
+				public virtual IfcLabel getUserDefinedDataOriginBridge()
 				{
 					return this.getUserDefinedDataOrigin();
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic), LineNumberTable(1)]
-				public virtual IfcTimeOrRatioSelect __ndd5ce9f129cd850fc25a9eae()
+				public virtual IfcTimeOrRatioSelect getLagValueBridge()
 				{
 					return this.getLagValue();
 				}
 				[EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic), LineNumberTable(1)]
-				public virtual IfcDataOriginEnum __n72546b911391bb704664cdcc()
+				public virtual IfcDataOriginEnum getDataOriginBridge()
 				{
 					return this.getDataOrigin();
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic), LineNumberTable(1)]
-				public virtual IfcTaskDurationEnum __na0a0d8f435a396279994c453()
+				public virtual IfcTaskDurationEnum getDurationTypeBridge()
 				{
 					return this.getDurationType();
 				}
@@ -375,42 +375,42 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcDataOriginEnum IfcLagTime.getDataOrigin()
 				{
-					return this.__n72546b911391bb704664cdcc();
+					return this.getDataOriginBridge();
 				}
 				[HideFromJava]
 				IfcTaskDurationEnum IfcLagTime.getDurationType()
 				{
-					return this.__na0a0d8f435a396279994c453();
+					return this.getDurationTypeBridge();
 				}
 				[HideFromJava]
 				IfcTimeOrRatioSelect IfcLagTime.getLagValue()
 				{
-					return this.__ndd5ce9f129cd850fc25a9eae();
+					return this.getLagValueBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcLagTime.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcLagTime.getUserDefinedDataOrigin()
 				{
-					return this.__ncdb7bd8861678a102df7c175();
+					return this.getUserDefinedDataOriginBridge();
 				}
 				[HideFromJava]
 				IfcDataOriginEnum IfcSchedulingTime.getDataOrigin()
 				{
-					return this.__n72546b911391bb704664cdcc();
+					return this.getDataOriginBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcSchedulingTime.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				[HideFromJava]
 				IfcLabel IfcSchedulingTime.getUserDefinedDataOrigin()
 				{
-					return this.__ncdb7bd8861678a102df7c175();
+					return this.getUserDefinedDataOriginBridge();
 				}
 			}
 		}

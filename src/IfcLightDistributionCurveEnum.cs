@@ -189,7 +189,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             [LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public virtual Enum __nb129fa9544914a1db8f5f131() => getValue();
+            public virtual Enum getValueBridge() => getValue();
 
             [HideFromJava]
             public static implicit operator Cloneable(Ifc2x3 instance)
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// cast to reach the schema-specific constant.
             /// </summary>
             [HideFromJava]
-            Enum IfcLightDistributionCurveEnum.getValue() => __nb129fa9544914a1db8f5f131();
+            Enum IfcLightDistributionCurveEnum.getValue() => getValueBridge();
         }
 
         [Implements(
@@ -382,7 +382,7 @@ namespace com.solnero.ifctoolbox.ifc
 
             [LineNumberTable(1), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public virtual Enum __nb129fa9544914a1db8f5f131() => getValue();
+            public virtual Enum getValueBridge() => getValue();
 
             [HideFromJava]
             public static implicit operator Cloneable(Ifc4 instance)
@@ -397,7 +397,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// cast to reach the schema-specific constant.
             /// </summary>
             [HideFromJava]
-            Enum IfcLightDistributionCurveEnum.getValue() => __nb129fa9544914a1db8f5f131();
+            Enum IfcLightDistributionCurveEnum.getValue() => getValueBridge();
         }
     }
 }

@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// Returns the same constant as getValue(), typed as java.lang.Enum.
 				return getValue();
@@ -191,7 +191,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Interface form of getValue: callers that hold only IfcLightEmissionSourceEnum
 				// get the constant as java.lang.Enum, whichever schema version this is.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[Serializable]
@@ -554,7 +554,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -571,7 +571,7 @@ namespace com.solnero.ifctoolbox.ifc
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcLightEmissionSourceEnum.getValue()
 			{
 				// Lets version-neutral code read the constant without knowing it is the Ifc4 type.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			
 			[Serializable]

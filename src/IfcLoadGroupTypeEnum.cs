@@ -114,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable((ushort)1)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return getValue();
             }
@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Callers that go through the interface get the value typed as the base
                 // java.lang.Enum. The strongly typed getValue stays the public entry point.
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
 
             [Serializable]
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
             [LineNumberTable((ushort)1)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return getValue();
             }
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Callers that go through the interface get the value typed as the base
                 // java.lang.Enum.
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
 
             [Serializable]

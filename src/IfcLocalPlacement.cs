@@ -388,22 +388,22 @@ namespace com.solnero.ifctoolbox.ifc {
                 IfcObjectPlacement IfcLocalPlacement.getPlacementRelTo() {
                     // The shared interface getter goes through the method below, so both getters
                     // return the same field.
-                    return __nae26cd1626eca14a55b89455();
+                    return getPlacementRelToBridge();
                 }
 
                 [HideFromJava]
                 IfcAxis2Placement IfcLocalPlacement.getRelativePlacement() {
-                    return __n154cdd423f30dcb241502899();
+                    return getRelativePlacementBridge();
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-                public virtual IfcObjectPlacement __nae26cd1626eca14a55b89455() {
+                public virtual IfcObjectPlacement getPlacementRelToBridge() {
                     return getPlacementRelTo();
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-                public virtual IfcAxis2Placement __n154cdd423f30dcb241502899() {
+                public virtual IfcAxis2Placement getRelativePlacementBridge() {
                     return getRelativePlacement();
                 }
 
@@ -730,21 +730,21 @@ namespace com.solnero.ifctoolbox.ifc {
 
                 [HideFromJava]
                 IfcObjectPlacement IfcLocalPlacement.getPlacementRelTo() {
-                    return __nae26cd1626eca14a55b89455();
+                    return getPlacementRelToBridge();
                 }
 
                 [HideFromJava]
                 IfcAxis2Placement IfcLocalPlacement.getRelativePlacement() {
-                    return __n154cdd423f30dcb241502899();
+                    return getRelativePlacementBridge();
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcObjectPlacement __nae26cd1626eca14a55b89455() {
+                public virtual IfcObjectPlacement getPlacementRelToBridge() {
                     return getPlacementRelTo();
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcAxis2Placement __n154cdd423f30dcb241502899() {
+                public virtual IfcAxis2Placement getRelativePlacementBridge() {
                     return getRelativePlacement();
                 }
 

@@ -548,7 +548,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public
 				virtual
-				IfcRepresentationMap __n7adec70f0c05b9859442a674()
+				IfcRepresentationMap getMappingSourceBridge()
 				{
 					return getMappingSource();
 				}
@@ -559,7 +559,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public
 				virtual
-				IfcCartesianTransformationOperator __n9758ea845cc9b6f3d9c8eaea()
+				IfcCartesianTransformationOperator getMappingTargetBridge()
 				{
 					return getMappingTarget();
 				}
@@ -577,13 +577,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The untyped interface getter is routed through the bridge method to the
 					// schema-typed getter, so both views return the same field.
-					return __n7adec70f0c05b9859442a674();
+					return getMappingSourceBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJava]
 				IfcCartesianTransformationOperator IfcMappedItem.getMappingTarget()
 				{
-					return __n9758ea845cc9b6f3d9c8eaea();
+					return getMappingTargetBridge();
 				}
 			}
 		}
@@ -1072,7 +1072,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public
 				virtual
-				IfcRepresentationMap __n7adec70f0c05b9859442a674()
+				IfcRepresentationMap getMappingSourceBridge()
 				{
 					return getMappingSource();
 				}
@@ -1083,7 +1083,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				public
 				virtual
-				IfcCartesianTransformationOperator __n9758ea845cc9b6f3d9c8eaea()
+				IfcCartesianTransformationOperator getMappingTargetBridge()
 				{
 					return getMappingTarget();
 				}
@@ -1099,13 +1099,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				IfcRepresentationMap IfcMappedItem.getMappingSource()
 				{
-					return __n7adec70f0c05b9859442a674();
+					return getMappingSourceBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJava]
 				IfcCartesianTransformationOperator IfcMappedItem.getMappingTarget()
 				{
-					return __n9758ea845cc9b6f3d9c8eaea();
+					return getMappingTargetBridge();
 				}
 			}
 		}

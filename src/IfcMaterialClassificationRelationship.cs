@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcMaterial __n32bcd84c59428a4144ad2687()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcMaterial getClassifiedMaterialBridge()
 					{
 					// Returns the schema-specific material through the common IfcMaterial return
 					// type. The explicit interface getClassifiedMaterial below routes through
@@ -634,7 +634,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcMaterial com.solnero.ifctoolbox.ifc.IfcMaterialClassificationRelationship.getClassifiedMaterial()
 					{
-					return __n32bcd84c59428a4144ad2687();
+					return getClassifiedMaterialBridge();
 				}
 			}
 
@@ -1119,7 +1119,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcMaterial __n32bcd84c59428a4144ad2687()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcMaterial getClassifiedMaterialBridge()
 					{
 					return getClassifiedMaterial();
 				}
@@ -1135,7 +1135,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcMaterial com.solnero.ifctoolbox.ifc.IfcMaterialClassificationRelationship.getClassifiedMaterial()
 					{
-					return __n32bcd84c59428a4144ad2687();
+					return getClassifiedMaterialBridge();
 				}
 			}
 

@@ -699,7 +699,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					// Returns the base IfcLabel type and is used for the
 					// IfcMaterialConstituentSet.getName implementation below.
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -728,13 +728,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The base-interface getters route through the bridge methods to the typed
 					// Ifc4 getters, so both views always return the same field.
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcMaterialConstituentSet.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 			}
 		}

@@ -893,7 +893,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -901,7 +901,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcMaterial __n66cb1fbeebe46f70d2705272()
+				public virtual IfcMaterial getRepresentedMaterialBridge()
 				{
 					return this.getRepresentedMaterial();
 				}
@@ -909,7 +909,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -929,31 +929,31 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcMaterialDefinitionRepresentation.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcMaterialDefinitionRepresentation.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcMaterial IfcMaterialDefinitionRepresentation.getRepresentedMaterial()
 				{
-					return this.__n66cb1fbeebe46f70d2705272();
+					return this.getRepresentedMaterialBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcProductRepresentation.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcProductRepresentation.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 			}
 		}
@@ -1737,7 +1737,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -1745,7 +1745,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcMaterial __n66cb1fbeebe46f70d2705272()
+				public virtual IfcMaterial getRepresentedMaterialBridge()
 				{
 					return this.getRepresentedMaterial();
 				}
@@ -1753,7 +1753,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -1769,31 +1769,31 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcMaterialDefinitionRepresentation.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcMaterialDefinitionRepresentation.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcMaterial IfcMaterialDefinitionRepresentation.getRepresentedMaterial()
 				{
-					return this.__n66cb1fbeebe46f70d2705272();
+					return this.getRepresentedMaterialBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcProductRepresentation.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcProductRepresentation.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 			}
 		}

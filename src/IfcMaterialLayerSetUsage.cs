@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLayerSetDirectionEnum __na5473c8f896ec3638fd75fc0() {
+                public virtual IfcLayerSetDirectionEnum getLayerSetDirectionBridge() {
                 	return this.getLayerSetDirection();
                 }
 
@@ -399,7 +399,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcDirectionSenseEnum __nb1784dcf19510ec5895b46f0() {
+                public virtual IfcDirectionSenseEnum getDirectionSenseBridge() {
                 	return this.getDirectionSense();
                 }
 
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcMaterialLayerSet __nd03011cb7a4eac22d7bb4267() {
+                public virtual IfcMaterialLayerSet getForLayerSetBridge() {
                 	return this.getForLayerSet();
                 }
 
@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcLengthMeasure __n76ce6e47fb3fc490a9d66be3() {
+                public virtual IfcLengthMeasure getOffsetFromReferenceLineBridge() {
                 	return this.getOffsetFromReferenceLine();
                 }
 
@@ -432,22 +432,22 @@ namespace com.solnero.ifctoolbox.ifc
                 // the virtual getDirectionSense, so an override of that getter also applies here.
                 [HideFromJava]
                 IfcDirectionSenseEnum IfcMaterialLayerSetUsage.getDirectionSense() {
-                    return this.__nb1784dcf19510ec5895b46f0();
+                    return this.getDirectionSenseBridge();
                 }
 
                 [HideFromJava]
                 IfcMaterialLayerSet IfcMaterialLayerSetUsage.getForLayerSet() {
-                    return this.__nd03011cb7a4eac22d7bb4267();
+                    return this.getForLayerSetBridge();
                 }
 
                 [HideFromJava]
                 IfcLayerSetDirectionEnum IfcMaterialLayerSetUsage.getLayerSetDirection() {
-                    return this.__na5473c8f896ec3638fd75fc0();
+                    return this.getLayerSetDirectionBridge();
                 }
 
                 [HideFromJava]
                 IfcLengthMeasure IfcMaterialLayerSetUsage.getOffsetFromReferenceLine() {
-                    return this.__n76ce6e47fb3fc490a9d66be3();
+                    return this.getOffsetFromReferenceLineBridge();
                 }
             }
         }
@@ -847,7 +847,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [LineNumberTable(1)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public virtual IfcLayerSetDirectionEnum __na5473c8f896ec3638fd75fc0() {
+                public virtual IfcLayerSetDirectionEnum getLayerSetDirectionBridge() {
                 	return this.getLayerSetDirection();
                 }
 
@@ -855,7 +855,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcDirectionSenseEnum __nb1784dcf19510ec5895b46f0() {
+                public virtual IfcDirectionSenseEnum getDirectionSenseBridge() {
                 	return this.getDirectionSense();
                 }
 
@@ -863,7 +863,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
-                public virtual IfcMaterialLayerSet __nd03011cb7a4eac22d7bb4267() {
+                public virtual IfcMaterialLayerSet getForLayerSetBridge() {
                 	return this.getForLayerSet();
                 }
 
@@ -871,7 +871,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [LineNumberTable(1)]
-                public virtual IfcLengthMeasure __n76ce6e47fb3fc490a9d66be3() {
+                public virtual IfcLengthMeasure getOffsetFromReferenceLineBridge() {
                 	return this.getOffsetFromReferenceLine();
                 }
 
@@ -886,22 +886,22 @@ namespace com.solnero.ifctoolbox.ifc
                 // honoured.
                 [HideFromJava]
                 IfcDirectionSenseEnum IfcMaterialLayerSetUsage.getDirectionSense() {
-                    return this.__nb1784dcf19510ec5895b46f0();
+                    return this.getDirectionSenseBridge();
                 }
 
                 [HideFromJava]
                 IfcMaterialLayerSet IfcMaterialLayerSetUsage.getForLayerSet() {
-                    return this.__nd03011cb7a4eac22d7bb4267();
+                    return this.getForLayerSetBridge();
                 }
 
                 [HideFromJava]
                 IfcLayerSetDirectionEnum IfcMaterialLayerSetUsage.getLayerSetDirection() {
-                    return this.__na5473c8f896ec3638fd75fc0();
+                    return this.getLayerSetDirectionBridge();
                 }
 
                 [HideFromJava]
                 IfcLengthMeasure IfcMaterialLayerSetUsage.getOffsetFromReferenceLine() {
-                    return this.__n76ce6e47fb3fc490a9d66be3();
+                    return this.getOffsetFromReferenceLineBridge();
                 }
             }
         }

@@ -690,7 +690,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcNormalisedRatioMeasure __nae34066de560bf98ea4ed142()
+                public virtual IfcNormalisedRatioMeasure getPriorityBridge()
                 {
                     return getPriority();
                 }
@@ -699,7 +699,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -708,7 +708,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcMaterial __n9d68fdf8f6bc24cc07a74113()
+                public virtual IfcMaterial getMaterialBridge()
                 {
                     return getMaterial();
                 }
@@ -717,7 +717,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -726,7 +726,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcLabel __n345883750683c873a7b161ca()
+                public virtual IfcLabel getCategoryBridge()
                 {
                     return getCategory();
                 }
@@ -735,7 +735,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcMaterialProfileSet __nc36655e593f3b2fed1927872()
+                public virtual IfcMaterialProfileSet getToMaterialProfileSet_InverseBridge()
                 {
                     return getToMaterialProfileSet_Inverse();
                 }
@@ -744,7 +744,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [LineNumberTable(1)]
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-                public virtual IfcProfileDef __n4323fc562d9c03a286ea0d80()
+                public virtual IfcProfileDef getProfileBridge()
                 {
                     return getProfile();
                 }
@@ -754,37 +754,37 @@ namespace com.solnero.ifctoolbox.ifc
                 // what callers see through the base interface.
                 IfcLabel IfcMaterialProfile.getCategory()
                 {
-                    return __n345883750683c873a7b161ca();
+                    return getCategoryBridge();
                 }
 
                 IfcText IfcMaterialProfile.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 IfcMaterial IfcMaterialProfile.getMaterial()
                 {
-                    return __n9d68fdf8f6bc24cc07a74113();
+                    return getMaterialBridge();
                 }
 
                 IfcLabel IfcMaterialProfile.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 IfcNormalisedRatioMeasure IfcMaterialProfile.getPriority()
                 {
-                    return __nae34066de560bf98ea4ed142();
+                    return getPriorityBridge();
                 }
 
                 IfcProfileDef IfcMaterialProfile.getProfile()
                 {
-                    return __n4323fc562d9c03a286ea0d80();
+                    return getProfileBridge();
                 }
 
                 IfcMaterialProfileSet IfcMaterialProfile.getToMaterialProfileSet_Inverse()
                 {
-                    return __nc36655e593f3b2fed1927872();
+                    return getToMaterialProfileSet_InverseBridge();
                 }
             }
         }

@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcMaterialProfileSet __ne14f2e0406469bf7f63446ca()
+				public virtual IfcMaterialProfileSet getForProfileSetBridge()
 				{
 					// Bridge methods return the Ifc4-typed fields under the base-interface return
 					// types. The explicit base-interface implementations below route through them.
@@ -473,7 +473,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcPositiveLengthMeasure __nce780d1f9bdef6ae57358c5b()
+				public virtual IfcPositiveLengthMeasure getReferenceExtentBridge()
 				{
 					return getReferenceExtent();
 				}
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual IfcCardinalPointReference __n66cb858ac21bbaec385273d9()
+				public virtual IfcCardinalPointReference getCardinalPointBridge()
 				{
 					return getCardinalPoint();
 				}
@@ -500,19 +500,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				IfcCardinalPointReference IfcMaterialProfileSetUsage.getCardinalPoint()
 				{
-					return __n66cb858ac21bbaec385273d9();
+					return getCardinalPointBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcMaterialProfileSet IfcMaterialProfileSetUsage.getForProfileSet()
 				{
-					return __ne14f2e0406469bf7f63446ca();
+					return getForProfileSetBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJava]
 				IfcPositiveLengthMeasure IfcMaterialProfileSetUsage.getReferenceExtent()
 				{
-					return __nce780d1f9bdef6ae57358c5b();
+					return getReferenceExtentBridge();
 				}
 			}
 		}

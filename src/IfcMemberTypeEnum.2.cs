@@ -127,7 +127,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
         }
         [Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile), EditorBrowsable(EditorBrowsableState.Never)]
         [LineNumberTable(1)]
-        public virtual Enum __nb129fa9544914a1db8f5f131()
+        public virtual Enum getValueBridge()
         {
             return getValue();
         }
@@ -141,7 +141,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
         [HideFromJava]
         Enum IfcMemberTypeEnum.getValue()
         {
-            return __nb129fa9544914a1db8f5f131();
+            return getValueBridge();
         }
         [Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcMemberTypeEnum$Ifc2x3$IfcMemberTypeEnum_internal;>;")]
         [Serializable]
@@ -450,7 +450,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
         }
         [EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Volatile)]
         [LineNumberTable(1)]
-        public virtual Enum __nb129fa9544914a1db8f5f131()
+        public virtual Enum getValueBridge()
         {
             return getValue();
         }
@@ -464,7 +464,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
         [HideFromJava]
         Enum IfcMemberTypeEnum.getValue()
         {
-            return __nb129fa9544914a1db8f5f131();
+            return getValueBridge();
         }
         [Serializable]
         [Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcMemberTypeEnum$Ifc4$IfcMemberTypeEnum_internal;>;")]

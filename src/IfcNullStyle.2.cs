@@ -114,7 +114,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Bridge)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable((ushort)1)]
-			public virtual Enum __nb129fa9544914a1db8f5f131()
+			public virtual Enum getValueBridge()
 			{
 				// Exposes the typed getValue as java.lang.Enum, which is the return type the
 				// IfcNullStyle interface declares.
@@ -133,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			Enum IfcNullStyle.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			[Serializable]
 			[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Bridge)]
 			[LineNumberTable((ushort)1)]
-			public virtual Enum __nb129fa9544914a1db8f5f131()
+			public virtual Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -302,7 +302,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			Enum IfcNullStyle.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 			[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 			[SourceFileAttribute("SourceFile")]

@@ -763,7 +763,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcActorSelect __nfe7108768f67bc6751dd9360()
+				public virtual IfcActorSelect getCreatingActorBridge()
 				{
 					// Routes through the virtual getter, so a subclass override of
 					// getCreatingActor is what the explicit interface members below return.
@@ -774,7 +774,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n758dca91f271c9a527bcf71b()
+				public virtual IfcLabel getConstraintSourceBridge()
 				{
 					return getConstraintSource();
 				}
@@ -783,7 +783,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -792,7 +792,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcObjectiveEnum __nc5cd6f6f47089bcc388a2075()
+				public virtual IfcObjectiveEnum getObjectiveQualifierBridge()
 				{
 					return getObjectiveQualifier();
 				}
@@ -801,7 +801,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -810,7 +810,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcConstraintEnum __n653a2c23b761dc5cea6f7c6f()
+				public virtual IfcConstraintEnum getConstraintGradeBridge()
 				{
 					return getConstraintGrade();
 				}
@@ -819,7 +819,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __nfc3d1c1b74e121441b44467b()
+				public virtual IfcLabel getUserDefinedQualifierBridge()
 				{
 					return getUserDefinedQualifier();
 				}
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n941c41365a5769428e8131a1()
+				public virtual IfcLabel getUserDefinedGradeBridge()
 				{
 					return getUserDefinedGrade();
 				}
@@ -846,85 +846,85 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcConstraintEnum IfcConstraint.getConstraintGrade()
 				{
-					return __n653a2c23b761dc5cea6f7c6f();
+					return getConstraintGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getConstraintSource()
 				{
-					return __n758dca91f271c9a527bcf71b();
+					return getConstraintSourceBridge();
 				}
 
 				[HideFromJava]
 				IfcActorSelect IfcConstraint.getCreatingActor()
 				{
-					return __nfe7108768f67bc6751dd9360();
+					return getCreatingActorBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcConstraint.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getUserDefinedGrade()
 				{
-					return __n941c41365a5769428e8131a1();
+					return getUserDefinedGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcConstraintEnum IfcObjective.getConstraintGrade()
 				{
-					return __n653a2c23b761dc5cea6f7c6f();
+					return getConstraintGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getConstraintSource()
 				{
-					return __n758dca91f271c9a527bcf71b();
+					return getConstraintSourceBridge();
 				}
 
 				[HideFromJava]
 				IfcActorSelect IfcObjective.getCreatingActor()
 				{
-					return __nfe7108768f67bc6751dd9360();
+					return getCreatingActorBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjective.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcObjectiveEnum IfcObjective.getObjectiveQualifier()
 				{
-					return __nc5cd6f6f47089bcc388a2075();
+					return getObjectiveQualifierBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getUserDefinedGrade()
 				{
-					return __n941c41365a5769428e8131a1();
+					return getUserDefinedGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getUserDefinedQualifier()
 				{
-					return __nfc3d1c1b74e121441b44467b();
+					return getUserDefinedQualifierBridge();
 				}
 			}
 		}
@@ -1607,7 +1607,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcActorSelect __nfe7108768f67bc6751dd9360()
+				public virtual IfcActorSelect getCreatingActorBridge()
 				{
 					return getCreatingActor();
 				}
@@ -1616,7 +1616,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __n758dca91f271c9a527bcf71b()
+				public virtual IfcLabel getConstraintSourceBridge()
 				{
 					return getConstraintSource();
 				}
@@ -1625,7 +1625,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1634,7 +1634,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
-				public virtual IfcObjectiveEnum __nc5cd6f6f47089bcc388a2075()
+				public virtual IfcObjectiveEnum getObjectiveQualifierBridge()
 				{
 					return getObjectiveQualifier();
 				}
@@ -1643,7 +1643,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -1652,7 +1652,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
-				public virtual IfcConstraintEnum __n653a2c23b761dc5cea6f7c6f()
+				public virtual IfcConstraintEnum getConstraintGradeBridge()
 				{
 					return getConstraintGrade();
 				}
@@ -1661,7 +1661,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __nfc3d1c1b74e121441b44467b()
+				public virtual IfcLabel getUserDefinedQualifierBridge()
 				{
 					return getUserDefinedQualifier();
 				}
@@ -1670,7 +1670,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic)]
-				public virtual IfcLabel __n941c41365a5769428e8131a1()
+				public virtual IfcLabel getUserDefinedGradeBridge()
 				{
 					return getUserDefinedGrade();
 				}
@@ -1686,85 +1686,85 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcConstraintEnum IfcConstraint.getConstraintGrade()
 				{
-					return __n653a2c23b761dc5cea6f7c6f();
+					return getConstraintGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getConstraintSource()
 				{
-					return __n758dca91f271c9a527bcf71b();
+					return getConstraintSourceBridge();
 				}
 
 				[HideFromJava]
 				IfcActorSelect IfcConstraint.getCreatingActor()
 				{
-					return __nfe7108768f67bc6751dd9360();
+					return getCreatingActorBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcConstraint.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcConstraint.getUserDefinedGrade()
 				{
-					return __n941c41365a5769428e8131a1();
+					return getUserDefinedGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcConstraintEnum IfcObjective.getConstraintGrade()
 				{
-					return __n653a2c23b761dc5cea6f7c6f();
+					return getConstraintGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getConstraintSource()
 				{
-					return __n758dca91f271c9a527bcf71b();
+					return getConstraintSourceBridge();
 				}
 
 				[HideFromJava]
 				IfcActorSelect IfcObjective.getCreatingActor()
 				{
-					return __nfe7108768f67bc6751dd9360();
+					return getCreatingActorBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjective.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcObjectiveEnum IfcObjective.getObjectiveQualifier()
 				{
-					return __nc5cd6f6f47089bcc388a2075();
+					return getObjectiveQualifierBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getUserDefinedGrade()
 				{
-					return __n941c41365a5769428e8131a1();
+					return getUserDefinedGradeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjective.getUserDefinedQualifier()
 				{
-					return __nfc3d1c1b74e121441b44467b();
+					return getUserDefinedQualifierBridge();
 				}
 			}
 		}

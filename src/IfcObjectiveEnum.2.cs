@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -305,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcObjectiveEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 		}
 		
@@ -629,7 +629,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Synthetic | Modifiers.Public | Modifiers.Final)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcObjectiveEnum.getValue()
 			{
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 		}
 	}

@@ -110,7 +110,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public virtual Enum __nb129fa9544914a1db8f5f131() {
+            public virtual Enum getValueBridge() {
                 return getValue();
             }
 
@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			// so interface callers see the same value as typed callers.
 			[HideFromJava]
 			Enum global::com.solnero.ifctoolbox.ifc.IfcOccupantTypeEnum.getValue() {
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			// Fixed set of nine roles for this version. Each name must equal the text written
@@ -388,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [EditorBrowsable(EditorBrowsableState.Never)]
             [LineNumberTable(1)]
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-            public virtual Enum __nb129fa9544914a1db8f5f131() {
+            public virtual Enum getValueBridge() {
                 return getValue();
             }
 
@@ -403,7 +403,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			// Goes through the virtual typed getValue, so both views return the same constant.
 			[HideFromJava]
 			Enum global::com.solnero.ifctoolbox.ifc.IfcOccupantTypeEnum.getValue() {
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			// Fixed set of roles for this version. The names must match the exchange-file text

@@ -100,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The explicit interface member returns the general IfcVector type by passing
 					// through the bridge method to the Ifc2x3-typed getter.
-					return this.__n35c63dc6b13d01ed59f13c6c();
+					return this.getRepeatFactorBridge();
 				}
 				
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcVector __n35c63dc6b13d01ed59f13c6c()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcVector getRepeatFactorBridge()
 				{
 					return this.getRepeatFactor();
 				}

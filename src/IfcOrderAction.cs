@@ -975,7 +975,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					// Bridge methods: the explicit interface implementations below all route
 					// through these, so each base interface's getter returns the same field as the
@@ -987,7 +987,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __n974621d94122c175d1e68077()
+				public virtual IfcLabel getStatusBridge()
 				{
 					return getStatus();
 				}
@@ -996,7 +996,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcIdentifier __n244263b8be410db7710c8ba3()
+				public virtual IfcIdentifier getTaskIdBridge()
 				{
 					return getTaskId();
 				}
@@ -1005,7 +1005,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __nf53b9c0e11d0b99300f47cff()
+				public virtual IfcLabel getObjectTypeBridge()
 				{
 					return getObjectType();
 				}
@@ -1014,7 +1014,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1023,7 +1023,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n5d642ce86bd11014e9bca85f()
+				public virtual IfcLabel getWorkMethodBridge()
 				{
 					return getWorkMethod();
 				}
@@ -1041,7 +1041,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcIdentifier __nbb61f9f6883134fb60faea89()
+				public virtual IfcIdentifier getActionIDBridge()
 				{
 					return getActionID();
 				}
@@ -1050,7 +1050,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -1058,205 +1058,205 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcIdentifier IfcOrderAction.getActionID()
 				{
-					return __nbb61f9f6883134fb60faea89();
+					return getActionIDBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcOrderAction.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcOrderAction.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcOrderAction.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcOrderAction.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcOrderAction.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcOrderAction.getStatus()
 				{
-					return __n974621d94122c175d1e68077();
+					return getStatusBridge();
 				}
 
 				[HideFromJava]
 				IfcIdentifier IfcOrderAction.getTaskId()
 				{
-					return __n244263b8be410db7710c8ba3();
+					return getTaskIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcOrderAction.getWorkMethod()
 				{
-					return __n5d642ce86bd11014e9bca85f();
+					return getWorkMethodBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObject.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObject.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObject.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObject.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcObject.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcProcess.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcProcess.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcProcess.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcProcess.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcProcess.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTask.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTask.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTask.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTask.getObjectType()
 				{
-					return __nf53b9c0e11d0b99300f47cff();
+					return getObjectTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTask.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTask.getStatus()
 				{
-					return __n974621d94122c175d1e68077();
+					return getStatusBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTask.getWorkMethod()
 				{
-					return __n5d642ce86bd11014e9bca85f();
+					return getWorkMethodBridge();
 				}
 			}
 		}

@@ -102,7 +102,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131() {
+            public virtual global::java.lang.Enum getValueBridge() {
                 // This exposes the typed literal through the interface as a plain java.lang.Enum.
                 return getValue();
             }
@@ -117,7 +117,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJava]
             global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.getValue() {
                 // This interface view forwards to the typed getter, so both give the same literal.
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
             
             [global::System.Serializable]
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131() {
+            public virtual global::java.lang.Enum getValueBridge() {
                 return getValue();
             }
             
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJava]
             global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.getValue() {
                 // This interface view returns the same literal as the typed getValue.
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
             
             [global::System.Serializable]

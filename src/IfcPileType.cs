@@ -1463,7 +1463,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return getGlobalId();
 				}
@@ -1472,7 +1472,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1481,7 +1481,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcIdentifier __nb14db53aba05d57e5b0f90f2()
+				public virtual IfcIdentifier getApplicableOccurrenceBridge()
 				{
 					return getApplicableOccurrence();
 				}
@@ -1490,7 +1490,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcLabel __nb13d28711248a4951ab04c29()
+				public virtual IfcLabel getTagBridge()
 				{
 					return getTag();
 				}
@@ -1499,7 +1499,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+				public virtual IfcLabel getElementTypeBridge()
 				{
 					return getElementType();
 				}
@@ -1508,7 +1508,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcPileTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcPileTypeEnum getPredefinedTypeBridge()
 				{
 					return getPredefinedType();
 				}
@@ -1517,7 +1517,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -1526,7 +1526,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -1542,223 +1542,223 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcBuildingElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcBuildingElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcBuildingElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcBuildingElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcBuildingElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcBuildingElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcElementType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcElementType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcElementType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcElementType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeObject.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeObject.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeObject.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeObject.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcTypeProduct.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTypeProduct.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 
 				[HideFromJava]
 				IfcIdentifier IfcPileType.getApplicableOccurrence()
 				{
-					return __nb14db53aba05d57e5b0f90f2();
+					return getApplicableOccurrenceBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcPileType.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcPileType.getElementType()
 				{
-					return __n4a69899a2a6334c9241b20fa();
+					return getElementTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcPileType.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcPileType.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcPileType.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcPileTypeEnum IfcPileType.getPredefinedType()
 				{
-					return __n11a75f38a6a1c3d07fa32bf4();
+					return getPredefinedTypeBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcPileType.getTag()
 				{
-					return __nb13d28711248a4951ab04c29();
+					return getTagBridge();
 				}
 			}
 		}

@@ -1074,43 +1074,43 @@ namespace com.solnero.ifctoolbox.ifc
                 // Exposes the typed getter under the general interface return type. The explicit
                 // interface methods below all route through these members.
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcPipeSegmentTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcPipeSegmentTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -1130,289 +1130,289 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcFlowSegmentType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcFlowSegmentType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcFlowSegmentType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcPipeSegmentType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcPipeSegmentType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcPipeSegmentType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcPipeSegmentTypeEnum IfcPipeSegmentType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }
@@ -2423,43 +2423,43 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual IfcLabel getTagBridge()
                 {
                     return this.getTag();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual IfcLabel getElementTypeBridge()
                 {
                     return this.getElementType();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcPipeSegmentTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcPipeSegmentTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
 
                 [LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2475,289 +2475,289 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcFlowSegmentType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcFlowSegmentType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcFlowSegmentType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcFlowSegmentType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcPipeSegmentType.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getElementType()
                 {
-                    return this.__n4a69899a2a6334c9241b20fa();
+                    return this.getElementTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcPipeSegmentType.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcPipeSegmentType.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcPipeSegmentTypeEnum IfcPipeSegmentType.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcPipeSegmentType.getTag()
                 {
-                    return this.__nb13d28711248a4951ab04c29();
+                    return this.getTagBridge();
                 }
             }
         }

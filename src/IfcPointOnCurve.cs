@@ -503,7 +503,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-				public virtual IfcParameterValue __n423c1568b795f7c4a637145f()
+				public virtual IfcParameterValue getPointParameterBridge()
 				{
 					return this.getPointParameter();
 				}
@@ -511,7 +511,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcCurve __n041d9a044d5a7b2db96bc4e9()
+				public virtual IfcCurve getBasisCurveBridge()
 				{
 					return this.getBasisCurve();
 				}
@@ -531,13 +531,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcCurve IfcPointOnCurve.getBasisCurve()
 				{
-					return this.__n041d9a044d5a7b2db96bc4e9();
+					return this.getBasisCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcParameterValue IfcPointOnCurve.getPointParameter()
 				{
-					return this.__n423c1568b795f7c4a637145f();
+					return this.getPointParameterBridge();
 				}
 			}
 		}
@@ -995,7 +995,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-				public virtual IfcParameterValue __n423c1568b795f7c4a637145f()
+				public virtual IfcParameterValue getPointParameterBridge()
 				{
 					return this.getPointParameter();
 				}
@@ -1003,7 +1003,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-				public virtual IfcCurve __n041d9a044d5a7b2db96bc4e9()
+				public virtual IfcCurve getBasisCurveBridge()
 				{
 					return this.getBasisCurve();
 				}
@@ -1020,13 +1020,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcCurve IfcPointOnCurve.getBasisCurve()
 				{
-					return this.__n041d9a044d5a7b2db96bc4e9();
+					return this.getBasisCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcParameterValue IfcPointOnCurve.getPointParameter()
 				{
-					return this.__n423c1568b795f7c4a637145f();
+					return this.getPointParameterBridge();
 				}
 			}
 		}

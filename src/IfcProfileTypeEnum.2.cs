@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(1)]
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Returns the value as the base java.lang.Enum so that the interface's untyped
 				// getValue can reach it through this bridge.
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcProfileTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(1)]
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcProfileTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]

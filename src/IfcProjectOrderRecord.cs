@@ -674,37 +674,37 @@ namespace com.solnero.ifctoolbox.ifc
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual IfcLabel getObjectTypeBridge()
                 {
                     return getObjectType();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcProjectOrderRecordTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcProjectOrderRecordTypeEnum getPredefinedTypeBridge()
                 {
                     return getPredefinedType();
                 }
 
                 [Modifiers((Modifiers)4161), EditorBrowsable(EditorBrowsableState.Never), LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -720,144 +720,144 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 IfcText IfcControl.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcControl.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcControl.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcControl.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcControl.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObject.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
 
                 [HideFromJava]
                 IfcText IfcProjectOrderRecord.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
 
                 [HideFromJava]
                 IfcGloballyUniqueId IfcProjectOrderRecord.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcProjectOrderRecord.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
 
                 [HideFromJava]
                 IfcLabel IfcProjectOrderRecord.getObjectType()
                 {
-                    return __nf53b9c0e11d0b99300f47cff();
+                    return getObjectTypeBridge();
                 }
 
                 [HideFromJava]
                 IfcOwnerHistory IfcProjectOrderRecord.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJava]
                 IfcProjectOrderRecordTypeEnum IfcProjectOrderRecord.getPredefinedType()
                 {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
             }
         }

@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(1)]
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -158,7 +158,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcProjectOrderRecordTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]

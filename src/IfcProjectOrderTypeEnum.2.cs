@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
       [LineNumberTable(1)]
       [Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+      public virtual java.lang.Enum getValueBridge()
       {
         // Returns the same reference as getValue(), typed as java.lang.Enum.
         return getValue();
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
       [HideFromJava]
       java.lang.Enum IfcProjectOrderTypeEnum.getValue()
       {
-        return __nb129fa9544914a1db8f5f131();
+        return getValueBridge();
       }
       
       [Serializable]
@@ -398,7 +398,7 @@ namespace com.solnero.ifctoolbox.ifc
       [LineNumberTable(1)]
       [Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+      public virtual java.lang.Enum getValueBridge()
       {
         // Same reference as getValue(), typed as java.lang.Enum for the interface.
         return getValue();
@@ -417,7 +417,7 @@ namespace com.solnero.ifctoolbox.ifc
       java.lang.Enum IfcProjectOrderTypeEnum.getValue()
       {
         // Satisfies the interface's getValue by forwarding to the method above.
-        return __nb129fa9544914a1db8f5f131();
+        return getValueBridge();
       }
       
       [Serializable]

@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Returns the same constant as getValue, typed as java.lang.Enum so it can satisfy
 				// the interface method.
@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Fulfils the interface's getValue, whose result is typed as java.lang.Enum, by
 				// passing the call on.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// Returns the constant typed as java.lang.Enum for the interface.
 				return this.getValue();
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 			java.lang.Enum IfcPumpTypeEnum.getValue()
 			{
 				// Fulfils the interface's getValue by passing the call on.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]

@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -155,7 +155,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface accessor returns the plain Enum through the bridge, so callers
 				// that know only the interface still get the schema-specific constant.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 	
 			[global::System.Serializable]
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return getValue();
 			}
@@ -390,7 +390,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface accessor returns the plain Enum through the bridge, so callers
 				// that know only the interface still get the Ifc4 constant.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[global::System.Serializable]

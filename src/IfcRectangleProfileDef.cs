@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge()
 				{
 					// Each of these forwarders calls the public getter, so an override of a getter
 					// also changes what callers through the base interfaces receive.
@@ -497,7 +497,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge()
 				{
 					return this.getProfileType();
 				}
@@ -506,7 +506,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n6ec5a481115e61f3ee9f0227()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getXDimBridge()
 				{
 					return this.getXDim();
 				}
@@ -515,7 +515,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D getPositionBridge()
 				{
 					return this.getPosition();
 				}
@@ -524,7 +524,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n70ca1d26ebb5c40a3994586a()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getYDimBridge()
 				{
 					return this.getYDim();
 				}
@@ -532,61 +532,61 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcAxis2Placement2D IfcParameterizedProfileDef.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcLabel IfcParameterizedProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcProfileTypeEnum IfcParameterizedProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcLabel IfcProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcProfileTypeEnum IfcProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcAxis2Placement2D IfcRectangleProfileDef.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcLabel IfcRectangleProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcProfileTypeEnum IfcRectangleProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcPositiveLengthMeasure IfcRectangleProfileDef.getXDim()
 				{
-					return this.__n6ec5a481115e61f3ee9f0227();
+					return this.getXDimBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcPositiveLengthMeasure IfcRectangleProfileDef.getYDim()
 				{
-					return this.__n70ca1d26ebb5c40a3994586a();
+					return this.getYDimBridge();
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]
@@ -1114,7 +1114,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n29169dce44754e5c312ae395()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getProfileNameBridge()
 				{
 					return this.getProfileName();
 				}
@@ -1123,7 +1123,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcProfileTypeEnum getProfileTypeBridge()
 				{
 					return this.getProfileType();
 				}
@@ -1132,7 +1132,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n6ec5a481115e61f3ee9f0227()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getXDimBridge()
 				{
 					return this.getXDim();
 				}
@@ -1141,7 +1141,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement2D getPositionBridge()
 				{
 					return this.getPosition();
 				}
@@ -1150,7 +1150,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n70ca1d26ebb5c40a3994586a()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getYDimBridge()
 				{
 					return this.getYDim();
 				}
@@ -1158,61 +1158,61 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcAxis2Placement2D IfcParameterizedProfileDef.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcLabel IfcParameterizedProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcProfileTypeEnum IfcParameterizedProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcLabel IfcProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcProfileTypeEnum IfcProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcAxis2Placement2D IfcRectangleProfileDef.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcLabel IfcRectangleProfileDef.getProfileName()
 				{
-					return this.__n29169dce44754e5c312ae395();
+					return this.getProfileNameBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcProfileTypeEnum IfcRectangleProfileDef.getProfileType()
 				{
-					return this.__n15a9591a2055fef92c776e03();
+					return this.getProfileTypeBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcPositiveLengthMeasure IfcRectangleProfileDef.getXDim()
 				{
-					return this.__n6ec5a481115e61f3ee9f0227();
+					return this.getXDimBridge();
 				}
 
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				IfcPositiveLengthMeasure IfcRectangleProfileDef.getYDim()
 				{
-					return this.__n70ca1d26ebb5c40a3994586a();
+					return this.getYDimBridge();
 				}
 
 				[global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lcom/solnero/step/core/CloneableObject;>;")]

@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns getValue() widened to java.lang.Enum so the interface's getValue below can
 			// be answered with the typed value.
 			[LineNumberTable(1), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never), MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -350,7 +350,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			global::java.lang.Enum IfcReinforcingBarTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 	}

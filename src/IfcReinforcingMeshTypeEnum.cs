@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			// Widens the typed value to java.lang.Enum for the interface's getValue.
 			[MethodImpl(MethodImplOptions.NoInlining), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			global::java.lang.Enum IfcReinforcingMeshTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 	}

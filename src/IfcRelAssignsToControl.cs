@@ -1217,7 +1217,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcControl __n4bddf6b46ce8c01fcf0dec92(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcControl getRelatingControlBridge(
 				)
 				{
 					// Bridge returning the Ifc2x3 control through the version-neutral IfcControl
@@ -1229,7 +1229,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge(
 				)
 				{
 					return this.getName();
@@ -1239,7 +1239,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge(
 				)
 				{
 					return this.getDescription();
@@ -1249,7 +1249,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum __n93b335e6f97c14801501ef00(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum getRelatedObjectsTypeBridge(
 				)
 				{
 					return this.getRelatedObjectsType();
@@ -1259,7 +1259,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge(
 				)
 				{
 					return this.getGlobalId();
@@ -1269,7 +1269,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge(
 				)
 				{
 					return this.getOwnerHistory();
@@ -1293,133 +1293,133 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Explicit interface members all route through the bridge methods, so
 					// overriding the typed getters changes every interface view at once.
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRelAssigns.getGlobalId(
 				)
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRelAssigns.getName(
 				)
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRelAssigns.getOwnerHistory(
 				)
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum global::com.solnero.ifctoolbox.ifc.IfcRelAssigns.getRelatedObjectsType(
 				)
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRelationship.getDescription(
 				)
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRelationship.getGlobalId(
 				)
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRelationship.getName(
 				)
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRelationship.getOwnerHistory(
 				)
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription(
 				)
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId(
 				)
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName(
 				)
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory(
 				)
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getDescription(
 				)
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getGlobalId(
 				)
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getName(
 				)
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getOwnerHistory(
 				)
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getRelatedObjectsType(
 				)
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcControl global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getRelatingControl(
 				)
 				{
-					return this.__n4bddf6b46ce8c01fcf0dec92();
+					return this.getRelatingControlBridge();
 				}
 			}
 		}
@@ -2464,7 +2464,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcControl __n4bddf6b46ce8c01fcf0dec92(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcControl getRelatingControlBridge(
 				)
 				{
 					return this.getRelatingControl();
@@ -2474,7 +2474,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge(
 				)
 				{
 					return this.getName();
@@ -2484,7 +2484,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge(
 				)
 				{
 					return this.getDescription();
@@ -2494,7 +2494,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum __n93b335e6f97c14801501ef00(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum getRelatedObjectsTypeBridge(
 				)
 				{
 					return this.getRelatedObjectsType();
@@ -2504,7 +2504,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge(
 				)
 				{
 					return this.getGlobalId();
@@ -2514,7 +2514,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff(
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge(
 				)
 				{
 					return this.getOwnerHistory();
@@ -2534,133 +2534,133 @@ namespace com.solnero.ifctoolbox.ifc
 				global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRelAssigns.getDescription(
 				)
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRelAssigns.getGlobalId(
 				)
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRelAssigns.getName(
 				)
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRelAssigns.getOwnerHistory(
 				)
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum global::com.solnero.ifctoolbox.ifc.IfcRelAssigns.getRelatedObjectsType(
 				)
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRelationship.getDescription(
 				)
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRelationship.getGlobalId(
 				)
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRelationship.getName(
 				)
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRelationship.getOwnerHistory(
 				)
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRoot.getDescription(
 				)
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId(
 				)
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRoot.getName(
 				)
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory(
 				)
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcText global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getDescription(
 				)
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getGlobalId(
 				)
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcLabel global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getName(
 				)
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getOwnerHistory(
 				)
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getRelatedObjectsType(
 				)
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				global::com.solnero.ifctoolbox.ifc.IfcControl global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.getRelatingControl(
 				)
 				{
-					return this.__n4bddf6b46ce8c01fcf0dec92();
+					return this.getRelatingControlBridge();
 				}
 			}
 		}

@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcControl __n4bddf6b46ce8c01fcf0dec92()
+				public virtual IfcControl getRelatingControlBridge()
 				{
 					// Bridge method that lets callers of the base interface, which return the
 					// wider type, reach the Ifc2x3 getter.
@@ -505,7 +505,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -514,7 +514,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -523,7 +523,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcObjectTypeEnum __n93b335e6f97c14801501ef00()
+				public virtual IfcObjectTypeEnum getRelatedObjectsTypeBridge()
 				{
 					return this.getRelatedObjectsType();
 				}
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
@@ -541,7 +541,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
@@ -558,175 +558,175 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcRelAssigns.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelAssigns.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcLabel IfcRelAssigns.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcOwnerHistory IfcRelAssigns.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcObjectTypeEnum IfcRelAssigns.getRelatedObjectsType()
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcText IfcRelationship.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelationship.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcLabel IfcRelationship.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcOwnerHistory IfcRelationship.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcText IfcRelAssignsToControl.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcGloballyUniqueId IfcRelAssignsToControl.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcLabel IfcRelAssignsToControl.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcOwnerHistory IfcRelAssignsToControl.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcObjectTypeEnum IfcRelAssignsToControl.getRelatedObjectsType()
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcControl IfcRelAssignsToControl.getRelatingControl()
 				{
-					return this.__n4bddf6b46ce8c01fcf0dec92();
+					return this.getRelatingControlBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcText IfcRelAssignsToProjectOrder.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelAssignsToProjectOrder.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcLabel IfcRelAssignsToProjectOrder.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcOwnerHistory IfcRelAssignsToProjectOrder.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 
 				[LineNumberTable(1)]
 				[HideFromJava]
 				IfcObjectTypeEnum IfcRelAssignsToProjectOrder.getRelatedObjectsType()
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 
 				[HideFromJava]
 				[LineNumberTable(1)]
 				IfcControl IfcRelAssignsToProjectOrder.getRelatingControl()
 				{
-					return this.__n4bddf6b46ce8c01fcf0dec92();
+					return this.getRelatingControlBridge();
 				}
 
 				[LineNumberTable(new byte[]

@@ -905,7 +905,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.LineNumberTable(1)]
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual IfcLabel __n3fe39774389178b1af975323()
+        public virtual IfcLabel getNameBridge()
         {
           return this.getName();
         }
@@ -914,7 +914,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.LineNumberTable(1)]
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual IfcText __n9c1d95dab28db20229aea419()
+        public virtual IfcText getDescriptionBridge()
         {
           return this.getDescription();
         }
@@ -923,7 +923,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.LineNumberTable(1)]
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+        public virtual IfcGloballyUniqueId getGlobalIdBridge()
         {
           return this.getGlobalId();
         }
@@ -932,7 +932,7 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.LineNumberTable(1)]
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+        public virtual IfcOwnerHistory getOwnerHistoryBridge()
         {
           return this.getOwnerHistory();
         }
@@ -951,73 +951,73 @@ namespace com.solnero.ifctoolbox.ifc
         {
           // These explicit interface members all forward through the bridge methods, so each base
           // interface returns the same Ifc2x3 fields.
-          return this.__n9c1d95dab28db20229aea419();
+          return this.getDescriptionBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcGloballyUniqueId IfcRelAssociates.getGlobalId()
         {
-          return this.__n79f460127d85734096c2ec86();
+          return this.getGlobalIdBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcLabel IfcRelAssociates.getName()
         {
-          return this.__n3fe39774389178b1af975323();
+          return this.getNameBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcOwnerHistory IfcRelAssociates.getOwnerHistory()
         {
-          return this.__n92b20d23337c61a4454a2cff();
+          return this.getOwnerHistoryBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcText IfcRelationship.getDescription()
         {
-          return this.__n9c1d95dab28db20229aea419();
+          return this.getDescriptionBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcGloballyUniqueId IfcRelationship.getGlobalId()
         {
-          return this.__n79f460127d85734096c2ec86();
+          return this.getGlobalIdBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcLabel IfcRelationship.getName()
         {
-          return this.__n3fe39774389178b1af975323();
+          return this.getNameBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcOwnerHistory IfcRelationship.getOwnerHistory()
         {
-          return this.__n92b20d23337c61a4454a2cff();
+          return this.getOwnerHistoryBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcText IfcRoot.getDescription()
         {
-          return this.__n9c1d95dab28db20229aea419();
+          return this.getDescriptionBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcGloballyUniqueId IfcRoot.getGlobalId()
         {
-          return this.__n79f460127d85734096c2ec86();
+          return this.getGlobalIdBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcLabel IfcRoot.getName()
         {
-          return this.__n3fe39774389178b1af975323();
+          return this.getNameBridge();
         }
         
         [global::IKVM.Attributes.HideFromJava]
         IfcOwnerHistory IfcRoot.getOwnerHistory()
         {
-          return this.__n92b20d23337c61a4454a2cff();
+          return this.getOwnerHistoryBridge();
         }
       }
     }

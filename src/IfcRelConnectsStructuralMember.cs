@@ -870,7 +870,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					// These bridge methods return the edition-neutral type. The explicit interface
 					// implementations below route through them to the edition-specific getters.
@@ -881,7 +881,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -890,7 +890,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLengthMeasure __nef2d52ca9994063497d6b355()
+				public virtual IfcLengthMeasure getSupportedLengthBridge()
 				{
 					return getSupportedLength();
 				}
@@ -899,7 +899,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcBoundaryCondition __nae2528ee68f0cf80ee7fae71()
+				public virtual IfcBoundaryCondition getAppliedConditionBridge()
 				{
 					return getAppliedCondition();
 				}
@@ -908,7 +908,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcStructuralConnectionCondition __nac8c358f57b5b795cdddade5()
+				public virtual IfcStructuralConnectionCondition getAdditionalConditionsBridge()
 				{
 					return getAdditionalConditions();
 				}
@@ -917,7 +917,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcStructuralMember __n29a57af5a3b4c01e379bc063()
+				public virtual IfcStructuralMember getRelatingStructuralMemberBridge()
 				{
 					return getRelatingStructuralMember();
 				}
@@ -926,7 +926,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcStructuralConnection __n8cb472432fcdadb88862cc10()
+				public virtual IfcStructuralConnection getRelatedStructuralConnectionBridge()
 				{
 					return getRelatedStructuralConnection();
 				}
@@ -935,7 +935,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcAxis2Placement3D __n91ff0c619982217418c0c3b2()
+				public virtual IfcAxis2Placement3D getConditionCoordinateSystemBridge()
 				{
 					return getConditionCoordinateSystem();
 				}
@@ -944,7 +944,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return getGlobalId();
 				}
@@ -953,7 +953,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -963,133 +963,133 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// All inherited interfaces resolve to the same stored field, so every view of
 					// the object reports the same value.
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelConnects.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelConnects.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelConnects.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRelationship.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelationship.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelationship.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelationship.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcStructuralConnectionCondition IfcRelConnectsStructuralMember.getAdditionalConditions()
 				{
-					return __nac8c358f57b5b795cdddade5();
+					return getAdditionalConditionsBridge();
 				}
 
 				[HideFromJava]
 				IfcBoundaryCondition IfcRelConnectsStructuralMember.getAppliedCondition()
 				{
-					return __nae2528ee68f0cf80ee7fae71();
+					return getAppliedConditionBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcRelConnectsStructuralMember.getConditionCoordinateSystem()
 				{
-					return __n91ff0c619982217418c0c3b2();
+					return getConditionCoordinateSystemBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRelConnectsStructuralMember.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelConnectsStructuralMember.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelConnectsStructuralMember.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelConnectsStructuralMember.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcStructuralConnection IfcRelConnectsStructuralMember.getRelatedStructuralConnection()
 				{
-					return __n8cb472432fcdadb88862cc10();
+					return getRelatedStructuralConnectionBridge();
 				}
 
 				[HideFromJava]
 				IfcStructuralMember IfcRelConnectsStructuralMember.getRelatingStructuralMember()
 				{
-					return __n29a57af5a3b4c01e379bc063();
+					return getRelatingStructuralMemberBridge();
 				}
 
 				[HideFromJava]
 				IfcLengthMeasure IfcRelConnectsStructuralMember.getSupportedLength()
 				{
-					return __nef2d52ca9994063497d6b355();
+					return getSupportedLengthBridge();
 				}
 			}
 		}
@@ -1838,7 +1838,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1847,7 +1847,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return getDescription();
 				}
@@ -1856,7 +1856,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLengthMeasure __nef2d52ca9994063497d6b355()
+				public virtual IfcLengthMeasure getSupportedLengthBridge()
 				{
 					return getSupportedLength();
 				}
@@ -1865,7 +1865,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcBoundaryCondition __nae2528ee68f0cf80ee7fae71()
+				public virtual IfcBoundaryCondition getAppliedConditionBridge()
 				{
 					return getAppliedCondition();
 				}
@@ -1874,7 +1874,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcStructuralConnectionCondition __nac8c358f57b5b795cdddade5()
+				public virtual IfcStructuralConnectionCondition getAdditionalConditionsBridge()
 				{
 					return getAdditionalConditions();
 				}
@@ -1883,7 +1883,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcStructuralMember __n29a57af5a3b4c01e379bc063()
+				public virtual IfcStructuralMember getRelatingStructuralMemberBridge()
 				{
 					return getRelatingStructuralMember();
 				}
@@ -1892,7 +1892,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcStructuralConnection __n8cb472432fcdadb88862cc10()
+				public virtual IfcStructuralConnection getRelatedStructuralConnectionBridge()
 				{
 					return getRelatedStructuralConnection();
 				}
@@ -1901,7 +1901,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcAxis2Placement3D __n91ff0c619982217418c0c3b2()
+				public virtual IfcAxis2Placement3D getConditionCoordinateSystemBridge()
 				{
 					return getConditionCoordinateSystem();
 				}
@@ -1910,7 +1910,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return getGlobalId();
 				}
@@ -1919,7 +1919,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return getOwnerHistory();
 				}
@@ -1927,133 +1927,133 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcRelConnects.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelConnects.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelConnects.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelConnects.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRelationship.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelationship.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelationship.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelationship.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcStructuralConnectionCondition IfcRelConnectsStructuralMember.getAdditionalConditions()
 				{
-					return __nac8c358f57b5b795cdddade5();
+					return getAdditionalConditionsBridge();
 				}
 
 				[HideFromJava]
 				IfcBoundaryCondition IfcRelConnectsStructuralMember.getAppliedCondition()
 				{
-					return __nae2528ee68f0cf80ee7fae71();
+					return getAppliedConditionBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcRelConnectsStructuralMember.getConditionCoordinateSystem()
 				{
-					return __n91ff0c619982217418c0c3b2();
+					return getConditionCoordinateSystemBridge();
 				}
 
 				[HideFromJava]
 				IfcText IfcRelConnectsStructuralMember.getDescription()
 				{
-					return __n9c1d95dab28db20229aea419();
+					return getDescriptionBridge();
 				}
 
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelConnectsStructuralMember.getGlobalId()
 				{
-					return __n79f460127d85734096c2ec86();
+					return getGlobalIdBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRelConnectsStructuralMember.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcOwnerHistory IfcRelConnectsStructuralMember.getOwnerHistory()
 				{
-					return __n92b20d23337c61a4454a2cff();
+					return getOwnerHistoryBridge();
 				}
 
 				[HideFromJava]
 				IfcStructuralConnection IfcRelConnectsStructuralMember.getRelatedStructuralConnection()
 				{
-					return __n8cb472432fcdadb88862cc10();
+					return getRelatedStructuralConnectionBridge();
 				}
 
 				[HideFromJava]
 				IfcStructuralMember IfcRelConnectsStructuralMember.getRelatingStructuralMember()
 				{
-					return __n29a57af5a3b4c01e379bc063();
+					return getRelatingStructuralMemberBridge();
 				}
 
 				[HideFromJava]
 				IfcLengthMeasure IfcRelConnectsStructuralMember.getSupportedLength()
 				{
-					return __nef2d52ca9994063497d6b355();
+					return getSupportedLengthBridge();
 				}
 			}
 		}

@@ -801,7 +801,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual IfcActor __nfaab362f2ccdbc7166224400()
+				public virtual IfcActor getRelatingActorBridge()
 				{
 					return (IfcActor)this.getRelatingActor();
 				}
@@ -810,7 +810,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return (IfcLabel)this.getName();
 				}
@@ -819,7 +819,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return (IfcText)this.getDescription();
 				}
@@ -828,7 +828,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual IfcObjectTypeEnum __n93b335e6f97c14801501ef00()
+				public virtual IfcObjectTypeEnum getRelatedObjectsTypeBridge()
 				{
 					return (IfcObjectTypeEnum)this.getRelatedObjectsType();
 				}
@@ -837,7 +837,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual IfcActorRole __nc944568345274b7120668980()
+				public virtual IfcActorRole getActingRoleBridge()
 				{
 					return (IfcActorRole)this.getActingRole();
 				}
@@ -846,7 +846,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return (IfcGloballyUniqueId)this.getGlobalId();
 				}
@@ -855,7 +855,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.LineNumberTableAttribute(1)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return (IfcOwnerHistory)this.getOwnerHistory();
 				}
@@ -871,163 +871,163 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcText IfcRelAssigns.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelAssigns.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcRelAssigns.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcRelAssigns.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectTypeEnum IfcRelAssigns.getRelatedObjectsType()
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcRelationship.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelationship.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcRelationship.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcRelationship.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcActorRole IfcRelAssignsToActor.getActingRole()
 				{
-					return this.__nc944568345274b7120668980();
+					return this.getActingRoleBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcRelAssignsToActor.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelAssignsToActor.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcRelAssignsToActor.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcRelAssignsToActor.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectTypeEnum IfcRelAssignsToActor.getRelatedObjectsType()
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcActor IfcRelAssignsToActor.getRelatingActor()
 				{
-					return this.__nfaab362f2ccdbc7166224400();
+					return this.getRelatingActorBridge();
 				}
 				
 				[HideFromJava]
 				IfcActorRole IfcRelOccupiesSpaces.getActingRole()
 				{
-					return this.__nc944568345274b7120668980();
+					return this.getActingRoleBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcRelOccupiesSpaces.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRelOccupiesSpaces.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcRelOccupiesSpaces.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcRelOccupiesSpaces.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectTypeEnum IfcRelOccupiesSpaces.getRelatedObjectsType()
 				{
-					return this.__n93b335e6f97c14801501ef00();
+					return this.getRelatedObjectsTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcActor IfcRelOccupiesSpaces.getRelatingActor()
 				{
-					return this.__nfaab362f2ccdbc7166224400();
+					return this.getRelatingActorBridge();
 				}
 			}
 		}

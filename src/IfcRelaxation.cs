@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcNormalisedRatioMeasure __na554e9b1c52332316fdbdc2b()
+				public virtual IfcNormalisedRatioMeasure getInitialStressBridge()
 				{
 					return getInitialStress();
 				}
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcNormalisedRatioMeasure __n5db168302872064d1f64607d()
+				public virtual IfcNormalisedRatioMeasure getRelaxationValueBridge()
 				{
 					return getRelaxationValue();
 				}
@@ -439,13 +439,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcNormalisedRatioMeasure IfcRelaxation.getInitialStress()
 				{
-					return __na554e9b1c52332316fdbdc2b();
+					return getInitialStressBridge();
 				}
 
 				[HideFromJava]
 				IfcNormalisedRatioMeasure IfcRelaxation.getRelaxationValue()
 				{
-					return __n5db168302872064d1f64607d();
+					return getRelaxationValueBridge();
                 }
 			}
 		}

@@ -445,31 +445,31 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcCurve IfcCompositeCurveSegment.getParentCurve()
 				{
-					return this.__n9ffdf422b6f8bb98b9e7ca70();
+					return this.getParentCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcTransitionCode IfcCompositeCurveSegment.getTransition()
 				{
-					return this.__n7aa2d14f928abaa604549ca3();
+					return this.getTransitionBridge();
 				}
 
 				[HideFromJava]
 				IfcParameterValue IfcReparametrisedCompositeCurveSegment.getParamLength()
 				{
-					return this.__n2dfc671e9bb41866c6ef850b();
+					return this.getParamLengthBridge();
 				}
 
 				[HideFromJava]
 				IfcCurve IfcReparametrisedCompositeCurveSegment.getParentCurve()
 				{
-					return this.__n9ffdf422b6f8bb98b9e7ca70();
+					return this.getParentCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcTransitionCode IfcReparametrisedCompositeCurveSegment.getTransition()
 				{
-					return this.__n7aa2d14f928abaa604549ca3();
+					return this.getTransitionBridge();
 				}
 
 				[Signature("()Lcom/solnero/step/core/SET<Lcom/solnero/ifctoolbox/ifc/IfcPresentationLayerAssignment$Ifc4;>;")]
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-				public virtual IfcCurve __n9ffdf422b6f8bb98b9e7ca70()
+				public virtual IfcCurve getParentCurveBridge()
 				{
 					return getParentCurve();
 				}
@@ -521,7 +521,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-				public virtual IfcTransitionCode __n7aa2d14f928abaa604549ca3()
+				public virtual IfcTransitionCode getTransitionBridge()
 				{
 					return getTransition();
 				}
@@ -529,7 +529,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-				public virtual IfcParameterValue __n2dfc671e9bb41866c6ef850b()
+				public virtual IfcParameterValue getParamLengthBridge()
 				{
 					return getParamLength();
 				}

@@ -420,7 +420,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcRepresentation __n4049dcda0e5c9f08d2ee58f9()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcRepresentation getMappedRepresentationBridge()
 				{
 					// Returns the schema-typed value through the schema-neutral return type, so
 					// the explicit IfcRepresentationMap members below can reach it.
@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement __na03aafa8dffd60ef845d12e0()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement getMappingOriginBridge()
 				{
 					return getMappingOrigin();
 				}
@@ -449,13 +449,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Calls made through the shared IfcRepresentationMap interface end here and
 					// yield the IFC 2x3 typed field.
-					return __n4049dcda0e5c9f08d2ee58f9();
+					return getMappedRepresentationBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap.getMappingOrigin()
 				{
-					return __na03aafa8dffd60ef845d12e0();
+					return getMappingOriginBridge();
 				}
 			}
 		}
@@ -836,14 +836,14 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcRepresentation __n4049dcda0e5c9f08d2ee58f9()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcRepresentation getMappedRepresentationBridge()
 				{
 					return getMappedRepresentation();
 				}
 				
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 				[global::IKVM.Attributes.LineNumberTable(1)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement __na03aafa8dffd60ef845d12e0()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement getMappingOriginBridge()
 				{
 					return getMappingOrigin();
 				}
@@ -859,13 +859,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcRepresentation global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap.getMappedRepresentation()
 				{
-					return __n4049dcda0e5c9f08d2ee58f9();
+					return getMappedRepresentationBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap.getMappingOrigin()
 				{
-					return __na03aafa8dffd60ef845d12e0();
+					return getMappingOriginBridge();
 				}
 			}
 		}

@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __n29169dce44754e5c312ae395() {
+				public virtual IfcLabel getProfileNameBridge() {
 					return getProfileName();
 				}
 
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcRibPlateDirectionEnum __n95272e0a9257ac6f072612dd() {
+				public virtual IfcRibPlateDirectionEnum getDirectionBridge() {
 					return getDirection();
 				}
 
@@ -577,7 +577,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcPositiveLengthMeasure __nac5b43b5f3acab232684392f() {
+				public virtual IfcPositiveLengthMeasure getThicknessBridge() {
 					return getThickness();
 				}
 
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcPositiveLengthMeasure __n9e001c643078353c1a932f38() {
+				public virtual IfcPositiveLengthMeasure getRibSpacingBridge() {
 					return getRibSpacing();
 				}
 
@@ -593,7 +593,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProfileDef __ndb51ee7d6f478f84940f8838() {
+				public virtual IfcProfileDef getProfileDefinitionBridge() {
 					return getProfileDefinition();
 				}
 
@@ -601,7 +601,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcPositiveLengthMeasure __n0641955c151efe7fa4a68d1f() {
+				public virtual IfcPositiveLengthMeasure getRibHeightBridge() {
 					return getRibHeight();
 				}
 
@@ -609,7 +609,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcPositiveLengthMeasure __n739cecae4e0c707b6dcc4165() {
+				public virtual IfcPositiveLengthMeasure getRibWidthBridge() {
 					return getRibWidth();
 				}
 
@@ -619,49 +619,49 @@ namespace com.solnero.ifctoolbox.ifc
 					// Interface getters returning the general types route through the bridge
 					// methods to the schema-specific getters, so all paths return the same stored
 					// field.
-					return __ndb51ee7d6f478f84940f8838();
+					return getProfileDefinitionBridge();
 				}
 
 				[HideFromJava]
 				IfcRibPlateDirectionEnum IfcRibPlateProfileProperties.getDirection()
 				{
-					return __n95272e0a9257ac6f072612dd();
+					return getDirectionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcRibPlateProfileProperties.getProfileDefinition()
 				{
-					return __ndb51ee7d6f478f84940f8838();
+					return getProfileDefinitionBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcRibPlateProfileProperties.getProfileName()
 				{
-					return __n29169dce44754e5c312ae395();
+					return getProfileNameBridge();
 				}
 
 				[HideFromJava]
 				IfcPositiveLengthMeasure IfcRibPlateProfileProperties.getRibHeight()
 				{
-					return __n0641955c151efe7fa4a68d1f();
+					return getRibHeightBridge();
 				}
 
 				[HideFromJava]
 				IfcPositiveLengthMeasure IfcRibPlateProfileProperties.getRibSpacing()
 				{
-					return __n9e001c643078353c1a932f38();
+					return getRibSpacingBridge();
 				}
 
 				[HideFromJava]
 				IfcPositiveLengthMeasure IfcRibPlateProfileProperties.getRibWidth()
 				{
-					return __n739cecae4e0c707b6dcc4165();
+					return getRibWidthBridge();
 				}
 
 				[HideFromJava]
 				IfcPositiveLengthMeasure IfcRibPlateProfileProperties.getThickness()
 				{
-					return __nac5b43b5f3acab232684392f();
+					return getThicknessBridge();
 				}
 			}
 		}

@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nade620d3fe0b87922b36bd00()
+                public virtual com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getRadiusBridge()
                 {
                     // Returns the radius as the version-neutral measure type so calls through the
                     // shared interface land on getRadius().
@@ -533,7 +533,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n2e93e3f6b12f1db783a5e1c3()
+                public virtual com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getHeightBridge()
                 {
                     return getHeight();
                 }
@@ -542,7 +542,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D __nc6a22decbeb87a93e50fb505()
+                public virtual com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D getPositionBridge()
                 {
                     return getPosition();
                 }
@@ -563,25 +563,25 @@ namespace com.solnero.ifctoolbox.ifc
                     // The explicit interface implementations all route through the virtual
                     // getters, so a subclass override of getPosition, getHeight or getRadius is
                     // also seen by callers holding the shared interface types.
-                    return __nc6a22decbeb87a93e50fb505();
+                    return getPositionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder.getHeight()
                 {
-                    return __n2e93e3f6b12f1db783a5e1c3();
+                    return getHeightBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder.getPosition()
                 {
-                    return __nc6a22decbeb87a93e50fb505();
+                    return getPositionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder.getRadius()
                 {
-                    return __nade620d3fe0b87922b36bd00();
+                    return getRadiusBridge();
                 }
             }
         }
@@ -1041,7 +1041,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __nade620d3fe0b87922b36bd00()
+                public virtual com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getRadiusBridge()
                 {
                     return getRadius();
                 }
@@ -1050,7 +1050,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure __n2e93e3f6b12f1db783a5e1c3()
+                public virtual com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure getHeightBridge()
                 {
                     return getHeight();
                 }
@@ -1059,7 +1059,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D __nc6a22decbeb87a93e50fb505()
+                public virtual com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D getPositionBridge()
                 {
                     return getPosition();
                 }
@@ -1077,25 +1077,25 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Routes through the virtual getter so subclass overrides are seen through
                     // every interface view.
-                    return __nc6a22decbeb87a93e50fb505();
+                    return getPositionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder.getHeight()
                 {
-                    return __n2e93e3f6b12f1db783a5e1c3();
+                    return getHeightBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder.getPosition()
                 {
-                    return __nc6a22decbeb87a93e50fb505();
+                    return getPositionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcPositiveLengthMeasure com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder.getRadius()
                 {
-                    return __nade620d3fe0b87922b36bd00();
+                    return getRadiusBridge();
                 }
             }
         }

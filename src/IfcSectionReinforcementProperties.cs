@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure __n659a070ab63fbec03058b8a7()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getLongitudinalStartPositionBridge()
                 {
                     // Bridge that exposes the typed getter through the common interface's return
                     // type.
@@ -654,7 +654,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure __n0ecd29cfaebaf9919c143ec8()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getLongitudinalEndPositionBridge()
                 {
                     return getLongitudinalEndPosition();
                 }
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure __n4b7b7836ba56991bb1ca7cb9()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getTransversePositionBridge()
                 {
                     return getTransversePosition();
                 }
@@ -672,7 +672,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum __n19e78f9f71ee8adfd3d2aae5()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum getReinforcementRoleBridge()
                 {
                     return getReinforcementRole();
                 }
@@ -681,7 +681,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcSectionProperties __ncdab1d4b0a51c7e53c2400a8()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcSectionProperties getSectionDefinitionBridge()
                 {
                     return getSectionDefinition();
                 }
@@ -699,31 +699,31 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getLongitudinalEndPosition()
                 {
-                    return __n0ecd29cfaebaf9919c143ec8();
+                    return getLongitudinalEndPositionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getLongitudinalStartPosition()
                 {
-                    return __n659a070ab63fbec03058b8a7();
+                    return getLongitudinalStartPositionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getReinforcementRole()
                 {
-                    return __n19e78f9f71ee8adfd3d2aae5();
+                    return getReinforcementRoleBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcSectionProperties global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getSectionDefinition()
                 {
-                    return __ncdab1d4b0a51c7e53c2400a8();
+                    return getSectionDefinitionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getTransversePosition()
                 {
-                    return __n4b7b7836ba56991bb1ca7cb9();
+                    return getTransversePositionBridge();
                 }
             }
 
@@ -1332,7 +1332,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure __n659a070ab63fbec03058b8a7()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getLongitudinalStartPositionBridge()
                 {
                     return getLongitudinalStartPosition();
                 }
@@ -1341,7 +1341,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure __n0ecd29cfaebaf9919c143ec8()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getLongitudinalEndPositionBridge()
                 {
                     return getLongitudinalEndPosition();
                 }
@@ -1350,7 +1350,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure __n4b7b7836ba56991bb1ca7cb9()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure getTransversePositionBridge()
                 {
                     return getTransversePosition();
                 }
@@ -1359,7 +1359,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum __n19e78f9f71ee8adfd3d2aae5()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum getReinforcementRoleBridge()
                 {
                     return getReinforcementRole();
                 }
@@ -1368,7 +1368,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTable(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcSectionProperties __ncdab1d4b0a51c7e53c2400a8()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcSectionProperties getSectionDefinitionBridge()
                 {
                     return getSectionDefinition();
                 }
@@ -1384,31 +1384,31 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getLongitudinalEndPosition()
                 {
-                    return __n0ecd29cfaebaf9919c143ec8();
+                    return getLongitudinalEndPositionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getLongitudinalStartPosition()
                 {
-                    return __n659a070ab63fbec03058b8a7();
+                    return getLongitudinalStartPositionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarRoleEnum global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getReinforcementRole()
                 {
-                    return __n19e78f9f71ee8adfd3d2aae5();
+                    return getReinforcementRoleBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcSectionProperties global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getSectionDefinition()
                 {
-                    return __ncdab1d4b0a51c7e53c2400a8();
+                    return getSectionDefinitionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 global::com.solnero.ifctoolbox.ifc.IfcLengthMeasure global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.getTransversePosition()
                 {
-                    return __n4b7b7836ba56991bb1ca7cb9();
+                    return getTransversePositionBridge();
                 }
             }
 

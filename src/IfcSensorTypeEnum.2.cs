@@ -433,7 +433,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -453,7 +453,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcSensorTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 
@@ -960,7 +960,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -980,7 +980,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcSensorTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 	}

@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::IKVM.Attributes.LineNumberTable(1)]
-		public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+		public virtual global::java.lang.Enum getValueBridge()
 		{
 			// Returns the same constant as the typed getValue, widened to java.lang.Enum.
 			return this.getValue();
@@ -43,7 +43,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// The interface getValue is routed through __nb129fa9544914a1db8f5f131, which returns
 			// the typed getValue below, so both give the same constant.
-			return this.__nb129fa9544914a1db8f5f131();
+			return this.getValueBridge();
 		}
 		
 		[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSpaceHeaterTypeEnum$Ifc4$IfcSpaceHeaterTypeEnum_internal;>;")]
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::IKVM.Attributes.LineNumberTable(1)]
-		public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+		public virtual global::java.lang.Enum getValueBridge()
 		{
 			// Returns the same constant as the typed getValue, widened to java.lang.Enum.
 			return this.getValue();
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			// The interface getValue is routed through __nb129fa9544914a1db8f5f131, which returns
 			// the typed getValue below, so both give the same constant.
-			return this.__nb129fa9544914a1db8f5f131();
+			return this.getValueBridge();
 		}
 		
 		[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcSpaceHeaterTypeEnum$Ifc2x3$IfcSpaceHeaterTypeEnum_internal;>;")]

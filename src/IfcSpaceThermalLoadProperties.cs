@@ -1002,7 +1002,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcTimeSeries __nb3a528616737358ee495c055()
+            public virtual com.solnero.ifctoolbox.ifc.IfcTimeSeries getThermalLoadTimeSeriesValuesBridge()
              {
                 return this.getThermalLoadTimeSeriesValues();
             }
@@ -1011,7 +1011,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+            public virtual com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
              {
                 return this.getGlobalId();
             }
@@ -1020,7 +1020,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+            public virtual com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
              {
                 return this.getName();
             }
@@ -1029,7 +1029,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcPowerMeasure __nf30eb7afcbe9e2d78121a5a1()
+            public virtual com.solnero.ifctoolbox.ifc.IfcPowerMeasure getMinimumValueBridge()
              {
                 return this.getMinimumValue();
             }
@@ -1038,7 +1038,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcPropertySourceEnum __n61d5632fe9f6f9e3858ccbf8()
+            public virtual com.solnero.ifctoolbox.ifc.IfcPropertySourceEnum getPropertySourceBridge()
              {
                 return this.getPropertySource();
             }
@@ -1047,7 +1047,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcText __n21cb5ee609cfb97a2b3bcf88()
+            public virtual com.solnero.ifctoolbox.ifc.IfcText getSourceDescriptionBridge()
              {
                 return this.getSourceDescription();
             }
@@ -1056,7 +1056,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcLabel __n826ce0cb29f6269b397c9b6c()
+            public virtual com.solnero.ifctoolbox.ifc.IfcLabel getUserDefinedPropertySourceBridge()
              {
                 return this.getUserDefinedPropertySource();
             }
@@ -1065,7 +1065,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcLabel __n0844c62846210ccbe563c6da()
+            public virtual com.solnero.ifctoolbox.ifc.IfcLabel getUserDefinedThermalLoadSourceBridge()
              {
                 return this.getUserDefinedThermalLoadSource();
             }
@@ -1074,7 +1074,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcThermalLoadSourceEnum __nbd6f7bf1f370dca3ddad6d09()
+            public virtual com.solnero.ifctoolbox.ifc.IfcThermalLoadSourceEnum getThermalLoadSourceBridge()
              {
                 return this.getThermalLoadSource();
             }
@@ -1083,7 +1083,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+            public virtual com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
              {
                 return this.getDescription();
             }
@@ -1092,7 +1092,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcPowerMeasure __n26df6efb4b5527b8d54b5f23()
+            public virtual com.solnero.ifctoolbox.ifc.IfcPowerMeasure getMaximumValueBridge()
              {
                 return this.getMaximumValue();
             }
@@ -1101,7 +1101,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+            public virtual com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
              {
                 return this.getOwnerHistory();
             }
@@ -1110,7 +1110,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure __nf86fc2023cf3b10c93f5cbe8()
+            public virtual com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure getApplicableValueRatioBridge()
              {
                 return this.getApplicableValueRatio();
             }
@@ -1119,7 +1119,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTable(1)]
-            public virtual com.solnero.ifctoolbox.ifc.IfcThermalLoadTypeEnum __n39f52f8cfa47da9c8fbfcb75()
+            public virtual com.solnero.ifctoolbox.ifc.IfcThermalLoadTypeEnum getThermalLoadTypeBridge()
              {
                 return this.getThermalLoadType();
             }
@@ -1133,132 +1133,132 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getDescription() {
-                return this.__n9c1d95dab28db20229aea419();
+                return this.getDescriptionBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getGlobalId() {
-                return this.__n79f460127d85734096c2ec86();
+                return this.getGlobalIdBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getName() {
-                return this.__n3fe39774389178b1af975323();
+                return this.getNameBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcPropertyDefinition.getOwnerHistory() {
-                return this.__n92b20d23337c61a4454a2cff();
+                return this.getOwnerHistoryBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription() {
-                return this.__n9c1d95dab28db20229aea419();
+                return this.getDescriptionBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId() {
-                return this.__n79f460127d85734096c2ec86();
+                return this.getGlobalIdBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName() {
-                return this.__n3fe39774389178b1af975323();
+                return this.getNameBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory() {
-                return this.__n92b20d23337c61a4454a2cff();
+                return this.getOwnerHistoryBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getDescription() {
-                return this.__n9c1d95dab28db20229aea419();
+                return this.getDescriptionBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getGlobalId() {
-                return this.__n79f460127d85734096c2ec86();
+                return this.getGlobalIdBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getName() {
-                return this.__n3fe39774389178b1af975323();
+                return this.getNameBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcPropertySetDefinition.getOwnerHistory() {
-                return this.__n92b20d23337c61a4454a2cff();
+                return this.getOwnerHistoryBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcPositiveRatioMeasure com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getApplicableValueRatio() {
-                return this.__nf86fc2023cf3b10c93f5cbe8();
+                return this.getApplicableValueRatioBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getDescription() {
-                return this.__n9c1d95dab28db20229aea419();
+                return this.getDescriptionBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getGlobalId() {
-                return this.__n79f460127d85734096c2ec86();
+                return this.getGlobalIdBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcPowerMeasure com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getMaximumValue() {
-                return this.__n26df6efb4b5527b8d54b5f23();
+                return this.getMaximumValueBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcPowerMeasure com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getMinimumValue() {
-                return this.__nf30eb7afcbe9e2d78121a5a1();
+                return this.getMinimumValueBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getName() {
-                return this.__n3fe39774389178b1af975323();
+                return this.getNameBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getOwnerHistory() {
-                return this.__n92b20d23337c61a4454a2cff();
+                return this.getOwnerHistoryBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcPropertySourceEnum com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getPropertySource() {
-                return this.__n61d5632fe9f6f9e3858ccbf8();
+                return this.getPropertySourceBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getSourceDescription() {
-                return this.__n21cb5ee609cfb97a2b3bcf88();
+                return this.getSourceDescriptionBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcThermalLoadSourceEnum com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getThermalLoadSource() {
-                return this.__nbd6f7bf1f370dca3ddad6d09();
+                return this.getThermalLoadSourceBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcTimeSeries com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getThermalLoadTimeSeriesValues() {
-                return this.__nb3a528616737358ee495c055();
+                return this.getThermalLoadTimeSeriesValuesBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcThermalLoadTypeEnum com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getThermalLoadType() {
-                return this.__n39f52f8cfa47da9c8fbfcb75();
+                return this.getThermalLoadTypeBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getUserDefinedPropertySource() {
-                return this.__n826ce0cb29f6269b397c9b6c();
+                return this.getUserDefinedPropertySourceBridge();
             }
             
             [global::IKVM.Attributes.HideFromJava]
             global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcSpaceThermalLoadProperties.getUserDefinedThermalLoadSource() {
-                return this.__n0844c62846210ccbe563c6da();
+                return this.getUserDefinedThermalLoadSourceBridge();
             }
         }
     }

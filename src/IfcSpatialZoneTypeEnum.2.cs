@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// This bridge lets callers that see only the interface get the value typed as
 				// java.lang.Enum.
@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface form of getValue is routed through the bridge so both views return
 				// the same constant.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			[global::System.Serializable]

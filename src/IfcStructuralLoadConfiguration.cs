@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Bridge | IKVM.Attributes.Modifiers.Synthetic)]
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 [IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     // Returns the same label as getName, typed as the base label so callers
                     // through the base interfaces get the stored object.
@@ -677,13 +677,13 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Both interface versions of getName go to the same method, so they always
                     // return the same label.
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [IKVM.Attributes.HideFromJavaAttribute]
                 global::com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadConfiguration.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
             }
         }

@@ -857,7 +857,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum __n02833f78366f296093646cd1()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum getActionTypeBridge()
                 {
                     return this.getActionType();
                 }
@@ -866,7 +866,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -875,7 +875,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure __n3118744221c72842f45dc9bd()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure getCoefficientBridge()
                 {
                     return this.getCoefficient();
                 }
@@ -884,7 +884,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n8ef460ba6c9c76c132a798fb()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getPurposeBridge()
                 {
                     return this.getPurpose();
                 }
@@ -893,7 +893,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
                 {
                     return this.getObjectType();
                 }
@@ -902,7 +902,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -911,7 +911,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -920,7 +920,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -929,7 +929,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum __n178a591173be2ed2a18d8b3f()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum getActionSourceBridge()
                 {
                     return this.getActionSource();
                 }
@@ -938,7 +938,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -954,169 +954,169 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcGroup.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcGroup.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcGroup.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcGroup.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcGroup.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getActionSource()
                 {
-                    return this.__n178a591173be2ed2a18d8b3f();
+                    return this.getActionSourceBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcActionTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getActionType()
                 {
-                    return this.__n02833f78366f296093646cd1();
+                    return this.getActionTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcRatioMeasure com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getCoefficient()
                 {
-                    return this.__n3118744221c72842f45dc9bd();
+                    return this.getCoefficientBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getPurpose()
                 {
-                    return this.__n8ef460ba6c9c76c132a798fb();
+                    return this.getPurposeBridge();
                 }
             }
         }
@@ -2123,7 +2123,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum __n02833f78366f296093646cd1()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionTypeEnum getActionTypeBridge()
                 {
                     return this.getActionType();
                 }
@@ -2132,7 +2132,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return this.getGlobalId();
                 }
@@ -2141,7 +2141,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure __n3118744221c72842f45dc9bd()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcRatioMeasure getCoefficientBridge()
                 {
                     return this.getCoefficient();
                 }
@@ -2150,7 +2150,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n8ef460ba6c9c76c132a798fb()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getPurposeBridge()
                 {
                     return this.getPurpose();
                 }
@@ -2159,7 +2159,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __nf53b9c0e11d0b99300f47cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getObjectTypeBridge()
                 {
                     return this.getObjectType();
                 }
@@ -2168,7 +2168,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel __n3fe39774389178b1af975323()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLabel getNameBridge()
                 {
                     return this.getName();
                 }
@@ -2177,7 +2177,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum getPredefinedTypeBridge()
                 {
                     return this.getPredefinedType();
                 }
@@ -2186,7 +2186,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcText __n9c1d95dab28db20229aea419()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcText getDescriptionBridge()
                 {
                     return this.getDescription();
                 }
@@ -2195,7 +2195,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum __n178a591173be2ed2a18d8b3f()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum getActionSourceBridge()
                 {
                     return this.getActionSource();
                 }
@@ -2204,7 +2204,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic, global::IKVM.Attributes.MemberType.Method)]
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 [global::IKVM.Attributes.LineNumberTableAttribute(1)]
-                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual global::com.solnero.ifctoolbox.ifc.IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return this.getOwnerHistory();
                 }
@@ -2220,169 +2220,169 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcGroup.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcGroup.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcGroup.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcGroup.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcGroup.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObject.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObject.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObject.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObject.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcObjectDefinition.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcRoot.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcRoot.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcRoot.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcRoot.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcActionSourceTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getActionSource()
                 {
-                    return this.__n178a591173be2ed2a18d8b3f();
+                    return this.getActionSourceBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcActionTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getActionType()
                 {
-                    return this.__n02833f78366f296093646cd1();
+                    return this.getActionTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcRatioMeasure com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getCoefficient()
                 {
-                    return this.__n3118744221c72842f45dc9bd();
+                    return this.getCoefficientBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcText com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getDescription()
                 {
-                    return this.__n9c1d95dab28db20229aea419();
+                    return this.getDescriptionBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcGloballyUniqueId com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getGlobalId()
                 {
-                    return this.__n79f460127d85734096c2ec86();
+                    return this.getGlobalIdBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getName()
                 {
-                    return this.__n3fe39774389178b1af975323();
+                    return this.getNameBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getObjectType()
                 {
-                    return this.__nf53b9c0e11d0b99300f47cff();
+                    return this.getObjectTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcOwnerHistory com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getOwnerHistory()
                 {
-                    return this.__n92b20d23337c61a4454a2cff();
+                    return this.getOwnerHistoryBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLoadGroupTypeEnum com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getPredefinedType()
                 {
-                    return this.__n11a75f38a6a1c3d07fa32bf4();
+                    return this.getPredefinedTypeBridge();
                 }
 
                 [global::IKVM.Attributes.HideFromJava]
                 com.solnero.ifctoolbox.ifc.IfcLabel com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.getPurpose()
                 {
-                    return this.__n8ef460ba6c9c76c132a798fb();
+                    return this.getPurposeBridge();
                 }
             }
         }

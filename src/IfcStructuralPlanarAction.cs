@@ -1347,7 +1347,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
@@ -1356,7 +1356,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcStructuralLoad __nf6c1fc27b215ad2546317384()
+				public virtual IfcStructuralLoad getAppliedLoadBridge()
 				{
 					return this.getAppliedLoad();
 				}
@@ -1365,7 +1365,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcGlobalOrLocalEnum __nff4a43250315c433d76ec9f5()
+				public virtual IfcGlobalOrLocalEnum getGlobalOrLocalBridge()
 				{
 					return this.getGlobalOrLocal();
 				}
@@ -1374,7 +1374,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -1383,7 +1383,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __nf53b9c0e11d0b99300f47cff()
+				public virtual IfcLabel getObjectTypeBridge()
 				{
 					return this.getObjectType();
 				}
@@ -1392,7 +1392,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -1401,7 +1401,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProductRepresentation __n6f53f224a9a8b557b5cb747a()
+				public virtual IfcProductRepresentation getRepresentationBridge()
 				{
 					return this.getRepresentation();
 				}
@@ -1410,7 +1410,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcObjectPlacement __n6f2a2a11ca4e16e5f6e2d880()
+				public virtual IfcObjectPlacement getObjectPlacementBridge()
 				{
 					return this.getObjectPlacement();
 				}
@@ -1419,7 +1419,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
@@ -1428,7 +1428,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProjectedOrTrueLengthEnum __n547aa581ba8e43d9f48bd63c()
+				public virtual IfcProjectedOrTrueLengthEnum getProjectedOrTrueBridge()
 				{
 					return this.getProjectedOrTrue();
 				}
@@ -1444,289 +1444,289 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcObject.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObject.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObject.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObject.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcObject.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcProduct.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcProduct.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcProduct.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcProduct.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcProduct.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcProduct.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcProduct.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralActivity.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralActivity.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralActivity.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralActivity.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralActivity.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralActivity.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralActivity.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralActivity.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralActivity.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralPlanarAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralPlanarAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralPlanarAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralPlanarAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralPlanarAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralPlanarAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralPlanarAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralPlanarAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProjectedOrTrueLengthEnum IfcStructuralPlanarAction.getProjectedOrTrue()
 				{
-					return this.__n547aa581ba8e43d9f48bd63c();
+					return this.getProjectedOrTrueBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralPlanarAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 			}
 		}
@@ -3238,7 +3238,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+				public virtual IfcGloballyUniqueId getGlobalIdBridge()
 				{
 					return this.getGlobalId();
 				}
@@ -3247,7 +3247,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcStructuralLoad __nf6c1fc27b215ad2546317384()
+				public virtual IfcStructuralLoad getAppliedLoadBridge()
 				{
 					return this.getAppliedLoad();
 				}
@@ -3256,7 +3256,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcGlobalOrLocalEnum __nff4a43250315c433d76ec9f5()
+				public virtual IfcGlobalOrLocalEnum getGlobalOrLocalBridge()
 				{
 					return this.getGlobalOrLocal();
 				}
@@ -3265,7 +3265,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -3274,7 +3274,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __nf53b9c0e11d0b99300f47cff()
+				public virtual IfcLabel getObjectTypeBridge()
 				{
 					return this.getObjectType();
 				}
@@ -3283,7 +3283,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcStructuralSurfaceActivityTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+				public virtual IfcStructuralSurfaceActivityTypeEnum getPredefinedTypeBridge()
 				{
 					return this.getPredefinedType();
 				}
@@ -3292,7 +3292,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcText __n9c1d95dab28db20229aea419()
+				public virtual IfcText getDescriptionBridge()
 				{
 					return this.getDescription();
 				}
@@ -3301,7 +3301,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProductRepresentation __n6f53f224a9a8b557b5cb747a()
+				public virtual IfcProductRepresentation getRepresentationBridge()
 				{
 					return this.getRepresentation();
 				}
@@ -3310,7 +3310,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcObjectPlacement __n6f2a2a11ca4e16e5f6e2d880()
+				public virtual IfcObjectPlacement getObjectPlacementBridge()
 				{
 					return this.getObjectPlacement();
 				}
@@ -3319,7 +3319,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+				public virtual IfcOwnerHistory getOwnerHistoryBridge()
 				{
 					return this.getOwnerHistory();
 				}
@@ -3328,7 +3328,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProjectedOrTrueLengthEnum __n547aa581ba8e43d9f48bd63c()
+				public virtual IfcProjectedOrTrueLengthEnum getProjectedOrTrueBridge()
 				{
 					return this.getProjectedOrTrue();
 				}
@@ -3344,355 +3344,355 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralPlanarAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralPlanarAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralPlanarAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralPlanarAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralPlanarAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralPlanarAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralPlanarAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralPlanarAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProjectedOrTrueLengthEnum IfcStructuralPlanarAction.getProjectedOrTrue()
 				{
-					return this.__n547aa581ba8e43d9f48bd63c();
+					return this.getProjectedOrTrueBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralPlanarAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcObject.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObject.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObject.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObject.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcObject.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcObjectDefinition.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcObjectDefinition.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcRoot.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcRoot.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcRoot.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcRoot.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcProduct.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcProduct.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcProduct.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcProduct.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcProduct.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcProduct.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcProduct.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralActivity.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralActivity.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralActivity.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralActivity.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralActivity.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralActivity.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralActivity.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralActivity.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralActivity.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralLoad IfcStructuralSurfaceAction.getAppliedLoad()
 				{
-					return this.__nf6c1fc27b215ad2546317384();
+					return this.getAppliedLoadBridge();
 				}
 				
 				[HideFromJava]
 				IfcText IfcStructuralSurfaceAction.getDescription()
 				{
-					return this.__n9c1d95dab28db20229aea419();
+					return this.getDescriptionBridge();
 				}
 				
 				[HideFromJava]
 				IfcGloballyUniqueId IfcStructuralSurfaceAction.getGlobalId()
 				{
-					return this.__n79f460127d85734096c2ec86();
+					return this.getGlobalIdBridge();
 				}
 				
 				[HideFromJava]
 				IfcGlobalOrLocalEnum IfcStructuralSurfaceAction.getGlobalOrLocal()
 				{
-					return this.__nff4a43250315c433d76ec9f5();
+					return this.getGlobalOrLocalBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralSurfaceAction.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 				
 				[HideFromJava]
 				IfcObjectPlacement IfcStructuralSurfaceAction.getObjectPlacement()
 				{
-					return this.__n6f2a2a11ca4e16e5f6e2d880();
+					return this.getObjectPlacementBridge();
 				}
 				
 				[HideFromJava]
 				IfcLabel IfcStructuralSurfaceAction.getObjectType()
 				{
-					return this.__nf53b9c0e11d0b99300f47cff();
+					return this.getObjectTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcOwnerHistory IfcStructuralSurfaceAction.getOwnerHistory()
 				{
-					return this.__n92b20d23337c61a4454a2cff();
+					return this.getOwnerHistoryBridge();
 				}
 				
 				[HideFromJava]
 				IfcStructuralSurfaceActivityTypeEnum IfcStructuralSurfaceAction.getPredefinedType()
 				{
-					return this.__n11a75f38a6a1c3d07fa32bf4();
+					return this.getPredefinedTypeBridge();
 				}
 				
 				[HideFromJava]
 				IfcProjectedOrTrueLengthEnum IfcStructuralSurfaceAction.getProjectedOrTrue()
 				{
-					return this.__n547aa581ba8e43d9f48bd63c();
+					return this.getProjectedOrTrueBridge();
 				}
 				
 				[HideFromJava]
 				IfcProductRepresentation IfcStructuralSurfaceAction.getRepresentation()
 				{
-					return this.__n6f53f224a9a8b557b5cb747a();
+					return this.getRepresentationBridge();
 				}
 			}
 

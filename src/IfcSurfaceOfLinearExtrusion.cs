@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcDirection __n81f22d4402a6b1ed576fc914()
+				public virtual IfcDirection getExtrudedDirectionBridge()
 				{
 					return this.getExtrudedDirection();
 				}
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcProfileDef __nd00843e5034e382a4dcd6973()
+				public virtual IfcProfileDef getSweptCurveBridge()
 				{
 					return this.getSweptCurve();
 				}
@@ -540,7 +540,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcLengthMeasure __n7f0e3d8683a79cab56612751()
+				public virtual IfcLengthMeasure getDepthBridge()
 				{
 					return this.getDepth();
 				}
@@ -549,7 +549,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
-				public virtual IfcAxis2Placement3D __nc6a22decbeb87a93e50fb505()
+				public virtual IfcAxis2Placement3D getPositionBridge()
 				{
 					return this.getPosition();
 				}
@@ -568,37 +568,37 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcLengthMeasure IfcSurfaceOfLinearExtrusion.getDepth()
 				{
-					return this.__n7f0e3d8683a79cab56612751();
+					return this.getDepthBridge();
 				}
 
 				[HideFromJava]
 				IfcDirection IfcSurfaceOfLinearExtrusion.getExtrudedDirection()
 				{
-					return this.__n81f22d4402a6b1ed576fc914();
+					return this.getExtrudedDirectionBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSurfaceOfLinearExtrusion.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSurfaceOfLinearExtrusion.getSweptCurve()
 				{
-					return this.__nd00843e5034e382a4dcd6973();
+					return this.getSweptCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSweptSurface.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSweptSurface.getSweptCurve()
 				{
-					return this.__nd00843e5034e382a4dcd6973();
+					return this.getSweptCurveBridge();
 				}
 			}
 		}
@@ -1076,7 +1076,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcDirection __n81f22d4402a6b1ed576fc914()
+				public virtual IfcDirection getExtrudedDirectionBridge()
 				{
 					return this.getExtrudedDirection();
 				}
@@ -1085,7 +1085,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual IfcProfileDef __nd00843e5034e382a4dcd6973()
+				public virtual IfcProfileDef getSweptCurveBridge()
 				{
 					return this.getSweptCurve();
 				}
@@ -1094,7 +1094,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcLengthMeasure __n7f0e3d8683a79cab56612751()
+				public virtual IfcLengthMeasure getDepthBridge()
 				{
 					return this.getDepth();
 				}
@@ -1103,7 +1103,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcAxis2Placement3D __nc6a22decbeb87a93e50fb505()
+				public virtual IfcAxis2Placement3D getPositionBridge()
 				{
 					return this.getPosition();
 				}
@@ -1122,37 +1122,37 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcLengthMeasure IfcSurfaceOfLinearExtrusion.getDepth()
 				{
-					return this.__n7f0e3d8683a79cab56612751();
+					return this.getDepthBridge();
 				}
 
 				[HideFromJava]
 				IfcDirection IfcSurfaceOfLinearExtrusion.getExtrudedDirection()
 				{
-					return this.__n81f22d4402a6b1ed576fc914();
+					return this.getExtrudedDirectionBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSurfaceOfLinearExtrusion.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSurfaceOfLinearExtrusion.getSweptCurve()
 				{
-					return this.__nd00843e5034e382a4dcd6973();
+					return this.getSweptCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSweptSurface.getPosition()
 				{
-					return this.__nc6a22decbeb87a93e50fb505();
+					return this.getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSweptSurface.getSweptCurve()
 				{
-					return this.__nd00843e5034e382a4dcd6973();
+					return this.getSweptCurveBridge();
 				}
 			}
 		}

@@ -502,7 +502,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProfileDef __nd00843e5034e382a4dcd6973()
+				public virtual IfcProfileDef getSweptCurveBridge()
 				{
 					return getSweptCurve();
 				}
@@ -511,7 +511,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcAxis1Placement __n44e3bbd4c80aef3eed260a2a()
+				public virtual IfcAxis1Placement getAxisPositionBridge()
 				{
 					return getAxisPosition();
 				}
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcAxis2Placement3D __nc6a22decbeb87a93e50fb505()
+				public virtual IfcAxis2Placement3D getPositionBridge()
 				{
 					return getPosition();
 				}
@@ -539,31 +539,31 @@ namespace com.solnero.ifctoolbox.ifc
 					// The untyped interface getter goes through the bridge to the typed getter, so
 					// a subclass overriding getAxisPosition changes what every interface view
 					// returns.
-					return __n44e3bbd4c80aef3eed260a2a();
+					return getAxisPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSurfaceOfRevolution.getPosition()
 				{
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSurfaceOfRevolution.getSweptCurve()
 				{
-					return __nd00843e5034e382a4dcd6973();
+					return getSweptCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSweptSurface.getPosition()
 				{
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSweptSurface.getSweptCurve()
 				{
-					return __nd00843e5034e382a4dcd6973();
+					return getSweptCurveBridge();
 				}
 			}
 		}
@@ -1012,7 +1012,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcProfileDef __nd00843e5034e382a4dcd6973()
+				public virtual IfcProfileDef getSweptCurveBridge()
 				{
 					return getSweptCurve();
 				}
@@ -1021,7 +1021,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcAxis1Placement __n44e3bbd4c80aef3eed260a2a()
+				public virtual IfcAxis1Placement getAxisPositionBridge()
 				{
 					return getAxisPosition();
 				}
@@ -1030,7 +1030,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcAxis2Placement3D __nc6a22decbeb87a93e50fb505()
+				public virtual IfcAxis2Placement3D getPositionBridge()
 				{
 					return getPosition();
 				}
@@ -1046,31 +1046,31 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcAxis1Placement IfcSurfaceOfRevolution.getAxisPosition()
 				{
-					return __n44e3bbd4c80aef3eed260a2a();
+					return getAxisPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSurfaceOfRevolution.getPosition()
 				{
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSurfaceOfRevolution.getSweptCurve()
 				{
-					return __nd00843e5034e382a4dcd6973();
+					return getSweptCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcAxis2Placement3D IfcSweptSurface.getPosition()
 				{
-					return __nc6a22decbeb87a93e50fb505();
+					return getPositionBridge();
 				}
 
 				[HideFromJava]
 				IfcProfileDef IfcSweptSurface.getSweptCurve()
 				{
-					return __nd00843e5034e382a4dcd6973();
+					return getSweptCurveBridge();
 				}
 			}
 		}

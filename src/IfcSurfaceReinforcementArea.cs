@@ -819,7 +819,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable((ushort)1)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return this.getName();
 				}
@@ -829,7 +829,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable((ushort)1)]
-				public virtual IfcRatioMeasure __nf0fb2351555d32b7abdb34fe()
+				public virtual IfcRatioMeasure getShearReinforcementBridge()
 				{
 					return this.getShearReinforcement();
 				}
@@ -845,13 +845,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcLabel IfcSurfaceReinforcementArea.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcRatioMeasure IfcSurfaceReinforcementArea.getShearReinforcement()
 				{
-					return this.__nf0fb2351555d32b7abdb34fe();
+					return this.getShearReinforcementBridge();
 				}
 
 				// The name is declared on several parent interfaces, and each declaration resolves
@@ -859,13 +859,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcLabel IfcStructuralLoad.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcStructuralLoadOrResult.getName()
 				{
-					return this.__n3fe39774389178b1af975323();
+					return this.getNameBridge();
 				}
 			}
 		}

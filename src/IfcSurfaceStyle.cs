@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcSurfaceSide __ne3742cf8f88e860dad3aac1d()
+				public virtual IfcSurfaceSide getSideBridge()
 				{
 					// Bridge that returns the side under the general interface type for callers
 					// typed by the base interface.
@@ -557,7 +557,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					// Bridge that returns the name under the general interface type for callers
 					// typed by the base interface.
@@ -577,19 +577,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcLabel IfcPresentationStyle.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcSurfaceStyle.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcSurfaceSide IfcSurfaceStyle.getSide()
 				{
-					return __ne3742cf8f88e860dad3aac1d();
+					return getSideBridge();
 				}
 			}
 		}
@@ -1061,7 +1061,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcSurfaceSide __ne3742cf8f88e860dad3aac1d()
+				public virtual IfcSurfaceSide getSideBridge()
 				{
 					return getSide();
 				}
@@ -1070,7 +1070,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -1086,19 +1086,19 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcLabel IfcPresentationStyle.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcSurfaceStyle.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcSurfaceSide IfcSurfaceStyle.getSide()
 				{
-					return __ne3742cf8f88e860dad3aac1d();
+					return getSideBridge();
 				}
 			}
 		}

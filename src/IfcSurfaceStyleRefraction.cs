@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcReal __n965fcded3f19fb8a7dcf309f()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcReal getDispersionFactorBridge()
 				{
 					// Returns the schema-specific value under the general IfcReal type so callers
 					// that only know the base interface get the same field.
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcReal __n0c5e977b217c0729cf96a0e7()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcReal getRefractionIndexBridge()
 				{
 					return getRefractionIndex();
 				}
@@ -370,13 +370,13 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// The base-interface getter forwards to the bridge above, so both interfaces
 					// return the same object.
-					return this.__n965fcded3f19fb8a7dcf309f();
+					return this.getDispersionFactorBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcReal com.solnero.ifctoolbox.ifc.IfcSurfaceStyleRefraction.getRefractionIndex()
 				{
-					return this.__n0c5e977b217c0729cf96a0e7();
+					return this.getRefractionIndexBridge();
 				}
 				
 				protected internal global::com.solnero.ifctoolbox.ifc.IfcReal.Ifc2x3 RefractionIndex;
@@ -682,7 +682,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcReal __n965fcded3f19fb8a7dcf309f()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcReal getDispersionFactorBridge()
 				{
 					return getDispersionFactor();
 				}
@@ -691,7 +691,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.LineNumberTable(1)]
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
-				public virtual global::com.solnero.ifctoolbox.ifc.IfcReal __n0c5e977b217c0729cf96a0e7()
+				public virtual global::com.solnero.ifctoolbox.ifc.IfcReal getRefractionIndexBridge()
 				{
 					return getRefractionIndex();
 				}
@@ -707,13 +707,13 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcReal com.solnero.ifctoolbox.ifc.IfcSurfaceStyleRefraction.getDispersionFactor()
 				{
-					return this.__n965fcded3f19fb8a7dcf309f();
+					return this.getDispersionFactorBridge();
 				}
 				
 				[global::IKVM.Attributes.HideFromJava]
 				global::com.solnero.ifctoolbox.ifc.IfcReal com.solnero.ifctoolbox.ifc.IfcSurfaceStyleRefraction.getRefractionIndex()
 				{
-					return this.__n0c5e977b217c0729cf96a0e7();
+					return this.getRefractionIndexBridge();
 				}
 				
 				// Either field may be null, which the writer outputs as "$" and clone leaves unset

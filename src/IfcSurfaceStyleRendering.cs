@@ -615,7 +615,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __n5e3d6b9ccf20c4446a9624e2()
+				public virtual IfcColourOrFactor getDiffuseColourBridge()
 				{
 					return getDiffuseColour();
 				}
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __nd0cf6c5aed5adcf76fcb91f7()
+				public virtual IfcColourOrFactor getSpecularColourBridge()
 				{
 					return getSpecularColour();
 				}
@@ -631,7 +631,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcSpecularHighlightSelect __ne8441ff47fbf9e6ac2f9f0a3()
+				public virtual IfcSpecularHighlightSelect getSpecularHighlightBridge()
 				{
 					return getSpecularHighlight();
 				}
@@ -639,7 +639,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __n12327927370b3f7b79a6341d()
+				public virtual IfcColourOrFactor getDiffuseTransmissionColourBridge()
 				{
 					return getDiffuseTransmissionColour();
 				}
@@ -647,7 +647,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __nb28ef6616227419a59fad3cb()
+				public virtual IfcColourOrFactor getTransmissionColourBridge()
 				{
 					return getTransmissionColour();
 				}
@@ -655,7 +655,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcReflectanceMethodEnum __n852d0baf6f133cbb47a96bc0()
+				public virtual IfcReflectanceMethodEnum getReflectanceMethodBridge()
 				{
 					return getReflectanceMethod();
 				}
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __na4fcb1b52c6b24fceb93eb42()
+				public virtual IfcColourOrFactor getReflectionColourBridge()
 				{
 					return getReflectionColour();
 				}
@@ -671,7 +671,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcNormalisedRatioMeasure __n5a4ef89a8fe0039cc49398bd()
+				public virtual IfcNormalisedRatioMeasure getTransparencyBridge()
 				{
 					return getTransparency();
 				}
@@ -679,7 +679,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourRgb __n78c278b384eb668521e5a606()
+				public virtual IfcColourRgb getSurfaceColourBridge()
 				{
 					return getSurfaceColour();
 				}
@@ -696,52 +696,52 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getDiffuseColour()
 				{
-					return __n5e3d6b9ccf20c4446a9624e2();
+					return getDiffuseColourBridge();
 				}
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getDiffuseTransmissionColour()
 				{
-					return __n12327927370b3f7b79a6341d();
+					return getDiffuseTransmissionColourBridge();
 				}
 				[HideFromJava]
 				IfcReflectanceMethodEnum IfcSurfaceStyleRendering.getReflectanceMethod()
 				{
-					return __n852d0baf6f133cbb47a96bc0();
+					return getReflectanceMethodBridge();
 				}
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getReflectionColour()
 				{
-					return __na4fcb1b52c6b24fceb93eb42();
+					return getReflectionColourBridge();
 				}
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getSpecularColour()
 				{
-					return __nd0cf6c5aed5adcf76fcb91f7();
+					return getSpecularColourBridge();
 				}
 				[HideFromJava]
 				IfcSpecularHighlightSelect IfcSurfaceStyleRendering.getSpecularHighlight()
 				{
-					return __ne8441ff47fbf9e6ac2f9f0a3();
+					return getSpecularHighlightBridge();
 				}
 				[HideFromJava]
 				IfcColourRgb IfcSurfaceStyleRendering.getSurfaceColour()
 				{
-					return __n78c278b384eb668521e5a606();
+					return getSurfaceColourBridge();
 				}
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getTransmissionColour()
 				{
-					return __nb28ef6616227419a59fad3cb();
+					return getTransmissionColourBridge();
 				}
 				[HideFromJava]
 				IfcNormalisedRatioMeasure IfcSurfaceStyleRendering.getTransparency()
 				{
-					return __n5a4ef89a8fe0039cc49398bd();
+					return getTransparencyBridge();
 				}
 				[HideFromJava]
 				IfcColourRgb IfcSurfaceStyleShading.getSurfaceColour()
 				{
-					return __n78c278b384eb668521e5a606();
+					return getSurfaceColourBridge();
 				}
 			}
 		}
@@ -1296,7 +1296,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __n5e3d6b9ccf20c4446a9624e2()
+				public virtual IfcColourOrFactor getDiffuseColourBridge()
 				{
 					return getDiffuseColour();
 				}
@@ -1304,7 +1304,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __nd0cf6c5aed5adcf76fcb91f7()
+				public virtual IfcColourOrFactor getSpecularColourBridge()
 				{
 					return getSpecularColour();
 				}
@@ -1312,7 +1312,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcSpecularHighlightSelect __ne8441ff47fbf9e6ac2f9f0a3()
+				public virtual IfcSpecularHighlightSelect getSpecularHighlightBridge()
 				{
 					return getSpecularHighlight();
 				}
@@ -1320,7 +1320,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __n12327927370b3f7b79a6341d()
+				public virtual IfcColourOrFactor getDiffuseTransmissionColourBridge()
 				{
 					return getDiffuseTransmissionColour();
 				}
@@ -1328,7 +1328,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __nb28ef6616227419a59fad3cb()
+				public virtual IfcColourOrFactor getTransmissionColourBridge()
 				{
 					return getTransmissionColour();
 				}
@@ -1336,7 +1336,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcReflectanceMethodEnum __n852d0baf6f133cbb47a96bc0()
+				public virtual IfcReflectanceMethodEnum getReflectanceMethodBridge()
 				{
 					return getReflectanceMethod();
 				}
@@ -1344,7 +1344,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourOrFactor __na4fcb1b52c6b24fceb93eb42()
+				public virtual IfcColourOrFactor getReflectionColourBridge()
 				{
 					return getReflectionColour();
 				}
@@ -1352,7 +1352,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcNormalisedRatioMeasure __n5a4ef89a8fe0039cc49398bd()
+				public virtual IfcNormalisedRatioMeasure getTransparencyBridge()
 				{
 					return getTransparency();
 				}
@@ -1360,7 +1360,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 				[LineNumberTable(1)]
 [MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual IfcColourRgb __n78c278b384eb668521e5a606()
+				public virtual IfcColourRgb getSurfaceColourBridge()
 				{
 					return getSurfaceColour();
 				}
@@ -1377,52 +1377,52 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getDiffuseColour()
 				{
-					return __n5e3d6b9ccf20c4446a9624e2();
+					return getDiffuseColourBridge();
 				}
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getDiffuseTransmissionColour()
 				{
-					return __n12327927370b3f7b79a6341d();
+					return getDiffuseTransmissionColourBridge();
 				}
 				[HideFromJava]
 				IfcReflectanceMethodEnum IfcSurfaceStyleRendering.getReflectanceMethod()
 				{
-					return __n852d0baf6f133cbb47a96bc0();
+					return getReflectanceMethodBridge();
 				}
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getReflectionColour()
 				{
-					return __na4fcb1b52c6b24fceb93eb42();
+					return getReflectionColourBridge();
 				}
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getSpecularColour()
 				{
-					return __nd0cf6c5aed5adcf76fcb91f7();
+					return getSpecularColourBridge();
 				}
 				[HideFromJava]
 				IfcSpecularHighlightSelect IfcSurfaceStyleRendering.getSpecularHighlight()
 				{
-					return __ne8441ff47fbf9e6ac2f9f0a3();
+					return getSpecularHighlightBridge();
 				}
 				[HideFromJava]
 				IfcColourRgb IfcSurfaceStyleRendering.getSurfaceColour()
 				{
-					return __n78c278b384eb668521e5a606();
+					return getSurfaceColourBridge();
 				}
 				[HideFromJava]
 				IfcColourOrFactor IfcSurfaceStyleRendering.getTransmissionColour()
 				{
-					return __nb28ef6616227419a59fad3cb();
+					return getTransmissionColourBridge();
 				}
 				[HideFromJava]
 				IfcNormalisedRatioMeasure IfcSurfaceStyleRendering.getTransparency()
 				{
-					return __n5a4ef89a8fe0039cc49398bd();
+					return getTransparencyBridge();
 				}
 				[HideFromJava]
 				IfcColourRgb IfcSurfaceStyleShading.getSurfaceColour()
 				{
-					return __n78c278b384eb668521e5a606();
+					return getSurfaceColourBridge();
 				}
 			}
 		}

@@ -227,7 +227,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				// This returns the same value typed as java.lang.Enum, so the interface getValue
 				// below can be served by this class's typed getValue.
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcSystemFurnitureElementTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 		}
 	}

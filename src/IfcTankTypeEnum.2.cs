@@ -120,7 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
       [ModifiersAttribute(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
       [EditorBrowsable(EditorBrowsableState.Never)]
       [MethodImpl(MethodImplOptions.NoInlining)]
-      public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+      public virtual java.lang.Enum getValueBridge()
       {
         return this.getValue();
       }
@@ -139,7 +139,7 @@ namespace com.solnero.ifctoolbox.ifc
       {
         // Interface callers reach the value through __nb129fa9544914a1db8f5f131, which returns
         // getValue(). Both paths therefore yield the same constant, typed here as java.lang.Enum.
-        return this.__nb129fa9544914a1db8f5f131();
+        return this.getValueBridge();
       }
 
       [Serializable]
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
       [ModifiersAttribute(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
       [EditorBrowsable(EditorBrowsableState.Never)]
       [MethodImpl(MethodImplOptions.NoInlining)]
-      public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+      public virtual java.lang.Enum getValueBridge()
       {
         return this.getValue();
       }
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
       java.lang.Enum IfcTankTypeEnum.getValue()
       {
         // As in Ifc2x3, this yields the same constant as getValue(), typed as java.lang.Enum.
-        return this.__nb129fa9544914a1db8f5f131();
+        return this.getValueBridge();
       }
 
       [Serializable]

@@ -112,7 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Bridge that returns the typed value as a plain Enum so the interface's getValue can
 			// be satisfied.
 			[LineNumberTable(1), EditorBrowsable(EditorBrowsableState.Never), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -128,7 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			global::java.lang.Enum IfcTaskDurationEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]

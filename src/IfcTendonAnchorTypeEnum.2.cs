@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1)]
             [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Public)]
-            public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131() {
+            public virtual global::java.lang.Enum getValueBridge() {
                 // Returns the same constant as getValue, typed as java.lang.Enum so that callers
                 // working through the interface can read it.
                 return (global::java.lang.Enum)this.getValue();
@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc {
             
             [global::IKVM.Attributes.HideFromJavaAttribute]
             global::java.lang.Enum com.solnero.ifctoolbox.ifc.IfcTendonAnchorTypeEnum.getValue() {
-                return this.__nb129fa9544914a1db8f5f131();
+                return this.getValueBridge();
             }
             
             [global::System.SerializableAttribute]

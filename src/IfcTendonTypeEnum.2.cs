@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
             [LineNumberTable(1)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return (java.lang.Enum)this.getValue();
             }
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Modifiers(Modifiers.Synthetic | Modifiers.Bridge | Modifiers.Public)]
             [LineNumberTable(1)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return (java.lang.Enum)this.getValue();
             }

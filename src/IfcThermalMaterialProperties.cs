@@ -534,7 +534,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcSpecificHeatCapacityMeasure __n733d379d8a865c86f77e8150()
+				public virtual IfcSpecificHeatCapacityMeasure getSpecificHeatCapacityBridge()
 				{
 					// Returns the same field as getSpecificHeatCapacity, typed as the outer
 					// interface. The explicit interface implementations below route through these
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcMaterial __n9d68fdf8f6bc24cc07a74113()
+				public virtual IfcMaterial getMaterialBridge()
 				{
 					return this.getMaterial();
 				}
@@ -555,7 +555,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcThermodynamicTemperatureMeasure __ne18e626c23cbac3cde15676a()
+				public virtual IfcThermodynamicTemperatureMeasure getFreezingPointBridge()
 				{
 					return this.getFreezingPoint();
 				}
@@ -564,7 +564,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcThermalConductivityMeasure __n2fde124d841946acb75fc949()
+				public virtual IfcThermalConductivityMeasure getThermalConductivityBridge()
 				{
 					return this.getThermalConductivity();
 				}
@@ -573,7 +573,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Bridge | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[LineNumberTable(1)]
-				public virtual IfcThermodynamicTemperatureMeasure __n5eb0732a773461ac9477e282()
+				public virtual IfcThermodynamicTemperatureMeasure getBoilingPointBridge()
 				{
 					return this.getBoilingPoint();
 				}
@@ -593,31 +593,31 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Outer-interface calls resolve here and end at the same field as
 					// getBoilingPoint.
-					return this.__n5eb0732a773461ac9477e282();
+					return this.getBoilingPointBridge();
 				}
 
 				[HideFromJava]
 				IfcThermodynamicTemperatureMeasure global::com.solnero.ifctoolbox.ifc.IfcThermalMaterialProperties.getFreezingPoint()
 				{
-					return this.__ne18e626c23cbac3cde15676a();
+					return this.getFreezingPointBridge();
 				}
 
 				[HideFromJava]
 				IfcMaterial global::com.solnero.ifctoolbox.ifc.IfcThermalMaterialProperties.getMaterial()
 				{
-					return this.__n9d68fdf8f6bc24cc07a74113();
+					return this.getMaterialBridge();
 				}
 
 				[HideFromJava]
 				IfcSpecificHeatCapacityMeasure global::com.solnero.ifctoolbox.ifc.IfcThermalMaterialProperties.getSpecificHeatCapacity()
 				{
-					return this.__n733d379d8a865c86f77e8150();
+					return this.getSpecificHeatCapacityBridge();
 				}
 
 				[HideFromJava]
 				IfcThermalConductivityMeasure global::com.solnero.ifctoolbox.ifc.IfcThermalMaterialProperties.getThermalConductivity()
 				{
-					return this.__n2fde124d841946acb75fc949();
+					return this.getThermalConductivityBridge();
 				}
 			}
 		}

@@ -115,7 +115,7 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [LineNumberTable(1)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return getValue();
             }
@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
             [HideFromJava]
             java.lang.Enum IfcTimeSeriesDataTypeEnum.getValue()
             {
-                return __nb129fa9544914a1db8f5f131();
+                return getValueBridge();
             }
 
             [Serializable]
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
             [Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [LineNumberTable(1)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+            public virtual java.lang.Enum getValueBridge()
             {
                 return getValue();
             }
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
             [HideFromJava]
             java.lang.Enum IfcTimeSeriesDataTypeEnum.getValue()
             {
-                return __nb129fa9544914a1db8f5f131();
+                return getValueBridge();
             }
 
             [Serializable]

@@ -684,7 +684,7 @@ return CentreOfGravityInX;
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcLabel __n29169dce44754e5c312ae395()
+public virtual IfcLabel getProfileNameBridge()
 {
 return getProfileName();
 }
@@ -693,7 +693,7 @@ return getProfileName();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+public virtual IfcProfileTypeEnum getProfileTypeBridge()
 {
 return getProfileType();
 }
@@ -702,7 +702,7 @@ return getProfileType();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __nd4dcbe27b92f81e536ed9e15()
+public virtual IfcPositiveLengthMeasure getFlangeThicknessBridge()
 {
 return getFlangeThickness();
 }
@@ -711,7 +711,7 @@ return getFlangeThickness();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPlaneAngleMeasure __n1fe9a3d7f63a11c6c0fce192()
+public virtual IfcPlaneAngleMeasure getFlangeSlopeBridge()
 {
 return getFlangeSlope();
 }
@@ -720,7 +720,7 @@ return getFlangeSlope();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n847f316438fcb6dd962c24da()
+public virtual IfcPositiveLengthMeasure getWebThicknessBridge()
 {
 return getWebThickness();
 }
@@ -729,7 +729,7 @@ return getWebThickness();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n7f0e3d8683a79cab56612751()
+public virtual IfcPositiveLengthMeasure getDepthBridge()
 {
 return getDepth();
 }
@@ -738,7 +738,7 @@ return getDepth();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505()
+public virtual IfcAxis2Placement2D getPositionBridge()
 {
 return getPosition();
 }
@@ -747,7 +747,7 @@ return getPosition();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n63cd806aaedf0861809d38a2()
+public virtual IfcPositiveLengthMeasure getFlangeWidthBridge()
 {
 return getFlangeWidth();
 }
@@ -763,79 +763,79 @@ return result;
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcAxis2Placement2D IfcParameterizedProfileDef.getPosition()
 {
-return __nc6a22decbeb87a93e50fb505();
+return getPositionBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcParameterizedProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcParameterizedProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getDepth()
 {
-return __n7f0e3d8683a79cab56612751();
+return getDepthBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPlaneAngleMeasure IfcUShapeProfileDef.getFlangeSlope()
 {
-return __n1fe9a3d7f63a11c6c0fce192();
+return getFlangeSlopeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getFlangeThickness()
 {
-return __nd4dcbe27b92f81e536ed9e15();
+return getFlangeThicknessBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getFlangeWidth()
 {
-return __n63cd806aaedf0861809d38a2();
+return getFlangeWidthBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcAxis2Placement2D IfcUShapeProfileDef.getPosition()
 {
-return __nc6a22decbeb87a93e50fb505();
+return getPositionBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcUShapeProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcUShapeProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getWebThickness()
 {
-return __n847f316438fcb6dd962c24da();
+return getWebThicknessBridge();
 }
 }
 }
@@ -1526,7 +1526,7 @@ return null;
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcLabel __n29169dce44754e5c312ae395()
+public virtual IfcLabel getProfileNameBridge()
 {
 return getProfileName();
 }
@@ -1535,7 +1535,7 @@ return getProfileName();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcProfileTypeEnum __n15a9591a2055fef92c776e03()
+public virtual IfcProfileTypeEnum getProfileTypeBridge()
 {
 return getProfileType();
 }
@@ -1544,7 +1544,7 @@ return getProfileType();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __nd4dcbe27b92f81e536ed9e15()
+public virtual IfcPositiveLengthMeasure getFlangeThicknessBridge()
 {
 return getFlangeThickness();
 }
@@ -1553,7 +1553,7 @@ return getFlangeThickness();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPlaneAngleMeasure __n1fe9a3d7f63a11c6c0fce192()
+public virtual IfcPlaneAngleMeasure getFlangeSlopeBridge()
 {
 return getFlangeSlope();
 }
@@ -1562,7 +1562,7 @@ return getFlangeSlope();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n847f316438fcb6dd962c24da()
+public virtual IfcPositiveLengthMeasure getWebThicknessBridge()
 {
 return getWebThickness();
 }
@@ -1571,7 +1571,7 @@ return getWebThickness();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n7f0e3d8683a79cab56612751()
+public virtual IfcPositiveLengthMeasure getDepthBridge()
 {
 return getDepth();
 }
@@ -1580,7 +1580,7 @@ return getDepth();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcAxis2Placement2D __nc6a22decbeb87a93e50fb505()
+public virtual IfcAxis2Placement2D getPositionBridge()
 {
 return getPosition();
 }
@@ -1589,7 +1589,7 @@ return getPosition();
 [global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)4161)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 [global::IKVM.Attributes.LineNumberTableAttribute((ushort)1)]
-public virtual IfcPositiveLengthMeasure __n63cd806aaedf0861809d38a2()
+public virtual IfcPositiveLengthMeasure getFlangeWidthBridge()
 {
 return getFlangeWidth();
 }
@@ -1605,79 +1605,79 @@ return result;
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcAxis2Placement2D IfcParameterizedProfileDef.getPosition()
 {
-return __nc6a22decbeb87a93e50fb505();
+return getPositionBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcParameterizedProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcParameterizedProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getDepth()
 {
-return __n7f0e3d8683a79cab56612751();
+return getDepthBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPlaneAngleMeasure IfcUShapeProfileDef.getFlangeSlope()
 {
-return __n1fe9a3d7f63a11c6c0fce192();
+return getFlangeSlopeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getFlangeThickness()
 {
-return __nd4dcbe27b92f81e536ed9e15();
+return getFlangeThicknessBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getFlangeWidth()
 {
-return __n63cd806aaedf0861809d38a2();
+return getFlangeWidthBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcAxis2Placement2D IfcUShapeProfileDef.getPosition()
 {
-return __nc6a22decbeb87a93e50fb505();
+return getPositionBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcLabel IfcUShapeProfileDef.getProfileName()
 {
-return __n29169dce44754e5c312ae395();
+return getProfileNameBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcProfileTypeEnum IfcUShapeProfileDef.getProfileType()
 {
-return __n15a9591a2055fef92c776e03();
+return getProfileTypeBridge();
 }
 
 [global::IKVM.Attributes.HideFromJavaAttribute]
 IfcPositiveLengthMeasure IfcUShapeProfileDef.getWebThickness()
 {
-return __n847f316438fcb6dd962c24da();
+return getWebThicknessBridge();
 }
 }
 }

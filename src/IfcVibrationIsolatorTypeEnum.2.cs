@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// This returns the same constant as getValue, widened to java.lang.Enum.
 				return this.getValue();
@@ -188,7 +188,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface member returns the general Enum type and forwards to the typed
 				// getValue of this class.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			// The four constants of the IFC2x3 enumeration; their names are the literals used in
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge)]
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			[global::IKVM.Attributes.LineNumberTable(1)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// This returns the same constant as getValue, widened to java.lang.Enum.
 				return this.getValue();
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface member returns the general Enum type and forwards to the typed
 				// getValue of this class.
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			// The four constants of the IFC4 enumeration; their names are the literals used in the

@@ -1125,7 +1125,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
@@ -1133,7 +1133,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -1141,7 +1141,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual IfcLabel getTagBridge()
                 {
                     return getTag();
                 }
@@ -1149,7 +1149,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual IfcLabel getElementTypeBridge()
                 {
                     return getElementType();
                 }
@@ -1157,7 +1157,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcWasteTerminalTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcWasteTerminalTypeEnum getPredefinedTypeBridge()
                 {
                     return getPredefinedType();
                 }
@@ -1165,7 +1165,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -1173,7 +1173,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -1191,242 +1191,242 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJavaAttribute]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcFlowTerminalType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcFlowTerminalType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcFlowTerminalType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcFlowTerminalType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcFlowTerminalType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcFlowTerminalType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcWasteTerminalType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcWasteTerminalType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcWasteTerminalType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcWasteTerminalType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcWasteTerminalType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcWasteTerminalTypeEnum IfcWasteTerminalType.getPredefinedType()
                 {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcWasteTerminalType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
             }
         }
@@ -2529,7 +2529,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+                public virtual IfcGloballyUniqueId getGlobalIdBridge()
                 {
                     return getGlobalId();
                 }
@@ -2537,7 +2537,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcLabel __n3fe39774389178b1af975323()
+                public virtual IfcLabel getNameBridge()
                 {
                     return getName();
                 }
@@ -2545,7 +2545,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcLabel __nb13d28711248a4951ab04c29()
+                public virtual IfcLabel getTagBridge()
                 {
                     return getTag();
                 }
@@ -2553,7 +2553,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcLabel __n4a69899a2a6334c9241b20fa()
+                public virtual IfcLabel getElementTypeBridge()
                 {
                     return getElementType();
                 }
@@ -2561,7 +2561,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcWasteTerminalTypeEnum __n11a75f38a6a1c3d07fa32bf4()
+                public virtual IfcWasteTerminalTypeEnum getPredefinedTypeBridge()
                 {
                     return getPredefinedType();
                 }
@@ -2569,7 +2569,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcText __n9c1d95dab28db20229aea419()
+                public virtual IfcText getDescriptionBridge()
                 {
                     return getDescription();
                 }
@@ -2577,7 +2577,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [ModifiersAttribute(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
                 [LineNumberTableAttribute(1)]
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+                public virtual IfcOwnerHistory getOwnerHistoryBridge()
                 {
                     return getOwnerHistory();
                 }
@@ -2594,242 +2594,242 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJavaAttribute]
                 IfcText IfcDistributionElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcDistributionElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcDistributionElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcObjectDefinition.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcObjectDefinition.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcObjectDefinition.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcObjectDefinition.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcRoot.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcRoot.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcRoot.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcRoot.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcTypeObject.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcTypeObject.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcTypeObject.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcTypeObject.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcTypeProduct.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcTypeProduct.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcTypeProduct.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcTypeProduct.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcTypeProduct.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcDistributionFlowElementType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionFlowElementType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcDistributionFlowElementType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionFlowElementType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcDistributionFlowElementType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcDistributionFlowElementType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcFlowTerminalType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcFlowTerminalType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcFlowTerminalType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcFlowTerminalType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcFlowTerminalType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcFlowTerminalType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcText IfcWasteTerminalType.getDescription()
                 {
-                    return __n9c1d95dab28db20229aea419();
+                    return getDescriptionBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcWasteTerminalType.getElementType()
                 {
-                    return __n4a69899a2a6334c9241b20fa();
+                    return getElementTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcGloballyUniqueId IfcWasteTerminalType.getGlobalId()
                 {
-                    return __n79f460127d85734096c2ec86();
+                    return getGlobalIdBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcWasteTerminalType.getName()
                 {
-                    return __n3fe39774389178b1af975323();
+                    return getNameBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcOwnerHistory IfcWasteTerminalType.getOwnerHistory()
                 {
-                    return __n92b20d23337c61a4454a2cff();
+                    return getOwnerHistoryBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcWasteTerminalTypeEnum IfcWasteTerminalType.getPredefinedType()
                 {
-                    return __n11a75f38a6a1c3d07fa32bf4();
+                    return getPredefinedTypeBridge();
                 }
                 [HideFromJavaAttribute]
                 IfcLabel IfcWasteTerminalType.getTag()
                 {
-                    return __nb13d28711248a4951ab04c29();
+                    return getTagBridge();
                 }
             }
         }

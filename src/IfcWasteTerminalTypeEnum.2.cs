@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// Widens the version-specific constant to java.lang.Enum for callers that know
 				// only the interface.
@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJava]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.getValue()
 			{
-				return ((global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3)this).__nb129fa9544914a1db8f5f131();
+				return ((global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc2x3)this).getValueBridge();
 			}
 		}
 
@@ -615,7 +615,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// Widens this version's constant to java.lang.Enum for interface callers.
 				return this.getValue();
@@ -635,7 +635,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[global::IKVM.Attributes.HideFromJava]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.getValue()
 			{
-				return ((global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4)this).__nb129fa9544914a1db8f5f131();
+				return ((global::com.solnero.ifctoolbox.ifc.IfcWasteTerminalTypeEnum.Ifc4)this).getValueBridge();
 			}
 		}
 	}

@@ -143,7 +143,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual Enum __nb129fa9544914a1db8f5f131()
+			public virtual Enum getValueBridge()
 			{
 				// Exposes getValue through the interface's java.lang.Enum return type; it returns
 				// the same constant.
@@ -161,7 +161,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			Enum IfcWorkCalendarTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]

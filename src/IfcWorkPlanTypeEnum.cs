@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// Returns the same constant as getValue, widened to java.lang.Enum.
 				return getValue();
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The interface's getValue is routed through the method above, so interface
 				// callers and direct callers see the same constant.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			#endregion

@@ -316,7 +316,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public virtual global::java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual global::java.lang.Enum getValueBridge()
 			{
 				// Hands out the current constant, typed as java.lang.Enum.
 				return getValue();
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// The explicit interface implementation forwards here, so both paths return the
 				// same value.
-				return __nb129fa9544914a1db8f5f131();
+				return getValueBridge();
 			}
 
 			#endregion

@@ -701,7 +701,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcAnnotationCurveOccurrence __nbd64dc404f898bb26065a165()
+				public virtual IfcAnnotationCurveOccurrence getAnnotatedCurveBridge()
 				{
 					return getAnnotatedCurve();
 				}
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcLabel __n3fe39774389178b1af975323()
+				public virtual IfcLabel getNameBridge()
 				{
 					return getName();
 				}
@@ -719,7 +719,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcRepresentationItem __n0521aa0b21a6386005eb5aba()
+				public virtual IfcRepresentationItem getItemBridge()
 				{
 					return getItem();
 				}
@@ -728,7 +728,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[LineNumberTable(1)]
-				public virtual IfcDimensionExtentUsage __n6e138e45438c89d33ac23ce6()
+				public virtual IfcDimensionExtentUsage getRoleBridge()
 				{
 					return getRole();
 				}
@@ -746,79 +746,79 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				IfcAnnotationCurveOccurrence IfcDimensionCurveTerminator.getAnnotatedCurve()
 				{
-					return __nbd64dc404f898bb26065a165();
+					return getAnnotatedCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcRepresentationItem IfcDimensionCurveTerminator.getItem()
 				{
-					return __n0521aa0b21a6386005eb5aba();
+					return getItemBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcDimensionCurveTerminator.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcDimensionExtentUsage IfcDimensionCurveTerminator.getRole()
 				{
-					return __n6e138e45438c89d33ac23ce6();
+					return getRoleBridge();
 				}
 
 				[HideFromJava]
 				IfcRepresentationItem IfcAnnotationOccurrence.getItem()
 				{
-					return __n0521aa0b21a6386005eb5aba();
+					return getItemBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcAnnotationOccurrence.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcRepresentationItem IfcStyledItem.getItem()
 				{
-					return __n0521aa0b21a6386005eb5aba();
+					return getItemBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcStyledItem.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcRepresentationItem IfcAnnotationSymbolOccurrence.getItem()
 				{
-					return __n0521aa0b21a6386005eb5aba();
+					return getItemBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcAnnotationSymbolOccurrence.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 
 				[HideFromJava]
 				IfcAnnotationCurveOccurrence IfcTerminatorSymbol.getAnnotatedCurve()
 				{
-					return __nbd64dc404f898bb26065a165();
+					return getAnnotatedCurveBridge();
 				}
 
 				[HideFromJava]
 				IfcRepresentationItem IfcTerminatorSymbol.getItem()
 				{
-					return __n0521aa0b21a6386005eb5aba();
+					return getItemBridge();
 				}
 
 				[HideFromJava]
 				IfcLabel IfcTerminatorSymbol.getName()
 				{
-					return __n3fe39774389178b1af975323();
+					return getNameBridge();
 				}
 			}
 		}

@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[LineNumberTable(1)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcMechanicalFastenerTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[SourceFile("SourceFile")]
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(1)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[Modifiers(Modifiers.Public | Modifiers.Synthetic | Modifiers.Bridge)]
-			public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+			public virtual java.lang.Enum getValueBridge()
 			{
 				return this.getValue();
 			}
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[HideFromJava]
 			java.lang.Enum IfcMedicalDeviceTypeEnum.getValue()
 			{
-				return this.__nb129fa9544914a1db8f5f131();
+				return this.getValueBridge();
 			}
 
 			[Serializable]

@@ -219,7 +219,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
             [global::IKVM.Attributes.LineNumberTable(1)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131() {
+            public virtual java.lang.Enum getValueBridge() {
                 // Exposes the schema-specific value through the general Enum return type required
                 // by the interface.
                 return getValue();
@@ -237,7 +237,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 // The interface method returns the plain Enum type, so callers that only hold the
                 // interface can still read the constant without knowing which schema version is
                 // behind it.
-                return __nb129fa9544914a1db8f5f131();
+                return getValueBridge();
             }
         }
 
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Synthetic | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Public)]
             [global::IKVM.Attributes.LineNumberTable(1)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public virtual java.lang.Enum __nb129fa9544914a1db8f5f131() {
+            public virtual java.lang.Enum getValueBridge() {
                 return getValue();
             }
 
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc {
             java.lang.Enum com.solnero.ifctoolbox.ifc.IfcStairFlightTypeEnum.getValue() {
                 // The interface method returns the plain Enum type, so code that only holds the
                 // interface can read the value whatever the schema version.
-                return __nb129fa9544914a1db8f5f131();
+                return getValueBridge();
             }
         }
     }

@@ -130,7 +130,7 @@ namespace com
 						[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 						[EditorBrowsable(EditorBrowsableState.Never)]
 						[LineNumberTable(1)]
-						public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+						public virtual java.lang.Enum getValueBridge()
 						{
 							return getValue();
 						}
@@ -151,7 +151,7 @@ namespace com
 							// java.lang.Enum. This goes through __nb129fa9544914a1db8f5f131, which
 							// calls the virtual getValue, so a subclass override of getValue is
 							// honoured here too.
-							return __nb129fa9544914a1db8f5f131();
+							return getValueBridge();
 						}
 
 						[System.Serializable]
@@ -459,7 +459,7 @@ namespace com
 						[Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic)]
 						[EditorBrowsable(EditorBrowsableState.Never)]
 						[LineNumberTable(1)]
-						public virtual java.lang.Enum __nb129fa9544914a1db8f5f131()
+						public virtual java.lang.Enum getValueBridge()
 						{
 							return getValue();
 						}
@@ -478,7 +478,7 @@ namespace com
 						{
 							// Routes through the virtual getValue, so subclass overrides apply
 							// here as well.
-							return __nb129fa9544914a1db8f5f131();
+							return getValueBridge();
 						}
 
 						[System.Serializable]

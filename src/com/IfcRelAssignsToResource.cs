@@ -849,7 +849,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcLabel __n3fe39774389178b1af975323()
+							public virtual IfcLabel getNameBridge()
 							{
 								
 								return getName();
@@ -859,7 +859,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcText __n9c1d95dab28db20229aea419()
+							public virtual IfcText getDescriptionBridge()
 							{
 								
 								return getDescription();
@@ -869,7 +869,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcObjectTypeEnum __n93b335e6f97c14801501ef00()
+							public virtual IfcObjectTypeEnum getRelatedObjectsTypeBridge()
 							{
 								
 								return getRelatedObjectsType();
@@ -879,7 +879,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+							public virtual IfcGloballyUniqueId getGlobalIdBridge()
 							{
 								
 								return getGlobalId();
@@ -889,7 +889,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+							public virtual IfcOwnerHistory getOwnerHistoryBridge()
 							{
 								
 								return getOwnerHistory();
@@ -913,7 +913,7 @@ namespace com
 							IfcText IfcRelAssigns.getDescription()
 							{
 								
-								return __n9c1d95dab28db20229aea419();
+								return getDescriptionBridge();
 							}
 							
 							
@@ -921,119 +921,119 @@ namespace com
 							IfcGloballyUniqueId IfcRelAssigns.getGlobalId()
 							{
 								
-								return __n79f460127d85734096c2ec86();
+								return getGlobalIdBridge();
 							}
 							
 							[HideFromJava]
 							IfcLabel IfcRelAssigns.getName()
 							{
 								
-								return __n3fe39774389178b1af975323();
+								return getNameBridge();
 							}
 							
 							[HideFromJava]
 							IfcOwnerHistory IfcRelAssigns.getOwnerHistory()
 							{
 								
-								return __n92b20d23337c61a4454a2cff();
+								return getOwnerHistoryBridge();
 							}
 							
 							[HideFromJava]
 							IfcObjectTypeEnum IfcRelAssigns.getRelatedObjectsType()
 							{
 								
-								return __n93b335e6f97c14801501ef00();
+								return getRelatedObjectsTypeBridge();
 							}
 							
 							[HideFromJava]
 							IfcText IfcRelationship.getDescription()
 							{
 								
-								return __n9c1d95dab28db20229aea419();
+								return getDescriptionBridge();
 							}
 							
 							[HideFromJava]
 							IfcGloballyUniqueId IfcRelationship.getGlobalId()
 							{
 								
-								return __n79f460127d85734096c2ec86();
+								return getGlobalIdBridge();
 							}
 							
 							[HideFromJava]
 							IfcLabel IfcRelationship.getName()
 							{
 								
-								return __n3fe39774389178b1af975323();
+								return getNameBridge();
 							}
 							
 							[HideFromJava]
 							IfcOwnerHistory IfcRelationship.getOwnerHistory()
 							{
 								
-								return __n92b20d23337c61a4454a2cff();
+								return getOwnerHistoryBridge();
 							}
 							
 							[HideFromJava]
 							IfcText IfcRoot.getDescription()
 							{
 								
-								return __n9c1d95dab28db20229aea419();
+								return getDescriptionBridge();
 							}
 							
 							[HideFromJava]
 							IfcGloballyUniqueId IfcRoot.getGlobalId()
 							{
 								
-								return __n79f460127d85734096c2ec86();
+								return getGlobalIdBridge();
 							}
 							
 							[HideFromJava]
 							IfcLabel IfcRoot.getName()
 							{
 								
-								return __n3fe39774389178b1af975323();
+								return getNameBridge();
 							}
 							
 							[HideFromJava]
 							IfcOwnerHistory IfcRoot.getOwnerHistory()
 							{
 								
-								return __n92b20d23337c61a4454a2cff();
+								return getOwnerHistoryBridge();
 							}
 							
 							[HideFromJava]
 							IfcText IfcRelAssignsToResource.getDescription()
 							{
 								
-								return __n9c1d95dab28db20229aea419();
+								return getDescriptionBridge();
 							}
 							
 							[HideFromJava]
 							IfcGloballyUniqueId IfcRelAssignsToResource.getGlobalId()
 							{
 								
-								return __n79f460127d85734096c2ec86();
+								return getGlobalIdBridge();
 							}
 							
 							[HideFromJava]
 							IfcLabel IfcRelAssignsToResource.getName()
 							{
 								
-								return __n3fe39774389178b1af975323();
+								return getNameBridge();
 							}
 							
 							[HideFromJava]
 							IfcOwnerHistory IfcRelAssignsToResource.getOwnerHistory()
 							{
 								
-								return __n92b20d23337c61a4454a2cff();
+								return getOwnerHistoryBridge();
 							}
 							
 							[HideFromJava]
 							IfcObjectTypeEnum IfcRelAssignsToResource.getRelatedObjectsType()
 							{
 								
-								return __n93b335e6f97c14801501ef00();
+								return getRelatedObjectsTypeBridge();
 							}
 						}
 					}
@@ -1728,7 +1728,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcLabel __n3fe39774389178b1af975323()
+							public virtual IfcLabel getNameBridge()
 							{
 								
 								return getName();
@@ -1738,7 +1738,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcText __n9c1d95dab28db20229aea419()
+							public virtual IfcText getDescriptionBridge()
 							{
 								
 								return getDescription();
@@ -1748,7 +1748,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcObjectTypeEnum __n93b335e6f97c14801501ef00()
+							public virtual IfcObjectTypeEnum getRelatedObjectsTypeBridge()
 							{
 								
 								return getRelatedObjectsType();
@@ -1758,7 +1758,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcGloballyUniqueId __n79f460127d85734096c2ec86()
+							public virtual IfcGloballyUniqueId getGlobalIdBridge()
 							{
 								
 								return getGlobalId();
@@ -1768,7 +1768,7 @@ namespace com
 							[EditorBrowsable(EditorBrowsableState.Never)]
 							[LineNumberTable((ushort) 1)]
 							[MethodImpl(MethodImplOptions.NoInlining)]
-							public virtual IfcOwnerHistory __n92b20d23337c61a4454a2cff()
+							public virtual IfcOwnerHistory getOwnerHistoryBridge()
 							{
 								
 								return getOwnerHistory();
@@ -1787,7 +1787,7 @@ namespace com
 							IfcText IfcRelAssigns.getDescription()
 							{
 								
-								return __n9c1d95dab28db20229aea419();
+								return getDescriptionBridge();
 							}
 							
 							
@@ -1795,119 +1795,119 @@ namespace com
 							IfcGloballyUniqueId IfcRelAssigns.getGlobalId()
 							{
 								
-								return __n79f460127d85734096c2ec86();
+								return getGlobalIdBridge();
 							}
 							
 							[HideFromJava]
 							IfcLabel IfcRelAssigns.getName()
 							{
 								
-								return __n3fe39774389178b1af975323();
+								return getNameBridge();
 							}
 							
 							[HideFromJava]
 							IfcOwnerHistory IfcRelAssigns.getOwnerHistory()
 							{
 								
-								return __n92b20d23337c61a4454a2cff();
+								return getOwnerHistoryBridge();
 							}
 							
 							[HideFromJava]
 							IfcObjectTypeEnum IfcRelAssigns.getRelatedObjectsType()
 							{
 								
-								return __n93b335e6f97c14801501ef00();
+								return getRelatedObjectsTypeBridge();
 							}
 							
 							[HideFromJava]
 							IfcText IfcRelationship.getDescription()
 							{
 								
-								return __n9c1d95dab28db20229aea419();
+								return getDescriptionBridge();
 							}
 							
 							[HideFromJava]
 							IfcGloballyUniqueId IfcRelationship.getGlobalId()
 							{
 								
-								return __n79f460127d85734096c2ec86();
+								return getGlobalIdBridge();
 							}
 							
 							[HideFromJava]
 							IfcLabel IfcRelationship.getName()
 							{
 								
-								return __n3fe39774389178b1af975323();
+								return getNameBridge();
 							}
 							
 							[HideFromJava]
 							IfcOwnerHistory IfcRelationship.getOwnerHistory()
 							{
 								
-								return __n92b20d23337c61a4454a2cff();
+								return getOwnerHistoryBridge();
 							}
 							
 							[HideFromJava]
 							IfcText IfcRoot.getDescription()
 							{
 								
-								return __n9c1d95dab28db20229aea419();
+								return getDescriptionBridge();
 							}
 							
 							[HideFromJava]
 							IfcGloballyUniqueId IfcRoot.getGlobalId()
 							{
 								
-								return __n79f460127d85734096c2ec86();
+								return getGlobalIdBridge();
 							}
 							
 							[HideFromJava]
 							IfcLabel IfcRoot.getName()
 							{
 								
-								return __n3fe39774389178b1af975323();
+								return getNameBridge();
 							}
 							
 							[HideFromJava]
 							IfcOwnerHistory IfcRoot.getOwnerHistory()
 							{
 								
-								return __n92b20d23337c61a4454a2cff();
+								return getOwnerHistoryBridge();
 							}
 							
 							[HideFromJava]
 							IfcText IfcRelAssignsToResource.getDescription()
 							{
 								
-								return __n9c1d95dab28db20229aea419();
+								return getDescriptionBridge();
 							}
 							
 							[HideFromJava]
 							IfcGloballyUniqueId IfcRelAssignsToResource.getGlobalId()
 							{
 								
-								return __n79f460127d85734096c2ec86();
+								return getGlobalIdBridge();
 							}
 							
 							[HideFromJava]
 							IfcLabel IfcRelAssignsToResource.getName()
 							{
 								
-								return __n3fe39774389178b1af975323();
+								return getNameBridge();
 							}
 							
 							[HideFromJava]
 							IfcOwnerHistory IfcRelAssignsToResource.getOwnerHistory()
 							{
 								
-								return __n92b20d23337c61a4454a2cff();
+								return getOwnerHistoryBridge();
 							}
 							
 							[HideFromJava]
 							IfcObjectTypeEnum IfcRelAssignsToResource.getRelatedObjectsType()
 							{
 								
-								return __n93b335e6f97c14801501ef00();
+								return getRelatedObjectsTypeBridge();
 							}
 						}
 					}

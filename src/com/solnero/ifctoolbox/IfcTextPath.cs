@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox
 				[LineNumberTable(1)]
 				[Modifiers(Modifiers.Public | Modifiers.Volatile | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public virtual Enum __nb129fa9544914a1db8f5f131()
+				public virtual Enum getValueBridge()
 				{
 					// This is a bridge marked Synthetic and hidden from the editor. It lets
 					// callers that see only Enum reach the typed value; it adds no logic of its
@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox
 				    // The interface's getValue returns the general Enum type, so this explicit
 				    // implementation forwards to the hidden method, which in turn calls the public
 				    // getValue that returns the specific type.
-				    return this.__nb129fa9544914a1db8f5f131();
+				    return this.getValueBridge();
 				}
 
 				[Signature("Ljava/lang/Enum<Lcom/solnero/ifctoolbox/ifc/IfcTextPath$Ifc2x3$IfcTextPath_internal;>;")]
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox
 				[Modifiers(Modifiers.Public | Modifiers.Volatile | Modifiers.Synthetic)]
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				public virtual Enum __nb129fa9544914a1db8f5f131()
+				public virtual Enum getValueBridge()
 				{
 					// This is a bridge marked Synthetic and hidden from the editor. It lets
 					// callers that see only Enum reach the typed value; it adds no logic of its
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox
 				    // The interface's getValue returns the general Enum type, so this explicit
 				    // implementation forwards to the hidden method, which in turn calls the public
 				    // getValue that returns the specific type.
-				    return this.__nb129fa9544914a1db8f5f131();
+				    return this.getValueBridge();
 				}
 
 				[SourceFile("SourceFile")]
