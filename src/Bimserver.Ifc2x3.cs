@@ -120,7 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable cloneable;
 				// Wraps this instance in the Cloneable interface value so it can be passed where a
 				// Java Cloneable is expected.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifc2x;
+				cloneable.__ref = ifc2x;
 				return cloneable;
 			}
 			[HideFromJava]
@@ -312,7 +312,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcHeatExchangerTypeEnum.Ifc4 ifc)
 			{
 				java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifc;
+				cloneable.__ref = ifc;
 				return cloneable;
 			}
 			[HideFromJava]

@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				java.lang.Cloneable obj;
 				// Wraps this instance so it can be passed where a java.lang.Cloneable is expected.
-				obj.__n419d09ce27d40ccf8a2fb2a7 = _dummy_;
+				obj.__ref = _dummy_;
 				return obj;
 			}
 
@@ -375,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc4 _dummy_)
 			{
 				java.lang.Cloneable obj;
-				obj.__n419d09ce27d40ccf8a2fb2a7 = _dummy_;
+				obj.__ref = _dummy_;
 				return obj;
 			}
 

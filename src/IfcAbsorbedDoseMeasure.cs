@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable b;
 				// The Cloneable wrapper only carries a reference to this instance; no copy is
 				// made.
-				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				b.__ref = a;
 				return b;
 			}
 		}
@@ -185,7 +185,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAbsorbedDoseMeasure.Ifc4 a)
 			{
 				global::java.lang.Cloneable b;
-				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				b.__ref = a;
 				return b;
 			}
 		}

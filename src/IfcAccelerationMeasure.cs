@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				global::java.lang.Cloneable b;
 				// Only a reference to this instance is stored in the wrapper; no copy is made.
-				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				b.__ref = a;
 				return b;
 			}
 		}
@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAccelerationMeasure.Ifc4 a)
 			{
 				global::java.lang.Cloneable b;
-				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				b.__ref = a;
 				return b;
 			}
 		}

@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator Cloneable(IfcActuatorTypeEnum.Ifc2x3 t)
             {
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = t;
+                result.__ref = t;
                 return result;
             }
 
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator Cloneable(IfcActuatorTypeEnum.Ifc4 t)
             {
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = t;
+                result.__ref = t;
                 return result;
             }
 

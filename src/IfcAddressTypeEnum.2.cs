@@ -152,7 +152,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc2x3 instance)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				result.__ref = instance;
 				return result;
 			}
 
@@ -424,7 +424,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc4 instance)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				result.__ref = instance;
 				return result;
 			}
 

@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [HideFromJava]
             public static implicit operator Cloneable(IfcAirTerminalTypeEnum.Ifc2x3 ifc2x3) {
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = ifc2x3;
+                result.__ref = ifc2x3;
                 return result;
             }
 
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [HideFromJava]
             public static implicit operator Cloneable(IfcAirTerminalTypeEnum.Ifc4 ifc4) {
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+                result.__ref = ifc4;
                 return result;
             }
 

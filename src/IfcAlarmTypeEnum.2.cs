@@ -22,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc2x3 a)
 			{
 				Cloneable result = default(Cloneable);
-				result.__n419d09ce27d40ccf8a2fb2a7 = a;
+				result.__ref = a;
 				return result;
 			}
 
@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc4 a)
 			{
 				Cloneable result = default(Cloneable);
-				result.__n419d09ce27d40ccf8a2fb2a7 = a;
+				result.__ref = a;
 				return result;
 			}
 

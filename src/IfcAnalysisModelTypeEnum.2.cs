@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             public static implicit operator java.lang.Cloneable(Ifc2x3 ifc2x3) {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = ifc2x3;
+                result.__ref = ifc2x3;
                 return result;
             }
             
@@ -395,7 +395,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             public static implicit operator java.lang.Cloneable(Ifc4 ifc4) {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+                result.__ref = ifc4;
                 return result;
             }
             

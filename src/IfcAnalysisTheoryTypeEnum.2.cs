@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
             java.lang.Cloneable cloneable;
             // This wraps the instance so it can be passed where java.lang.Cloneable is expected.
             // The wrapper refers to this same object, not a copy.
-            cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifc2x3;
+            cloneable.__ref = ifc2x3;
             return cloneable;
         }
         
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
             java.lang.Cloneable cloneable;
             // This wraps this same object as java.lang.Cloneable, without copying it.
-            cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifc;
+            cloneable.__ref = ifc;
             return cloneable;
         }
         

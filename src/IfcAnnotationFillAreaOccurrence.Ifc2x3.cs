@@ -40,7 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
                     }
                     else {
                         string message = new java.lang.StringBuilder().append((Object)"Unknown inverse attribute: ").append((Object)attributeName).toString();
-                        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                        java.lang.Throwable.__suppressFillInStackTrace();
                         throw new java.lang.RuntimeException(message);
                     }
                 }
@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return (Object) StyledByItem_Inverse;
                     } else {
                         string message = new java.lang.StringBuilder().append((Object)"Unknown inverse attribute: ").append((Object)attributeName).toString();
-                        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                        java.lang.Throwable.__suppressFillInStackTrace();
                         throw new java.lang.RuntimeException(message);
                     }
                 }

@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcAnnotationFillAreaOccurrence.Ifc2x3.Instance instance) {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 

@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc {
 					// This entity has no inverse attributes, so every name is rejected; b(string)
 					// agrees by always returning false.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.LineNumberTableAttribute(248)]
 				internal sealed override object a(string name) {
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				public static implicit operator global::java.lang.Cloneable(IfcApprovalPropertyRelationship.Ifc2x3.Instance e) {
 					global::java.lang.Cloneable f;
-					f.__n419d09ce27d40ccf8a2fb2a7 = e;
+					f.__ref = e;
 					return f;
 				}
 				

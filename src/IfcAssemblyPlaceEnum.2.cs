@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAssemblyPlaceEnum.Ifc2x3 ifc2x3)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc2x3;
+				result.__ref = ifc2x3;
 				return result;
 			}
 
@@ -341,7 +341,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAssemblyPlaceEnum.Ifc4 ifc4)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				result.__ref = ifc4;
 				return result;
 			}
 

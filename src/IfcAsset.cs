@@ -1398,7 +1398,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::java.lang.Cloneable cloneable;
 					// Wraps this object so it can be passed wherever a java.lang.Cloneable value
 					// is expected.
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = o;
+					cloneable.__ref = o;
 					return cloneable;
 				}
 		
@@ -3151,7 +3151,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					global::java.lang.Cloneable cloneable;
 					// Wraps this object so it can be passed as a java.lang.Cloneable value.
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = o;
+					cloneable.__ref = o;
 					return cloneable;
 				}
 		

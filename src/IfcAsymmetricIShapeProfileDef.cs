@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				internal sealed override void a(global::System.String name, object value) {
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				internal sealed override object a(global::System.String name) {
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
@@ -614,7 +614,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.Ifc2x3.Instance instance) {
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
@@ -1104,7 +1104,7 @@ namespace com.solnero.ifctoolbox.ifc {
 						return;
 					}
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
@@ -1119,7 +1119,7 @@ namespace com.solnero.ifctoolbox.ifc {
 						return HasProperties_Inverse;
 					}
 					global::System.String message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
@@ -1467,7 +1467,7 @@ namespace com.solnero.ifctoolbox.ifc {
 				
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAsymmetricIShapeProfileDef.Ifc4.Instance instance) {
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				

@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAudioVisualApplianceTypeEnum.Ifc4 value)
 			{
 				global::java.lang.Cloneable @object = default(global::java.lang.Cloneable);
-				@object.__n419d09ce27d40ccf8a2fb2a7 = (object)value;
+				@object.__ref = (object)value;
 				return @object;
 			}
 

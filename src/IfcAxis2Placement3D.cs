@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Lets an Instance be passed where java.lang.Cloneable is expected. The
 					// returned value refers to this same object.
 					global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = value;
+					result.__ref = value;
 					return result;
 				}
 				
@@ -904,7 +904,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcAxis2Placement3D.Ifc4.Instance value)
 				{
 					global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = value;
+					result.__ref = value;
 					return result;
 				}
 				

@@ -422,7 +422,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (!java.lang.String.instancehelper_equals(e, (object)"StyledByItem"))
 					{
 						string g2 = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.__suppressFillInStackTrace();
 						throw new RuntimeException(g2);
 					}
 
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 
 				string f = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-				Throwable.__n350b49d78442d68bfb57f494();
+				Throwable.__suppressFillInStackTrace();
 				throw new RuntimeException(f);
 			}
 
@@ -1037,7 +1037,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Instance e)
 			{
 				java.lang.Cloneable f = default(java.lang.Cloneable);
-				f.__n419d09ce27d40ccf8a2fb2a7 = e;
+				f.__ref = e;
 				return f;
 			}
 

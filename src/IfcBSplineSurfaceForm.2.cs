@@ -343,7 +343,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable result;
 				// Wraps the instance in the Cloneable struct so it can be passed where
 				// java.lang.Cloneable is expected. The reference itself is kept, not copied.
-				result.__n419d09ce27d40ccf8a2fb2a7 = val;
+				result.__ref = val;
 				return result;
 			}
 

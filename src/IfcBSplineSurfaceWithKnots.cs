@@ -588,7 +588,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						string s = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.__suppressFillInStackTrace();
 						throw new global::java.lang.RuntimeException(s);
 					}
 				}
@@ -610,7 +610,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						string s = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.__suppressFillInStackTrace();
 						throw new global::java.lang.RuntimeException(s);
 					}
 				}
@@ -1358,7 +1358,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::java.lang.Cloneable this_;
 					// Wraps this instance in the Cloneable value type so it can be passed where a
 					// Java Cloneable is expected.
-					this_.__n419d09ce27d40ccf8a2fb2a7 = e;
+					this_.__ref = e;
 					return this_;
 				}
 				

@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				java.lang.Cloneable result;
 				// The conversion only wraps the reference; no copy of the instance is made.
-				result.__n419d09ce27d40ccf8a2fb2a7 = source;
+				result.__ref = source;
 				return result;
 			}
 
@@ -404,7 +404,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum.Ifc4 source)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = source;
+				result.__ref = source;
 				return result;
 			}
 

@@ -906,7 +906,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [IKVM.Attributes.HideFromJavaAttribute]
         public static implicit operator java.lang.Cloneable(IfcBoilerType.Ifc2x3.Instance f) {
           java.lang.Cloneable cloneable = new java.lang.Cloneable();
-          cloneable.__n419d09ce27d40ccf8a2fb2a7 = (IfcBoilerType.Ifc2x3.Instance)f;
+          cloneable.__ref = (IfcBoilerType.Ifc2x3.Instance)f;
           return cloneable;
         }
 
@@ -2095,7 +2095,7 @@ namespace com.solnero.ifctoolbox.ifc {
         [IKVM.Attributes.HideFromJavaAttribute]
         public static implicit operator java.lang.Cloneable(IfcBoilerType.Ifc4.Instance f) {
           java.lang.Cloneable cloneable = new java.lang.Cloneable();
-          cloneable.__n419d09ce27d40ccf8a2fb2a7 = (IfcBoilerType.Ifc4.Instance)f;
+          cloneable.__ref = (IfcBoilerType.Ifc4.Instance)f;
           return cloneable;
         }
 

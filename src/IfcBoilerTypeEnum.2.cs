@@ -105,7 +105,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [HideFromJava]
             public static implicit operator java.lang.Cloneable(IfcBoilerTypeEnum.Ifc2x3 ibtex2x) {
                 java.lang.Cloneable cloneable;
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object)ibtex2x;
+                cloneable.__ref = (object)ibtex2x;
                 return (java.lang.Cloneable)cloneable;
             }
 
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [HideFromJava]
             public static implicit operator java.lang.Cloneable(IfcBoilerTypeEnum.Ifc4 ibtex4) {
                 java.lang.Cloneable cloneable;
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object)ibtex4;
+                cloneable.__ref = (object)ibtex4;
                 return (java.lang.Cloneable)cloneable;
             }
 

@@ -73,7 +73,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcBoundaryCurve.Ifc4.Instance f)
 				{
 					global::java.lang.Cloneable __dummy;
-					__dummy.__n419d09ce27d40ccf8a2fb2a7 = f;
+					__dummy.__ref = f;
 					return __dummy;
 				}
 				

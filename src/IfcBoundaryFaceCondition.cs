@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(Instance instance)
 				{
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -675,7 +675,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(Instance instance)
 				{
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

@@ -464,7 +464,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcBoundaryNodeCondition.Ifc2x3.Instance value)
 				{
 					java.lang.Cloneable result = default(java.lang.Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = value;
+					result.__ref = value;
 					return result;
 				}
 				
@@ -910,7 +910,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcBoundaryNodeCondition.Ifc4.Instance value)
 				{
 					java.lang.Cloneable result = default(java.lang.Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = value;
+					result.__ref = value;
 					return result;
 				}
 				

@@ -241,7 +241,7 @@ internal sealed override void a(string attributeName, object value)
 			// b(string) answers false for every name to match.
 			string message = "Unknown inverse attribute: " + attributeName;
 			
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.__suppressFillInStackTrace();
 			throw new global::java.lang.RuntimeException(message);
 }
 				
@@ -254,7 +254,7 @@ internal sealed override object a(string attributeName)
 			// does.
 			string message = "Unknown inverse attribute: " + attributeName;
 			
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.__suppressFillInStackTrace();
 			throw new global::java.lang.RuntimeException(message);
 }
 				
@@ -521,7 +521,7 @@ public virtual IfcLabel getNameBridge()
 				public static implicit operator global::java.lang.Cloneable(IfcBoundaryNodeConditionWarping.Ifc2x3.Instance instance)
 				{
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 				// The three base interfaces each declare getName with the general IfcLabel type;
@@ -757,7 +757,7 @@ internal sealed override void a(string attributeName, object value)
 			// RuntimeException.
 			string message = "Unknown inverse attribute: " + attributeName;
 			
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.__suppressFillInStackTrace();
 			throw new global::java.lang.RuntimeException(message);
 }
 				
@@ -770,7 +770,7 @@ internal sealed override object a(string attributeName)
 			// lets callers check first.
 			string message = "Unknown inverse attribute: " + attributeName;
 			
-			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+			global::java.lang.Throwable.__suppressFillInStackTrace();
 			throw new global::java.lang.RuntimeException(message);
 }
 				
@@ -1019,7 +1019,7 @@ public virtual IfcLabel getNameBridge()
 				public static implicit operator global::java.lang.Cloneable(IfcBoundaryNodeConditionWarping.Ifc4.Instance instance)
 				{
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 				// All three inherited getName declarations resolve to the one Ifc4 Name field.

@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result;
 				// Wraps this instance so it can be passed where the Java Cloneable interface type
 				// is expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 

@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// same object, not a copy.
 				return new global::java.lang.Cloneable
 				{
-					__n419d09ce27d40ccf8a2fb2a7 = (global::System.Object)ifc2x3
+					__ref = (global::System.Object)ifc2x3
 				};
 			}
 			[global::IKVM.Attributes.HideFromJavaAttribute]
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				return new global::java.lang.Cloneable
 				{
-					__n419d09ce27d40ccf8a2fb2a7 = (global::System.Object)ifc4
+					__ref = (global::System.Object)ifc4
 				};
 			}
 			[global::IKVM.Attributes.HideFromJavaAttribute]

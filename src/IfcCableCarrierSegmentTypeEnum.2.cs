@@ -115,7 +115,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcCableCarrierSegmentTypeEnum.Ifc2x3 val)
 			{
 				Cloneable __result = default(Cloneable);
-				__result.__n419d09ce27d40ccf8a2fb2a7 = val;
+				__result.__ref = val;
 				return __result;
 			}
 
@@ -364,7 +364,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcCableCarrierSegmentTypeEnum.Ifc4 val)
 			{
 				Cloneable __result = default(Cloneable);
-				__result.__n419d09ce27d40ccf8a2fb2a7 = val;
+				__result.__ref = val;
 				return __result;
 			}
 

@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(IfcCableFittingTypeEnum.Ifc4 source)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = source;
+				result.__ref = source;
 				return result;
 			}
 		}

@@ -404,7 +404,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.Ifc2x3.Instance instance)
 				{
 					global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -886,7 +886,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCenterLineProfileDef.Ifc4.Instance instance)
 				{
 					global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

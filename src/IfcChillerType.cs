@@ -519,7 +519,7 @@ namespace com.solnero.ifctoolbox.ifc
                                     else
                                     {
                                         string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                                        global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                        global::java.lang.Throwable.__suppressFillInStackTrace();
                                         throw new global::java.lang.RuntimeException(message);
                                     }
                                 }
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"ObjectTypeOf"))
                         return (object)ObjectTypeOf_Inverse;
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
@@ -1130,7 +1130,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcChillerType.Ifc2x3.Instance ins)
                 {
                     java.lang.Cloneable r;
-                    r.__n419d09ce27d40ccf8a2fb2a7 = ins;
+                    r.__ref = ins;
                     return r;
                 }
 
@@ -1899,7 +1899,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                     else
                                                     {
                                                         string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                                                        global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                                        global::java.lang.Throwable.__suppressFillInStackTrace();
                                                         throw new global::java.lang.RuntimeException(message);
                                                     }
                                                 }
@@ -1936,7 +1936,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (global::java.lang.String.instancehelper_equals(attributeName, (object)"ReferencedBy"))
                         return (object)ReferencedBy_Inverse;
                     string message = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(message);
                 }
 
@@ -2551,7 +2551,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcChillerType.Ifc4.Instance ins)
                 {
                     java.lang.Cloneable r;
-                    r.__n419d09ce27d40ccf8a2fb2a7 = ins;
+                    r.__ref = ins;
                     return r;
                 }
 

@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable cloneable = default(java.lang.Cloneable);
 				// Wraps this instance in the Cloneable handle so it can be passed where a
 				// java.lang.Cloneable is expected.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				cloneable.__ref = instance;
 				return cloneable;
 			}
 
@@ -477,7 +477,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc4 instance)
 			{
 				java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				cloneable.__ref = instance;
 				return cloneable;
 			}
 

@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc4 instance)
 			{
 				java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				cloneable.__ref = instance;
 				return cloneable;
 			}
 

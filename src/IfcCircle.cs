@@ -421,7 +421,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator j.lang.Cloneable(IfcCircle.Ifc2x3.Instance A_0)
 				{
 					j.lang.Cloneable result = default(j.lang.Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+					result.__ref = A_0;
 					return result;
 				}
 
@@ -831,7 +831,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator j.lang.Cloneable(IfcCircle.Ifc4.Instance A_0)
 				{
 					j.lang.Cloneable result = default(j.lang.Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+					result.__ref = A_0;
 					return result;
 				}
 

@@ -558,7 +558,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::java.lang.Cloneable cloneable;
 					// Implicit conversion that wraps this instance in the Cloneable interop
 					// struct, so it can be passed where that type is expected.
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
@@ -1454,7 +1454,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJavaAttribute]
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCircleHollowProfileDef.Ifc4.Instance instance) {
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				

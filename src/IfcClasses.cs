@@ -420,7 +420,7 @@ return;
 // An unknown name always throws. Callers are expected to check b(name) first, as
 // linkInverseRelations does on the other object.
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-java.lang.Throwable.__n350b49d78442d68bfb57f494();
+java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -460,7 +460,7 @@ if (java.lang.String.instancehelper_equals(attributeName, (object)"BoundedBy")) 
 return BoundedBy_Inverse;
 }
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-java.lang.Throwable.__n350b49d78442d68bfb57f494();
+java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1401,7 +1401,7 @@ return;
 }
 // An unknown name always throws. Check it with b(name) first.
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-java.lang.Throwable.__n350b49d78442d68bfb57f494();
+java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -1459,7 +1459,7 @@ if (java.lang.String.instancehelper_equals(attributeName, (object)"BoundedBy")) 
 return BoundedBy_Inverse;
 }
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-java.lang.Throwable.__n350b49d78442d68bfb57f494();
+java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

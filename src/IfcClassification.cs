@@ -467,7 +467,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcClassification.Ifc2x3.Instance _this_)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = _this_;
+					result.__ref = _this_;
 					return result;
 				}
 
@@ -1197,7 +1197,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcClassification.Ifc4.Instance _this_)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = _this_;
+					result.__ref = _this_;
 					return result;
 				}
 

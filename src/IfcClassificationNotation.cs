@@ -205,7 +205,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This entity has no inverse attributes, so any name given here is refused
 					// with a runtime exception. The same holds for the getter below.
 					string s = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(s);
 				}
 
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string attributeName)
 				{
 					string s = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(s);
 				}
 
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 			}

@@ -158,7 +158,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// A facet has no inverse attributes, so every name given here is refused.
 					string s = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(s);
 				}
 
@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string attributeName)
 				{
 					string s = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(s);
 				}
 
@@ -322,7 +322,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

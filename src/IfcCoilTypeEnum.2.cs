@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcCoilTypeEnum.Ifc2x3 ifc2x3)
 			{
 				Cloneable __unboxed;
-				__unboxed.__n419d09ce27d40ccf8a2fb2a7 = ifc2x3;
+				__unboxed.__ref = ifc2x3;
 				return __unboxed;
 			}
 
@@ -631,7 +631,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcCoilTypeEnum.Ifc4 ifc4)
 			{
 				Cloneable __unboxed;
-				__unboxed.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				__unboxed.__ref = ifc4;
 				return __unboxed;
 			}
 

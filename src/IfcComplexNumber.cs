@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc
 				Cloneable result;
 				// The conversion lets this value be passed where a Cloneable is expected; the
 				// wrapper holds a reference to the same object, not a copy.
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 
@@ -218,7 +218,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcComplexNumber.Ifc4 value)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 

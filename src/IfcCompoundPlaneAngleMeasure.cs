@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 			global::java.lang.Cloneable __result;
 			// The conversion only wraps the reference and copies nothing, so the Cloneable value
 			// refers to this same measure.
-			__result.__n419d09ce27d40ccf8a2fb2a7 = value;
+			__result.__ref = value;
 			return __result;
 		}
 		
@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCompoundPlaneAngleMeasure.Ifc4 value)
 		{
 			global::java.lang.Cloneable __result;
-			__result.__n419d09ce27d40ccf8a2fb2a7 = value;
+			__result.__ref = value;
 			return __result;
 		}
 		

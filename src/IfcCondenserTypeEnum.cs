@@ -283,7 +283,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// same object give distinct references.
 				return new global::java.lang.Cloneable
 				{
-					__n419d09ce27d40ccf8a2fb2a7 = _this
+					__ref = _this
 				};
 			}
 
@@ -574,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// distinct references.
 				return new global::java.lang.Cloneable
 				{
-					__n419d09ce27d40ccf8a2fb2a7 = _this
+					__ref = _this
 				};
 			}
 

@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This entity has no inverse attributes, so any name is rejected with a
 					// RuntimeException naming it; b(string) answers false for the same reason.
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string e)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -466,7 +466,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void a(string e, object f)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string e)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 

@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcConnectionPointGeometry.Ifc2x3.Instance instance)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -672,7 +672,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcConnectionPointGeometry.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

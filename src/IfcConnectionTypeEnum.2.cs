@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [HideFromJava]
             public static implicit operator Cloneable(Ifc2x3 a) {
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = a;
+                result.__ref = a;
                 return result;
             }
             
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [HideFromJava]
             public static implicit operator Cloneable(Ifc4 a) {
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = a;
+                result.__ref = a;
                 return result;
             }
             

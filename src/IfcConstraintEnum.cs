@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcConstraintEnum.Ifc2x3 value)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcConstraintEnum.Ifc4 value)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 

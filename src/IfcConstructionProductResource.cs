@@ -781,7 +781,7 @@ namespace com.solnero.ifctoolbox.ifc
                     global::java.lang.Cloneable cloneable;
                     // Wraps this instance in the Cloneable struct, so the instance can be passed
                     // wherever java.lang.Cloneable is expected.
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 
@@ -2036,7 +2036,7 @@ namespace com.solnero.ifctoolbox.ifc
                     global::java.lang.Cloneable cloneable;
                     // Wraps this instance in the Cloneable struct, so the instance can be passed
                     // wherever java.lang.Cloneable is expected.
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 

@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
                 java.lang.Cloneable cloneable;
                 // Wraps this instance in the java.lang.Cloneable struct so the object can be
                 // passed where the Java Cloneable interface type is expected.
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = source;
+                cloneable.__ref = source;
                 return cloneable;
             }
 

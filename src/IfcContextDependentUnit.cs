@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// This schema version has no inverse attributes, so any name is rejected.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// This schema version has no inverse attributes, so any name is rejected.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -672,7 +672,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.__suppressFillInStackTrace();
 						throw new RuntimeException(message);
 					}
 				}
@@ -689,7 +689,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.HasExternalReference_Inverse;
 					}
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -937,7 +937,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

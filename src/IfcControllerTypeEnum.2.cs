@@ -148,7 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // The Cloneable wrapper only holds the reference, so no copy of the value is made.
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = value;
+                result.__ref = value;
                 return result;
             }
 
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator Cloneable(Ifc4 value)
             {
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = value;
+                result.__ref = value;
                 return result;
             }
 

@@ -950,7 +950,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Lets an instance be passed where a java.lang.Cloneable is expected.
                 [HideFromJava]
-                public static implicit operator j.lang.Cloneable(IfcCooledBeamType.Ifc2x3.Instance f) => new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = f };
+                public static implicit operator j.lang.Cloneable(IfcCooledBeamType.Ifc2x3.Instance f) => new global::java.lang.Cloneable { __ref = f };
 
                 // Each base interface's getters are routed to the same methods, so every view of
                 // the object returns the same fields.
@@ -2058,7 +2058,7 @@ namespace com.solnero.ifctoolbox.ifc
 
                 // Lets an instance be passed where a java.lang.Cloneable is expected.
                 [HideFromJava]
-                public static implicit operator j.lang.Cloneable(IfcCooledBeamType.Ifc4.Instance f) => new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = f };
+                public static implicit operator j.lang.Cloneable(IfcCooledBeamType.Ifc4.Instance f) => new global::java.lang.Cloneable { __ref = f };
 
                 // Each base interface's getters are routed to the same methods, so every view of
                 // the object returns the same fields.

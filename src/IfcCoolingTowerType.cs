@@ -530,7 +530,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return ObjectTypeOf_Inverse;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -1173,7 +1173,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable cloneable = default(Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -1942,7 +1942,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -1989,7 +1989,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return ReferencedBy_Inverse;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -2640,7 +2640,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable cloneable = default(Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

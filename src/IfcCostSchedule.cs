@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string g = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(g);
                 }
 
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.Controls_Inverse;
                     }
                     string f = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(f);
                 }
 
@@ -1063,7 +1063,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCostSchedule.Ifc2x3.Instance e)
                 {
                     global::java.lang.Cloneable f;
-                    f.__n419d09ce27d40ccf8a2fb2a7 = e;
+                    f.__ref = e;
                     return f;
                 }
 
@@ -1610,7 +1610,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string g = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(g);
                 }
 
@@ -1667,7 +1667,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.Controls_Inverse;
                     }
                     string f = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(f);
                 }
 
@@ -2177,7 +2177,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCostSchedule.Ifc4.Instance e)
                 {
                     global::java.lang.Cloneable f;
-                    f.__n419d09ce27d40ccf8a2fb2a7 = e;
+                    f.__ref = e;
                     return f;
                 }
 

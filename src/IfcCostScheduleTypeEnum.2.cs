@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcCostScheduleTypeEnum.Ifc2x3 enumType)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = enumType;
+				result.__ref = enumType;
 				return result;
 			}
 
@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcCostScheduleTypeEnum.Ifc4 enumType)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = enumType;
+				result.__ref = enumType;
 				return result;
 			}
 

@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result;
 				// Wraps the instance in the Cloneable struct so it can be passed where
 				// java.lang.Cloneable is expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				result.__ref = instance;
 				return result;
 			}
 		}
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc4 instance)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				result.__ref = instance;
 				return result;
 			}
 		}

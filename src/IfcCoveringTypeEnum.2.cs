@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable result;
 				// The wrapper holds this instance itself rather than a clone, so changes made
 				// through either reference are seen by both.
-				result.__n419d09ce27d40ccf8a2fb2a7 = self;
+				result.__ref = self;
 				return result;
 			}
 			
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				global::java.lang.Cloneable result;
 				// The wrapper stores this same instance and makes no copy of it.
-				result.__n419d09ce27d40ccf8a2fb2a7 = self;
+				result.__ref = self;
 				return result;
 			}
 			

@@ -22,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result;
 				// Wraps this instance so it can be passed where the platform's Cloneable type is
 				// expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifcCrewResourceTypeEnum_4;
+				result.__ref = ifcCrewResourceTypeEnum_4;
 				return result;
 			}
 			

@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcCsgSolid.Ifc2x3.Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -701,7 +701,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcCsgSolid.Ifc4.Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

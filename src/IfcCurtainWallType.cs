@@ -930,7 +930,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.Ifc2x3.Instance f)
                 {
                     global::java.lang.Cloneable cloneable = new global::java.lang.Cloneable();
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = f;
+                    cloneable.__ref = f;
                     return cloneable;
                 }
                 
@@ -2076,7 +2076,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcCurtainWallType.Ifc4.Instance f)
                 {
                     global::java.lang.Cloneable cloneable = new global::java.lang.Cloneable();
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = f;
+                    cloneable.__ref = f;
                     return cloneable;
                 }
                 

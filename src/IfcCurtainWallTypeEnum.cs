@@ -64,7 +64,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             public static implicit operator java.lang.Cloneable(IfcCurtainWallTypeEnum.Ifc2x3 source) {
                 java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = source;
+                cloneable.__ref = source;
                 return cloneable;
             }
 
@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc {
 
             public static implicit operator java.lang.Cloneable(IfcCurtainWallTypeEnum.Ifc4 source) {
                 java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = source;
+                cloneable.__ref = source;
                 return cloneable;
             }
 

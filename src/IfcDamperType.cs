@@ -1102,7 +1102,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// A default Cloneable value is created and its field is set to this entity; no
 					// copy of the entity is made.
 					java.lang.Cloneable r = default(java.lang.Cloneable);
-					r.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					r.__ref = instance;
 					return r;
 				}
 
@@ -2491,7 +2491,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Same wrapping as the IFC2X3 form; the entity itself is stored, not a copy.
 					java.lang.Cloneable r = default(java.lang.Cloneable);
-					r.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					r.__ref = instance;
 					return r;
 				}
 

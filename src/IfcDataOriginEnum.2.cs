@@ -122,7 +122,7 @@ public partial interface IfcDataOriginEnum : com.solnero.step.core.CloneableObje
             global::java.lang.Cloneable result;
             // Wraps this instance itself, not a copy, so it can be passed wherever
             // java.lang.Cloneable is expected.
-            result.__n419d09ce27d40ccf8a2fb2a7 = ifc2x3;
+            result.__ref = ifc2x3;
             return result;
         }
         
@@ -359,7 +359,7 @@ public static global::com.solnero.ifctoolbox.ifc.IfcDataOriginEnum.Ifc2x3.IfcDat
         {
             global::java.lang.Cloneable result;
             // Wraps this instance itself, not a copy.
-            result.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+            result.__ref = ifc4;
             return result;
         }
         

@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDate.Ifc4 value)
 			{
 				global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 		}

@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc2x3 val)
 			{
 				global::java.lang.Cloneable ret;
-				ret.__n419d09ce27d40ccf8a2fb2a7 = val;
+				ret.__ref = val;
 				return ret;
 			}
 			
@@ -346,7 +346,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDirectionSenseEnum.Ifc4 val)
 			{
 				global::java.lang.Cloneable ret;
-				ret.__n419d09ce27d40ccf8a2fb2a7 = val;
+				ret.__ref = val;
 				return ret;
 			}
 			

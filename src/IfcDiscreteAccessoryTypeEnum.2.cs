@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This lets an Ifc4 be passed where a Cloneable is expected by wrapping it.
 				Cloneable cloneable = default(Cloneable);
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifc;
+				cloneable.__ref = ifc;
 				return cloneable;
 			}
 

@@ -415,7 +415,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -442,7 +442,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ObjectTypeOf_Inverse;
                     }
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -963,7 +963,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcDistributionChamberElementType.Ifc2x3.Instance instance)
                 {
                     Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = (CloneableObject) instance;
+                    cloneable.__ref = (CloneableObject) instance;
                     return cloneable;
                 }
 
@@ -1619,7 +1619,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -1662,7 +1662,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ReferencedBy_Inverse;
                     }
                     string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -2242,7 +2242,7 @@ namespace com.solnero.ifctoolbox.ifc
                     IfcDistributionChamberElementType.Ifc4.Instance instance)
                 {
                     Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = (CloneableObject) instance;
+                    cloneable.__ref = (CloneableObject) instance;
                     return cloneable;
                 }
 

@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDistributionPortTypeEnum.Ifc4 instance)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7=instance;
+				result.__ref=instance;
 				return result;
 			}
 			

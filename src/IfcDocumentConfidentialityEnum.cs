@@ -147,7 +147,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result = default(java.lang.Cloneable);
 				// The object is stored as is, so the resulting Cloneable refers to this same
 				// instance and not to a copy.
-				result.__n419d09ce27d40ccf8a2fb2a7 = @object;
+				result.__ref = @object;
 				return result;
 			}
 
@@ -423,7 +423,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result = default(java.lang.Cloneable);
 				// The object is stored as is, so the resulting Cloneable refers to this same
 				// instance and not to a copy.
-				result.__n419d09ce27d40ccf8a2fb2a7 = @object;
+				result.__ref = @object;
 				return result;
 			}
 

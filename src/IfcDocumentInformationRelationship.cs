@@ -690,7 +690,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcDocumentInformationRelationship.Ifc2x3.Instance instance)
 				{
                     java.lang.Cloneable result;
-                    result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    result.__ref = instance;
                     return result;
                 }
 
@@ -1393,7 +1393,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcDocumentInformationRelationship.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

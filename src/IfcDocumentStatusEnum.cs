@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             public static implicit operator global::java.lang.Cloneable(Ifc2x3 context) {
                 global::java.lang.Cloneable ret;
-                ret.__n419d09ce27d40ccf8a2fb2a7 = context;
+                ret.__ref = context;
                 return ret;
             }
             
@@ -364,7 +364,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             public static implicit operator global::java.lang.Cloneable(Ifc4 context) {
                 global::java.lang.Cloneable ret;
-                ret.__n419d09ce27d40ccf8a2fb2a7 = context;
+                ret.__ref = context;
                 return ret;
             }
             

@@ -1345,7 +1345,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [HideFromJava]
                 public static implicit operator java.lang.Cloneable(Instance f) {
                     java.lang.Cloneable g;
-                    g.__n419d09ce27d40ccf8a2fb2a7 = f;
+                    g.__ref = f;
                     return g;
                 }
                 

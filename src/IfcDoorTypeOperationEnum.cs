@@ -120,7 +120,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDoorTypeOperationEnum.Ifc4 __typeParameter)
             {
                 java.lang.Cloneable rv = default(java.lang.Cloneable);
-                rv.__n419d09ce27d40ccf8a2fb2a7 = __typeParameter;
+                rv.__ref = __typeParameter;
                 return rv;
             }
 

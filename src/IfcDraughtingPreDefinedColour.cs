@@ -261,7 +261,7 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc2x3>.Value
 				public static implicit operator java.lang.Cloneable(IfcDraughtingPreDefinedColour.Ifc2x3.Instance cloneable)
 				{
 					java.lang.Cloneable @object;
-					@object.__n419d09ce27d40ccf8a2fb2a7 = cloneable;
+					@object.__ref = cloneable;
 					return @object;
 				}
 
@@ -506,7 +506,7 @@ ikvm.@internal.ClassLiteral<IfcLabel.Ifc4>.Value
 				public static implicit operator java.lang.Cloneable(IfcDraughtingPreDefinedColour.Ifc4.Instance cloneable)
 				{
 					java.lang.Cloneable @object;
-					@object.__n419d09ce27d40ccf8a2fb2a7 = cloneable;
+					@object.__ref = cloneable;
 					return @object;
 				}
 

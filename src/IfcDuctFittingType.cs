@@ -1166,7 +1166,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDuctFittingType.Ifc2x3.Instance f)
 				{
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = (object)f;
+					result.__ref = (object)f;
 					return result;
 				}
 
@@ -2589,7 +2589,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDuctFittingType.Ifc4.Instance f)
 				{
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = (object)f;
+					result.__ref = (object)f;
 					return result;
 				}
 

@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDuctSegmentTypeEnum.Ifc2x3 enumType)
 			{
 				global::java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = enumType;
+				cloneable.__ref = enumType;
 				return cloneable;
 			}
 
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDuctSegmentTypeEnum.Ifc4 enumType)
 			{
 				global::java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = enumType;
+				cloneable.__ref = enumType;
 				return cloneable;
 			}
 

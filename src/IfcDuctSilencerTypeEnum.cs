@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable result;
 				// Wraps the reference so that an instance can be passed where a
 				// java.lang.Cloneable value is expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = source;
+				result.__ref = source;
 				return result;
 			}
 
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDuctSilencerTypeEnum.Ifc4 source)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = source;
+				result.__ref = source;
 				return result;
 			}
 

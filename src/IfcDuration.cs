@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// This conversion lets the object be passed where the Java Cloneable type is
 				// expected, by storing this instance inside the wrapper struct.
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				result.__ref = ifc4;
 				return result;
 			}
 		}

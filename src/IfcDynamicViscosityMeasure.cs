@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcDynamicViscosityMeasure.Ifc2x3 ifc2x)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc2x;
+				result.__ref = ifc2x;
 				return result;
 			}
 		}
@@ -245,7 +245,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcDynamicViscosityMeasure.Ifc4 ifc4)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				result.__ref = ifc4;
 				return result;
 			}
 		}

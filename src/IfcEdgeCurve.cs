@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = "Unknown inverse attribute: " + ((string) attributeName);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
@@ -287,7 +287,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string message = "Unknown inverse attribute: " + ((string) attributeName);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
@@ -545,7 +545,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcEdgeCurve.Ifc2x3.Instance r)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = r;
+					cloneable.__ref = r;
 					return cloneable;
 				}
 				// Base-interface getters return the base vertex and curve types. Each forwards
@@ -789,7 +789,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = "Unknown inverse attribute: " + ((string) attributeName);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
@@ -807,7 +807,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string message = "Unknown inverse attribute: " + ((string) attributeName);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
@@ -1043,7 +1043,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcEdgeCurve.Ifc4.Instance r)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = r;
+					cloneable.__ref = r;
 					return cloneable;
 				}
 				[global::IKVM.Attributes.HideFromJavaAttribute]

@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				return new global::java.lang.Cloneable
 				{
-					__n419d09ce27d40ccf8a2fb2a7 = obj
+					__ref = obj
 				};
 			}
 

@@ -97,7 +97,7 @@ namespace com.solnero.ifctoolbox.ifc
                 java.lang.Cloneable __result;
                 // Conversion to java.lang.Cloneable; it stores this instance in the interface's
                 // reference slot.
-                __result.@__n419d09ce27d40ccf8a2fb2a7 = value;
+                __result.@__ref = value;
                 return __result;
             }
         }
@@ -168,7 +168,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator java.lang.Cloneable(Ifc4 value)
             {
                 java.lang.Cloneable __result;
-                __result.@__n419d09ce27d40ccf8a2fb2a7 = value;
+                __result.@__ref = value;
                 return __result;
             }
         }

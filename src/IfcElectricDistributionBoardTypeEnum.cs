@@ -127,7 +127,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc4 @value)
 			{
 				java.lang.Cloneable @cloneable = default(java.lang.Cloneable);
-				@cloneable.__n419d09ce27d40ccf8a2fb2a7 = value;
+				@cloneable.__ref = value;
 				return @cloneable;
 			}
 

@@ -1002,7 +1002,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType.Ifc2x3.Instance instance) {
                     global::java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
                 
@@ -2288,7 +2288,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.HideFromJavaAttribute]
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcElectricGeneratorType.Ifc4.Instance instance) {
                     global::java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
                 

@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc2x3 _ref)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = (object) _ref;
+				result.__ref = (object) _ref;
 				return result;
 			}
 
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcElectricMotorTypeEnum.Ifc4 _ref)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = (object) _ref;
+				result.__ref = (object) _ref;
 				return result;
 			}
 

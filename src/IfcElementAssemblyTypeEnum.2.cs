@@ -133,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
                 java.lang.Cloneable result;
                 // The conversion wraps the instance as a Java Cloneable reference without copying
                 // it.
-                result.__n419d09ce27d40ccf8a2fb2a7 = @this;
+                result.__ref = @this;
                 return result;
             }
 
@@ -454,7 +454,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 java.lang.Cloneable result;
                 // The wrapper holds this same instance, so the conversion creates no new object.
-                result.__n419d09ce27d40ccf8a2fb2a7 = @this;
+                result.__ref = @this;
                 return result;
             }
 

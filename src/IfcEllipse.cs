@@ -196,7 +196,7 @@ namespace com.solnero.ifctoolbox.ifc
             else
             {
                 string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                Throwable.__n350b49d78442d68bfb57f494();
+                Throwable.__suppressFillInStackTrace();
                 throw new RuntimeException(message);
             }
         }
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
             if (String.instancehelper_equals(attributeName, "StyledByItem"))
                 return (object) this.StyledByItem_Inverse;
             string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.__suppressFillInStackTrace();
             throw new RuntimeException(message);
         }
 
@@ -389,7 +389,7 @@ namespace com.solnero.ifctoolbox.ifc
           // Wraps this instance in the Cloneable struct so that it can be passed where that type
           // is expected.
           Cloneable cloneable;
-          cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+          cloneable.__ref = instance;
           return cloneable;
         }
 
@@ -588,7 +588,7 @@ namespace com.solnero.ifctoolbox.ifc
             else
             {
                 string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                Throwable.__n350b49d78442d68bfb57f494();
+                Throwable.__suppressFillInStackTrace();
                 throw new RuntimeException(message);
             }
         }
@@ -603,7 +603,7 @@ namespace com.solnero.ifctoolbox.ifc
             if (String.instancehelper_equals(attributeName, "StyledByItem"))
                 return (object) this.StyledByItem_Inverse;
             string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-            Throwable.__n350b49d78442d68bfb57f494();
+            Throwable.__suppressFillInStackTrace();
             throw new RuntimeException(message);
         }
 
@@ -763,7 +763,7 @@ namespace com.solnero.ifctoolbox.ifc
         public static implicit operator Cloneable(com.solnero.ifctoolbox.ifc.IfcEllipse.Ifc4.Instance instance)
         {
           Cloneable cloneable;
-          cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+          cloneable.__ref = instance;
           return cloneable;
         }
 

@@ -310,7 +310,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This entity has no inverse attributes in the Ifc2x3 variant, so every name
 					// is rejected with a RuntimeException naming it.
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// For the same reason, every read of an inverse attribute throws, whatever
 					// name is given.
 					string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
@@ -643,7 +643,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
 					// The conversion wraps this instance for use where a java.lang.Cloneable is
 					// expected, without copying it.
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -1003,7 +1003,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.__suppressFillInStackTrace();
 						throw new global::java.lang.RuntimeException(text);
 					}
 				}
@@ -1032,7 +1032,7 @@ namespace com.solnero.ifctoolbox.ifc
 						if (!e.Equals("HasProperties"))
 						{
 							string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-							global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+							global::java.lang.Throwable.__suppressFillInStackTrace();
 							throw new global::java.lang.RuntimeException(text);
 						}
 						result = HasProperties_Inverse;
@@ -1384,7 +1384,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcEllipseProfileDef.Ifc4.Instance instance)
 				{
 					global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

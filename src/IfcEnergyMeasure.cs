@@ -82,7 +82,7 @@ namespace com.solnero.ifctoolbox.ifc
 				Cloneable result;
 				// Wraps this instance in the Cloneable struct so it can be passed where the Java
 				// Cloneable type is expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 		}
@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc4 value)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 		}

@@ -128,7 +128,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// instance, so this conversion lets the object be passed where Java expects
 				// Cloneable.
 				java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				cloneable.__ref = instance;
 				return cloneable;
 			}
 			

@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Lets an instance be passed where java.lang.Cloneable is expected. The reference
                 // is wrapped in that struct rather than converted.
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = v;
+                result.__ref = v;
                 return result;
             }
             
@@ -451,7 +451,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 // Same wrapping into the java.lang.Cloneable struct as in Ifc2x3.
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = v;
+                result.__ref = v;
                 return result;
             }
             

@@ -709,7 +709,7 @@ else
                     // This wraps the instance in the Cloneable value type. The conversion does not
                     // make a copy.
                     global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 

@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 public static implicit operator Cloneable(Instance o) {
                     Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = o;
+                    cloneable.__ref = o;
                     return cloneable;
                 }
 
@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
                 [HideFromJava]
                 public static implicit operator Cloneable(Instance o) {
                     Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = o;
+                    cloneable.__ref = o;
                     return cloneable;
                 }
 

@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         // Any other name, including the Ifc4 spelling "LayerAssignment", ends in a
                         // RuntimeException naming the key.
                         s = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-                        global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                        global::java.lang.Throwable.__suppressFillInStackTrace();
                         throw new global::java.lang.RuntimeException(s);
                     }
                 }
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     string s;
                     s = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(s);
                 }
                 
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 public static implicit operator global::java.lang.Cloneable(Instance ifob) {
                     global::java.lang.Cloneable ret = new global::java.lang.Cloneable();
-                    ret.__n419d09ce27d40ccf8a2fb2a7 = ifob;
+                    ret.__ref = ifob;
                     return ret;
                 }
                 
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     else {
                         string s;
                         s = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-                        global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                        global::java.lang.Throwable.__suppressFillInStackTrace();
                         throw new global::java.lang.RuntimeException(s);
                     }
                 }
@@ -686,7 +686,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     }
                     string s;
                     s = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    global::java.lang.Throwable.__suppressFillInStackTrace();
                     throw new global::java.lang.RuntimeException(s);
                 }
                 
@@ -902,7 +902,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.HideFromJavaAttribute()]
                 public static implicit operator global::java.lang.Cloneable(Instance ifob) {
                     global::java.lang.Cloneable ret = new global::java.lang.Cloneable();
-                    ret.__n419d09ce27d40ccf8a2fb2a7 = ifob;
+                    ret.__ref = ifob;
                     return ret;
                 }
                 

@@ -305,7 +305,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.StringBuilder builder = new java.lang.StringBuilder("Unknown inverse attribute: ");
 					builder.append(text);
 					string text2 = builder.toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text2);
 				}
 
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.StringBuilder builder = new java.lang.StringBuilder("Unknown inverse attribute: ");
 					builder.append(text);
 					string text2 = builder.toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text2);
 				}
 
@@ -648,7 +648,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcFailureConnectionCondition.Ifc2x3.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -967,7 +967,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.StringBuilder builder = new java.lang.StringBuilder("Unknown inverse attribute: ");
 					builder.append(text);
 					string text2 = builder.toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text2);
 				}
 
@@ -980,7 +980,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.StringBuilder builder = new java.lang.StringBuilder("Unknown inverse attribute: ");
 					builder.append(text);
 					string text2 = builder.toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text2);
 				}
 
@@ -1308,7 +1308,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcFailureConnectionCondition.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

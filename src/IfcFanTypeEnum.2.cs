@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result = default(java.lang.Cloneable);
 				// Stores a reference to this instance, not a clone, so the Cloneable value sees
 				// later changes made through this object.
-				result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				result.__ref = _this;
 				return result;
 			}
 			
@@ -516,7 +516,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				java.lang.Cloneable result = default(java.lang.Cloneable);
 				// Keeps a reference to this instance, not a clone.
-				result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				result.__ref = _this;
 				return result;
 			}
 			

@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				java.lang.Cloneable __result;
 				// Wraps this instance so it can be passed where a java.lang.Cloneable is expected.
-				__result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				__result.__ref = _this;
 				return __result;
 			}
 			[HideFromJava]

@@ -1200,7 +1200,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Wraps this instance in the Cloneable value type so it can be passed where
 					// that type is expected.
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -2661,7 +2661,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Wraps this instance in the Cloneable value type.
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

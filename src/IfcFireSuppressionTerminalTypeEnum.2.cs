@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum.Ifc2x3 o)
 			{
 				global::java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object) o;
+				cloneable.__ref = (object) o;
 				return cloneable;
 			}
 
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum.Ifc4 o)
 			{
 				global::java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object) o;
+				cloneable.__ref = (object) o;
 				return cloneable;
 			}
 

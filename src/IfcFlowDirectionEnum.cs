@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public static implicit operator java.lang.Cloneable(IfcFlowDirectionEnum.Ifc2x3 instance)
 		{
 			java.lang.Cloneable __unboxed;
-			__unboxed.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			__unboxed.__ref = instance;
 			return __unboxed;
 		}
 
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 		public static implicit operator java.lang.Cloneable(IfcFlowDirectionEnum.Ifc4 instance)
 		{
 			java.lang.Cloneable __unboxed;
-			__unboxed.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			__unboxed.__ref = instance;
 			return __unboxed;
 		}
 

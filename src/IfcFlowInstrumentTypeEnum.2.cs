@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc2x3 obj)
 			{
 				global::java.lang.Cloneable __unwrap = default(global::java.lang.Cloneable);
-				__unwrap.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				__unwrap.__ref = obj;
 				return __unwrap;
 			}
 
@@ -519,7 +519,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4 obj)
 			{
 				global::java.lang.Cloneable __unwrap = default(global::java.lang.Cloneable);
-				__unwrap.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				__unwrap.__ref = obj;
 				return __unwrap;
 			}
 

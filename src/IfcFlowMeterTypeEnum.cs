@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcFlowMeterTypeEnum.Ifc2x3 _this)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				result.__ref = _this;
 				return result;
 			}
 
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcFlowMeterTypeEnum.Ifc4 _this)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				result.__ref = _this;
 				return result;
 			}
 

@@ -639,7 +639,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -686,7 +686,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return ReferencedBy_Inverse;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -1361,7 +1361,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Wraps this instance in the Cloneable value type so it can be passed where
 					// java.lang.Cloneable is expected.
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

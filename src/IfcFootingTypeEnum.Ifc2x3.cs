@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcFootingTypeEnum.Ifc2x3 val)
 			{
 				java.lang.Cloneable __result;
-				__result.__n419d09ce27d40ccf8a2fb2a7 = val;
+				__result.__ref = val;
 				return __result;
 			}
 			

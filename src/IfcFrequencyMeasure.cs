@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc2x3 ifc2x)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc2x;
+				result.__ref = ifc2x;
 				return result;
 			}
 		}
@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc4 ifc)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc;
+				result.__ref = ifc;
 				return result;
 			}
 		}

@@ -330,7 +330,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// No inverse attributes exist on this type, so any name is rejected. This
 					// agrees with b(string) always returning false.
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string attributeName)
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -625,7 +625,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new Cloneable
 					{
-						__n419d09ce27d40ccf8a2fb2a7 = instance
+						__ref = instance
 					};
 				}
 

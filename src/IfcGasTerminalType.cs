@@ -542,7 +542,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text);
 				}
 
@@ -572,7 +572,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return ObjectTypeOf_Inverse;
 					}
 					string text = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text);
 				}
 
@@ -1166,7 +1166,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This conversion wraps the instance in IKVM's Cloneable value type so it can
 					// be passed where Java code expects a java.lang.Cloneable.
 					java.lang.Cloneable result = default(java.lang.Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = f;
+					result.__ref = f;
 					return result;
 				}
 

@@ -158,7 +158,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Lets an instance be passed from C# wherever java.lang.Cloneable is expected, by
 				// storing the object in the Cloneable value.
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				result.__ref = obj;
 				return result;
 			}
 			
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcGeometricProjectionEnum.Ifc4 obj)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				result.__ref = obj;
 				return result;
 			}
 			

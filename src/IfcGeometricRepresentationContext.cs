@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
                         if (!java.lang.String.instancehelper_equals(@string, "HasSubContexts"))
                         {
                             var throwable = new java.lang.StringBuilder("Unknown inverse attribute: ").append(@string).toString();
-                            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                            java.lang.Throwable.__suppressFillInStackTrace();
                             throw new java.lang.RuntimeException(throwable);
                         }
                         HasSubContexts_Inverse = (SET)ie;
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
                             return HasSubContexts_Inverse;
                         }
                         var throwable = new java.lang.StringBuilder("Unknown inverse attribute: ").append(@string).toString();
-                        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                        java.lang.Throwable.__suppressFillInStackTrace();
                         throw new java.lang.RuntimeException(throwable);
                     }
                 }
@@ -656,7 +656,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance instance)
                 {
                     java.lang.Cloneable result;
-                    result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    result.__ref = instance;
                     return result;
                 }
 
@@ -955,7 +955,7 @@ namespace com.solnero.ifctoolbox.ifc
                         if (!java.lang.String.instancehelper_equals(@string, "HasSubContexts"))
                         {
                             var throwable = new java.lang.StringBuilder("Unknown inverse attribute: ").append(@string).toString();
-                            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                            java.lang.Throwable.__suppressFillInStackTrace();
                             throw new java.lang.RuntimeException(throwable);
                         }
                         HasSubContexts_Inverse = (SET)ie;
@@ -979,7 +979,7 @@ namespace com.solnero.ifctoolbox.ifc
                             return HasSubContexts_Inverse;
                         }
                         var throwable = new java.lang.StringBuilder("Unknown inverse attribute: ").append(@string).toString();
-                        java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                        java.lang.Throwable.__suppressFillInStackTrace();
                         throw new java.lang.RuntimeException(throwable);
                     }
                 }
@@ -1306,7 +1306,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance instance)
                 {
                     java.lang.Cloneable result;
-                    result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    result.__ref = instance;
                     return result;
                 }
 

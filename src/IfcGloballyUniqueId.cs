@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 						global::java.lang.Cloneable ret;
 						// The struct wrapper carries the object reference so this class can be
 						// passed where a Cloneable value is expected.
-						ret.__n419d09ce27d40ccf8a2fb2a7 = a;
+						ret.__ref = a;
 						return ret;
 				}
 
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[global::IKVM.Attributes.HideFromJava]
                 public static implicit operator global::java.lang.Cloneable(Ifc4 a) {
 						global::java.lang.Cloneable ret;
-						ret.__n419d09ce27d40ccf8a2fb2a7 = a;
+						ret.__ref = a;
 						return ret;
 				}
 		

@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Wraps the instance in the Cloneable value so it can be passed where that type is
 				// expected. The wrapper holds this same object, not a copy.
 				global::java.lang.Cloneable _this;
-				_this.__n419d09ce27d40ccf8a2fb2a7= from;
+				_this.__ref= from;
 				return _this;
 			}
 		}
@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcHeatFluxDensityMeasure.Ifc4 from)
 			{
 				global::java.lang.Cloneable _this;
-				_this.__n419d09ce27d40ccf8a2fb2a7= from;
+				_this.__ref= from;
 				return _this;
 			}
 		}

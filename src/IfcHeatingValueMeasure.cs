@@ -100,7 +100,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Wraps this instance in the Cloneable value for callers typed on that interface.
 				// The same object is referenced, not a copy.
 				global::java.lang.Cloneable _this;
-				_this.__n419d09ce27d40ccf8a2fb2a7= from;
+				_this.__ref= from;
 				return _this;
 			}
 		}
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcHeatingValueMeasure.Ifc4 from)
 			{
 				global::java.lang.Cloneable _this;
-				_this.__n419d09ce27d40ccf8a2fb2a7= from;
+				_this.__ref= from;
 				return _this;
 			}
 		}

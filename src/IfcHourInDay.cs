@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Wraps this instance in the Cloneable value; it refers to the same object, not a
 				// copy.
 				global::java.lang.Cloneable _this;
-				_this.__n419d09ce27d40ccf8a2fb2a7= from;
+				_this.__ref= from;
 				return _this;
 			}
 		}

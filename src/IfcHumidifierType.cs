@@ -760,7 +760,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// The message includes the rejected name, for example "Unknown inverse
 					// attribute: Foo".
 					string s = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(s);
 				}
 
@@ -805,7 +805,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ObjectTypeOf_Inverse;
 					}
 					string s = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(s);
 				}
 
@@ -1619,7 +1619,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Cloneable result;
 					// This wraps the instance in the Cloneable value so it can be passed where a
 					// Cloneable is expected.
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -2593,7 +2593,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string s = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(s);
 				}
 
@@ -2660,7 +2660,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ReferencedBy_Inverse;
 					}
 					string s = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(s);
 				}
 
@@ -3496,7 +3496,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcHumidifierType.Ifc4.Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

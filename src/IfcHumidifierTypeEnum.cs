@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc2x3 value)
 			{
 				Cloneable __result;
-				__result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				__result.__ref = value;
 				return __result;
 			}
 
@@ -626,7 +626,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(global::com.solnero.ifctoolbox.ifc.IfcHumidifierTypeEnum.Ifc4 value)
 			{
 				Cloneable __result;
-				__result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				__result.__ref = value;
 				return __result;
 			}
 

@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Any inverse attribute name is rejected, because none exist for this entity.
 					string text = "Unknown inverse attribute: " + s;
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text);
 				}
 				
@@ -331,7 +331,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// Reading an inverse attribute always throws, for the same reason.
 					string text = "Unknown inverse attribute: " + s;
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text);
 				}
 				
@@ -462,7 +462,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Wraps this instance in the Cloneable value type so it can be passed where
 					// java.lang.Cloneable is expected.
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = value;
+					result.__ref = value;
 					return result;
 				}
 				

@@ -847,7 +847,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				public static implicit operator Cloneable(IfcIShapeProfileDef.Ifc2x3.Instance instance)
 				{
-					return new Cloneable { __n419d09ce27d40ccf8a2fb2a7 = instance };
+					return new Cloneable { __ref = instance };
 				}
 
 				[HideFromJava]
@@ -1905,7 +1905,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				public static implicit operator Cloneable(IfcIShapeProfileDef.Ifc4.Instance instance)
 				{
-					return new Cloneable { __n419d09ce27d40ccf8a2fb2a7 = instance };
+					return new Cloneable { __ref = instance };
 				}
 
 				[HideFromJava]

@@ -186,7 +186,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcInterceptorTypeEnum.Ifc4 a)
 			{
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				cloneable.__ref = a;
 				return cloneable;
 			}
 

@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 				Cloneable cloneable;
 				// Lets an instance be passed where java.lang.Cloneable is expected by wrapping the
 				// reference.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				cloneable.__ref = a;
 				return cloneable;
 			}
 
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcInternalOrExternalEnum.Ifc4 a)
 			{
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+				cloneable.__ref = a;
 				return cloneable;
 			}
 

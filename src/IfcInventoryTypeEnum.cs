@@ -270,7 +270,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcInventoryTypeEnum.Ifc2x3 ifc2x3)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc2x3;
+				result.__ref = ifc2x3;
 				return result;
 			}
 
@@ -517,7 +517,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcInventoryTypeEnum.Ifc4 ifc)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc;
+				result.__ref = ifc;
 				return result;
 			}
 

@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable result;
 				// Wraps this instance in the Java Cloneable struct so it can be passed where that
 				// interface type is expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = a;
+				result.__ref = a;
 				return result;
 			}
 		}
@@ -166,7 +166,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(IfcIonConcentrationMeasure.Ifc4 a)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = a;
+				result.__ref = a;
 				return result;
 			}
 		}

@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public static implicit operator java.lang.Cloneable(IfcJunctionBoxTypeEnum.Ifc2x3 value)
             {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = (global::System.Object)value;
+                result.__ref = (global::System.Object)value;
                 return result;
             }
 
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public static implicit operator java.lang.Cloneable(IfcJunctionBoxTypeEnum.Ifc4 value)
             {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = (global::System.Object)value;
+                result.__ref = (global::System.Object)value;
                 return result;
             }
 

@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public static implicit operator java.lang.Cloneable(IfcKnotType.Ifc4 value)
             {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = (global::System.Object)value;
+                result.__ref = (global::System.Object)value;
                 return result;
             }
 

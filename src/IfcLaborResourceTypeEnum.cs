@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result;
 				// Lets this type be passed where a java.lang.Cloneable is expected, by wrapping
 				// the reference rather than converting it.
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				result.__ref = ifc4;
 				return result;
 			}
 

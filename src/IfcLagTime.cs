@@ -177,14 +177,14 @@ namespace com.solnero.ifctoolbox.ifc
 				internal override void a(string e, object f)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 				[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(245)]
 				internal override object a(string e)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 				internal override bool b(string e)
@@ -370,7 +370,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				public static implicit operator Cloneable(IfcLagTime.Ifc4.Instance e)
 				{
-					return new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = e };
+					return new global::java.lang.Cloneable { __ref = e };
 				}
 				[HideFromJava]
 				IfcDataOriginEnum IfcLagTime.getDataOrigin()

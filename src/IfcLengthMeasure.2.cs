@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator java.lang.Cloneable(IfcLengthMeasure.Ifc4 value)
             {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = value;
+                result.__ref = value;
                 return result;
             }
         }

@@ -195,7 +195,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator Cloneable(Ifc2x3 instance)
             {
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                result.__ref = instance;
                 return result;
             }
 
@@ -388,7 +388,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator Cloneable(Ifc4 instance)
             {
                 Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                result.__ref = instance;
                 return result;
             }
 

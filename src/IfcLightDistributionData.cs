@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This record has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
@@ -325,7 +325,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This record has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
@@ -974,7 +974,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This record has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 
@@ -985,7 +985,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This record has no inverse attributes, so every name is rejected with a
 					// RuntimeException.
 					string message = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(message);
 				}
 				
@@ -1370,7 +1370,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				

@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
 				// Wraps this instance so it can be passed where java.lang.Cloneable is expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				result.__ref = A_0;
 				return result;
 			}
 			
@@ -563,7 +563,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(Ifc4 A_0)
 			{
 				global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
-				result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				result.__ref = A_0;
 				return result;
 			}
 			

@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Builds the message before raising, so the thrown error names the
 						// attribute key that matched neither "LayerAssignments" nor
 						// "StyledByItem".
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.__suppressFillInStackTrace();
 						throw new java.lang.RuntimeException(text);
 					}
 				}
@@ -348,7 +348,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text);
 				}
 
@@ -679,7 +679,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcLightSourceAmbient.Ifc2x3.Instance obj)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+					result.__ref = obj;
 					return result;
 				}
 
@@ -1000,7 +1000,7 @@ namespace com.solnero.ifctoolbox.ifc
 						// Same rule as the schema-version-2x3 class, but here the layer key is
 						// "LayerAssignment" (singular); a caller passing the plural key gets this
 						// exception.
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.__suppressFillInStackTrace();
 						throw new java.lang.RuntimeException(text);
 					}
 				}
@@ -1026,7 +1026,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(e).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(text);
 				}
 
@@ -1334,7 +1334,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcLightSourceAmbient.Ifc4.Instance obj)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+					result.__ref = obj;
 					return result;
 				}
 

@@ -580,7 +580,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(IfcLightSourcePositional.Ifc2x3.Instance instance)
 				{
 					global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				/// <summary>
@@ -1147,7 +1147,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(IfcLightSourcePositional.Ifc4.Instance instance)
 				{
 					global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				/// <summary>

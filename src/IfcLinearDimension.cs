@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 				  else
 				  {
 					  string message = (new java.lang.StringBuilder()).append("Unknown inverse attribute: ").append(attributeName).toString();
-                      java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                      java.lang.Throwable.__suppressFillInStackTrace();
 					  throw new java.lang.RuntimeException(message);
 				  }
 			  }
@@ -233,7 +233,7 @@ namespace com.solnero.ifctoolbox.ifc
 					  return (SET) IsRelatedToCallout_Inverse;
 				  }
 				  string message = (new java.lang.StringBuilder()).append("Unknown inverse attribute: ").append(attributeName).toString();
-				  java.lang.Throwable.__n350b49d78442d68bfb57f494();
+				  java.lang.Throwable.__suppressFillInStackTrace();
 				  throw new java.lang.RuntimeException(message);
 			  }
 
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 			  public static implicit operator java.lang.Cloneable(IfcLinearDimension.Ifc2x3.Instance instance)
 			  {
 				  java.lang.Cloneable cloneable;
-				  cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				  cloneable.__ref = instance;
 				  return cloneable;
 			  }
 			}

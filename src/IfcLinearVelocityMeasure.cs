@@ -110,7 +110,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable @instance;
 				// Lets an instance be passed where a java.lang.Cloneable is expected, by storing
 				// the instance in the wrapper struct.
-				@instance.__n419d09ce27d40ccf8a2fb2a7 = measure;
+				@instance.__ref = measure;
 				return @instance;
 			}
 		}
@@ -203,7 +203,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable @instance;
 				// Lets an instance be passed where a java.lang.Cloneable is expected, by storing
 				// the instance in the wrapper struct.
-				@instance.__n419d09ce27d40ccf8a2fb2a7 = measure;
+				@instance.__ref = measure;
 				return @instance;
 			}
 		}

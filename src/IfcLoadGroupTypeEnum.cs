@@ -125,7 +125,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // The instance is wrapped so it can be passed where java.lang.Cloneable is
                 // expected. No copy is made.
                 java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                cloneable.__ref = instance;
                 return cloneable;
             }
 
@@ -359,7 +359,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // The instance is wrapped so it can be passed where java.lang.Cloneable is
                 // expected. No copy is made.
                 java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                cloneable.__ref = instance;
                 return cloneable;
             }
 

@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         return;
                     }
                     string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(text2);
                 }
 
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         return ReferencedByPlacements_Inverse;
                     }
                     string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(text2);
                 }
 
@@ -412,7 +412,7 @@ namespace com.solnero.ifctoolbox.ifc {
                     // Lets an instance be passed where the library's Cloneable wrapper type is
                     // expected.
                     Cloneable cloneable = default(Cloneable);
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
             }
@@ -580,7 +580,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         return;
                     }
                     string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(text2);
                 }
 
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc {
                         return ReferencedByPlacements_Inverse;
                     }
                     string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(text2);
                 }
 
@@ -751,7 +751,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [HideFromJava]
                 public static implicit operator Cloneable(IfcLocalPlacement.Ifc4.Instance instance) {
                     Cloneable cloneable = default(Cloneable);
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
             }

@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMagneticFluxDensityMeasure.Ifc2x3 logicErasure)
 			{
 				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = logicErasure;
+				cloneable.__ref = logicErasure;
 				return cloneable;
 			}
 		}
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMagneticFluxDensityMeasure.Ifc4 logicErasure)
 			{
 				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = logicErasure;
+				cloneable.__ref = logicErasure;
 				return cloneable;
 			}
 		}

@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMagneticFluxMeasure.Ifc2x3 logicErasure)
 			{
 				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = logicErasure;
+				cloneable.__ref = logicErasure;
 				return cloneable;
 			}
 		}
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMagneticFluxMeasure.Ifc4 logicErasure)
 			{
 				global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = logicErasure;
+				cloneable.__ref = logicErasure;
 				return cloneable;
 			}
 		}

@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 					// An unknown name ends in a RuntimeException that carries that name.
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -303,7 +303,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return (Object)StyledByItem_Inverse;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -568,7 +568,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMappedItem.Ifc2x3.Instance f)
 				{
 					java.lang.Cloneable g;
-					g.__n419d09ce27d40ccf8a2fb2a7 = f;
+					g.__ref = f;
 					return g;
 				}
 				
@@ -818,7 +818,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -841,7 +841,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return (Object)StyledByItem_Inverse;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -1092,7 +1092,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMappedItem.Ifc4.Instance f)
 				{
 					java.lang.Cloneable g;
-					g.__n419d09ce27d40ccf8a2fb2a7 = f;
+					g.__ref = f;
 					return g;
 				}
 				

@@ -112,7 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
 				// The struct only holds this reference. Nothing is copied, and the same object
 				// stays reachable through it.
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 		}
@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(Ifc4 value)
 			{
 				global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 		}

@@ -105,7 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(Ifc2x3 value)
 			{
 				global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 		}
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(Ifc4 value)
 			{
 				global::java.lang.Cloneable result = default(global::java.lang.Cloneable);
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 		}

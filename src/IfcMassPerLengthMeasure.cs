@@ -144,7 +144,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable result;
 				// Lets an Ifc2x3 be passed where a java.lang.Cloneable is expected by storing the
 				// instance in the wrapper's single field.
-				result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				result.__ref = A_0;
 				return result;
 			}
 		}
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMassPerLengthMeasure.Ifc4 A_0)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				result.__ref = A_0;
 				return result;
 			}
 		}

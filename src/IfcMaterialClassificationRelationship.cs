@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Wraps this instance in the Cloneable value type so it can be passed where
 					// java.lang.Cloneable is expected.
 					global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -1128,7 +1128,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMaterialClassificationRelationship.Ifc4.Instance instance)
 					{
 					global::java.lang.Cloneable cloneable = default(global::java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

@@ -350,7 +350,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return HasProperties_Inverse;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -719,7 +719,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcMaterialConstituentSet.Ifc4.Instance A_0)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+					cloneable.__ref = A_0;
 					return cloneable;
 				}
 

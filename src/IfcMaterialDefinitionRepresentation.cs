@@ -920,7 +920,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcMaterialDefinitionRepresentation.Ifc2x3.Instance instance)
 				{
 					java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -1762,7 +1762,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcMaterialDefinitionRepresentation.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

@@ -266,7 +266,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string name = "Unknown inverse attribute: " + text;
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(name);
 				}
 
@@ -288,7 +288,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ToMaterialLayerSet_Inverse;
 					}
 					string name = "Unknown inverse attribute: " + attributeName;
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(name);
 				}
 
@@ -526,7 +526,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcMaterialLayer.Ifc2x3.Instance thisInst)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = thisInst;
+					result.__ref = thisInst;
 					return result;
 				}
 
@@ -931,7 +931,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string name = "Unknown inverse attribute: " + text;
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(name);
 				}
 
@@ -968,7 +968,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ToMaterialLayerSet_Inverse;
 					}
 					string name = "Unknown inverse attribute: " + attributeName;
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(name);
 				}
 
@@ -1356,7 +1356,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcMaterialLayer.Ifc4.Instance thisInst)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = thisInst;
+					result.__ref = thisInst;
 					return result;
 				}
 

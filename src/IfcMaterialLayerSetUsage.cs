@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcMaterialLayerSetUsage.Ifc2x3.Instance instance)
             {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = instance; return result;
+                result.__ref = instance; return result;
             }
 
                 // The base interface getter goes through __nb1784dcf19510ec5895b46f0, which calls
@@ -879,7 +879,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcMaterialLayerSetUsage.Ifc4.Instance instance)
             {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = instance; return result;
+                result.__ref = instance; return result;
             }
 
                 // Routed through the same bridge method, so overrides of getDirectionSense are

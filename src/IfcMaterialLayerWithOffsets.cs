@@ -324,7 +324,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ToMaterialLayerSet_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -797,7 +797,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcMaterialLayerWithOffsets.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

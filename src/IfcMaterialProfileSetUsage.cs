@@ -493,7 +493,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.Cloneable result;
 					// Wraps the instance in the java.lang.Cloneable value type so it can be passed
 					// where that type is expected.
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Each conversion creates a new java.lang.Cloneable wrapper that holds this
                     // instance. Two conversions give two different wrappers.
                     java.lang.Cloneable wrapper = new java.lang.Cloneable();
-                    wrapper.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    wrapper.__ref = instance;
                     return wrapper;
                 }
 
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     // Each call wraps this instance in a new Cloneable object.
                     java.lang.Cloneable wrapper = new java.lang.Cloneable();
-                    wrapper.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    wrapper.__ref = instance;
                     return wrapper;
                 }
 

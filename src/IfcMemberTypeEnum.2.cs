@@ -135,7 +135,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
         public static implicit operator Cloneable(Ifc2x3 instance)
         {
             Cloneable cloneable;
-            cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+            cloneable.__ref = instance;
             return cloneable;
         }
         [HideFromJava]
@@ -458,7 +458,7 @@ public partial interface IfcMemberTypeEnum : CloneableObject, Cloneable.__Interf
         public static implicit operator Cloneable(Ifc4 instance)
         {
             Cloneable cloneable;
-            cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+            cloneable.__ref = instance;
             return cloneable;
         }
         [HideFromJava]

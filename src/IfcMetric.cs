@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 						if (!String.instancehelper_equals(str, "IsAggregatedIn"))
 						{
 							string text = new StringBuilder().append("Unknown inverse attribute: ").append(str).toString();
-							global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+							global::java.lang.Throwable.__suppressFillInStackTrace();
 							throw new global::java.lang.RuntimeException(text);
 						}
 						this.IsAggregatedIn_Inverse = (global::com.solnero.step.core.SET)value;
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.IsAggregatedIn_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(str).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text);
 				}
 
@@ -1234,7 +1234,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						string text = new StringBuilder().append("Unknown inverse attribute: ").append(str).toString();
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.__suppressFillInStackTrace();
 						throw new global::java.lang.RuntimeException(text);
 					}
 				}
@@ -1255,7 +1255,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.PropertiesForConstraint_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(str).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text);
 				}
 

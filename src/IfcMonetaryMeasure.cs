@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc4 _ifc)
 			{
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = _ifc;
+				cloneable.__ref = _ifc;
 				return cloneable;
 			}
 		}
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc2x3 _ifc)
 			{
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = _ifc;
+				cloneable.__ref = _ifc;
 				return cloneable;
 			}
 		}

@@ -133,7 +133,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			internal sealed override void a(string name, object value)
 			{
 				string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-				Throwable.__n350b49d78442d68bfb57f494();
+				Throwable.__suppressFillInStackTrace();
 				throw new RuntimeException(message);
 			}
 
@@ -142,7 +142,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			internal sealed override object a(string name)
 			{
 				string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-				Throwable.__n350b49d78442d68bfb57f494();
+				Throwable.__suppressFillInStackTrace();
 				throw new RuntimeException(message);
 			}
 
@@ -282,7 +282,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			public static implicit operator Cloneable(IfcMonetaryUnit.Ifc2x3.Instance instance)
 			{
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				cloneable.__ref = instance;
 				return cloneable;
 			}
 		}
@@ -395,7 +395,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			internal sealed override void a(string name, object value)
 			{
 				string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-				Throwable.__n350b49d78442d68bfb57f494();
+				Throwable.__suppressFillInStackTrace();
 				throw new RuntimeException(message);
 			}
 
@@ -404,7 +404,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			internal sealed override object a(string name)
 			{
 				string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-				Throwable.__n350b49d78442d68bfb57f494();
+				Throwable.__suppressFillInStackTrace();
 				throw new RuntimeException(message);
 			}
 
@@ -533,7 +533,7 @@ public partial interface IfcMonetaryUnit : ClassInterface, RootInterface, Clonea
 			public static implicit operator Cloneable(IfcMonetaryUnit.Ifc4.Instance instance)
 			{
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				cloneable.__ref = instance;
 				return cloneable;
 			}
 		}

@@ -113,7 +113,7 @@ public interface IfcMonthInYearNumber : CloneableObject, Cloneable.__Interface, 
 		public static implicit operator Cloneable(IfcMonthInYearNumber.Ifc2x3 obj)
 		{
 			Cloneable cloneable;
-			cloneable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			cloneable.__ref = obj;
 			return cloneable;
 		}
 	}
@@ -206,7 +206,7 @@ public interface IfcMonthInYearNumber : CloneableObject, Cloneable.__Interface, 
 		public static implicit operator Cloneable(IfcMonthInYearNumber.Ifc4 obj)
 		{
 			Cloneable cloneable;
-			cloneable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			cloneable.__ref = obj;
 			return cloneable;
 		}
 	}

@@ -77,7 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Cloneable is a value type here. default gives an empty wrapper, and its field is
                 // pointed at this instance without copying it.
                 java.lang.Cloneable __unboxed = default(java.lang.Cloneable);
-                __unboxed.__n419d09ce27d40ccf8a2fb2a7 = value;
+                __unboxed.__ref = value;
                 return __unboxed;
             }
         }

@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				Cloneable cloneable;
 				// Lets an instance be passed wherever the Cloneable wrapper type is expected.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				cloneable.__ref = obj;
 				return cloneable;
 			}
 
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc4 obj)
 			{
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				cloneable.__ref = obj;
 				return cloneable;
 			}
 

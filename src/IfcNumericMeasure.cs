@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
                 // Cloneable is a value type here. default gives an empty wrapper whose field is
                 // then pointed at this instance, with no copy made.
                 java.lang.Cloneable __unboxed = default(java.lang.Cloneable);
-                __unboxed.__n419d09ce27d40ccf8a2fb2a7 = value;
+                __unboxed.__ref = value;
                 return __unboxed;
             }
         }
@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator java.lang.Cloneable(IfcNumericMeasure.Ifc4 value)
             {
                 java.lang.Cloneable __unboxed = default(java.lang.Cloneable);
-                __unboxed.__n419d09ce27d40ccf8a2fb2a7 = value;
+                __unboxed.__ref = value;
                 return __unboxed;
             }
         }

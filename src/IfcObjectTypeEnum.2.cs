@@ -176,7 +176,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc2x3 obj)
 			{
 				global::java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				cloneable.__ref = obj;
 				return cloneable;
 			}
 
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4 obj)
 			{
 				global::java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				cloneable.__ref = obj;
 				return cloneable;
 			}
 

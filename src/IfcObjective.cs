@@ -420,7 +420,7 @@ namespace com.solnero.ifctoolbox.ifc
 							string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
 							// Runs right before the throw on an unknown name. Keep the call and
 							// the throw together.
-							Throwable.__n350b49d78442d68bfb57f494();
+							Throwable.__suppressFillInStackTrace();
 							throw new RuntimeException(text);
 						}
 						IsAggregatedIn_Inverse = (SET)value;
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return IsAggregatedIn_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -839,7 +839,7 @@ namespace com.solnero.ifctoolbox.ifc
 					Cloneable result;
 					// Wraps this instance in the Cloneable value so it can be passed where that
 					// type is expected. The wrapped reference is the same object, not a copy.
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -1280,7 +1280,7 @@ namespace com.solnero.ifctoolbox.ifc
 						if (!String.instancehelper_equals(attributeName, (object)"PropertiesForConstraint"))
 						{
 							string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-							Throwable.__n350b49d78442d68bfb57f494();
+							Throwable.__suppressFillInStackTrace();
 							throw new RuntimeException(text);
 						}
 						PropertiesForConstraint_Inverse = (SET)value;
@@ -1300,7 +1300,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return PropertiesForConstraint_Inverse;
 					}
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -1679,7 +1679,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

@@ -296,7 +296,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcObjectiveEnum.Ifc2x3 source)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = source;
+				result.__ref = source;
 				return result;
 			}
 			
@@ -638,7 +638,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcObjectiveEnum.Ifc4 source)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = source;
+				result.__ref = source;
 				return result;
 			}
 			

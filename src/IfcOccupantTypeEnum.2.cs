@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			[HideFromJava]
 			public static implicit operator Cloneable(Ifc2x3 _dummy_) {
                 Cloneable target;
-                target.__n419d09ce27d40ccf8a2fb2a7 = _dummy_;
+                target.__ref = _dummy_;
 				return target;
 			}
 
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			[HideFromJava]
 			public static implicit operator Cloneable(Ifc4 _dummy_) {
                 Cloneable target;
-                target.__n419d09ce27d40ccf8a2fb2a7 = _dummy_;
+                target.__ref = _dummy_;
 				return target;
 			}
 

@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcOpenShell.Ifc2x3.Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 			}
@@ -996,7 +996,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcOpenShell.Ifc4.Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 			}

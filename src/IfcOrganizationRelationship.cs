@@ -727,7 +727,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(IfcOrganizationRelationship.Ifc2x3.Instance instance)
 				{
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -1426,7 +1426,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(IfcOrganizationRelationship.Ifc4.Instance instance)
 				{
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc2x3 a)
 			{
 				java.lang.Cloneable b;
-				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				b.__ref = a;
 				return b;
 			}
 		}
@@ -164,7 +164,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc4 a)
 			{
 				java.lang.Cloneable b;
-				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				b.__ref = a;
 				return b;
 			}
 		}

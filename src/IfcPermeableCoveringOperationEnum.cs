@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc2x3 obj) {
                 // This wraps the object so it can be passed where a java.lang.Cloneable value is
                 // required.
-                return new global::java.lang.Cloneable() { __n419d09ce27d40ccf8a2fb2a7 = obj };
+                return new global::java.lang.Cloneable() { __ref = obj };
             }
             
             [global::IKVM.Attributes.HideFromJava]
@@ -322,7 +322,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJava]
             public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcPermeableCoveringOperationEnum.Ifc4 obj) {
                 // This lets the object be passed as java.lang.Cloneable.
-                return new global::java.lang.Cloneable() { __n419d09ce27d40ccf8a2fb2a7 = obj };
+                return new global::java.lang.Cloneable() { __ref = obj };
             }
             
             [global::IKVM.Attributes.HideFromJava]

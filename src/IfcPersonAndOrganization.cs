@@ -543,7 +543,7 @@ namespace com.solnero.ifctoolbox.ifc
 				
 				// Lets an instance be passed wherever java.lang.Cloneable is expected.
 				[HideFromJava]
-				public static implicit operator global::java.lang.Cloneable(IfcPersonAndOrganization.Ifc2x3.Instance f) => new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = f };
+				public static implicit operator global::java.lang.Cloneable(IfcPersonAndOrganization.Ifc2x3.Instance f) => new global::java.lang.Cloneable { __ref = f };
 				
 				// Bridge methods: they expose the version-specific getters through the root
 				// interface's return types.
@@ -1035,7 +1035,7 @@ namespace com.solnero.ifctoolbox.ifc
 				}
 				
 				[HideFromJava]
-				public static implicit operator global::java.lang.Cloneable(IfcPersonAndOrganization.Ifc4.Instance f) => new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = f };
+				public static implicit operator global::java.lang.Cloneable(IfcPersonAndOrganization.Ifc4.Instance f) => new global::java.lang.Cloneable { __ref = f };
 				
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				[EditorBrowsable(EditorBrowsableState.Never)]

@@ -1535,7 +1535,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance f)
 				{
 					Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = f;
+					cloneable.__ref = f;
 					return cloneable;
 				}
 

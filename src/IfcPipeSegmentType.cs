@@ -539,7 +539,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // The message carries the rejected name, for example "Unknown inverse
                     // attribute: Foo".
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ObjectTypeOf_Inverse;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -1121,7 +1121,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcPipeSegmentType.Ifc2x3.Instance instance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 
@@ -1864,7 +1864,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -1910,7 +1910,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ReferencedBy_Inverse;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -2468,7 +2468,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcPipeSegmentType.Ifc4.Instance instance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 

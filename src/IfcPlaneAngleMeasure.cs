@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc2x3 p)
 			{
 				java.lang.Cloneable __result;
-				__result.__n419d09ce27d40ccf8a2fb2a7 = p;
+				__result.__ref = p;
 				return __result;
 			}
 		}
@@ -148,7 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(Ifc4 p)
 			{
 				java.lang.Cloneable __result;
-				__result.__n419d09ce27d40ccf8a2fb2a7 = p;
+				__result.__ref = p;
 				return __result;
 			}
 		}

@@ -242,7 +242,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -268,7 +268,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcPointOnCurve.Ifc2x3.Instance instance)
 				{
 					Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -749,7 +749,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -773,7 +773,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string message = new StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -1012,7 +1012,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcPointOnCurve.Ifc4.Instance instance)
 				{
 					Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

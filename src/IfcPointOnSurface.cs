@@ -567,7 +567,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new Cloneable
 					{
-						__n419d09ce27d40ccf8a2fb2a7 = e
+						__ref = e
 					};
 				}
 
@@ -1131,7 +1131,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new Cloneable
 					{
-						__n419d09ce27d40ccf8a2fb2a7 = e
+						__ref = e
 					};
 				}
 

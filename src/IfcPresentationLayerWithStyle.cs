@@ -357,7 +357,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			internal sealed override void a(string attributeName, object value)
 			{
 				string text = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+				global::java.lang.Throwable.__suppressFillInStackTrace();
 				throw new global::java.lang.RuntimeException(text);
 			}
 
@@ -366,7 +366,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			internal sealed override object a(string attributeName)
 			{
 				string text = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+				global::java.lang.Throwable.__suppressFillInStackTrace();
 				throw new global::java.lang.RuntimeException(text);
 			}
 
@@ -838,7 +838,7 @@ public partial interface IfcPresentationLayerWithStyle:global::com.solnero.step.
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcPresentationLayerWithStyle.Ifc2x3.Instance instance)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				result.__ref = instance;
 				return result;
 			}
 

@@ -97,7 +97,7 @@ namespace com.solnero.ifctoolbox.ifc
 				Cloneable result;
 				// Wraps the instance in the Cloneable value type so it can be used where Java's
 				// Cloneable is expected; the struct field holds the object itself.
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 		}
@@ -169,7 +169,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc4 value)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = value;
+				result.__ref = value;
 				return result;
 			}
 		}

@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
 				Cloneable cloneable;
 				// The conversion only wraps the reference, so the result is the same object seen
 				// through the Cloneable struct.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = source;
+				cloneable.__ref = source;
 				return cloneable;
 			}
 
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcProfileTypeEnum.Ifc4 source)
 			{
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = source;
+				cloneable.__ref = source;
 				return cloneable;
 			}
 

@@ -1255,7 +1255,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.Cloneable result;
 					// Lets an Instance be used where java.lang.Cloneable is expected, by wrapping
 					// the reference.
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -2627,7 +2627,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcProject.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
                     else
                     {
                         var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(invAttrName).toString();
-                        Throwable.__n350b49d78442d68bfb57f494();
+                        Throwable.__suppressFillInStackTrace();
                         throw new RuntimeException(message);
                     }
                 }
@@ -554,7 +554,7 @@ namespace com.solnero.ifctoolbox.ifc
                     if (String.instancehelper_equals(attrName, "Declares"))
                         return this.Declares_Inverse;
                     var message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attrName).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -1116,7 +1116,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator Cloneable(IfcProjectLibrary.Ifc4.Instance value)
                 {
                     Cloneable result;
-                    result.__n419d09ce27d40ccf8a2fb2a7 = value;
+                    result.__ref = value;
                     return result;
                 }
                 // The explicit interface getters return the same fields as the typed getters, so

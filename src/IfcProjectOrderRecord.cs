@@ -713,7 +713,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance paramInstance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = paramInstance;
+                    cloneable.__ref = paramInstance;
                     return cloneable;
                 }
 

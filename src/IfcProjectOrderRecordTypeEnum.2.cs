@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcProjectOrderRecordTypeEnum.Ifc2x3 source)
 			{
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = source;
+				cloneable.__ref = source;
 				return cloneable;
 			}
 

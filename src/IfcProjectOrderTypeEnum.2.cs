@@ -148,7 +148,7 @@ namespace com.solnero.ifctoolbox.ifc
       public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcProjectOrderTypeEnum.Ifc2x3 _this)
       {
         java.lang.Cloneable _cloneable;
-        _cloneable.__n419d09ce27d40ccf8a2fb2a7 = _this;
+        _cloneable.__ref = _this;
         return _cloneable;
       }
       
@@ -409,7 +409,7 @@ namespace com.solnero.ifctoolbox.ifc
       public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcProjectOrderTypeEnum.Ifc4 _this)
       {
         java.lang.Cloneable _cloneable;
-        _cloneable.__n419d09ce27d40ccf8a2fb2a7 = _this;
+        _cloneable.__ref = _this;
         return _cloneable;
       }
       

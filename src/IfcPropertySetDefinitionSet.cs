@@ -90,7 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
                 java.lang.Cloneable cloneable;
                 // The implicit conversion only wraps this instance in the Cloneable struct; no
                 // copy is made.
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = from;
+                cloneable.__ref = from;
                 return cloneable;
             }
 

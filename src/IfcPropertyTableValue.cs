@@ -338,7 +338,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 
 					StringBuilder stringBuilder = new StringBuilder("Unknown inverse attribute: ").append(name);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(stringBuilder.toString());
 				}
 
@@ -363,7 +363,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 
 					StringBuilder stringBuilder = new StringBuilder("Unknown inverse attribute: ").append(name);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(stringBuilder.toString());
 				}
 
@@ -779,7 +779,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcPropertyTableValue.Ifc2x3.Instance e)
 				{
 					Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = (InternalAccessClass)e;
+					cloneable.__ref = (InternalAccessClass)e;
 
 					return cloneable;
 				}
@@ -1121,7 +1121,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 
 					StringBuilder stringBuilder = new StringBuilder("Unknown inverse attribute: ").append(name);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(stringBuilder.toString());
 				}
 
@@ -1158,7 +1158,7 @@ namespace com.solnero.ifctoolbox.ifc
 					}
 
 					StringBuilder stringBuilder = new StringBuilder("Unknown inverse attribute: ").append(name);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(stringBuilder.toString());
 				}
 
@@ -1577,7 +1577,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcPropertyTableValue.Ifc4.Instance e)
 				{
 					Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = (InternalAccessClass)e;
+					cloneable.__ref = (InternalAccessClass)e;
 
 					return cloneable;
 				}

@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable cloneable;
 				// The conversion wraps the same object reference, so the resulting Cloneable is
 				// this instance and not a copy.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = (global::java.lang.Object)(object)source;
+				cloneable.__ref = (global::java.lang.Object)(object)source;
 				return cloneable;
 			}
 

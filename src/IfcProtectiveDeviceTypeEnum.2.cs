@@ -142,7 +142,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcProtectiveDeviceTypeEnum.Ifc2x3 enumType)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = (global::com.solnero.ifctoolbox.ifc.IfcProtectiveDeviceTypeEnum)enumType;
+				result.__ref = (global::com.solnero.ifctoolbox.ifc.IfcProtectiveDeviceTypeEnum)enumType;
 				return result;
 			}
 
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcProtectiveDeviceTypeEnum.Ifc4 enumType)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = (global::com.solnero.ifctoolbox.ifc.IfcProtectiveDeviceTypeEnum)enumType;
+				result.__ref = (global::com.solnero.ifctoolbox.ifc.IfcProtectiveDeviceTypeEnum)enumType;
 				return result;
 			}
 

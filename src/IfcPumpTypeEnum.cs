@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				Cloneable __result;
 				// Wraps this object so it can be passed where a Cloneable value is expected.
-				__result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				__result.__ref = A_0;
 				return __result;
 			}
 
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(Ifc4 A_0)
 			{
 				Cloneable __result;
-				__result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				__result.__ref = A_0;
 				return __result;
 			}
 

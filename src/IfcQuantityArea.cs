@@ -527,7 +527,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance val)
                 {
                     java.lang.Cloneable ret_val = default(java.lang.Cloneable);
-                    ret_val.__n419d09ce27d40ccf8a2fb2a7 = val;
+                    ret_val.__ref = val;
                     return ret_val;
                 }
                 
@@ -1256,7 +1256,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(Instance val)
                 {
                     java.lang.Cloneable ret_val = default(java.lang.Cloneable);
-                    ret_val.__n419d09ce27d40ccf8a2fb2a7 = val;
+                    ret_val.__ref = val;
                     return ret_val;
                 }
 

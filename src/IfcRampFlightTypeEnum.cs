@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcRampFlightTypeEnum.Ifc2x3 A_0)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				result.__ref = A_0;
 				return result;
 			}
 	
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcRampFlightTypeEnum.Ifc4 A_0)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = A_0;
+				result.__ref = A_0;
 				return result;
 			}
 	

@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcRatioMeasure.Ifc2x3 val)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = val;
+				result.__ref = val;
 				return result;
 			}
 		}
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcRatioMeasure.Ifc4 val)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = val;
+				result.__ref = val;
 				return result;
 			}
 		}

@@ -592,7 +592,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new global::java.lang.Cloneable
 					{
-						__n419d09ce27d40ccf8a2fb2a7 = A_0
+						__ref = A_0
 					};
 				}
 				// Explicit interface members answer the version-neutral interfaces by forwarding
@@ -1150,7 +1150,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new global::java.lang.Cloneable
 					{
-						__n419d09ce27d40ccf8a2fb2a7 = A_0
+						__ref = A_0
 					};
 				}
 				// Forwards the version-neutral interface members to the IFC 4-typed getters. The

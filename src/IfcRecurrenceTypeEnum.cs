@@ -140,7 +140,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable cloneable;
 				// Wraps the instance so it can be passed where a Java Cloneable is expected; the
 				// instance itself is stored, not a copy.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = o;
+				cloneable.__ref = o;
 				return cloneable;
 			}
 

@@ -850,7 +850,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcReferencesValueDocument.Ifc2x3.Instance f)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = f;
+                    cloneable.__ref = f;
                     return cloneable;
                 }
 

@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable result;
 				// This wraps the object in the Cloneable value so it can be passed where the Java
 				// Cloneable interface is expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				result.__ref = obj;
 				return result;
 			}
 
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcReinforcingBarSurfaceEnum.Ifc4 obj)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				result.__ref = obj;
 				return result;
 			}
 

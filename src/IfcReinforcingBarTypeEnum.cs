@@ -341,7 +341,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcReinforcingBarTypeEnum.Ifc4 _this)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				result.__ref = _this;
 				return result;
 			}
             

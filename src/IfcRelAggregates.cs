@@ -617,7 +617,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcRelAggregates.Ifc2x3.Instance f)
 				{
 					global::java.lang.Cloneable g = new global::java.lang.Cloneable();
-					g. __n419d09ce27d40ccf8a2fb2a7 = f;
+					g. __ref = f;
 					return g;
 				}
 				
@@ -1237,7 +1237,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcRelAggregates.Ifc4.Instance f)
 				{
 					global::java.lang.Cloneable g = new global::java.lang.Cloneable();
-					g. __n419d09ce27d40ccf8a2fb2a7 = f;
+					g. __ref = f;
 					return g;
 				}
 				

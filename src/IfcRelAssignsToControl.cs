@@ -1283,7 +1283,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.Cloneable c;
 					// Wraps this instance in the Cloneable value type so it can be passed where
 					// java.lang.Cloneable is expected.
-					c.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					c.__ref = instance;
 					return c;
 				}
 				
@@ -2526,7 +2526,7 @@ namespace com.solnero.ifctoolbox.ifc
 				)
 				{
 					java.lang.Cloneable c;
-					c.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					c.__ref = instance;
 					return c;
 				}
 				

@@ -550,7 +550,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcRelAssignsToProjectOrder.Ifc2x3.Instance instance)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -840,7 +840,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// rejected. b(string) returns false for every name, which keeps well-behaved
 					// callers from reaching this method.
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -849,7 +849,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string attributeName)
 				{
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 

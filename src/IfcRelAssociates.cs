@@ -942,7 +942,7 @@ namespace com.solnero.ifctoolbox.ifc
         {
           global::java.lang.Cloneable result;
           // Wraps this instance so it can be used where the Java Cloneable type is expected.
-          result.__n419d09ce27d40ccf8a2fb2a7 = (CloneableObject)((InternalAccessClass)f);
+          result.__ref = (CloneableObject)((InternalAccessClass)f);
           return result;
         }
         

@@ -758,7 +758,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(Instance instance)
 				{
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -1694,7 +1694,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::java.lang.Cloneable cloneable;
 					// Wraps this instance in the Cloneable value so it can be passed where that
 					// type is expected.
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

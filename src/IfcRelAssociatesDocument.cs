@@ -798,7 +798,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcRelAssociatesDocument.Ifc2x3.Instance f)
 				{
 					var result = default(Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = f;
+					result.__ref = f;
 					return result;
 				}
 
@@ -1685,7 +1685,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcRelAssociatesDocument.Ifc4.Instance f)
 				{
 					var result = default(Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = f;
+					result.__ref = f;
 					return result;
 				}
 

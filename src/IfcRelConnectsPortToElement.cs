@@ -850,7 +850,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.Cloneable result;
 					// This wraps the instance so it can be passed where the Java Cloneable type is
 					// expected.
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -1739,7 +1739,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcRelConnectsPortToElement.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

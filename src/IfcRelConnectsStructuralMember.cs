@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Lets an Instance be used where the Java Cloneable type is expected, by
 					// wrapping it.
 					Cloneable __intf = new Cloneable();
-					__intf.__n419d09ce27d40ccf8a2fb2a7 = __obj;
+					__intf.__ref = __obj;
 					return __intf;
 				}
 
@@ -560,7 +560,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// false. Any attempt to read or write one by name ends in a RuntimeException
 					// naming the attribute.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -569,7 +569,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string attributeName)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -1166,7 +1166,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance __obj)
 				{
 					Cloneable __intf = new Cloneable();
-					__intf.__n419d09ce27d40ccf8a2fb2a7 = __obj;
+					__intf.__ref = __obj;
 					return __intf;
 				}
 
@@ -1554,7 +1554,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// There are no inverse attributes on this entity, so any name is rejected.
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -1563,7 +1563,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string attributeName)
 				{
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 

@@ -469,7 +469,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void setInverseValue(string definingAttributeName, object element)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(definingAttributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -478,7 +478,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object getInverseValue(string inverseName)
 				{
 					string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(inverseName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 

@@ -618,7 +618,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This relationship declares no inverse attributes of its own, so any name is
 					// rejected with a runtime exception.
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -628,7 +628,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// There are no inverse attributes to read, so every lookup throws.
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -1737,7 +1737,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// No inverse attributes are declared here, so any name throws.
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -1746,7 +1746,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object getInverseValue(string name)
 				{
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 

@@ -778,7 +778,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(IfcRelInterferesElements.Ifc4.Instance obj)
 				{
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+					result.__ref = obj;
 					return result;
 				}
 

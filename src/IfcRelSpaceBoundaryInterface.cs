@@ -430,14 +430,14 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					// This relation exposes no inverse attributes of its own, so any name passed
 					// here throws.
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(f).toString());
 				}
 
 				[LineNumberTable(358)]
 				internal sealed override object a(string f)
 				{
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(f).toString());
 				}
 
@@ -685,7 +685,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcRelSpaceBoundary.Ifc2x3.Instance _this)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+					result.__ref = _this;
 					return result;
 				}
 
@@ -1257,14 +1257,14 @@ namespace com.solnero.ifctoolbox.ifc
 				[LineNumberTable(1082)]
 				internal sealed override void a(string f, object g)
 				{
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(f).toString());
 				}
 
 				[LineNumberTable(1090)]
 				internal sealed override object a(string f)
 				{
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(new StringBuilder().append("Unknown inverse attribute: ").append(f).toString());
 				}
 
@@ -1496,7 +1496,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcRelSpaceBoundary.Ifc4.Instance _this)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+					result.__ref = _this;
 					return result;
 				}
 

@@ -206,7 +206,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This entity has no inverse attributes, so any name is rejected here, and
 					// b(string) always answers false.
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -215,7 +215,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string attributeName)
 				{
 					string text = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 

@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					return new java.lang.Cloneable
 					{
-						__n419d09ce27d40ccf8a2fb2a7 = e
+						__ref = e
 					};
 				}
 

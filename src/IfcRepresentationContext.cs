@@ -236,7 +236,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string ss = ("Unknown inverse attribute: " + s);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(ss);
 				}
 				
@@ -254,7 +254,7 @@ namespace com.solnero.ifctoolbox.ifc
 					if (global::System.String.Equals(s, "RepresentationsInContext"))
 					return this.RepresentationsInContext_Inverse;
 					string ss = ("Unknown inverse attribute: " + s);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(ss);
 				}
 				
@@ -478,7 +478,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcRepresentationContext.Ifc2x3.Instance instance)
 				{
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				

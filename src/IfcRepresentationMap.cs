@@ -231,7 +231,7 @@ namespace com.solnero.ifctoolbox.ifc
 						MapUsage_Inverse = (com.solnero.step.core.SET) value;
 					} else {
 						string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-						java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						java.lang.Throwable.__suppressFillInStackTrace();
 						throw new java.lang.RuntimeException(message);
 					}
 				}
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return MapUsage_Inverse;
 					} else {
 						string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-						java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						java.lang.Throwable.__suppressFillInStackTrace();
 						throw new java.lang.RuntimeException(message);
 					}
 				}
@@ -440,7 +440,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.Cloneable cloneable;
 					// Wraps this instance so it can be passed where java.lang.Cloneable is
 					// expected.
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
@@ -655,7 +655,7 @@ namespace com.solnero.ifctoolbox.ifc
 						MapUsage_Inverse = (com.solnero.step.core.SET) value;
 					} else {
 						string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-						java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						java.lang.Throwable.__suppressFillInStackTrace();
 						throw new java.lang.RuntimeException(message);
 					}
 				}
@@ -670,7 +670,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return MapUsage_Inverse;
 					} else {
 						string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-						java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						java.lang.Throwable.__suppressFillInStackTrace();
 						throw new java.lang.RuntimeException(message);
 					}
 				}
@@ -852,7 +852,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcRepresentationMap.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				

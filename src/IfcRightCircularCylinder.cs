@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder.Ifc2x3.Instance @ref)
                 {
                     java.lang.Cloneable result;
-                    result.__n419d09ce27d40ccf8a2fb2a7 = @ref;
+                    result.__ref = @ref;
                     return result;
                 }
 
@@ -1068,7 +1068,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcRightCircularCylinder.Ifc4.Instance @ref)
                 {
                     java.lang.Cloneable result;
-                    result.__n419d09ce27d40ccf8a2fb2a7 = @ref;
+                    result.__ref = @ref;
                     return result;
                 }
 

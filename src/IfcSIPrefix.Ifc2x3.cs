@@ -145,7 +145,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcSIPrefix.Ifc2x3 prefix)
 			{
 				global::java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = prefix;
+				cloneable.__ref = prefix;
 				return cloneable;
 			}
 

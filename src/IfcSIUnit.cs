@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.HideFromJavaAttribute]
                 public static implicit operator java.lang.Cloneable(IfcSIUnit.Ifc2x3.Instance instance) {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
                 // Calls made through IfcNamedUnit or IfcSIUnit land here and forward to the
@@ -648,7 +648,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [IKVM.Attributes.HideFromJavaAttribute]
                 public static implicit operator java.lang.Cloneable(IfcSIUnit.Ifc4.Instance instance) {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
                 // Forwards through the bridges, so overriding a version getter also changes these

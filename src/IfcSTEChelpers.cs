@@ -106,7 +106,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator java.lang.Cloneable(IfcProjectedOrTrueLengthEnum.Ifc2x3 source)
             {
                 java.lang.Cloneable cloneable;
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = source;
+                cloneable.__ref = source;
                 return cloneable;
             }
 
@@ -269,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator java.lang.Cloneable(IfcProjectedOrTrueLengthEnum.Ifc4 source)
             {
                 java.lang.Cloneable cloneable;
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = source;
+                cloneable.__ref = source;
                 return cloneable;
             }
 
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator java.lang.Cloneable(IfcProjectionElementTypeEnum.Ifc4 source)
             {
                 java.lang.Cloneable cloneable;
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = source;
+                cloneable.__ref = source;
                 return cloneable;
             }
 

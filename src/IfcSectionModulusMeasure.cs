@@ -38,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcSectionModulusMeasure.Ifc2x3 obj)
 			{
 				java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				cloneable.__ref = obj;
 				return cloneable;
 			}
 
@@ -158,7 +158,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcSectionModulusMeasure.Ifc4 obj)
 			{
 				java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				cloneable.__ref = obj;
 				return cloneable;
 			}
 

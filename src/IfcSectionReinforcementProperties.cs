@@ -692,7 +692,7 @@ namespace com.solnero.ifctoolbox.ifc
                     global::java.lang.Cloneable cloneable;
                     // The wrapper stores this instance as a CloneableObject so that it can stand
                     // in as a java.lang.Cloneable.
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = (global::com.solnero.step.core.CloneableObject)instance;
+                    cloneable.__ref = (global::com.solnero.step.core.CloneableObject)instance;
                     return cloneable;
                 }
 
@@ -1377,7 +1377,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcSectionReinforcementProperties.Ifc4.Instance instance)
                 {
                     global::java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = (global::com.solnero.step.core.CloneableObject)instance;
+                    cloneable.__ref = (global::com.solnero.step.core.CloneableObject)instance;
                     return cloneable;
                 }
 

@@ -1191,7 +1191,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance value)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = value;
+					result.__ref = value;
 					return result;
 				}
 
@@ -2681,7 +2681,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance value)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = value;
+					result.__ref = value;
 					return result;
 				}
 

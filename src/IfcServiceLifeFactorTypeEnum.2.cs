@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcServiceLifeFactorTypeEnum.Ifc2x3 source)
 			{
 				global::java.lang.Cloneable __unboxed = new global::java.lang.Cloneable();
-				__unboxed.__n419d09ce27d40ccf8a2fb2a7 = source;
+				__unboxed.__ref = source;
 				return __unboxed;
 			}
 			

@@ -150,7 +150,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable cloneable;
 				// Wraps this instance so it can be passed where a Java Cloneable reference is
 				// expected.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				cloneable.__ref = instance;
 				return cloneable;
 			}
 			

@@ -74,7 +74,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance f)
 				{
 					Cloneable g = default(Cloneable);
-					g.__n419d09ce27d40ccf8a2fb2a7 = f;
+					g.__ref = f;
 					return g;
 				}
 
@@ -1033,7 +1033,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance f)
 				{
 					Cloneable g = default(Cloneable);
-					g.__n419d09ce27d40ccf8a2fb2a7 = f;
+					g.__ref = f;
 					return g;
 				}
 				

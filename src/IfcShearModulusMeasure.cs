@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcShearModulusMeasure.Ifc2x3 ifc2x3)
 			{
 				java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = (com.solnero.step.core.CloneableObject) ifc2x3;
+				cloneable.__ref = (com.solnero.step.core.CloneableObject) ifc2x3;
 				return cloneable;
 			}
 		}
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcShearModulusMeasure.Ifc4 ifc4)
 			{
 				java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = (com.solnero.step.core.CloneableObject) ifc4;
+				cloneable.__ref = (com.solnero.step.core.CloneableObject) ifc4;
 				return cloneable;
 			}
 		}

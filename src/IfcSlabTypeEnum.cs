@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcSlabTypeEnum.Ifc2x3 source)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = source;
+				result.__ref = source;
 				return result;
 			}
 
@@ -424,7 +424,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcSlabTypeEnum.Ifc4 source)
 			{
 				java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = source;
+				result.__ref = source;
 				return result;
 			}
 

@@ -86,7 +86,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// reference. This conversion lets an instance be passed where that struct is
 				// expected.
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				result.__ref = _this;
 				return result;
 			}
 		}
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// This wraps the reference in the Cloneable struct, as in Ifc2x3.
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				result.__ref = _this;
 				return result;
 			}
 		}

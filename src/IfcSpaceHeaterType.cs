@@ -1544,7 +1544,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcSpaceHeaterType.Ifc2x3.Instance instance)
 				{
 					global::java.lang.Cloneable x = default(global::java.lang.Cloneable);
-					x.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					x.__ref = instance;
 					return x;
 				}
 
@@ -3419,7 +3419,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcSpaceHeaterType.Ifc4.Instance instance)
 				{
 					global::java.lang.Cloneable x = default(global::java.lang.Cloneable);
-					x.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					x.__ref = instance;
 					return x;
 				}
 

@@ -34,7 +34,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			global::java.lang.Cloneable result;
 			// The wrapper only stores the reference; no copy of the value is made.
-			result.__n419d09ce27d40ccf8a2fb2a7=instance;
+			result.__ref=instance;
 			return result;
 		}
 		
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 		{
 			global::java.lang.Cloneable result;
 			// The wrapper only stores the reference; no copy of the value is made.
-			result.__n419d09ce27d40ccf8a2fb2a7=instance;
+			result.__ref=instance;
 			return result;
 		}
 		

@@ -1127,7 +1127,7 @@ public partial interface IfcSpaceThermalLoadProperties : com.solnero.step.core.C
             [global::IKVM.Attributes.HideFromJava]
             public static implicit operator java.lang.Cloneable(IfcSpaceThermalLoadProperties.Ifc2x3.Instance instance) {
                 java.lang.Cloneable ic;
-                ic.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                ic.__ref = instance;
                 return ic;
             }
             

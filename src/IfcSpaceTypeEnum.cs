@@ -154,7 +154,7 @@ public partial interface IfcSpaceTypeEnum : CloneableObject, java.lang.Cloneable
 			java.lang.Cloneable cloneable;
 			// This lets an instance be passed wherever java.lang.Cloneable is expected. It wraps
 			// the same reference and does not copy it.
-			cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+			cloneable.__ref = a;
 			return cloneable;
 		}
 		
@@ -383,7 +383,7 @@ public partial interface IfcSpaceTypeEnum : CloneableObject, java.lang.Cloneable
 			java.lang.Cloneable cloneable;
 			// This lets an instance be passed wherever java.lang.Cloneable is expected. It wraps
 			// the same reference and does not copy it.
-			cloneable.__n419d09ce27d40ccf8a2fb2a7 = a;
+			cloneable.__ref = a;
 			return cloneable;
 		}
 		

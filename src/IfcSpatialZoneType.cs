@@ -812,7 +812,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// ReferencedBy is rejected.
 					if (!java.lang.String.instancehelper_equals(text, "ReferencedBy")) {
 						string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.__suppressFillInStackTrace();
 						throw new RuntimeException(text2);
 					}
 					this.ReferencedBy_Inverse = (com.solnero.step.core.SET) obj;
@@ -873,7 +873,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ReferencedBy_Inverse;
 					}
 					string text2 = new StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text2);
 				}
 
@@ -1678,7 +1678,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This lets an Instance be used wherever the Cloneable wrapper struct is
 					// expected. The wrapper holds this same instance.
 					Cloneable cloneable = default(Cloneable);
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

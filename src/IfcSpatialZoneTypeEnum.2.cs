@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Converting to java.lang.Cloneable wraps this object so it can be passed where
 				// the Java interface type is expected.
-				return new global::java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = val };
+				return new global::java.lang.Cloneable { __ref = val };
 			}
 
 			[global::IKVM.Attributes.HideFromJavaAttribute]

@@ -1625,7 +1625,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Wraps this object in the Cloneable value type so it can be passed where a
 					// Java Cloneable is expected.
 					Cloneable result = default(Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = f;
+					result.__ref = f;
 					return result;
 				}
 
@@ -3580,7 +3580,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// Wraps this object in the Cloneable value type so it can be passed where a
 					// Java Cloneable is expected.
 					Cloneable result = default(Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = f;
+					result.__ref = f;
 					return result;
 				}
 

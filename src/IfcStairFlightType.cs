@@ -761,7 +761,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -806,7 +806,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ObjectTypeOf_Inverse;
 					}
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -1617,7 +1617,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					Cloneable result;
 					// Wraps this object in the Cloneable struct for callers that expect that type.
-					result.__n419d09ce27d40ccf8a2fb2a7 = f;
+					result.__ref = f;
 					return result;
 				}
 
@@ -2548,7 +2548,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -2617,7 +2617,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.ReferencedBy_Inverse;
 					}
 					string text = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(text);
 				}
 
@@ -3490,7 +3490,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcStairFlightType.Ifc4.Instance f)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = f;
+					result.__ref = f;
 					return result;
 				}
 

@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 				// Wraps the instance in the Cloneable struct so it can be passed where that type
 				// is expected.
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				cloneable.__ref = instance;
 				return cloneable;
 			}
 
@@ -454,7 +454,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				// Same struct wrapping as for Ifc2x3.
 				Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				cloneable.__ref = instance;
 				return cloneable;
 			}
 

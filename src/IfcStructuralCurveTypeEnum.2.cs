@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable _;
 				// Wraps this object in the Cloneable struct so .NET code can pass it where
 				// java.lang.Cloneable is expected.
-				_.__n419d09ce27d40ccf8a2fb2a7 = (global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveTypeEnum.Ifc2x3) val;
+				_.__ref = (global::com.solnero.ifctoolbox.ifc.IfcStructuralCurveTypeEnum.Ifc2x3) val;
 				return _;
 			}
 			

@@ -1229,7 +1229,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [HideFromJava]
                 public static implicit operator Cloneable(IfcStructuralLinearActionVarying.Ifc2x3.Instance f) {
                     Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = f;
+                    cloneable.__ref = f;
                     return cloneable;
                 }
 

@@ -668,7 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
                 {
                     global::java.lang.Cloneable cloneable;
                     // The wrapper holds this instance itself, not a copy.
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 

@@ -429,7 +429,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                 else
                                                 {
                                                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                                                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                                    global::java.lang.Throwable.__suppressFillInStackTrace();
                                                     throw new global::java.lang.RuntimeException(message);
                                                 }
                                             }
@@ -493,7 +493,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                 else
                                                 {
                                                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                                                    global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                                    global::java.lang.Throwable.__suppressFillInStackTrace();
                                                     throw new global::java.lang.RuntimeException(message);
                                                 }
                                             }
@@ -947,7 +947,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.Ifc2x3.Instance instance)
                 {
                     java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 
@@ -1561,7 +1561,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                                         else
                                                                         {
                                                                             string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                                                                            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                                                            global::java.lang.Throwable.__suppressFillInStackTrace();
                                                                             throw new global::java.lang.RuntimeException(message);
                                                                         }
                                                                     }
@@ -1667,7 +1667,7 @@ namespace com.solnero.ifctoolbox.ifc
                                                                         else
                                                                         {
                                                                             string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                                                                            global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                                                                            global::java.lang.Throwable.__suppressFillInStackTrace();
                                                                             throw new global::java.lang.RuntimeException(message);
                                                                         }
                                                                     }
@@ -2213,7 +2213,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcStructuralLoadGroup.Ifc4.Instance instance)
                 {
                     java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 

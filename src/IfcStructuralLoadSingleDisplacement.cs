@@ -598,7 +598,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(Instance e)
 				{
 					global::java.lang.Cloneable f;
-					f.__n419d09ce27d40ccf8a2fb2a7 = e;
+					f.__ref = e;
 					return f;
 				}
 
@@ -1185,7 +1185,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(Instance e)
 				{
 					global::java.lang.Cloneable f;
-					f.__n419d09ce27d40ccf8a2fb2a7 = e;
+					f.__ref = e;
 					return f;
 				}
 

@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // This entity has no inverse attributes, so every name is rejected with a
                     // RuntimeException that carries the requested name.
                     string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -351,7 +351,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // Reading an inverse attribute fails the same way as setting one, because none
                     // exist on this entity.
                     string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(message);
                 }
 
@@ -695,7 +695,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcStructuralLoadSingleForceWarping.Ifc2x3.Instance instance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object)instance;
+                    cloneable.__ref = (object)instance;
                     return cloneable;
                 }
 
@@ -1072,7 +1072,7 @@ namespace com.solnero.ifctoolbox.ifc
                     // There are no inverse attributes, so any name is rejected with a
                     // RuntimeException naming it.
                     string str = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(str);
                 }
 
@@ -1081,7 +1081,7 @@ namespace com.solnero.ifctoolbox.ifc
                 internal sealed override object a(string attributeName)
                 {
                     string str = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-                    Throwable.__n350b49d78442d68bfb57f494();
+                    Throwable.__suppressFillInStackTrace();
                     throw new RuntimeException(str);
                 }
 
@@ -1398,7 +1398,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcStructuralLoadSingleForceWarping.Ifc4.Instance instance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object)instance;
+                    cloneable.__ref = (object)instance;
                     return cloneable;
                 }
 

@@ -741,7 +741,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -796,7 +796,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return AssignedToStructuralItem_Inverse;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -1437,7 +1437,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcStructuralPlanarAction.Ifc2x3.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
@@ -2444,7 +2444,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -2535,7 +2535,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return AssignedToStructuralItem_Inverse;
 					}
 					string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException(message);
 				}
 
@@ -3337,7 +3337,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcStructuralPlanarAction.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				

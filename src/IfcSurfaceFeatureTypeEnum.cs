@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result;
 				// Lets the wrapper be passed where the runtime's java.lang.Cloneable type is
 				// expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = a;
+				result.__ref = a;
 				return result;
 			}
 

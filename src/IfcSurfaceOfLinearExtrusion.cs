@@ -252,7 +252,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.__suppressFillInStackTrace();
 						throw new RuntimeException(message);
 					}
 				}
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -558,7 +558,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -818,7 +818,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-						Throwable.__n350b49d78442d68bfb57f494();
+						Throwable.__suppressFillInStackTrace();
 						throw new RuntimeException(message);
 					}
 				}
@@ -841,7 +841,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return this.StyledByItem_Inverse;
 					}
 					string message = new StringBuilder().append("Unknown inverse attribute: ").append(attributeName).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -1112,7 +1112,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance instance)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

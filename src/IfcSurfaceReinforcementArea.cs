@@ -317,7 +317,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// and throws. This matches b(string), which always reports false.
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -327,7 +327,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					string message = new StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
 					
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(message);
 				}
 
@@ -838,7 +838,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(IfcSurfaceReinforcementArea.Ifc4.Instance instance)
 				{
 					Cloneable result = default(Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 					// This entity declares no inverse attributes, so any name given here is
 					// rejected with a RuntimeException.
 					string text3 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text3);
 				}
 
@@ -257,7 +257,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string text)
 				{
 					string text2 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text2);
 				}
 
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 					global::java.lang.Cloneable result;
 					// Wraps this instance so it can be passed where the Java Cloneable type is
 					// expected.
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 
@@ -790,7 +790,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override void a(string text, object text2)
 				{
 					string text3 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text3);
 				}
 
@@ -799,7 +799,7 @@ namespace com.solnero.ifctoolbox.ifc
 				internal sealed override object a(string text)
 				{
 					string text2 = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text).toString();
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(text2);
 				}
 
@@ -1079,7 +1079,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(IfcSurfaceStyle.Ifc4.Instance instance)
 				{
 					global::java.lang.Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				public static implicit operator java.lang.Cloneable(IfcSurfaceStyleLighting.Ifc2x3.Instance instance0)
 				{
-					return new java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = instance0 };
+					return new java.lang.Cloneable { __ref = instance0 };
 				}
 
 				// Throws ClassCastException if given a non-Ifc2x3 colour. Null is accepted and
@@ -757,7 +757,7 @@ namespace com.solnero.ifctoolbox.ifc
 				[HideFromJava]
 				public static implicit operator java.lang.Cloneable(IfcSurfaceStyleLighting.Ifc4.Instance instance0)
 				{
-					return new java.lang.Cloneable { __n419d09ce27d40ccf8a2fb2a7 = instance0 };
+					return new java.lang.Cloneable { __ref = instance0 };
 				}
 
 				// Same format as Ifc2x3: null colours become "$", and the fourth slot has no

@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
 				{
 					global::java.lang.Cloneable cloneable;
 					// Wraps this instance so it can be passed where a Cloneable value is expected.
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				
@@ -700,7 +700,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcSurfaceStyleRefraction.Ifc4.Instance instance)
 				{
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 				

@@ -688,7 +688,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcSurfaceStyleRendering.Ifc2x3.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.@__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.@__ref = instance;
 					return cloneable;
 				}
 				// The untyped interface getters forward through the methods below to the typed
@@ -1369,7 +1369,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable(IfcSurfaceStyleRendering.Ifc4.Instance instance)
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.@__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.@__ref = instance;
 					return cloneable;
 				}
 				// The untyped interface getters forward through the methods below to the typed

@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				global::java.lang.Cloneable result;
 				// Wraps this object so it can be passed where a java.lang.Cloneable is expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = val;
+				result.__ref = val;
 				return result;
 			}
 
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				global::java.lang.Cloneable result;
 				// Wraps this object so it can be passed where a java.lang.Cloneable is expected.
-				result.__n419d09ce27d40ccf8a2fb2a7 = val;
+				result.__ref = val;
 				return result;
 			}
 

@@ -130,7 +130,7 @@ namespace com.solnero.ifctoolbox.ifc
       {
         Cloneable cloneable;
         // The wrapper holds only a reference to this instance, and nothing is copied.
-        cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object) instance;
+        cloneable.__ref = (object) instance;
         return cloneable;
       }
 
@@ -360,7 +360,7 @@ namespace com.solnero.ifctoolbox.ifc
       public static implicit operator Cloneable(IfcTankTypeEnum.Ifc4 instance)
       {
         Cloneable cloneable;
-        cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object) instance;
+        cloneable.__ref = (object) instance;
         return cloneable;
       }
 

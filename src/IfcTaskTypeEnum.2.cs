@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(Ifc4 ifc)
 			{
 				global::java.lang.Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = ifc;
+				result.__ref = ifc;
 				return result;
 			}
 

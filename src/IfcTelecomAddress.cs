@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text);
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.__suppressFillInStackTrace();
 						throw new global::java.lang.RuntimeException(((global::java.lang.StringBuilder)stringBuilder).ToString());
 					}
 				}
@@ -481,7 +481,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return OfOrganization_Inverse;
 					}
 					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(((global::java.lang.StringBuilder)stringBuilder).ToString());
 				}
 
@@ -1022,7 +1022,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(Instance instance)
 				{
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 
@@ -1427,7 +1427,7 @@ namespace com.solnero.ifctoolbox.ifc
 					else
 					{
 						global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text);
-						global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+						global::java.lang.Throwable.__suppressFillInStackTrace();
 						throw new global::java.lang.RuntimeException(((global::java.lang.StringBuilder)stringBuilder).ToString());
 					}
 				}
@@ -1445,7 +1445,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return OfOrganization_Inverse;
 					}
 					global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder("Unknown inverse attribute: ").append(text);
-					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					global::java.lang.Throwable.__suppressFillInStackTrace();
 					throw new global::java.lang.RuntimeException(((global::java.lang.StringBuilder)stringBuilder).ToString());
 				}
 
@@ -2102,7 +2102,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator global::java.lang.Cloneable(Instance instance)
 				{
 					global::java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

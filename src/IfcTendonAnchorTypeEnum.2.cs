@@ -113,7 +113,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJavaAttribute]
             public static implicit operator global::java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcTendonAnchorTypeEnum.Ifc4 value) {
                 global::java.lang.Cloneable cloneable;
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = value;
+                cloneable.__ref = value;
                 return cloneable;
             }
             

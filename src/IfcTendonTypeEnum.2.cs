@@ -129,7 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 java.lang.Cloneable obj;
                 // The conversion only wraps this same object as a Java Cloneable; no copy is made.
-                obj.__n419d09ce27d40ccf8a2fb2a7 = (object)ifc2x3;
+                obj.__ref = (object)ifc2x3;
                 return obj;
             }
 
@@ -380,7 +380,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 java.lang.Cloneable obj;
                 // This wraps the same object as a Java Cloneable and does not copy it.
-                obj.__n419d09ce27d40ccf8a2fb2a7 = (object)ifc4;
+                obj.__ref = (object)ifc4;
                 return obj;
             }
 

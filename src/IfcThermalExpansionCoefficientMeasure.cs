@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
             static public implicit operator Cloneable(Ifc2x3 ifc2x)
             {
                 Cloneable __unboxed__;
-                __unboxed__.__n419d09ce27d40ccf8a2fb2a7 = ifc2x;
+                __unboxed__.__ref = ifc2x;
                 return __unboxed__;
             }
         }
@@ -162,7 +162,7 @@ namespace com.solnero.ifctoolbox.ifc
             static public implicit operator Cloneable(Ifc4 ifc)
             {
                 Cloneable __unboxed__;
-                __unboxed__.__n419d09ce27d40ccf8a2fb2a7 = ifc;
+                __unboxed__.__ref = ifc;
                 return __unboxed__;
             }
         }

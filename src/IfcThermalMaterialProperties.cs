@@ -584,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
 					java.lang.Cloneable result;
 					// Wraps this instance in a java.lang.Cloneable value so it can be passed where
 					// that type is expected.
-					result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					result.__ref = instance;
 					return result;
 				}
 

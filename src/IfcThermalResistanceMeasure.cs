@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcThermalResistanceMeasure.Ifc2x3 a)
 			{
 				java.lang.Cloneable b;
-				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				b.__ref = a;
 				return b;
 			}
 		}
@@ -243,7 +243,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcThermalResistanceMeasure.Ifc4 a)
 			{
 				java.lang.Cloneable b;
-				b.__n419d09ce27d40ccf8a2fb2a7 = a;
+				b.__ref = a;
 				return b;
 			}
 		}

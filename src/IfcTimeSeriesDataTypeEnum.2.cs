@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator java.lang.Cloneable(Ifc2x3 _this)
             {
                 java.lang.Cloneable cloneable;
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = _this;
+                cloneable.__ref = _this;
                 return cloneable;
             }
 
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc
             {
                 java.lang.Cloneable cloneable;
                 // The wrapper refers to this same instance rather than a copy.
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = _this;
+                cloneable.__ref = _this;
                 return cloneable;
             }
 

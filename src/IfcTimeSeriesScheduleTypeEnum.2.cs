@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(IfcTimeSeriesScheduleTypeEnum.Ifc2x3 _this)
 			{
 				global::java.lang.Cloneable __result;
-				__result.__n419d09ce27d40ccf8a2fb2a7 = _this;
+				__result.__ref = _this;
 				return __result;
 			}
 

@@ -123,7 +123,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable cloneable;
 				// Lets this wrapper be passed where java.lang.Cloneable is expected without an
 				// explicit cast.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = @value;
+				cloneable.__ref = @value;
 				return cloneable;
 			}
 			

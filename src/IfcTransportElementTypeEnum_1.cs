@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable cloneable;
 				// Implicit conversion so this wrapper can be used where java.lang.Cloneable is
 				// expected.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = @value;
+				cloneable.__ref = @value;
 				return cloneable;
 			}
 			

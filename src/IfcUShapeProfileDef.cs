@@ -394,7 +394,7 @@ CentreOfGravityInX = null;
 internal sealed override void a(string name, object value)
 {
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+global::java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 
@@ -403,7 +403,7 @@ throw new java.lang.RuntimeException(message);
 internal sealed override object a(string name)
 {
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+global::java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 
@@ -756,7 +756,7 @@ return getFlangeWidth();
 public static implicit operator global::java.lang.Cloneable(IfcUShapeProfileDef.Ifc2x3.Instance instance)
 {
 java.lang.Cloneable result;
-result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+result.__ref = instance;
 return result;
 }
 
@@ -1195,7 +1195,7 @@ else
 if (!java.lang.String.instancehelper_equals(name, "HasProperties"))
 {
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+global::java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 HasProperties_Inverse = (com.solnero.step.core.SET) value;
@@ -1219,7 +1219,7 @@ if (java.lang.String.instancehelper_equals(name, "HasProperties"))
 return HasProperties_Inverse;
 }
 string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(name).toString();
-global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+global::java.lang.Throwable.__suppressFillInStackTrace();
 throw new java.lang.RuntimeException(message);
 }
 
@@ -1598,7 +1598,7 @@ return getFlangeWidth();
 public static implicit operator global::java.lang.Cloneable(IfcUShapeProfileDef.Ifc4.Instance instance)
 {
 java.lang.Cloneable result;
-result.__n419d09ce27d40ccf8a2fb2a7 = instance;
+result.__ref = instance;
 return result;
 }
 

@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				return new java.lang.Cloneable
 				{
-					__n419d09ce27d40ccf8a2fb2a7 = @object
+					__ref = @object
 				};
 			}
 
@@ -860,7 +860,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				return new java.lang.Cloneable
 				{
-					__n419d09ce27d40ccf8a2fb2a7 = @object
+					__ref = @object
 				};
 			}
 

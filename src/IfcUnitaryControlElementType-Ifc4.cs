@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string message = new java.lang.StringBuilder( "Unknown inverse attribute: " ).append( attributeName ).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException( message );
 				}
 
@@ -619,7 +619,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return ReferencedBy_Inverse;
 					}
 					string message = new java.lang.StringBuilder( "Unknown inverse attribute: " ).append( attributeName ).toString();
-					java.lang.Throwable.__n350b49d78442d68bfb57f494();
+					java.lang.Throwable.__suppressFillInStackTrace();
 					throw new java.lang.RuntimeException( message );
 				}
 
@@ -1189,7 +1189,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator java.lang.Cloneable( IfcUnitaryControlElementType.Ifc4.Instance instance )
 				{
 					java.lang.Cloneable cloneable;
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+					cloneable.__ref = instance;
 					return cloneable;
 				}
 

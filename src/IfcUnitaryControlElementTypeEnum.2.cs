@@ -163,7 +163,7 @@ namespace com.solnero.ifctoolbox.ifc
 			{
 				global::java.lang.Cloneable result;
 				// The wrapper only carries a reference to this object; nothing is copied.
-				result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				result.__ref = obj;
 				return result;
 			}
 			

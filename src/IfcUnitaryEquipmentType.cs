@@ -524,7 +524,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    java.lang.Throwable.__suppressFillInStackTrace();
                     throw new java.lang.RuntimeException(message);
                 }
 
@@ -557,7 +557,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ObjectTypeOf_Inverse;
                     }
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    java.lang.Throwable.__suppressFillInStackTrace();
                     throw new java.lang.RuntimeException(message);
                 }
 
@@ -1853,7 +1853,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    java.lang.Throwable.__suppressFillInStackTrace();
                     throw new java.lang.RuntimeException(message);
                 }
 
@@ -1900,7 +1900,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.ReferencedBy_Inverse;
                     }
                     string message = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(text).toString();
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    java.lang.Throwable.__suppressFillInStackTrace();
                     throw new java.lang.RuntimeException(message);
                 }
 

@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result;
 				// This lets the class be passed where java.lang.Cloneable is expected, as it is a
 				// struct wrapper on the .NET side and not a real interface.
-				result.__n419d09ce27d40ccf8a2fb2a7 = arg0;
+				result.__ref = arg0;
 				return result;
 			}
 		}

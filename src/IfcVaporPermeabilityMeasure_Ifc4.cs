@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc
 				java.lang.Cloneable result;
 				// Wraps the instance for use as java.lang.Cloneable. Its only job is to carry the
 				// reference across.
-				result.__n419d09ce27d40ccf8a2fb2a7 = arg0;
+				result.__ref = arg0;
 				return result;
 			}
 		}

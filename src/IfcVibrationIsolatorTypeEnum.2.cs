@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcVibrationIsolatorTypeEnum.Ifc2x3 instance)
 			{
 				global::java.lang.Cloneable wrapper;
-				wrapper.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				wrapper.__ref = instance;
 				return wrapper;
 			}
 
@@ -472,7 +472,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcVibrationIsolatorTypeEnum.Ifc4 instance)
 			{
 				global::java.lang.Cloneable wrapper;
-				wrapper.__n419d09ce27d40ccf8a2fb2a7 = instance;
+				wrapper.__ref = instance;
 				return wrapper;
 			}
 

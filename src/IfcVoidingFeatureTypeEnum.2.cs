@@ -175,7 +175,7 @@ namespace com.solnero.ifctoolbox.ifc
 				global::java.lang.Cloneable cloneable;
 				// This stores the wrapper in the Cloneable interface struct so it can be passed
 				// where a Java Cloneable is expected.
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = enumValue;
+				cloneable.__ref = enumValue;
 				return cloneable;
 			}
 

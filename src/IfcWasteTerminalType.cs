@@ -548,7 +548,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    java.lang.Throwable.__suppressFillInStackTrace();
                     throw new java.lang.RuntimeException(message);
                 }
                 // Reads an inverse set by name. The stored SET itself is returned, not a copy, so
@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return ObjectTypeOf_Inverse;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    java.lang.Throwable.__suppressFillInStackTrace();
                     throw new java.lang.RuntimeException(message);
                 }
                 // Reports whether the name is one of this edition's inverse attributes. It must
@@ -1183,7 +1183,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcWasteTerminalType.Ifc2x3.Instance instance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
                 // The explicit interface members let the base-interface getters return the shared
@@ -1900,7 +1900,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    java.lang.Throwable.__suppressFillInStackTrace();
                     throw new java.lang.RuntimeException(message);
                 }
                 // Returns the stored inverse SET itself so that relationship code can change it in
@@ -1948,7 +1948,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return ReferencedBy_Inverse;
                     }
                     string message = new java.lang.StringBuilder("Unknown inverse attribute: ").append(attributeName).toString();
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    java.lang.Throwable.__suppressFillInStackTrace();
                     throw new java.lang.RuntimeException(message);
                 }
                 // Must name exactly the same nine inverses as the two methods above.
@@ -2586,7 +2586,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcWasteTerminalType.Ifc4.Instance instance)
                 {
                     java.lang.Cloneable cloneable;
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
                 // These explicit members give every ancestor interface its base-typed getter, all

@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator Cloneable(IfcWindowStyleOperationEnum.Ifc2x3 operationEnum)
             {
                 Cloneable cloneable;
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = operationEnum;
+                cloneable.__ref = operationEnum;
                 return cloneable;
             }
             
@@ -471,7 +471,7 @@ namespace com.solnero.ifctoolbox.ifc
             public static implicit operator Cloneable(IfcWindowStyleOperationEnum.Ifc4 operationEnum)
             {
                 Cloneable cloneable;
-                cloneable.__n419d09ce27d40ccf8a2fb2a7 = operationEnum;
+                cloneable.__ref = operationEnum;
                 return cloneable;
             }
             

@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator Cloneable(IfcWorkControlTypeEnum.Ifc2x3 obj)
 			{
 				Cloneable result;
-				result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+				result.__ref = obj;
 				return result;
 			}
 

@@ -119,7 +119,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 java.lang.Cloneable result;
                 // The implicit conversion wraps the instance in the Cloneable struct so that it
                 // can be passed where java.lang.Cloneable is expected.
-                result.__n419d09ce27d40ccf8a2fb2a7 = source;
+                result.__ref = source;
                 return result;
             }
             [global::IKVM.Attributes.HideFromJavaAttribute]
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc {
             public static implicit operator java.lang.Cloneable(Ifc2x3 source)
             {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = source;
+                result.__ref = source;
                 return result;
             }
             [global::IKVM.Attributes.HideFromJavaAttribute]

@@ -92,7 +92,7 @@ namespace com.solnero.ifctoolbox.ifc {
         global::java.lang.Cloneable result;
         // Lets this value be handed to code that expects java.lang.Cloneable by storing the object
         // in the wrapper struct's single field.
-        result.__n419d09ce27d40ccf8a2fb2a7 = value;
+        result.__ref = value;
         return result;
       }
     }
@@ -165,7 +165,7 @@ namespace com.solnero.ifctoolbox.ifc {
       [global::IKVM.Attributes.HideFromJavaAttribute]
       public static implicit operator global::java.lang.Cloneable(Ifc4 value) {
         global::java.lang.Cloneable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = value;
+        result.__ref = value;
         return result;
       }
     }
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc {
       [global::IKVM.Attributes.HideFromJavaAttribute]
       public static implicit operator global::java.lang.Cloneable(Ifc2x3 value) {
         global::java.lang.Cloneable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = value;
+        result.__ref = value;
         return result;
       }
     }
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc {
       [global::IKVM.Attributes.HideFromJavaAttribute]
       public static implicit operator global::java.lang.Cloneable(Ifc4 value) {
         global::java.lang.Cloneable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = value;
+        result.__ref = value;
         return result;
       }
     }
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc {
       [global::IKVM.Attributes.HideFromJavaAttribute]
       public static implicit operator global::java.lang.Cloneable(Ifc2x3 value) {
         global::java.lang.Cloneable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = value;
+        result.__ref = value;
         return result;
       }
     }
@@ -480,7 +480,7 @@ namespace com.solnero.ifctoolbox.ifc {
       [global::IKVM.Attributes.HideFromJavaAttribute]
       public static implicit operator global::java.lang.Cloneable(Ifc4 value) {
         global::java.lang.Cloneable result;
-        result.__n419d09ce27d40ccf8a2fb2a7 = value;
+        result.__ref = value;
         return result;
       }
     }

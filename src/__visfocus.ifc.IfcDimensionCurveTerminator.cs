@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return;
 					}
 					string stringBuilder = new StringBuilder("Unknown inverse attribute: ").append(f).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(stringBuilder);
 				}
 
@@ -379,7 +379,7 @@ namespace com.solnero.ifctoolbox.ifc
 						return StyledByItem_Inverse;
 					}
 					string stringBuilder = new StringBuilder("Unknown inverse attribute: ").append(f).toString();
-					Throwable.__n350b49d78442d68bfb57f494();
+					Throwable.__suppressFillInStackTrace();
 					throw new RuntimeException(stringBuilder);
 				}
 
@@ -739,7 +739,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance f)
 				{
 					Cloneable result = default(Cloneable);
-					result.__n419d09ce27d40ccf8a2fb2a7 = f;
+					result.__ref = f;
 					return result;
 				}
 

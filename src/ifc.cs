@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcMechanicalFastenerTypeEnum.Ifc4 ifc4)
 			{
 				java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				cloneable.__ref = ifc4;
 				return cloneable;
 			}
 
@@ -479,7 +479,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public static implicit operator java.lang.Cloneable(IfcMedicalDeviceTypeEnum.Ifc4 ifc4)
 			{
 				java.lang.Cloneable cloneable;
-				cloneable.__n419d09ce27d40ccf8a2fb2a7 = ifc4;
+				cloneable.__ref = ifc4;
 				return cloneable;
 			}
 

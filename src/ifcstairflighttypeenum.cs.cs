@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJava]
             public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcStairFlightTypeEnum.Ifc2x3 a) {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = a;
+                result.__ref = a;
                 return result;
             }
 
@@ -454,7 +454,7 @@ namespace com.solnero.ifctoolbox.ifc {
             [global::IKVM.Attributes.HideFromJava]
             public static implicit operator java.lang.Cloneable(com.solnero.ifctoolbox.ifc.IfcStairFlightTypeEnum.Ifc4 a) {
                 java.lang.Cloneable result;
-                result.__n419d09ce27d40ccf8a2fb2a7 = a;
+                result.__ref = a;
                 return result;
             }
 

@@ -170,7 +170,7 @@ namespace com.solnero.ifctoolbox.ifc
                 public static implicit operator java.lang.Cloneable(IfcStructuralPlanarActionVarying.Ifc2x3.Instance instance)
                 {
                     java.lang.Cloneable cloneable = default(java.lang.Cloneable);
-                    cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                    cloneable.__ref = instance;
                     return cloneable;
                 }
 
@@ -563,7 +563,7 @@ namespace com.solnero.ifctoolbox.ifc
                         if (!name.Equals("AssignedToStructuralItem"))
                         {
                             string s = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-                            java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                            java.lang.Throwable.__suppressFillInStackTrace();
                             throw new java.lang.RuntimeException(s);
                         }
                         this.AssignedToStructuralItem_Inverse = (IfcRelConnectsStructuralActivity.Ifc2x3) value;
@@ -604,7 +604,7 @@ namespace com.solnero.ifctoolbox.ifc
                         return this.AssignedToStructuralItem_Inverse;
                     }
                     string s = new java.lang.StringBuilder().append("Unknown inverse attribute: ").append(name).toString();
-                    java.lang.Throwable.__n350b49d78442d68bfb57f494();
+                    java.lang.Throwable.__suppressFillInStackTrace();
                     throw new java.lang.RuntimeException(s);
                 }
 

@@ -1106,7 +1106,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance surrogate)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = surrogate;
+					result.__ref = surrogate;
 					return result;
 				}
 
@@ -2722,7 +2722,7 @@ namespace com.solnero.ifctoolbox.ifc
 				public static implicit operator Cloneable(Instance surrogate)
 				{
 					Cloneable result;
-					result.__n419d09ce27d40ccf8a2fb2a7 = surrogate;
+					result.__ref = surrogate;
 					return result;
 				}
 

@@ -1312,7 +1312,7 @@ namespace com.solnero.ifctoolbox.ifc {
                 [global::IKVM.Attributes.HideFromJava]
                 public static implicit operator java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcInterceptorType.Ifc4.Instance f) {
                     global::java.lang.Cloneable g = default(global::java.lang.Cloneable);
-                    g.__n419d09ce27d40ccf8a2fb2a7 = ((global::java.lang.Cloneable.__Interface)(f));
+                    g.__ref = ((global::java.lang.Cloneable.__Interface)(f));
                     return g;
                 }
                 

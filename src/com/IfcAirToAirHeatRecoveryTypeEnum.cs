@@ -140,7 +140,7 @@ namespace com
 						{
 							// The result holds a reference to this same instance, not a copy.
 							java.lang.Cloneable result;
-							result.__n419d09ce27d40ccf8a2fb2a7 = ifc2x3;
+							result.__ref = ifc2x3;
 							return result;
 						}
 
@@ -469,7 +469,7 @@ namespace com
 						{
 							// The result holds this same instance, not a copy.
 							java.lang.Cloneable result;
-							result.__n419d09ce27d40ccf8a2fb2a7 = ifc;
+							result.__ref = ifc;
 							return result;
 						}
 

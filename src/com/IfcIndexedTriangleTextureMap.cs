@@ -620,7 +620,7 @@ namespace com {
                             [global::IKVM.Attributes.HideFromJavaAttribute]
                             public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcIndexedTriangleTextureMap.Ifc4.Instance instance) {
                                 global::java.lang.Cloneable cloneable;
-                                cloneable.__n419d09ce27d40ccf8a2fb2a7 = instance;
+                                cloneable.__ref = instance;
                                 return cloneable;
                             }
                             

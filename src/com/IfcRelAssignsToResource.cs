@@ -489,7 +489,7 @@ namespace com
 							{
 								
 								string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
-								global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+								global::java.lang.Throwable.__suppressFillInStackTrace();
 								throw new global::java.lang.RuntimeException(text);
 							}
 							
@@ -501,7 +501,7 @@ namespace com
 							{
 								
 								string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
-								global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+								global::java.lang.Throwable.__suppressFillInStackTrace();
 								throw new global::java.lang.RuntimeException(text);
 							}
 							
@@ -901,7 +901,7 @@ namespace com
 							public static implicit operator global::java.lang.Cloneable(Instance f)
 							{
 								global::java.lang.Cloneable result;
-								result.__n419d09ce27d40ccf8a2fb2a7 = f;
+								result.__ref = f;
 								return result;
 							}
 							
@@ -1406,7 +1406,7 @@ namespace com
 							{
 								
 								string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
-								global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+								global::java.lang.Throwable.__suppressFillInStackTrace();
 								throw new global::java.lang.RuntimeException(text);
 							}
 							
@@ -1416,7 +1416,7 @@ namespace com
 							{
 								
 								string text = new global::java.lang.StringBuilder().append("Unknown inverse attribute: ").append(f).toString();
-								global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
+								global::java.lang.Throwable.__suppressFillInStackTrace();
 								throw new global::java.lang.RuntimeException(text);
 							}
 							
@@ -1778,7 +1778,7 @@ namespace com
 							public static implicit operator global::java.lang.Cloneable(Instance f)
 							{
 								global::java.lang.Cloneable result;
-								result.__n419d09ce27d40ccf8a2fb2a7 = f;
+								result.__ref = f;
 								return result;
 							}
 							

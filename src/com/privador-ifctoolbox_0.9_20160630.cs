@@ -121,7 +121,7 @@ namespace com
 							// java.lang.Cloneable is expected. The wrapper holds the reference
 							// itself, not a copy.
 							global::java.lang.Cloneable result;
-							result.__n419d09ce27d40ccf8a2fb2a7 = value;
+							result.__ref = value;
 							return result;
 						}
 					}
@@ -232,7 +232,7 @@ namespace com
 						public static implicit operator global::java.lang.Cloneable(global::com.solnero.ifctoolbox.ifc.IfcDaylightSavingHour.Ifc2x3 value)
 						{
 							global::java.lang.Cloneable result;
-							result.__n419d09ce27d40ccf8a2fb2a7 = value;
+							result.__ref = value;
 							return result;
 						}
 					}

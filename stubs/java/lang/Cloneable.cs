@@ -7,7 +7,7 @@ namespace java.lang
 	/// </summary>
 	public struct Cloneable
 	{
-		public object __n419d09ce27d40ccf8a2fb2a7;
+		public object __ref;
 
 		public interface __Interface
 		{
@@ -21,7 +21,7 @@ namespace java.lang
 				throw new ClassCastException(o.GetType().FullName + " cannot be cast to java.lang.Cloneable");
 			}
 			Cloneable cloneable = default(Cloneable);
-			cloneable.__n419d09ce27d40ccf8a2fb2a7 = o;
+			cloneable.__ref = o;
 			return cloneable;
 		}
 	}

@@ -55,7 +55,7 @@ namespace java.lang
 		/// Called right before an exception is made and thrown at once: its stack trace is then
 		/// taken at the throw and not at construction.
 		/// </summary>
-		public static void __n350b49d78442d68bfb57f494()
+		public static void __suppressFillInStackTrace()
 		{
 			suppressFillInStackTrace = true;
 		}

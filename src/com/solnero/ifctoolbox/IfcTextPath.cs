@@ -121,7 +121,7 @@ namespace com.solnero.ifctoolbox
 					java.lang.Cloneable cloneable;
 					// This wraps the object so it can be passed where the Java Cloneable type is
 					// expected. It creates no new object.
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object) _dummy_;
+					cloneable.__ref = (object) _dummy_;
 					return cloneable;
 				}
 
@@ -342,7 +342,7 @@ namespace com.solnero.ifctoolbox
 					java.lang.Cloneable cloneable;
 					// This wraps the object so it can be passed where the Java Cloneable type is
 					// expected. It creates no new object.
-					cloneable.__n419d09ce27d40ccf8a2fb2a7 = (object) _dummy_;
+					cloneable.__ref = (object) _dummy_;
 					return cloneable;
 				}
 
