@@ -117,7 +117,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			
 			/// <summary>
-			/// __nb129fa9544914a1db8f5f131 returns getValue() typed as java.lang.Enum. Because it
+			/// getValueBridge returns getValue() typed as java.lang.Enum. Because it
 			/// calls the virtual getValue, an override of getValue in a subclass is also what the
 			/// interface method returns.
 			/// </summary>

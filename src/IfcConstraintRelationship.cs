@@ -133,7 +133,7 @@ namespace com.solnero.ifctoolbox.ifc
                 }
                 
                 // The explicit interface member returns the base type and forwards through
-                // __n9c1d95dab28db20229aea419 to the virtual getDescription, so an override of
+                // getDescriptionBridge to the virtual getDescription, so an override of
                 // getDescription serves both call paths.
                 [HideFromJava]
                 IfcText IfcConstraintRelationship.getDescription()
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return getDescriptionBridge();
                 }
                 
-                // Forwards through __n3fe39774389178b1af975323 to the virtual getName, so an
+                // Forwards through getNameBridge to the virtual getName, so an
                 // override of getName serves both call paths.
                 [HideFromJava]
                 IfcLabel IfcConstraintRelationship.getName()
@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
                     return getNameBridge();
                 }
                 
-                // Forwards through __n5381d4b7a93fdd3b3f3916e7 to the virtual
+                // Forwards through getRelatingConstraintBridge to the virtual
                 // getRelatingConstraint, so an override serves both call paths.
                 [HideFromJava]
                 IfcConstraint IfcConstraintRelationship.getRelatingConstraint()

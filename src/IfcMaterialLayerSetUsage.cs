@@ -428,7 +428,7 @@ namespace com.solnero.ifctoolbox.ifc
                 result.__ref = instance; return result;
             }
 
-                // The base interface getter goes through __nb1784dcf19510ec5895b46f0, which calls
+                // The base interface getter goes through getDirectionSenseBridge, which calls
                 // the virtual getDirectionSense, so an override of that getter also applies here.
                 [HideFromJava]
                 IfcDirectionSenseEnum IfcMaterialLayerSetUsage.getDirectionSense() {

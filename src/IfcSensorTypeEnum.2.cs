@@ -448,7 +448,7 @@ namespace com.solnero.ifctoolbox.ifc
 				return result;
 			}
 
-			// The interface getValue goes through __nb129fa9544914a1db8f5f131, so both return the
+			// The interface getValue goes through getValueBridge, so both return the
 			// same constant.
 			[HideFromJava]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcSensorTypeEnum.getValue()
@@ -975,7 +975,7 @@ namespace com.solnero.ifctoolbox.ifc
 				return result;
 			}
 
-			// The interface getValue goes through __nb129fa9544914a1db8f5f131 and returns the held
+			// The interface getValue goes through getValueBridge and returns the held
 			// Ifc4 constant.
 			[HideFromJava]
 			global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcSensorTypeEnum.getValue()

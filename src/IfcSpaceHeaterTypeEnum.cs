@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcSpaceHeaterTypeEnum.getValue()
 		{
-			// The interface getValue is routed through __nb129fa9544914a1db8f5f131, which returns
+			// The interface getValue is routed through getValueBridge, which returns
 			// the typed getValue below, so both give the same constant.
 			return this.getValueBridge();
 		}
@@ -263,7 +263,7 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		global::java.lang.Enum global::com.solnero.ifctoolbox.ifc.IfcSpaceHeaterTypeEnum.getValue()
 		{
-			// The interface getValue is routed through __nb129fa9544914a1db8f5f131, which returns
+			// The interface getValue is routed through getValueBridge, which returns
 			// the typed getValue below, so both give the same constant.
 			return this.getValueBridge();
 		}

@@ -137,7 +137,7 @@ namespace com.solnero.ifctoolbox.ifc
       [HideFromJava]
       java.lang.Enum IfcTankTypeEnum.getValue()
       {
-        // Interface callers reach the value through __nb129fa9544914a1db8f5f131, which returns
+        // Interface callers reach the value through getValueBridge, which returns
         // getValue(). Both paths therefore yield the same constant, typed here as java.lang.Enum.
         return this.getValueBridge();
       }

@@ -148,7 +148,7 @@ namespace com
 						java.lang.Enum IfcAirToAirHeatRecoveryTypeEnum.getValue()
 						{
 							// Callers using the interface get the constant typed as
-							// java.lang.Enum. This goes through __nb129fa9544914a1db8f5f131, which
+							// java.lang.Enum. This goes through getValueBridge, which
 							// calls the virtual getValue, so a subclass override of getValue is
 							// honoured here too.
 							return getValueBridge();
