@@ -12,24 +12,24 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		/// <summary>
 		/// Holds no fields, so one instance can be kept and reused for every request. Each call to
-		/// a() still creates a new object, so two results never share state.
+		/// create() still creates a new object, so two results never share state.
 		/// </summary>
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class dU : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricMotorTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The constructor is internal and empty, so only code in this assembly can create the
 			// object, and creating it has no side effects.
 			[LineNumberTable(2226)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dU()
+			internal IfcElectricMotorTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2227)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity names are built through the nested Instance type, not by constructing
 				// Ifc2x3 directly. Keep that form when adding entity entries. The return type is
@@ -39,20 +39,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class dV : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricMotorTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1116)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dV()
+			internal IfcElectricMotorTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1117)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration names construct Ifc2x3 directly, with no Instance step. Swapping in
 				// the entity form, or the other way round, changes the runtime type the caller
@@ -61,20 +61,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class dW : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricResistanceMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1119)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dW()
+			internal IfcElectricResistanceMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1120)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Measure names use the same direct Ifc2x3 form as enumerations, not the Instance
 				// form used for entities.
@@ -82,77 +82,77 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class dX : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricTimeControlTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2229)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dX()
+			internal IfcElectricTimeControlTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2230)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricTimeControlType.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class dY : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricTimeControlTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1122)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dY()
+			internal IfcElectricTimeControlTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1123)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricTimeControlTypeEnum.Ifc2x3();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class dZ : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricVoltageMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1125)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dZ()
+			internal IfcElectricVoltageMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1126)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricVoltageMeasure.Ifc2x3();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ea : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricalBasePropertiesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2232)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ea()
+			internal IfcElectricalBasePropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(2233)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Uses the entity form even though the name describes properties. The form follows
 				// the kind of model object, not the wording of the name.
@@ -160,96 +160,96 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class eb : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricalCircuitCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2235)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eb()
+			internal IfcElectricalCircuitCreator()
 			{
 			}
 
 			[LineNumberTable(2236)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricalCircuit.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ec : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricalElementCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2238)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ec()
+			internal IfcElectricalElementCreator()
 			{
 			}
 
 			[LineNumberTable(2239)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricalElement.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ed : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElementAssemblyCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2241)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ed()
+			internal IfcElementAssemblyCreator()
 			{
 			}
 
 			[LineNumberTable(2242)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElementAssembly.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ee : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElementAssemblyTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1128)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ee()
+			internal IfcElementAssemblyTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1129)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElementAssemblyTypeEnum.Ifc2x3();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ef : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElementCompositionEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1131)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ef()
+			internal IfcElementCompositionEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1132)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// An enumeration that sits between two entity entries. Keep the direct Ifc2x3 form
 				// here rather than copying the Instance form from its neighbours.
@@ -257,136 +257,136 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class eg : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElementQuantityCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2244)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eg()
+			internal IfcElementQuantityCreator()
 			{
 			}
 
 			[LineNumberTable(2245)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElementQuantity.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class eh : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEllipseCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2247)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eh()
+			internal IfcEllipseCreator()
 			{
 			}
 
 			[LineNumberTable(2248)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEllipse.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ei : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEllipseProfileDefCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2250)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ei()
+			internal IfcEllipseProfileDefCreator()
 			{
 			}
 
 			[LineNumberTable(2251)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEllipseProfileDef.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ej : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEnergyConversionDeviceCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2253)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ej()
+			internal IfcEnergyConversionDeviceCreator()
 			{
 			}
 
 			[LineNumberTable(2254)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEnergyConversionDevice.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ek : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEnergyMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1134)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ek()
+			internal IfcEnergyMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1135)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
-				// A measure, so it uses the direct form. The energy entity built by el uses the
+				// A measure, so it uses the direct form. The energy entity built by IfcEnergyPropertiesCreator uses the
 				// Instance form.
 				return new IfcEnergyMeasure.Ifc2x3();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class el : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEnergyPropertiesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2256)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal el()
+			internal IfcEnergyPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(2257)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEnergyProperties.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class em : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEnergySequenceEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1137)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal em()
+			internal IfcEnergySequenceEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1138)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// An enumeration built with the direct form. Every call returns a separate object,
 				// so changing one result never affects another.
@@ -394,116 +394,116 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class en : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEnvironmentalImpactCategoryEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1140)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal en()
+			internal IfcEnvironmentalImpactCategoryEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1141)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// An enumeration built with the direct form.
 				return new IfcEnvironmentalImpactCategoryEnum.Ifc2x3();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class eo : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEnvironmentalImpactValueCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2259)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eo()
+			internal IfcEnvironmentalImpactValueCreator()
 			{
 			}
 
 			[LineNumberTable(2260)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEnvironmentalImpactValue.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ep : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEquipmentElementCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2262)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ep()
+			internal IfcEquipmentElementCreator()
 			{
 			}
 
 			[LineNumberTable(2263)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEquipmentElement.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class eq : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEquipmentStandardCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2265)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eq()
+			internal IfcEquipmentStandardCreator()
 			{
 			}
 
 			[LineNumberTable(2266)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEquipmentStandard.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class er : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporativeCoolerTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2268)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal er()
+			internal IfcEvaporativeCoolerTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2269)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEvaporativeCoolerType.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class es : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporativeCoolerTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1143)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal es()
+			internal IfcEvaporativeCoolerTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1144)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The enumeration for evaporative cooler types uses the direct form. Its entity
 				// counterpart, built by er, uses Instance.
@@ -511,39 +511,39 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class et : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporatorTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2271)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal et()
+			internal IfcEvaporatorTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2272)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEvaporatorType.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class eu : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporatorTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1146)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal eu()
+			internal IfcEvaporatorTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1147)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The enumeration for evaporator types uses the direct form. Its entity
 				// counterpart, built by et, uses Instance.
@@ -551,20 +551,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ev : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExtendedMaterialPropertiesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2274)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ev()
+			internal IfcExtendedMaterialPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(2275)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Built through the Instance type like the other entity entries. Each call returns
 				// a new object.
@@ -572,74 +572,74 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ew : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExternallyDefinedHatchStyleCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2277)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ew()
+			internal IfcExternallyDefinedHatchStyleCreator()
 			{
 			}
 
 			[LineNumberTable(2278)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The three externally defined style and symbol entries all use the entity form.
 				return new IfcExternallyDefinedHatchStyle.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ex : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExternallyDefinedSurfaceStyleCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2280)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ex()
+			internal IfcExternallyDefinedSurfaceStyleCreator()
 			{
 			}
 
 			[LineNumberTable(2281)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcExternallyDefinedSurfaceStyle.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ey : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExternallyDefinedSymbolCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2283)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ey()
+			internal IfcExternallyDefinedSymbolCreator()
 			{
 			}
 
 			[LineNumberTable(2284)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcExternallyDefinedSymbol.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed partial class ez : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed partial class IfcExternallyDefinedTextFontCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The constructor is empty and takes no arguments, matching the other classes that
 			// implement the same interface.
 			[LineNumberTable(2286)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ez()
+			internal IfcExternallyDefinedTextFontCreator()
 			{
 			}
 		}

@@ -3,7 +3,7 @@ namespace com.solnero.ifctoolbox.ifc {
 public partial class ObjectFactory_Ifc2x3 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface 
 {
 
-internal sealed partial class ez : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+internal sealed partial class IfcExternallyDefinedTextFontCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 /// <summary>
 /// Returns a new empty IfcExternallyDefinedTextFont on every call, so each parsed entity gets its
@@ -11,7 +11,7 @@ internal sealed partial class ez : global::java.lang.Object, global::com.solnero
 /// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2287)]
-public object a()
+public object create()
 {
 // The object starts empty, and the parser fills its attributes after creating it; nothing is set
 // here.
@@ -24,20 +24,20 @@ return new IfcExternallyDefinedTextFont.Ifc2x3.Instance();
 /// </summary>
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eA : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcExtrudedAreaSolidCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 // The constructor does nothing because the creator holds no state, so one creator can be
 // registered once and reused for every entity of its type.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2289)]
-internal eA() 
+internal IfcExtrudedAreaSolidCreator() 
 {
 }
 // Called once per entity with this name, and each call allocates a new object.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2290)]
-public object a()
+public object create()
 {
 // Entity creators build the nested Instance class of the entity's Ifc2x3 type. The enumeration
 // creators further down build the Ifc2x3 class itself.
@@ -46,19 +46,19 @@ return new IfcExtrudedAreaSolid.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eB : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFaceBasedSurfaceModelCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 // Same stateless pattern as the other creators; keep it free of fields so a single registered
 // creator stays reusable.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2295)]
-internal eB() 
+internal IfcFaceBasedSurfaceModelCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2296)]
-public object a()
+public object create()
 {
 // Creates an empty face-based surface model; the parser sets its face sets afterwards.
 return new IfcFaceBasedSurfaceModel.Ifc2x3.Instance();
@@ -66,17 +66,17 @@ return new IfcFaceBasedSurfaceModel.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eC : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFaceBoundCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2298)]
-internal eC() 
+internal IfcFaceBoundCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2299)]
-public object a()
+public object create()
 {
 // IfcFaceBound and IfcFaceOuterBound have separate creators, so an outer bound is built as its own
 // type and not as a plain bound.
@@ -85,17 +85,17 @@ return new IfcFaceBound.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eD : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFaceCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2292)]
-internal eD() 
+internal IfcFaceCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2293)]
-public object a()
+public object create()
 {
 // IfcFace has its own creator, separate from its bounds, even though this class sits between the
 // face-bound creators.
@@ -104,17 +104,17 @@ return new IfcFace.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eE : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFaceOuterBoundCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2301)]
-internal eE() 
+internal IfcFaceOuterBoundCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2302)]
-public object a()
+public object create()
 {
 // Creates the outer-bound type, kept distinct from the plain IfcFaceBound made by eC.
 return new IfcFaceOuterBound.Ifc2x3.Instance();
@@ -122,17 +122,17 @@ return new IfcFaceOuterBound.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eF : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFaceSurfaceCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2304)]
-internal eF() 
+internal IfcFaceSurfaceCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2305)]
-public object a()
+public object create()
 {
 // Creates an empty IfcFaceSurface instance.
 return new IfcFaceSurface.Ifc2x3.Instance();
@@ -140,17 +140,17 @@ return new IfcFaceSurface.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eG : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFacetedBrepCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2307)]
-internal eG() 
+internal IfcFacetedBrepCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2308)]
-public object a()
+public object create()
 {
 // IfcFacetedBrep and IfcFacetedBrepWithVoids each have a creator, so a file that names either one
 // gets exactly that type.
@@ -159,17 +159,17 @@ return new IfcFacetedBrep.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eH : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFacetedBrepWithVoidsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2310)]
-internal eH() 
+internal IfcFacetedBrepWithVoidsCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2311)]
-public object a()
+public object create()
 {
 // Creates the variant with voids; the void shells are read in later by the parser.
 return new IfcFacetedBrepWithVoids.Ifc2x3.Instance();
@@ -177,17 +177,17 @@ return new IfcFacetedBrepWithVoids.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eI : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFailureConnectionConditionCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2313)]
-internal eI() 
+internal IfcFailureConnectionConditionCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2314)]
-public object a()
+public object create()
 {
 // Creates an empty IfcFailureConnectionCondition instance.
 return new IfcFailureConnectionCondition.Ifc2x3.Instance();
@@ -195,17 +195,17 @@ return new IfcFailureConnectionCondition.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eJ : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFanTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2316)]
-internal eJ() 
+internal IfcFanTypeCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2317)]
-public object a()
+public object create()
 {
 // Creates the fan type entity. Its enumeration value is made separately by eK.
 return new IfcFanType.Ifc2x3.Instance();
@@ -213,18 +213,18 @@ return new IfcFanType.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eK : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFanTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 // eK builds an enumeration, not an entity, so its registered name is the enumeration's name.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1149)]
-internal eK() 
+internal IfcFanTypeEnumCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1150)]
-public object a()
+public object create()
 {
 // Enumerations are built directly from the Ifc2x3 class, with no nested Instance. Switching this
 // to the entity pattern would give the parser the wrong kind of object.
@@ -233,17 +233,17 @@ return new IfcFanTypeEnum.Ifc2x3();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eL : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFastenerCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2319)]
-internal eL() 
+internal IfcFastenerCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2320)]
-public object a()
+public object create()
 {
 // IfcFastener and IfcFastenerType are separate creators: one makes an occurrence, the other makes
 // its type.
@@ -252,17 +252,17 @@ return new IfcFastener.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eM : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFastenerTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2322)]
-internal eM() 
+internal IfcFastenerTypeCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2323)]
-public object a()
+public object create()
 {
 // Creates an empty IfcFastenerType instance.
 return new IfcFastenerType.Ifc2x3.Instance();
@@ -270,17 +270,17 @@ return new IfcFastenerType.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eN : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFillAreaStyleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2325)]
-internal eN() 
+internal IfcFillAreaStyleCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2326)]
-public object a()
+public object create()
 {
 // The fill-area style creators that follow each make a single style type. A name with no creator
 // in the table cannot be built by the parser.
@@ -289,17 +289,17 @@ return new IfcFillAreaStyle.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eO : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFillAreaStyleHatchingCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2328)]
-internal eO() 
+internal IfcFillAreaStyleHatchingCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2329)]
-public object a()
+public object create()
 {
 // Creates an empty hatching style; its hatch attributes are filled in later.
 return new IfcFillAreaStyleHatching.Ifc2x3.Instance();
@@ -307,17 +307,17 @@ return new IfcFillAreaStyleHatching.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eP : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFillAreaStyleTileSymbolWithStyleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2331)]
-internal eP() 
+internal IfcFillAreaStyleTileSymbolWithStyleCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2332)]
-public object a()
+public object create()
 {
 // Creates an empty tile symbol style instance.
 return new IfcFillAreaStyleTileSymbolWithStyle.Ifc2x3.Instance();
@@ -325,17 +325,17 @@ return new IfcFillAreaStyleTileSymbolWithStyle.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eQ : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFillAreaStyleTilesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2334)]
-internal eQ() 
+internal IfcFillAreaStyleTilesCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2335)]
-public object a()
+public object create()
 {
 // Creates an empty tiles style instance.
 return new IfcFillAreaStyleTiles.Ifc2x3.Instance();
@@ -343,17 +343,17 @@ return new IfcFillAreaStyleTiles.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eR : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFilterTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2337)]
-internal eR() 
+internal IfcFilterTypeCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2338)]
-public object a()
+public object create()
 {
 // Creates the filter type entity. Its enumeration comes from eS.
 return new IfcFilterType.Ifc2x3.Instance();
@@ -361,17 +361,17 @@ return new IfcFilterType.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eS : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFilterTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1152)]
-internal eS() 
+internal IfcFilterTypeEnumCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1153)]
-public object a()
+public object create()
 {
 // Enumeration creator with the same shape as eK: the Ifc2x3 class is built directly.
 return new IfcFilterTypeEnum.Ifc2x3();
@@ -379,17 +379,17 @@ return new IfcFilterTypeEnum.Ifc2x3();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eT : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFireSuppressionTerminalTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2340)]
-internal eT() 
+internal IfcFireSuppressionTerminalTypeCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2341)]
-public object a()
+public object create()
 {
 // Creates the fire suppression terminal type entity. eU makes its enumeration.
 return new IfcFireSuppressionTerminalType.Ifc2x3.Instance();
@@ -397,17 +397,17 @@ return new IfcFireSuppressionTerminalType.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eU : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFireSuppressionTerminalTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1155)]
-internal eU() 
+internal IfcFireSuppressionTerminalTypeEnumCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1156)]
-public object a()
+public object create()
 {
 // Enumeration creator; an empty enumeration object is returned, and the parser then sets its
 // value.
@@ -416,17 +416,17 @@ return new IfcFireSuppressionTerminalTypeEnum.Ifc2x3();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eV : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowControllerCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2343)]
-internal eV() 
+internal IfcFlowControllerCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2344)]
-public object a()
+public object create()
 {
 // Flow element entities such as controller, fitting, moving device, segment and storage device
 // each get their own creator.
@@ -435,17 +435,17 @@ return new IfcFlowController.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eW : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowDirectionEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1158)]
-internal eW() 
+internal IfcFlowDirectionEnumCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1159)]
-public object a()
+public object create()
 {
 // IfcFlowDirectionEnum is an enumeration with no matching entity creator among these classes.
 return new IfcFlowDirectionEnum.Ifc2x3();
@@ -453,17 +453,17 @@ return new IfcFlowDirectionEnum.Ifc2x3();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eX : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowFittingCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2346)]
-internal eX() 
+internal IfcFlowFittingCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2347)]
-public object a()
+public object create()
 {
 // Creates an empty IfcFlowFitting instance.
 return new IfcFlowFitting.Ifc2x3.Instance();
@@ -471,17 +471,17 @@ return new IfcFlowFitting.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eY : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowInstrumentTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2349)]
-internal eY() 
+internal IfcFlowInstrumentTypeCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2350)]
-public object a()
+public object create()
 {
 // Creates the flow instrument type entity. eZ makes its enumeration.
 return new IfcFlowInstrumentType.Ifc2x3.Instance();
@@ -489,17 +489,17 @@ return new IfcFlowInstrumentType.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class eZ : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowInstrumentTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1161)]
-internal eZ() 
+internal IfcFlowInstrumentTypeEnumCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1162)]
-public object a()
+public object create()
 {
 // Enumeration creator built directly from the Ifc2x3 class.
 return new IfcFlowInstrumentTypeEnum.Ifc2x3();
@@ -507,17 +507,17 @@ return new IfcFlowInstrumentTypeEnum.Ifc2x3();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class fa : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowMeterTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2352)]
-internal fa() 
+internal IfcFlowMeterTypeCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2353)]
-public object a()
+public object create()
 {
 // Creates the flow meter type entity. fb makes its enumeration.
 return new IfcFlowMeterType.Ifc2x3.Instance();
@@ -525,17 +525,17 @@ return new IfcFlowMeterType.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class fb : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowMeterTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1164)]
-internal fb() 
+internal IfcFlowMeterTypeEnumCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1165)]
-public object a()
+public object create()
 {
 // Enumeration creator built directly from the Ifc2x3 class.
 return new IfcFlowMeterTypeEnum.Ifc2x3();
@@ -543,17 +543,17 @@ return new IfcFlowMeterTypeEnum.Ifc2x3();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class fc : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowMovingDeviceCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2355)]
-internal fc() 
+internal IfcFlowMovingDeviceCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2356)]
-public object a()
+public object create()
 {
 // Creates an empty IfcFlowMovingDevice instance.
 return new IfcFlowMovingDevice.Ifc2x3.Instance();
@@ -561,17 +561,17 @@ return new IfcFlowMovingDevice.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class fd : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowSegmentCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2358)]
-internal fd() 
+internal IfcFlowSegmentCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2359)]
-public object a()
+public object create()
 {
 // Creates an empty IfcFlowSegment instance.
 return new IfcFlowSegment.Ifc2x3.Instance();
@@ -579,17 +579,17 @@ return new IfcFlowSegment.Ifc2x3.Instance();
 }
 [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 [global::IKVM.Attributes.SourceFile("SourceFile")]
-[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-internal sealed class fe : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c 
+[global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+internal sealed class IfcFlowStorageDeviceCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2361)]
-internal fe() 
+internal IfcFlowStorageDeviceCreator() 
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(2362)]
-public object a()
+public object create()
 {
 // Creates an empty IfcFlowStorageDevice instance, the last type covered by this group of creators.
 return new IfcFlowStorageDevice.Ifc2x3.Instance();

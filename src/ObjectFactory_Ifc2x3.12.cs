@@ -13,9 +13,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// object it returns.
 		/// </summary>
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcFlowTerminalCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFlowTerminalCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2364)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,7 +27,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// in the result without touching records made by earlier calls.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2365)]
-			public object a()
+			public object create()
 			{
 				// Entity types such as this one are built through their nested Instance class.
 				// Value, choice and measure types further down are built from Ifc2x3 itself, so a
@@ -37,9 +37,9 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcFlowTreatmentDeviceCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFlowTreatmentDeviceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2367)]
@@ -49,16 +49,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2368)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcFlowTreatmentDevice.Ifc2x3.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcFluidFlowPropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFluidFlowPropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2370)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2371)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Property-set records such as this one are entities, so they use the nested
 				// Instance class, unlike the plain measures.
@@ -76,10 +76,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcFontStyleCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFontStyleCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1167)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1168)]
-			public object a()
+			public object create()
 			{
 				// Defined and choice-value types like this one have no nested Instance class here.
 				// The Ifc2x3 object itself is the record, and it starts empty until the reader
@@ -98,10 +98,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcFontVariantCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFontVariantCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1170)]
@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1171)]
-			public object a()
+			public object create()
 			{
 				// Font values are returned as empty Ifc2x3 objects that hold no text until the
 				// reader sets it.
@@ -120,9 +120,9 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcFontWeightCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFontWeightCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1173)]
@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1174)]
-			public object a()
+			public object create()
 			{
 				// An empty font-weight value is returned, with no default weight applied.
 				return new IfcFontWeight.Ifc2x3();
@@ -141,8 +141,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcFootingCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcFootingCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2373)]
@@ -152,16 +152,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2374)]
-			public object a()
+			public object create()
 			{
 				return new IfcFooting.Ifc2x3.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcFootingTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFootingTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1176)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -171,7 +171,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1177)]
-			public object a()
+			public object create()
 			{
 				// A choice-value record starts with no member chosen. The caller sets the member
 				// after creation, which is why one shared creator can serve every value of this
@@ -181,9 +181,9 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcForceMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcForceMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1179)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -193,7 +193,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1180)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Measure types are made from Ifc2x3 directly, the same as other defined types.
 				// The returned object carries no number until the reader sets one.
@@ -201,10 +201,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcFrequencyMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFrequencyMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1182)]
@@ -214,7 +214,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1183)]
-			public object a()
+			public object create()
 			{
 				// The frequency measure starts without a number, the same as the force measure
 				// above.
@@ -222,10 +222,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcFuelPropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFuelPropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2376)]
@@ -235,7 +235,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2377)]
-			public object a()
+			public object create()
 			{
 				// This property record starts with all attributes unset, the same as every other
 				// Instance the factory returns.
@@ -244,9 +244,9 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcFurnishingElementCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFurnishingElementCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2379)]
@@ -256,7 +256,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2380)]
-			public object a()
+			public object create()
 			{
 				// An element record comes back with no type, placement or relations set. This
 				// holds for every element creator in this file.
@@ -265,9 +265,9 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcFurnishingElementTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFurnishingElementTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2382)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -277,7 +277,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2383)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Type records are created separately from the elements that use them. No element
 				// is made or linked here.
@@ -285,10 +285,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcFurnitureStandardCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFurnitureStandardCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2385)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -298,16 +298,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2386)]
-			public object a()
+			public object create()
 			{
 				return new IfcFurnitureStandard.Ifc2x3.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcFurnitureTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFurnitureTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2388)]
@@ -317,16 +317,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2389)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcFurnitureType.Ifc2x3.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcGasTerminalTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGasTerminalTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2391)]
@@ -336,16 +336,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2392)]
-			public object a()
+			public object create()
 			{
 				return new IfcGasTerminalType.Ifc2x3.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcGasTerminalTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGasTerminalTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1185)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -355,17 +355,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1186)]
-			public object a()
+			public object create()
 			{
 				// A choice-value creator like this one returns Ifc2x3 with no member selected.
 				return new IfcGasTerminalTypeEnum.Ifc2x3();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcGeneralMaterialPropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGeneralMaterialPropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2394)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -375,16 +375,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2395)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcGeneralMaterialProperties.Ifc2x3.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcGeneralProfilePropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGeneralProfilePropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2397)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -394,16 +394,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2398)]
-			public object a()
+			public object create()
 			{
 				return new IfcGeneralProfileProperties.Ifc2x3.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcGeometricCurveSetCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGeometricCurveSetCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2400)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -413,7 +413,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2401)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A curve-set record is created with an empty member collection. Geometry is added
 				// only when the reader fills it in.
@@ -421,10 +421,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcGeometricProjectionEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGeometricProjectionEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1188)]
@@ -434,7 +434,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1189)]
-			public object a()
+			public object create()
 			{
 				// Like the other choice-value creators, this one returns a record with nothing
 				// chosen.
@@ -442,10 +442,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcGeometricRepresentationContextCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGeometricRepresentationContextCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2403)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2404)]
-			public object a()
+			public object create()
 			{
 				// The context record is returned with no parent or sub-contexts attached. Links
 				// between contexts are made by the caller after creation.
@@ -463,10 +463,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcGeometricRepresentationSubContextCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGeometricRepresentationSubContextCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2406)]
@@ -476,7 +476,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2407)]
-			public object a()
+			public object create()
 			{
 				// A sub-context is created without a parent context. The reader must attach the
 				// reference, because this creator never looks one up.
@@ -486,8 +486,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcGeometricSetCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcGeometricSetCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2409)]
@@ -497,7 +497,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2410)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A geometric set is returned empty. Members are supplied afterwards by the
 				// caller.
@@ -506,9 +506,9 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcGlobalOrLocalEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGlobalOrLocalEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1191)]
@@ -518,17 +518,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1192)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The global-or-local value is returned unset and is filled in by the caller.
 				return new IfcGlobalOrLocalEnum.Ifc2x3();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcGloballyUniqueIdCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGloballyUniqueIdCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1194)]
@@ -538,7 +538,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1195)]
-			public object a()
+			public object create()
 			{
 				// The identifier record is created empty. No identifier is generated here, so the
 				// value read from the file is the only one it will hold.
@@ -546,10 +546,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcGridAxisCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGridAxisCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2415)]
@@ -559,7 +559,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2416)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// IfcGridAxisCreator and IfcGridCreator are separate entries. Neither creates or
 				// links the other, so any reference between a grid and its axes is filled in after
@@ -572,10 +572,10 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Making a grid here does not create its axes. It returns only the grid record, with every
 		/// reference still unset.
 		/// </summary>
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcGridCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGridCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2412)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -585,16 +585,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2413)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcGrid.Ifc2x3.Instance();
 			}
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		internal sealed class IfcGridPlacementCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGridPlacementCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2418)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -604,7 +604,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2419)]
-			public object a()
+			public object create()
 			{
 				// A placement record is made without its grid references. These must be linked
 				// once the grid records exist.
@@ -613,9 +613,9 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcGroupCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcGroupCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2421)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -625,7 +625,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2422)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A group record starts with no members. Members are assigned through relations
 				// set up outside this creator.
@@ -634,9 +634,9 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClassAttribute((string)null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcHalfSpaceSolidCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcHalfSpaceSolidCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2424)]
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2425)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The solid record has no base surface when it is created. The reader sets it
 				// after creation.
@@ -654,10 +654,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClassAttribute((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcHeatExchangerTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcHeatExchangerTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2427)]
@@ -667,7 +667,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2428)]
-			public object a()
+			public object create()
 			{
 				// Nothing here is specific to the heat exchanger beyond the class created. Adding
 				// a type to the factory means copying this pattern and choosing Instance or Ifc2x3

@@ -11,12 +11,12 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gr : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLibraryReferenceCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			// The class has no fields, so a single instance can serve any number of calls in any
 			// order.
-			internal gr()
+			internal IfcLibraryReferenceCreator()
 				: base()
 			{
 			}
@@ -24,7 +24,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new object on every call and never a cached one, so two records of the
 			// same type read from one file never share state. The declared return type is object,
 			// so the caller must cast to the type it expects.
-			public object a()
+			public object create()
 			{
 				// Entity types are built through their nested Instance class. Measure, enumeration
 				// and other simple types are built from the Ifc2x3 class itself. A type added here
@@ -36,15 +36,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gs : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightDistributionCurveEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gs()
+			internal IfcLightDistributionCurveEnumCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// Enumeration types have no Instance class. The object is created with no literal
 				// chosen and stays empty until the parser fills it.
@@ -54,15 +54,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gt : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightDistributionDataCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gt()
+			internal IfcLightDistributionDataCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// IfcLightDistributionData is an entity, unlike the enumerations on either side of
 				// it, so it goes through Instance.
@@ -72,15 +72,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gu : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightEmissionSourceEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gu()
+			internal IfcLightEmissionSourceEnumCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLightEmissionSourceEnum.Ifc2x3();
 			}
@@ -88,15 +88,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gv : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightFixtureTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gv()
+			internal IfcLightFixtureTypeCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLightFixtureType.Ifc2x3.Instance();
 			}
@@ -104,15 +104,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gw : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightFixtureTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gw()
+			internal IfcLightFixtureTypeEnumCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLightFixtureTypeEnum.Ifc2x3();
 			}
@@ -120,15 +120,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gx : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightIntensityDistributionCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gx()
+			internal IfcLightIntensityDistributionCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// An entity despite sitting among measure-like names, so it is built through
 				// Instance.
@@ -138,15 +138,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gy : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightSourceAmbientCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gy()
+			internal IfcLightSourceAmbientCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourceAmbient.Ifc2x3.Instance();
 			}
@@ -154,15 +154,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gz : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightSourceDirectionalCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gz()
+			internal IfcLightSourceDirectionalCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourceDirectional.Ifc2x3.Instance();
 			}
@@ -170,15 +170,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gA : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightSourceGoniometricCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gA()
+			internal IfcLightSourceGoniometricCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourceGoniometric.Ifc2x3.Instance();
 			}
@@ -186,15 +186,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gB : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightSourcePositionalCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gB()
+			internal IfcLightSourcePositionalCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourcePositional.Ifc2x3.Instance();
 			}
@@ -202,15 +202,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gC : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightSourceSpotCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gC()
+			internal IfcLightSourceSpotCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourceSpot.Ifc2x3.Instance();
 			}
@@ -218,15 +218,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gD : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLineCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gD()
+			internal IfcLineCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLine.Ifc2x3.Instance();
 			}
@@ -234,15 +234,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gE : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLinearDimensionCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gE()
+			internal IfcLinearDimensionCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLinearDimension.Ifc2x3.Instance();
 			}
@@ -250,15 +250,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gF : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLinearForceMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gF()
+			internal IfcLinearForceMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// Measure types are created like enumerations, straight from Ifc2x3, and hold no
 				// value until the parser sets one.
@@ -268,15 +268,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gG : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLinearMomentMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gG()
+			internal IfcLinearMomentMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLinearMomentMeasure.Ifc2x3();
 			}
@@ -284,15 +284,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gH : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLinearStiffnessMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gH()
+			internal IfcLinearStiffnessMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLinearStiffnessMeasure.Ifc2x3();
 			}
@@ -300,15 +300,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gI : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLinearVelocityMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gI()
+			internal IfcLinearVelocityMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLinearVelocityMeasure.Ifc2x3();
 			}
@@ -316,15 +316,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gJ : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLoadGroupTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gJ()
+			internal IfcLoadGroupTypeEnumCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLoadGroupTypeEnum.Ifc2x3();
 			}
@@ -332,15 +332,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gK : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLocalPlacementCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gK()
+			internal IfcLocalPlacementCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// Built through Instance like every entity here. The placement it will refer to is
 				// not set at creation.
@@ -350,15 +350,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gL : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLocalTimeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gL()
+			internal IfcLocalTimeCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLocalTime.Ifc2x3.Instance();
 			}
@@ -366,15 +366,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gM : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLogicalCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gM()
+			internal IfcLogicalCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// IfcLogical has neither a Measure nor an Enum suffix, yet it is built like them,
 				// from Ifc2x3 with no Instance class. Deciding the form by the name's suffix alone
@@ -385,15 +385,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gN : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLogicalOperatorEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gN()
+			internal IfcLogicalOperatorEnumCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLogicalOperatorEnum.Ifc2x3();
 			}
@@ -401,15 +401,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gO : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLoopCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gO()
+			internal IfcLoopCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// IfcLoop is created through Instance like the other entities. Any loop the parser
 				// reads is first made as an empty object here.
@@ -419,15 +419,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gP : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLuminousFluxMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gP()
+			internal IfcLuminousFluxMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLuminousFluxMeasure.Ifc2x3();
 			}
@@ -435,15 +435,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gQ : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLuminousIntensityDistributionMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gQ()
+			internal IfcLuminousIntensityDistributionMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// Each measure has its own class even where names overlap, so this type and
 				// IfcLuminousIntensityMeasure below are separate objects with separate factories.
@@ -453,15 +453,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gR : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLuminousIntensityMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gR()
+			internal IfcLuminousIntensityMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcLuminousIntensityMeasure.Ifc2x3();
 			}
@@ -469,15 +469,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gS : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMagneticFluxDensityMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gS()
+			internal IfcMagneticFluxDensityMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcMagneticFluxDensityMeasure.Ifc2x3();
 			}
@@ -485,15 +485,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gT : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMagneticFluxMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gT()
+			internal IfcMagneticFluxMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcMagneticFluxMeasure.Ifc2x3();
 			}
@@ -501,15 +501,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gU : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMappedItemCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gU()
+			internal IfcMappedItemCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// An entity, built through Instance. Its attributes are empty until parsing
 				// completes.
@@ -519,15 +519,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gV : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMassDensityMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gV()
+			internal IfcMassDensityMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcMassDensityMeasure.Ifc2x3();
 			}
@@ -535,15 +535,15 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class gW : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMassFlowRateMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			internal gW()
+			internal IfcMassFlowRateMeasureCreator()
 				: base()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// The last factory in this group. Each type has exactly one factory class, and
 				// each call returns an object of that type only.

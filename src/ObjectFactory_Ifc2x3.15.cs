@@ -10,20 +10,20 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	{
 		/// <summary>
-		/// gX makes an empty mass measure value. It has no fields, so one instance can answer every
+		/// IfcMassMeasureCreator makes an empty mass measure value. It has no fields, so one instance can answer every
 		/// call and be shared.
 		/// </summary>
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class gX : Object, c
+		internal sealed class IfcMassMeasureCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1308)]
-			internal gX()
+			internal IfcMassMeasureCreator()
 				: base()
 			{
 			}
@@ -32,7 +32,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// plain object and must cast it to the type it expects.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1309)]
-			public object a()
+			public object create()
 			{
 				// Each call builds a new object and nothing is cached. Two values read from one
 				// file never share an instance, so filling in one leaves the others untouched.
@@ -42,48 +42,48 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class gY : Object, c
+		internal sealed class IfcMassPerLengthMeasureCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1311)]
-			internal gY()
+			internal IfcMassPerLengthMeasureCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1312)]
-			public object a()
+			public object create()
 			{
 				return new IfcMassPerLengthMeasure.Ifc2x3();
 			}
 		}
 
 		/// <summary>
-		/// gZ makes an empty material entity.
+		/// IfcMaterialCreator makes an empty material entity.
 		/// </summary>
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class gZ : Object, c
+		internal sealed class IfcMaterialCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2511)]
-			internal gZ()
+			internal IfcMaterialCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2512)]
-			public object a()
+			public object create()
 			{
 				// Entities are built through the nested Instance class of their Ifc2x3 type.
 				// Measure values and enumerations are built from the Ifc2x3 class itself. When
@@ -96,21 +96,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ha : Object, c
+		internal sealed class IfcMaterialClassificationRelationshipCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2514)]
-			internal ha()
+			internal IfcMaterialClassificationRelationshipCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2515)]
-			public object a()
+			public object create()
 			{
 				// The relationship object is returned with no linked material or classification.
 				// Links are filled in later, so the parser can create objects in any order, even
@@ -122,21 +122,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hb : Object, c
+		internal sealed class IfcMaterialDefinitionRepresentationCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2517)]
-			internal hb()
+			internal IfcMaterialDefinitionRepresentationCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2518)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialDefinitionRepresentation.Ifc2x3.Instance();
 			}
@@ -145,21 +145,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hc : Object, c
+		internal sealed class IfcMaterialLayerCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2520)]
-			internal hc()
+			internal IfcMaterialLayerCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2521)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialLayer.Ifc2x3.Instance();
 			}
@@ -167,22 +167,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hd : Object, c
+		internal sealed class IfcMaterialLayerSetCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2523)]
-			internal hd()
+			internal IfcMaterialLayerSetCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2524)]
-			public object a()
+			public object create()
 			{
 				// The layer set is created empty. Its layers are added afterwards, so an entity
 				// that lists no layers still gets a valid, empty object here.
@@ -193,21 +193,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class he : Object, c
+		internal sealed class IfcMaterialLayerSetUsageCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2526)]
-			internal he()
+			internal IfcMaterialLayerSetUsageCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2527)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialLayerSetUsage.Ifc2x3.Instance();
 			}
@@ -217,20 +217,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hf : Object, c
+		internal sealed class IfcMaterialListCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2529)]
-			internal hf()
+			internal IfcMaterialListCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2530)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialList.Ifc2x3.Instance();
 			}
@@ -239,21 +239,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hg : Object, c
+		internal sealed class IfcMeasureWithUnitCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2532)]
-			internal hg()
+			internal IfcMeasureWithUnitCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2533)]
-			public object a()
+			public object create()
 			{
 				return new IfcMeasureWithUnit.Ifc2x3.Instance();
 			}
@@ -262,21 +262,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hh : Object, c
+		internal sealed class IfcMechanicalConcreteMaterialPropertiesCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2535)]
-			internal hh()
+			internal IfcMechanicalConcreteMaterialPropertiesCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2536)]
-			public object a()
+			public object create()
 			{
 				return new IfcMechanicalConcreteMaterialProperties.Ifc2x3.Instance();
 			}
@@ -284,22 +284,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hi : Object, c
+		internal sealed class IfcMechanicalFastenerCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2538)]
-			internal hi()
+			internal IfcMechanicalFastenerCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2539)]
-			public object a()
+			public object create()
 			{
 				return new IfcMechanicalFastener.Ifc2x3.Instance();
 			}
@@ -308,21 +308,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hj : Object, c
+		internal sealed class IfcMechanicalFastenerTypeCreator : Object, Creator
 		{
 			[LineNumberTable(2541)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hj()
+			internal IfcMechanicalFastenerTypeCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2542)]
-			public object a()
+			public object create()
 			{
 				return new IfcMechanicalFastenerType.Ifc2x3.Instance();
 			}
@@ -332,20 +332,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hk : Object, c
+		internal sealed class IfcMechanicalMaterialPropertiesCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2544)]
-			internal hk()
+			internal IfcMechanicalMaterialPropertiesCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2545)]
-			public object a()
+			public object create()
 			{
 				return new IfcMechanicalMaterialProperties.Ifc2x3.Instance();
 			}
@@ -354,21 +354,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hl : Object, c
+		internal sealed class IfcMechanicalSteelMaterialPropertiesCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2547)]
-			internal hl()
+			internal IfcMechanicalSteelMaterialPropertiesCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2548)]
-			public object a()
+			public object create()
 			{
 				return new IfcMechanicalSteelMaterialProperties.Ifc2x3.Instance();
 			}
@@ -378,20 +378,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hm : Object, c
+		internal sealed class IfcMemberCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2550)]
-			internal hm()
+			internal IfcMemberCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2551)]
-			public object a()
+			public object create()
 			{
 				return new IfcMember.Ifc2x3.Instance();
 			}
@@ -399,22 +399,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hn : Object, c
+		internal sealed class IfcMemberTypeCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2553)]
-			internal hn()
+			internal IfcMemberTypeCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2554)]
-			public object a()
+			public object create()
 			{
 				return new IfcMemberType.Ifc2x3.Instance();
 			}
@@ -427,20 +427,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class ho : Object, c
+		internal sealed class IfcMemberTypeEnumCreator : Object, Creator
 		{
 			[LineNumberTable(1314)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ho()
+			internal IfcMemberTypeEnumCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1315)]
-			public object a()
+			public object create()
 			{
 				// This is an enumeration, yet it follows the measure shape and has no Instance
 				// class. It is the one type named "Enum" in this group, so it is the easy one to
@@ -453,20 +453,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hp : Object, c
+		internal sealed class IfcMetricCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2556)]
-			internal hp()
+			internal IfcMetricCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2557)]
-			public object a()
+			public object create()
 			{
 				return new IfcMetric.Ifc2x3.Instance();
 			}
@@ -475,21 +475,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hq : Object, c
+		internal sealed class IfcMinuteInHourCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1317)]
-			internal hq()
+			internal IfcMinuteInHourCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1318)]
-			public object a()
+			public object create()
 			{
 				// Only an empty value is created here. Any limit on the minute number is not
 				// enforced in this factory.
@@ -500,21 +500,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hr : Object, c
+		internal sealed class IfcModulusOfElasticityMeasureCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1320)]
-			internal hr()
+			internal IfcModulusOfElasticityMeasureCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(1321)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The modulus and subgrade reaction measures that follow differ only in the class
 				// they build. Each must stay its own factory, because the value returned decides
@@ -526,21 +526,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hs : Object, c
+		internal sealed class IfcModulusOfLinearSubgradeReactionMeasureCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1323)]
-			internal hs()
+			internal IfcModulusOfLinearSubgradeReactionMeasureCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1324)]
-			public object a()
+			public object create()
 			{
 				return new IfcModulusOfLinearSubgradeReactionMeasure.Ifc2x3();
 			}
@@ -548,22 +548,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ht : Object, c
+		internal sealed class IfcModulusOfRotationalSubgradeReactionMeasureCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1326)]
-			internal ht()
+			internal IfcModulusOfRotationalSubgradeReactionMeasureCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1327)]
-			public object a()
+			public object create()
 			{
 				return new IfcModulusOfRotationalSubgradeReactionMeasure.Ifc2x3();
 			}
@@ -572,21 +572,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hu : Object, c
+		internal sealed class IfcModulusOfSubgradeReactionMeasureCreator : Object, Creator
 		{
 			[LineNumberTable(1329)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hu()
+			internal IfcModulusOfSubgradeReactionMeasureCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1330)]
-			public object a()
+			public object create()
 			{
 				return new IfcModulusOfSubgradeReactionMeasure.Ifc2x3();
 			}
@@ -594,22 +594,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hv : Object, c
+		internal sealed class IfcMoistureDiffusivityMeasureCreator : Object, Creator
 		{
 			[LineNumberTable(1332)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hv()
+			internal IfcMoistureDiffusivityMeasureCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1333)]
-			public object a()
+			public object create()
 			{
 				return new IfcMoistureDiffusivityMeasure.Ifc2x3();
 			}
@@ -618,21 +618,21 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hw : Object, c
+		internal sealed class IfcMolecularWeightMeasureCreator : Object, Creator
 		{
 			[LineNumberTable(1335)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hw()
+			internal IfcMolecularWeightMeasureCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1336)]
-			public object a()
+			public object create()
 			{
 				return new IfcMolecularWeightMeasure.Ifc2x3();
 			}
@@ -642,20 +642,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hx : Object, c
+		internal sealed class IfcMomentOfInertiaMeasureCreator : Object, Creator
 		{
 			[LineNumberTable(1338)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hx()
+			internal IfcMomentOfInertiaMeasureCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1339)]
-			public object a()
+			public object create()
 			{
 				return new IfcMomentOfInertiaMeasure.Ifc2x3();
 			}
@@ -665,20 +665,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hy : Object, c
+		internal sealed class IfcMonetaryMeasureCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1341)]
-			internal hy()
+			internal IfcMonetaryMeasureCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1342)]
-			public object a()
+			public object create()
 			{
 				// Monetary measure values come from this factory. The monetary unit entity comes
 				// from hz, and the two are not interchangeable.
@@ -688,25 +688,25 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hz : Object, c
+		internal sealed class IfcMonetaryUnitCreator : Object, Creator
 		{
 			[LineNumberTable(2559)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hz()
+			internal IfcMonetaryUnitCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2560)]
-			public object a()
+			public object create()
 			{
 				// A unit is an entity, so it is built through Instance, unlike the monetary
-				// measure built by hy.
+				// measure built by IfcMonetaryMeasureCreator.
 				return new IfcMonetaryUnit.Ifc2x3.Instance();
 			}
 		}
@@ -715,20 +715,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hA : Object, c
+		internal sealed class IfcMonthInYearNumberCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1344)]
-			internal hA()
+			internal IfcMonthInYearNumberCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1345)]
-			public object a()
+			public object create()
 			{
 				// Like the minute value, the month number is created empty, and no range is
 				// applied in this factory.
@@ -738,22 +738,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class hB : Object, c
+		internal sealed class IfcMotorConnectionTypeCreator : Object, Creator
 		{
 			[LineNumberTable(2562)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hB()
+			internal IfcMotorConnectionTypeCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2563)]
-			public object a()
+			public object create()
 			{
 				// The connection type is created with no attributes set. Whatever reads it next
 				// must fill every field before the object is used.
@@ -765,13 +765,13 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed partial class hC : Object, c
+		internal sealed partial class IfcMotorConnectionTypeEnumCreator : Object, Creator
 		{
 			[LineNumberTable(1347)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hC()
+			internal IfcMotorConnectionTypeEnumCreator()
 				: base()
 			{
 			}

@@ -13,7 +13,7 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	{
 		/// <summary>
-		/// Each nested class creates one record kind, and its a() method returns a new, empty
+		/// Each nested class creates one record kind, and its create() method returns a new, empty
 		/// object on every call. The enclosing factory is a HashMap, and a creator like this is
 		/// presumably what it holds for each name, so a shared creator never hands out the same
 		/// record twice.
@@ -21,16 +21,16 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hZ : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPHMeasureCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			// The body is empty because the creator needs no fields; the attributes only carry the
 			// line mapping to the source.
 			[LineNumberTable(1371)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hZ()
+			internal IfcPHMeasureCreator()
 			{
 			}
 
@@ -38,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// for every record of this kind the parser meets.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1372)]
-			public object a()
+			public object create()
 			{
 				// Measure types are built directly from the nested Ifc2x3 type; entity creators
 				// elsewhere in this file add a further .Instance step, so the two forms are not
@@ -50,20 +50,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ia : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcParameterValueCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1374)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ia()
+			internal IfcParameterValueCreator()
 			{
 			}
 
 			[LineNumberTable(1375)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Like the other value types in this file, this is created directly from the
 				// nested Ifc2x3 type with no Instance step.
@@ -74,20 +74,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class ic : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPerformanceHistoryCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2613)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ic()
+			internal IfcPerformanceHistoryCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2614)]
-			public object a()
+			public object create()
 			{
 				// Entity records are created through the Ifc2x3.Instance nested type, not through
 				// Ifc2x3 itself as value and enumeration types are.
@@ -98,20 +98,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hK : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOccupantCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2571)]
-			internal hK()
+			internal IfcOccupantCreator()
 			{
 			}
 
 			[LineNumberTable(2572)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcOccupant.Ifc2x3.Instance();
 			}
@@ -120,20 +120,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class ib : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPathCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2610)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ib()
+			internal IfcPathCreator()
 			{
 			}
 
 			[LineNumberTable(2611)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Path entity, created empty for the parser to fill in.
 				return new IfcPath.Ifc2x3.Instance();
@@ -142,21 +142,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ie : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPermeableCoveringPropertiesCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2616)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ie()
+			internal IfcPermeableCoveringPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(2617)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcPermeableCoveringProperties.Ifc2x3.Instance();
 			}
@@ -165,20 +165,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ih : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPersonCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2622)]
-			internal ih()
+			internal IfcPersonCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2623)]
-			public object a()
+			public object create()
 			{
 				// Person entity; every call returns a new object with no attributes set.
 				return new IfcPerson.Ifc2x3.Instance();
@@ -188,20 +188,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ig : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPersonAndOrganizationCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2625)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ig()
+			internal IfcPersonAndOrganizationCreator()
 			{
 			}
 
 			[LineNumberTable(2626)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity that pairs a person with an organization, created empty.
 				return new IfcPersonAndOrganization.Ifc2x3.Instance();
@@ -211,20 +211,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hP : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOpenShellCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2583)]
-			internal hP()
+			internal IfcOpenShellCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2584)]
-			public object a()
+			public object create()
 			{
 				// Open shell entity, created empty.
 				return new IfcOpenShell.Ifc2x3.Instance();
@@ -235,19 +235,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hQ : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOpeningElementCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2586)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hQ()
+			internal IfcOpeningElementCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2587)]
-			public object a()
+			public object create()
 			{
 				// Opening element entity, created empty.
 				return new IfcOpeningElement.Ifc2x3.Instance();
@@ -256,21 +256,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hR : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOpticalMaterialPropertiesCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2589)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hR()
+			internal IfcOpticalMaterialPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(2590)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcOpticalMaterialProperties.Ifc2x3.Instance();
 			}
@@ -280,19 +280,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hS : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOrderActionCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2592)]
-			internal hS()
+			internal IfcOrderActionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2593)]
-			public object a()
+			public object create()
 			{
 				return new IfcOrderAction.Ifc2x3.Instance();
 			}
@@ -302,19 +302,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hT : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOrganizationCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2595)]
-			internal hT()
+			internal IfcOrganizationCreator()
 			{
 			}
 
 			[LineNumberTable(2596)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Organization entity; its fields are filled in after creation.
 				return new IfcOrganization.Ifc2x3.Instance();
@@ -325,19 +325,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hU : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOrganizationRelationshipCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2598)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hU()
+			internal IfcOrganizationRelationshipCreator()
 			{
 			}
 
 			[LineNumberTable(2599)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Organization relationship entity, created empty.
 				return new IfcOrganizationRelationship.Ifc2x3.Instance();
@@ -348,19 +348,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hV : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOrientedEdgeCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2601)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hV()
+			internal IfcOrientedEdgeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2602)]
-			public object a()
+			public object create()
 			{
 				// Oriented edge entity, created empty.
 				return new IfcOrientedEdge.Ifc2x3.Instance();
@@ -370,20 +370,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hW : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOutletTypeCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2604)]
-			internal hW()
+			internal IfcOutletTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2605)]
-			public object a()
+			public object create()
 			{
 				// Outlet type entity. Its enumeration counterpart is created by hX through the
 				// direct Ifc2x3 form.
@@ -394,20 +394,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hE : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcNormalisedRatioMeasureCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1350)]
-			internal hE()
+			internal IfcNormalisedRatioMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1351)]
-			public object a()
+			public object create()
 			{
 				// Value type creator: the object comes straight from the nested Ifc2x3 type, with
 				// no Instance step.
@@ -417,21 +417,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hX : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOutletTypeEnumCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1368)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hX()
+			internal IfcOutletTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1369)]
-			public object a()
+			public object create()
 			{
 				// Enumeration objects are created without a value; the parser fills one in after
 				// creation.
@@ -441,21 +441,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class hF : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcNullStyleCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1353)]
-			internal hF()
+			internal IfcNullStyleCreator()
 			{
 			}
 
 			[LineNumberTable(1354)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Created directly from the nested Ifc2x3 type, in the same form as the value and
 				// enumeration creators rather than the entity creators.
@@ -466,20 +466,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hL : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOccupantTypeEnumCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1365)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hL()
+			internal IfcOccupantTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1366)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Another enumeration creator that returns an object with no value set.
 				return new IfcOccupantTypeEnum.Ifc2x3();
@@ -488,21 +488,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hM : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOffsetCurve2DCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2574)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hM()
+			internal IfcOffsetCurve2DCreator()
 			{
 			}
 
 			[LineNumberTable(2575)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcOffsetCurve2D.Ifc2x3.Instance();
 			}
@@ -511,20 +511,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hN : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOffsetCurve3DCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2577)]
-			internal hN()
+			internal IfcOffsetCurve3DCreator()
 			{
 			}
 
 			[LineNumberTable(2578)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcOffsetCurve3D.Ifc2x3.Instance();
 			}
@@ -532,21 +532,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class hO : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOneDirectionRepeatFactorCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2580)]
-			internal hO()
+			internal IfcOneDirectionRepeatFactorCreator()
 			{
 			}
 
 			[LineNumberTable(2581)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcOneDirectionRepeatFactor.Ifc2x3.Instance();
 			}
@@ -556,26 +556,26 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hD : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcMoveCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2565)]
-			internal hD()
+			internal IfcMoveCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2566)]
-			public object a()
+			public object create()
 			{
 				// Move entity, created empty.
 				return new IfcMove.Ifc2x3.Instance();
 			}
 		}
 
-		internal sealed partial class hC : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed partial class IfcMotorConnectionTypeEnumCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			/// <summary>
 			/// Unlike the other creators here, this one carries no attributes of its own; as a
@@ -584,7 +584,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			[LineNumberTable(1348)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Creates an empty enumeration object, built straight from the Ifc2x3 nested type
 				// rather than through an Instance member.
@@ -595,20 +595,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hG : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcNumericMeasureCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1356)]
-			internal hG()
+			internal IfcNumericMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1357)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Measure value created directly from the nested Ifc2x3 type.
 				return new IfcNumericMeasure.Ifc2x3();
@@ -619,19 +619,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class hH : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcObjectTypeEnumCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1359)]
-			internal hH()
+			internal IfcObjectTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1360)]
-			public object a()
+			public object create()
 			{
 				// Enumeration creator; the object starts without a value.
 				return new IfcObjectTypeEnum.Ifc2x3();
@@ -640,21 +640,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hI : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcObjectiveCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2568)]
-			internal hI()
+			internal IfcObjectiveCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2569)]
-			public object a()
+			public object create()
 			{
 				return new IfcObjective.Ifc2x3.Instance();
 			}
@@ -663,20 +663,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hJ : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcObjectiveEnumCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1362)]
-			internal hJ()
+			internal IfcObjectiveEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1363)]
-			public object a()
+			public object create()
 			{
 				// Enumeration creator that follows the same direct Ifc2x3 pattern as the other
 				// enumerations.
@@ -687,20 +687,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class hY : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcOwnerHistoryCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2607)]
-			internal hY()
+			internal IfcOwnerHistoryCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2608)]
-			public object a()
+			public object create()
 			{
 				// Owner history entity, created empty like the other entities.
 				return new IfcOwnerHistory.Ifc2x3.Instance();
@@ -710,20 +710,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class id : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPermeableCoveringOperationEnumCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1377)]
-			internal id()
+			internal IfcPermeableCoveringOperationEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1378)]
-			public object a()
+			public object create()
 			{
 				// Enumeration creator for permeable covering operations, built directly from the
 				// nested Ifc2x3 type.
@@ -738,20 +738,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class @if : jlObject, ObjectFactory_Ifc2x3.c
+		internal sealed class @IfcPermitCreator : jlObject, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2619)]
-			internal @if()
+			internal @IfcPermitCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2620)]
-			public object a()
+			public object create()
 			{
 				// Entity creator that goes through Ifc2x3.Instance, like the other entity records.
 				return new IfcPermit.Ifc2x3.Instance();

@@ -38,12 +38,12 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
 {
     /// <summary>
     /// Every creator below follows the same shape: a sealed class with no state and an empty
-    /// internal constructor, whose a() builds and returns one new object. Because no creator holds
+    /// internal constructor, whose create() builds and returns one new object. Because no creator holds
     /// fields, one shared creator per type name can serve any number of records.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PhysicalComplexQuantityCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PhysicalComplexQuantityCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         // NoInlining keeps this constructor a separate call at run time. The other members here
         // carry the same attribute, so keep it when copying the pattern.
@@ -52,12 +52,12 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         internal PhysicalComplexQuantityCreator() {
         }
         
-        // a() returns a fresh object on every call and caches nothing. Two records of the same
+        // create() returns a fresh object on every call and caches nothing. Two records of the same
         // type therefore never share one object, and filling one record leaves the others
         // untouched.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2629)]
-        public object a() {
+        public object create() {
             // Entity types are built through their nested Instance class, not the outer name. A
             // blank entity object comes from PhysicalComplexQuantity.Instance, so new entity
             // creators must follow this pattern.
@@ -69,8 +69,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// the actual member before use.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PhysicalOrVirtualEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PhysicalOrVirtualEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1380)]
@@ -79,7 +79,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1381)]
-        public object a() {
+        public object create() {
             // Enumeration types are built by calling the type's own constructor directly, with no
             // nested Instance. Mixing the two patterns up when adding a type will fail to compile
             // or yield the wrong object.
@@ -91,8 +91,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// entity in this range.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PileCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PileCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2631)]
@@ -101,7 +101,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2632)]
-        public object a() {
+        public object create() {
             return new Pile.Instance();
         }
     }
@@ -110,8 +110,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// constructor.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PileConstructionEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PileConstructionEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1383)]
@@ -120,7 +120,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1384)]
-        public object a() {
+        public object create() {
             return new PileConstructionEnum();
         }
     }
@@ -128,8 +128,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for PileTypeEnum. It is built directly, not through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PileTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PileTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1386)]
@@ -138,7 +138,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1387)]
-        public object a() {
+        public object create() {
             return new PileTypeEnum();
         }
     }
@@ -146,8 +146,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PipeFittingType entity. It returns a new PipeFittingType.Instance each time.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PipeFittingTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PipeFittingTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2634)]
@@ -156,7 +156,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2635)]
-        public object a() {
+        public object create() {
             return new PipeFittingType.Instance();
         }
     }
@@ -164,8 +164,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for PipeFittingTypeEnum. The enumeration object is built with its own constructor.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PipeFittingTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PipeFittingTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1389)]
@@ -174,7 +174,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1390)]
-        public object a() {
+        public object create() {
             return new PipeFittingTypeEnum();
         }
     }
@@ -182,8 +182,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PipeSegmentType entity, built through its nested Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PipeSegmentTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PipeSegmentTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2637)]
@@ -192,7 +192,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2638)]
-        public object a() {
+        public object create() {
             return new PipeSegmentType.Instance();
         }
     }
@@ -200,8 +200,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for PipeSegmentTypeEnum, built with the plain constructor.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PipeSegmentTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PipeSegmentTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1392)]
@@ -210,7 +210,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1393)]
-        public object a() {
+        public object create() {
             return new PipeSegmentTypeEnum();
         }
     }
@@ -219,8 +219,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// until the reader fills it.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PixelTextureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PixelTextureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2640)]
@@ -229,7 +229,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2641)]
-        public object a() {
+        public object create() {
             return new PixelTexture.Instance();
         }
     }
@@ -237,8 +237,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PlanarBox entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PlanarBoxCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PlanarBoxCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2643)]
@@ -247,7 +247,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2644)]
-        public object a() {
+        public object create() {
             return new PlanarBox.Instance();
         }
     }
@@ -255,8 +255,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PlanarExtent entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PlanarExtentCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PlanarExtentCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2646)]
@@ -265,7 +265,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2647)]
-        public object a() {
+        public object create() {
             return new PlanarExtent.Instance();
         }
     }
@@ -274,8 +274,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// start with no value set by this code.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PlanarForceMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PlanarForceMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1395)]
@@ -284,7 +284,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1396)]
-        public object a() {
+        public object create() {
             return new PlanarForceMeasure();
         }
     }
@@ -293,8 +293,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// value.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PlaneAngleMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PlaneAngleMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1398)]
@@ -303,7 +303,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1399)]
-        public object a() {
+        public object create() {
             return new PlaneAngleMeasure();
         }
     }
@@ -311,8 +311,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the Plane entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PlaneCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PlaneCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2649)]
@@ -321,7 +321,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2650)]
-        public object a() {
+        public object create() {
             return new Plane.Instance();
         }
     }
@@ -329,8 +329,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the Plate entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PlateCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PlateCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2652)]
@@ -339,7 +339,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2653)]
-        public object a() {
+        public object create() {
             return new Plate.Instance();
         }
     }
@@ -347,8 +347,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PlateType entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PlateTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PlateTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2655)]
@@ -357,7 +357,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2656)]
-        public object a() {
+        public object create() {
             return new PlateType.Instance();
         }
     }
@@ -365,8 +365,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for PlateTypeEnum, built with the plain constructor.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PlateTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PlateTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1401)]
@@ -375,7 +375,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1402)]
-        public object a() {
+        public object create() {
             return new PlateTypeEnum();
         }
     }
@@ -383,8 +383,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PointOnCurve entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PointOnCurveCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PointOnCurveCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2658)]
@@ -393,7 +393,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2659)]
-        public object a() {
+        public object create() {
             return new PointOnCurve.Instance();
         }
     }
@@ -401,8 +401,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PointOnSurface entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PointOnSurfaceCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PointOnSurfaceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2661)]
@@ -411,7 +411,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2662)]
-        public object a() {
+        public object create() {
             return new PointOnSurface.Instance();
         }
     }
@@ -420,8 +420,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Instance built is that schema's class.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PolyLoopCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PolyLoopCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2664)]
@@ -430,7 +430,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2665)]
-        public object a() {
+        public object create() {
             return new PolyLoop.Instance();
         }
     }
@@ -438,8 +438,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PolygonalBoundedHalfSpace entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PolygonalBoundedHalfSpaceCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PolygonalBoundedHalfSpaceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2667)]
@@ -448,7 +448,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2668)]
-        public object a() {
+        public object create() {
             return new PolygonalBoundedHalfSpace.Instance();
         }
     }
@@ -456,8 +456,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the Polyline entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PolylineCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PolylineCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2670)]
@@ -466,7 +466,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2671)]
-        public object a() {
+        public object create() {
             return new Polyline.Instance();
         }
     }
@@ -475,8 +475,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// belongs to the measure type itself.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PositiveLengthMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PositiveLengthMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1404)]
@@ -485,7 +485,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1405)]
-        public object a() {
+        public object create() {
             return new PositiveLengthMeasure();
         }
     }
@@ -494,8 +494,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// range.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PositivePlaneAngleMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PositivePlaneAngleMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1407)]
@@ -504,7 +504,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1408)]
-        public object a() {
+        public object create() {
             return new PositivePlaneAngleMeasure();
         }
     }
@@ -512,8 +512,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for PositiveRatioMeasure. It is built directly with no value check here.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PositiveRatioMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PositiveRatioMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1410)]
@@ -522,7 +522,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1411)]
-        public object a() {
+        public object create() {
             return new PositiveRatioMeasure();
         }
     }
@@ -530,8 +530,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PostalAddress entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PostalAddressCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PostalAddressCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2673)]
@@ -540,7 +540,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2674)]
-        public object a() {
+        public object create() {
             return new PostalAddress.Instance();
         }
     }
@@ -548,8 +548,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for PowerMeasure, built with the plain constructor.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PowerMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PowerMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1413)]
@@ -558,7 +558,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1414)]
-        public object a() {
+        public object create() {
             return new PowerMeasure();
         }
     }
@@ -566,8 +566,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PreDefinedDimensionSymbol entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PreDefinedDimensionSymbolCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PreDefinedDimensionSymbolCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2676)]
@@ -576,7 +576,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2677)]
-        public object a() {
+        public object create() {
             return new PreDefinedDimensionSymbol.Instance();
         }
     }
@@ -584,8 +584,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PreDefinedPointMarkerSymbol entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PreDefinedPointMarkerSymbolCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PreDefinedPointMarkerSymbolCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2679)]
@@ -594,7 +594,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2680)]
-        public object a() {
+        public object create() {
             return new PreDefinedPointMarkerSymbol.Instance();
         }
     }
@@ -602,8 +602,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// Creator for the PreDefinedTerminatorSymbol entity, built through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PreDefinedTerminatorSymbolCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PreDefinedTerminatorSymbolCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2682)]
@@ -612,7 +612,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)2683)]
-        public object a() {
+        public object create() {
             return new PreDefinedTerminatorSymbol.Instance();
         }
     }
@@ -621,8 +621,8 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
     /// like the measure and enumeration types, not through Instance.
     /// </summary>
     [IKVM.Attributes.InnerClassAttribute(null, IKVM.Attributes.Modifiers.Static)] [IKVM.Attributes.SourceFileAttribute("SourceFile")]
-    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-    internal sealed class PresentableTextCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+    [IKVM.Attributes.ImplementsAttribute(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+    internal sealed class PresentableTextCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1416)]
@@ -631,7 +631,7 @@ public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTableAttribute((ushort)1417)]
-        public object a() {
+        public object create() {
             return new PresentableText();
         }
     }

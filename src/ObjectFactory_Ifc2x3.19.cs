@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
     public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
     {
-        internal sealed partial class jt : java.lang.Object, c
+        internal sealed partial class IfcProxyCreator : java.lang.Object, Creator
         {
             /// <summary>
             /// Returns a new proxy entity on every call and never hands out a shared object, so
@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             [LineNumberTable(2755)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // The object is built through the nested Ifc2x3.Instance type, so it belongs to
                 // this schema's version of the entity and not to another schema's.
@@ -31,14 +31,14 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class ju : java.lang.Object, c
+        internal sealed class IfcPumpTypeCreator : java.lang.Object, Creator
         {
-            // The empty constructor sets no state; all the work happens in a().
+            // The empty constructor sets no state; all the work happens in create().
             [LineNumberTable(2757)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ju()
+            internal IfcPumpTypeCreator()
             {
                 
             }
@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
             // never share one object.
             [LineNumberTable(2758)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Entity types are built through Ifc2x3.Instance, while enumerations and measures
                 // below are built directly through Ifc2x3; keep this shape when adding an entity.
@@ -63,13 +63,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jv : java.lang.Object, c
+        internal sealed class IfcPumpTypeEnumCreator : java.lang.Object, Creator
         {
             [LineNumberTable(1443)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jv()
+            internal IfcPumpTypeEnumCreator()
             {
                 
             }
@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
             // fills it in.
             [LineNumberTable(1444)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Enumeration types have no Instance wrapper, so they are built directly from the
                 // Ifc2x3 nested type.
@@ -90,13 +90,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jw : java.lang.Object, c
+        internal sealed class IfcQuantityAreaCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2760)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jw()
+            internal IfcQuantityAreaCreator()
             {
                 
             }
@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new area quantity on each call, which the reader fills in afterwards.
             [LineNumberTable(2761)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Uses the schema-specific Instance type, like the other entity creators here.
                 return new IfcQuantityArea.Ifc2x3.Instance();
@@ -115,13 +115,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jx : java.lang.Object, c
+        internal sealed class IfcQuantityCountCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2763)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jx()
+            internal IfcQuantityCountCreator()
             {
                 
             }
@@ -129,7 +129,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new count quantity on each call.
             [LineNumberTable(2764)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcQuantityCount.Ifc2x3.Instance();
             }
@@ -139,13 +139,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jy : java.lang.Object, c
+        internal sealed class IfcQuantityLengthCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2766)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jy()
+            internal IfcQuantityLengthCreator()
             {
                 
             }
@@ -153,7 +153,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new length quantity on each call.
             [LineNumberTable(2767)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcQuantityLength.Ifc2x3.Instance();
             }
@@ -163,13 +163,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jz : java.lang.Object, c
+        internal sealed class IfcQuantityTimeCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2769)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jz()
+            internal IfcQuantityTimeCreator()
             {
                 
             }
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new time quantity on each call.
             [LineNumberTable(2770)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcQuantityTime.Ifc2x3.Instance();
             }
@@ -187,13 +187,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jA : java.lang.Object, c
+        internal sealed class IfcQuantityVolumeCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2772)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jA()
+            internal IfcQuantityVolumeCreator()
             {
                 
             }
@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new volume quantity on each call.
             [LineNumberTable(2773)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcQuantityVolume.Ifc2x3.Instance();
             }
@@ -211,13 +211,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jB : java.lang.Object, c
+        internal sealed class IfcQuantityWeightCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2775)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jB()
+            internal IfcQuantityWeightCreator()
             {
                 
             }
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new weight quantity on each call.
             [LineNumberTable(2776)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcQuantityWeight.Ifc2x3.Instance();
             }
@@ -235,13 +235,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jC : java.lang.Object, c
+        internal sealed class IfcRadioActivityMeasureCreator : java.lang.Object, Creator
         {
             [LineNumberTable(1446)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jC()
+            internal IfcRadioActivityMeasureCreator()
             {
                 
             }
@@ -250,7 +250,7 @@ namespace com.solnero.ifctoolbox.ifc
             // used for enumerations.
             [LineNumberTable(1447)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Measures are built without the Instance wrapper that entity types use.
                 return new IfcRadioActivityMeasure.Ifc2x3();
@@ -261,13 +261,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jD : java.lang.Object, c
+        internal sealed class IfcRadiusDimensionCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2778)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jD()
+            internal IfcRadiusDimensionCreator()
             {
                 
             }
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new radius dimension entity on each call.
             [LineNumberTable(2779)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRadiusDimension.Ifc2x3.Instance();
             }
@@ -285,13 +285,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jE : java.lang.Object, c
+        internal sealed class IfcRailingCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2781)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jE()
+            internal IfcRailingCreator()
             {
                 
             }
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new railing entity on each call.
             [LineNumberTable(2782)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRailing.Ifc2x3.Instance();
             }
@@ -309,13 +309,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jF : java.lang.Object, c
+        internal sealed class IfcRailingTypeCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2784)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jF()
+            internal IfcRailingTypeCreator()
             {
                 
             }
@@ -323,7 +323,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new railing type entity on each call.
             [LineNumberTable(2785)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRailingType.Ifc2x3.Instance();
             }
@@ -333,13 +333,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jG : java.lang.Object, c
+        internal sealed class IfcRailingTypeEnumCreator : java.lang.Object, Creator
         {
             [LineNumberTable(1449)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jG()
+            internal IfcRailingTypeEnumCreator()
             {
                 
             }
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Builds an empty railing type enumeration value through the direct Ifc2x3 form.
             [LineNumberTable(1450)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRailingTypeEnum.Ifc2x3();
             }
@@ -357,13 +357,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jH : java.lang.Object, c
+        internal sealed class IfcRampCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2787)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jH()
+            internal IfcRampCreator()
             {
                 
             }
@@ -371,7 +371,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new ramp entity on each call.
             [LineNumberTable(2788)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRamp.Ifc2x3.Instance();
             }
@@ -381,13 +381,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jI : java.lang.Object, c
+        internal sealed class IfcRampFlightCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2790)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jI()
+            internal IfcRampFlightCreator()
             {
                 
             }
@@ -395,7 +395,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new ramp flight entity on each call.
             [LineNumberTable(2791)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRampFlight.Ifc2x3.Instance();
             }
@@ -405,13 +405,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jJ : java.lang.Object, c
+        internal sealed class IfcRampFlightTypeCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2793)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jJ()
+            internal IfcRampFlightTypeCreator()
             {
                 
             }
@@ -419,7 +419,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new ramp flight type entity on each call.
             [LineNumberTable(2794)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRampFlightType.Ifc2x3.Instance();
             }
@@ -429,13 +429,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jK : java.lang.Object, c
+        internal sealed class IfcRampFlightTypeEnumCreator : java.lang.Object, Creator
         {
             [LineNumberTable(1452)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jK()
+            internal IfcRampFlightTypeEnumCreator()
             {
                 
             }
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Builds an empty ramp flight type enumeration value through the direct Ifc2x3 form.
             [LineNumberTable(1453)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRampFlightTypeEnum.Ifc2x3();
             }
@@ -453,13 +453,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jL : java.lang.Object, c
+        internal sealed class IfcRampTypeEnumCreator : java.lang.Object, Creator
         {
             [LineNumberTable(1455)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jL()
+            internal IfcRampTypeEnumCreator()
             {
                 
             }
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
             // entity creator here, only this enumeration.
             [LineNumberTable(1456)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRampTypeEnum.Ifc2x3();
             }
@@ -478,13 +478,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jM : java.lang.Object, c
+        internal sealed class IfcRatioMeasureCreator : java.lang.Object, Creator
         {
             [LineNumberTable(1458)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jM()
+            internal IfcRatioMeasureCreator()
             {
                 
             }
@@ -492,7 +492,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Builds a ratio measure value through the direct Ifc2x3 form used for measures.
             [LineNumberTable(1459)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRatioMeasure.Ifc2x3();
             }
@@ -502,13 +502,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jN : java.lang.Object, c
+        internal sealed class IfcRationalBezierCurveCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2796)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jN()
+            internal IfcRationalBezierCurveCreator()
             {
                 
             }
@@ -516,7 +516,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new rational Bezier curve entity on each call.
             [LineNumberTable(2797)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRationalBezierCurve.Ifc2x3.Instance();
             }
@@ -526,13 +526,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jO : java.lang.Object, c
+        internal sealed class IfcRealCreator : java.lang.Object, Creator
         {
             [LineNumberTable(1461)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jO()
+            internal IfcRealCreator()
             {
                 
             }
@@ -541,7 +541,7 @@ namespace com.solnero.ifctoolbox.ifc
             // value types here.
             [LineNumberTable(1462)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcReal.Ifc2x3();
             }
@@ -551,13 +551,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jP : java.lang.Object, c
+        internal sealed class IfcRectangleHollowProfileDefCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2799)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jP()
+            internal IfcRectangleHollowProfileDefCreator()
             {
                 
             }
@@ -565,7 +565,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new hollow rectangle profile entity on each call.
             [LineNumberTable(2800)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRectangleHollowProfileDef.Ifc2x3.Instance();
             }
@@ -575,13 +575,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jQ : java.lang.Object, c
+        internal sealed class IfcRectangleProfileDefCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2802)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jQ()
+            internal IfcRectangleProfileDefCreator()
             {
                 
             }
@@ -589,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new rectangle profile entity on each call.
             [LineNumberTable(2803)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRectangleProfileDef.Ifc2x3.Instance();
             }
@@ -599,13 +599,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jR : java.lang.Object, c
+        internal sealed class IfcRectangularPyramidCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2805)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jR()
+            internal IfcRectangularPyramidCreator()
             {
                 
             }
@@ -613,7 +613,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new rectangular pyramid entity on each call.
             [LineNumberTable(2806)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRectangularPyramid.Ifc2x3.Instance();
             }
@@ -623,13 +623,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jS : java.lang.Object, c
+        internal sealed class IfcRectangularTrimmedSurfaceCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2808)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jS()
+            internal IfcRectangularTrimmedSurfaceCreator()
             {
                 
             }
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new rectangular trimmed surface entity on each call.
             [LineNumberTable(2809)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRectangularTrimmedSurface.Ifc2x3.Instance();
             }
@@ -647,13 +647,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jT : java.lang.Object, c
+        internal sealed class IfcReferencesValueDocumentCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2811)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jT()
+            internal IfcReferencesValueDocumentCreator()
             {
                 
             }
@@ -661,7 +661,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new references-value-document entity on each call.
             [LineNumberTable(2812)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcReferencesValueDocument.Ifc2x3.Instance();
             }
@@ -671,13 +671,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jU : java.lang.Object, c
+        internal sealed class IfcReflectanceMethodEnumCreator : java.lang.Object, Creator
         {
             [LineNumberTable(1464)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jU()
+            internal IfcReflectanceMethodEnumCreator()
             {
                 
             }
@@ -685,7 +685,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Builds an empty reflectance method enumeration value through the direct Ifc2x3 form.
             [LineNumberTable(1465)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcReflectanceMethodEnum.Ifc2x3();
             }
@@ -695,13 +695,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jV : java.lang.Object, c
+        internal sealed class IfcRegularTimeSeriesCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2814)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jV()
+            internal IfcRegularTimeSeriesCreator()
             {
                 
             }
@@ -709,7 +709,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new regular time series entity on each call.
             [LineNumberTable(2815)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcRegularTimeSeries.Ifc2x3.Instance();
             }
@@ -719,13 +719,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jW : java.lang.Object, c
+        internal sealed class IfcReinforcementBarPropertiesCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2817)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jW()
+            internal IfcReinforcementBarPropertiesCreator()
             {
                 
             }
@@ -733,7 +733,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new reinforcement bar properties entity on each call.
             [LineNumberTable(2818)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcReinforcementBarProperties.Ifc2x3.Instance();
             }
@@ -743,13 +743,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jX : java.lang.Object, c
+        internal sealed class IfcReinforcementDefinitionPropertiesCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2820)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jX()
+            internal IfcReinforcementDefinitionPropertiesCreator()
             {
                 
             }
@@ -757,7 +757,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Returns a new reinforcement definition properties entity on each call.
             [LineNumberTable(2821)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcReinforcementDefinitionProperties.Ifc2x3.Instance();
             }
@@ -767,13 +767,13 @@ namespace com.solnero.ifctoolbox.ifc
         [SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class jY : java.lang.Object, c
+        internal sealed class IfcReinforcingBarCreator : java.lang.Object, Creator
         {
             [LineNumberTable(2823)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal jY()
+            internal IfcReinforcingBarCreator()
             {
                 
             }
@@ -782,7 +782,7 @@ namespace com.solnero.ifctoolbox.ifc
             // cached between calls.
             [LineNumberTable(2824)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcReinforcingBar.Ifc2x3.Instance();
             }

@@ -26,9 +26,9 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// one entry per key is enough.
 	/// </summary>
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
-	internal sealed class BinaryFactory : java.lang.Object, c
+	internal sealed class BinaryFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(3396)]
@@ -38,7 +38,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(3397)]
-		public object a()
+		public object create()
 		{
 			// Returns a new BINARY on every call. Each value the parser reads must own its own
 			// object, so caching one instance here would make every binary value in the file share
@@ -52,9 +52,9 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// registered and reused while parsing.
 	/// </summary>
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute(null, Modifiers.Static)]
-	internal sealed class BooleanFactory : java.lang.Object, c
+	internal sealed class BooleanFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(3393)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -64,7 +64,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(3394)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			// BOOLEAN comes from the core step package, not from the schema package, so the same
 			// basic type serves any schema version that shares it.
@@ -76,9 +76,9 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// Creator for the DOUBLE basic type, stored under its type name like the other entries.
 	/// </summary>
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute(null, Modifiers.Static)]
-	internal sealed class DoubleFactory : java.lang.Object, c
+	internal sealed class DoubleFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(3390)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -88,7 +88,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(3391)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			// Each call yields a separate DOUBLE. The parser writes into it, so it must not be
 			// shared between attributes.
@@ -100,9 +100,9 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// Creator for the INTEGER basic type.
 	/// </summary>
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute(null, Modifiers.Static)]
-	internal sealed class IntegerFactory : java.lang.Object, c
+	internal sealed class IntegerFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(3387)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -112,7 +112,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(3388)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			// A new object is created per value read, for the same reason as the other basic
 			// types.
@@ -125,9 +125,9 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// the registry key has to match that spelling exactly.
 	/// </summary>
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	internal sealed class Ifc2DCompositeCurveFactory : java.lang.Object, c
+	internal sealed class Ifc2DCompositeCurveFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1719)]
@@ -137,7 +137,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1720)]
-		public object a()
+		public object create()
 		{
 			// Entity factories create the nested Instance class of the type's Ifc2x3 member, while
 			// value and enumeration factories create the Ifc2x3 type itself. Use the matching form
@@ -153,8 +153,8 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// </summary>
 	[InnerClassAttribute(null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcAbsorbedDoseMeasureFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcAbsorbedDoseMeasureFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(876)]
@@ -164,17 +164,17 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(877)]
-		public object a()
+		public object create()
 		{
 			// Measure values are built empty and filled in by the parser afterwards. This factory
 			// does not set a number or a unit.
 			return new IfcAbsorbedDoseMeasure.Ifc2x3();
 		}
 	}
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	internal sealed class IfcAccelerationMeasureFactory : java.lang.Object, c
+	internal sealed class IfcAccelerationMeasureFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(879)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -184,7 +184,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(880)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAccelerationMeasure.Ifc2x3();
 		}
@@ -194,9 +194,9 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// by the parser as it reads them.
 	/// </summary>
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcActionRequestFactory : java.lang.Object, c
+	internal sealed class IfcActionRequestFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1722)]
@@ -206,7 +206,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(1723)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcActionRequest.Ifc2x3.Instance();
 		}
@@ -214,10 +214,10 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// <summary>
 	/// Creator for an Ifc2x3 enumeration type.
 	/// </summary>
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	internal sealed class IfcActionSourceTypeEnumFactory : java.lang.Object, c
+	internal sealed class IfcActionSourceTypeEnumFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(882)]
@@ -227,17 +227,17 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(883)]
-		public object a()
+		public object create()
 		{
 			// The enumeration is created without a selected literal. The literal from the file is
 			// set after creation, so this object is not meaningful until the parser assigns it.
 			return new IfcActionSourceTypeEnum.Ifc2x3();
 		}
 	}
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	internal sealed class IfcActionTypeEnumFactory : java.lang.Object, c
+	internal sealed class IfcActionTypeEnumFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(885)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -247,7 +247,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(886)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcActionTypeEnum.Ifc2x3();
 		}
@@ -256,10 +256,10 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// Creator for an Ifc2x3 entity. Every call gives a new, unconnected instance, so references
 	/// between entities are set later by the parser and are not made here.
 	/// </summary>
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcActorFactory : java.lang.Object, c
+	internal sealed class IfcActorFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(1725)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -269,15 +269,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(1726)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcActor.Ifc2x3.Instance();
 		}
 	}
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcActorRoleFactory : java.lang.Object, c
+	internal sealed class IfcActorRoleFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1728)]
@@ -287,7 +287,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1729)]
-		public object a()
+		public object create()
 		{
 			return new IfcActorRole.Ifc2x3.Instance();
 		}
@@ -297,9 +297,9 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// because the entity and its enumeration are registered under different type names.
 	/// </summary>
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	internal sealed class IfcActuatorTypeFactory : java.lang.Object, c
+	internal sealed class IfcActuatorTypeFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1731)]
@@ -309,7 +309,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1732)]
-		public object a()
+		public object create()
 		{
 			return new IfcActuatorType.Ifc2x3.Instance();
 		}
@@ -320,8 +320,8 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// </summary>
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcActuatorTypeEnumFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcActuatorTypeEnumFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(888)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -331,15 +331,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(889)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcActuatorTypeEnum.Ifc2x3();
 		}
 	}
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcAddressTypeEnumFactory : java.lang.Object, c
+	internal sealed class IfcAddressTypeEnumFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(891)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -349,7 +349,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(892)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAddressTypeEnum.Ifc2x3();
 		}
@@ -360,8 +360,8 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// </summary>
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcAheadOrBehindFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcAheadOrBehindFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(894)]
@@ -371,7 +371,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(895)]
-		public object a()
+		public object create()
 		{
 			return new IfcAheadOrBehind.Ifc2x3();
 		}
@@ -381,8 +381,8 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// </summary>
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcAirTerminalBoxTypeFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcAirTerminalBoxTypeFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1734)]
@@ -392,15 +392,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(1735)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAirTerminalBoxType.Ifc2x3.Instance();
 		}
 	}
 	[InnerClassAttribute(null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcAirTerminalBoxTypeEnumFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcAirTerminalBoxTypeEnumFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(897)]
@@ -410,15 +410,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(898)]
-		public object a()
+		public object create()
 		{
 			return new IfcAirTerminalBoxTypeEnum.Ifc2x3();
 		}
 	}
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcAirTerminalTypeFactory : java.lang.Object, c
+	internal sealed class IfcAirTerminalTypeFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1737)]
@@ -428,15 +428,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1738)]
-		public object a()
+		public object create()
 		{
 			return new IfcAirTerminalType.Ifc2x3.Instance();
 		}
 	}
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcAirTerminalTypeEnumFactory : java.lang.Object, c
+	internal sealed class IfcAirTerminalTypeEnumFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(900)]
@@ -446,7 +446,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(901)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAirTerminalTypeEnum.Ifc2x3();
 		}
@@ -456,8 +456,8 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// </summary>
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcAirToAirHeatRecoveryTypeFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcAirToAirHeatRecoveryTypeFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(1740)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -467,15 +467,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1741)]
-		public object a()
+		public object create()
 		{
 			return new IfcAirToAirHeatRecoveryType.Ifc2x3.Instance();
 		}
 	}
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcAirToAirHeatRecoveryTypeEnumFactory : java.lang.Object, c
+	internal sealed class IfcAirToAirHeatRecoveryTypeEnumFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(903)]
@@ -485,7 +485,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(904)]
-		public object a()
+		public object create()
 		{
 			return new IfcAirToAirHeatRecoveryTypeEnum.Ifc2x3();
 		}
@@ -493,10 +493,10 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// <summary>
 	/// Creator for an Ifc2x3 entity type.
 	/// </summary>
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcAlarmTypeFactory : java.lang.Object, c
+	internal sealed class IfcAlarmTypeFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(1743)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -506,15 +506,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(1744)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAlarmType.Ifc2x3.Instance();
 		}
 	}
 	[InnerClassAttribute(null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcAlarmTypeEnumFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcAlarmTypeEnumFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(906)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -524,7 +524,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(907)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAlarmTypeEnum.Ifc2x3();
 		}
@@ -534,8 +534,8 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// </summary>
 	[InnerClassAttribute((string)null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcAmountOfSubstanceMeasureFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcAmountOfSubstanceMeasureFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(909)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -545,15 +545,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(910)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAmountOfSubstanceMeasure.Ifc2x3();
 		}
 	}
 	[InnerClassAttribute(null, Modifiers.Static)]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcAnalysisModelTypeEnumFactory : java.lang.Object, c
+	internal sealed class IfcAnalysisModelTypeEnumFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(912)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -563,15 +563,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(913)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAnalysisModelTypeEnum.Ifc2x3();
 		}
 	}
 	[SourceFile("SourceFile")]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcAnalysisTheoryTypeEnumFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcAnalysisTheoryTypeEnumFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(915)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -581,7 +581,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(916)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAnalysisTheoryTypeEnum.Ifc2x3();
 		}
@@ -589,10 +589,10 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// <summary>
 	/// Creator for an Ifc2x3 entity. Each call returns a separate Instance.
 	/// </summary>
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
 	[InnerClassAttribute(null, Modifiers.Static)]
-	internal sealed class IfcAngularDimensionFactory : java.lang.Object, c
+	internal sealed class IfcAngularDimensionFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1746)]
@@ -602,15 +602,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(1747)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAngularDimension.Ifc2x3.Instance();
 		}
 	}
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[InnerClassAttribute(null, Modifiers.Static)]
-	internal sealed class IfcAngularVelocityMeasureFactory : java.lang.Object, c
+	internal sealed class IfcAngularVelocityMeasureFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(918)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -620,7 +620,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[LineNumberTableAttribute(919)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public object a()
+		public object create()
 		{
 			return new IfcAngularVelocityMeasure.Ifc2x3();
 		}
@@ -630,9 +630,9 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// each must be registered under its own name.
 	/// </summary>
 	[InnerClassAttribute(null, Modifiers.Static)]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
-	internal sealed class IfcAnnotationFactory : java.lang.Object, c
+	internal sealed class IfcAnnotationFactory : java.lang.Object, Creator
 	{
 		[LineNumberTableAttribute(1749)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -642,15 +642,15 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1750)]
-		public object a()
+		public object create()
 		{
 			return new IfcAnnotation.Ifc2x3.Instance();
 		}
 	}
 	[InnerClassAttribute(null, Modifiers.Static)]
 	[SourceFile("SourceFile")]
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-	internal sealed class IfcAnnotationCurveOccurrenceFactory : java.lang.Object, c
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+	internal sealed class IfcAnnotationCurveOccurrenceFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1752)]
@@ -660,7 +660,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1753)]
-		public object a()
+		public object create()
 		{
 			return new IfcAnnotationCurveOccurrence.Ifc2x3.Instance();
 		}
@@ -668,10 +668,10 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	/// <summary>
 	/// Creator for an Ifc2x3 entity, returned empty for the parser to fill.
 	/// </summary>
-	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+	[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 	[SourceFile("SourceFile")]
 	[InnerClassAttribute((string)null, Modifiers.Static)]
-	internal sealed class IfcAnnotationFillAreaFactory : java.lang.Object, c
+	internal sealed class IfcAnnotationFillAreaFactory : java.lang.Object, Creator
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1755)]
@@ -681,7 +681,7 @@ public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTableAttribute(1756)]
-		public object a()
+		public object create()
 		{
 			return new IfcAnnotationFillArea.Ifc2x3.Instance();
 		}

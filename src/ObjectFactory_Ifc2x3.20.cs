@@ -7,17 +7,17 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	[Implements(new string[] { "com.solnero.step.parser.ObjectFactoryInterface" })]
 	[SourceFile("SourceFile")]
-	[Signature("Ljava/util/HashMap<Ljava/lang/String;Lcom/solnero/ifctoolbox/ifc/ObjectFactory_Ifc2x3$c;>;Lcom/solnero/step/parser/ObjectFactoryInterface;")]
+	[Signature("Ljava/util/HashMap<Ljava/lang/String;Lcom/solnero/ifctoolbox/ifc/ObjectFactory_Ifc2x3$Creator;>;Lcom/solnero/step/parser/ObjectFactoryInterface;")]
 	public partial class ObjectFactory_Ifc2x3 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
 	{
-		// The creators below share one shape: a stateless, static nested class whose a() returns a
+		// The creators below share one shape: a stateless, static nested class whose create() returns a
 		// new, empty object of one IFC 2x3 kind. Being static, a creator holds no reference to the
 		// enclosing factory and can exist apart from any factory instance. Being stateless, one
 		// creator per kind can serve every request for that kind.
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ReinforcingBarRoleEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class ReinforcingBarRoleEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			// Empty and internal because a creator has nothing to set up and is only built from
 			// within this assembly. NoInlining keeps this frame in stack traces, where the
@@ -33,7 +33,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// to the kind it asked for.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1468)]
-			public object a()
+			public object create()
 			{
 				// The enumeration creators build the Ifc2x3 type itself, while the entity creators
 				// below build its nested Instance type. A caller casting the result must use the
@@ -43,10 +43,10 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		// Same contract as the bar role creator, here for bar surface values.
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ReinforcingBarSurfaceEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class ReinforcingBarSurfaceEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1470)]
@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1471)]
-			public object a()
+			public object create()
 			{
 				// As with the role enumeration, this is the Ifc2x3 type itself and not a nested
 				// Instance.
@@ -64,12 +64,12 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		// This is the first entity creator in this part. From here on every a() builds a nested
+		// This is the first entity creator in this part. From here on every create() builds a nested
 		// Instance type.
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ReinforcingMeshCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class ReinforcingMeshCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2826)]
@@ -79,7 +79,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2827)]
-			public object a()
+			public object create()
 			{
 				// The mesh comes back with no attributes set; nothing in this creator fills it.
 				return new global::com.solnero.ifctoolbox.ifc.IfcReinforcingMesh.Ifc2x3.Instance();
@@ -88,10 +88,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 		// One creator builds exactly one kind. A new kind needs its own creator, stored in this
 		// map under its own key, because no creator here serves two kinds.
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAggregatesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAggregatesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2829)]
@@ -101,7 +101,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2830)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAggregates.Ifc2x3.Instance();
 			}
@@ -109,10 +109,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 		// The RelAssigns creators differ only in the type they build. Keep each key paired with
 		// the creator of the same name, or a record would be built as the wrong relation kind.
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssignsTasksCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssignsTasksCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2832)]
@@ -122,17 +122,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2833)]
-			public object a()
+			public object create()
 			{
 				// A new, empty task assignment relation on every call.
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssignsTasks.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssignsToActorCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssignsToActorCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2835)]
@@ -142,17 +142,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2836)]
-			public object a()
+			public object create()
 			{
 				// A new, empty actor assignment relation on every call.
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToActor.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssignsToControlCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssignsToControlCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2838)]
@@ -162,16 +162,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2839)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToControl.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssignsToGroupCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssignsToGroupCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2841)]
@@ -181,17 +181,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2842)]
-			public object a()
+			public object create()
 			{
 				// A new, empty group assignment relation on every call.
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToGroup.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssignsToProcessCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssignsToProcessCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2844)]
@@ -201,16 +201,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2845)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToProcess.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssignsToProductCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssignsToProductCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2847)]
@@ -220,16 +220,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2848)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToProduct.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssignsToProjectOrderCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssignsToProjectOrderCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2850)]
@@ -239,17 +239,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2851)]
-			public object a()
+			public object create()
 			{
 				// A new, empty project order assignment relation on every call.
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToProjectOrder.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssignsToResourceCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssignsToResourceCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2853)]
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2854)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssignsToResource.Ifc2x3.Instance();
 			}
@@ -267,10 +267,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 		// The RelAssociates creators follow the same one-kind-per-creator rule as the assignment
 		// creators above.
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssociatesAppliedValueCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssociatesAppliedValueCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2859)]
@@ -280,16 +280,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2860)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssociatesAppliedValue.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssociatesApprovalCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssociatesApprovalCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2862)]
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2863)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssociatesApproval.Ifc2x3.Instance();
 			}
@@ -307,10 +307,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 		// This builds the general IfcRelAssociates kind. Each specialised association beside it
 		// has its own creator, so looking up one name never yields another kind's type.
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssociatesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssociatesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2856)]
@@ -320,7 +320,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2857)]
-			public object a()
+			public object create()
 			{
 				// Like its neighbours, this returns the nested Instance type, not
 				// IfcRelAssociates.Ifc2x3 itself.
@@ -328,10 +328,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssociatesClassificationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssociatesClassificationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2865)]
@@ -341,16 +341,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2866)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssociatesClassification.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssociatesConstraintCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssociatesConstraintCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2868)]
@@ -360,16 +360,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2869)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssociatesConstraint.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssociatesDocumentCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssociatesDocumentCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2871)]
@@ -379,16 +379,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2872)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssociatesDocument.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssociatesLibraryCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssociatesLibraryCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2874)]
@@ -398,16 +398,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2875)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssociatesLibrary.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssociatesMaterialCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssociatesMaterialCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2877)]
@@ -417,17 +417,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2878)]
-			public object a()
+			public object create()
 			{
 				// A new, empty material association on every call.
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssociatesMaterial.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelAssociatesProfilePropertiesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelAssociatesProfilePropertiesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2880)]
@@ -437,7 +437,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2881)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelAssociatesProfileProperties.Ifc2x3.Instance();
 			}
@@ -445,10 +445,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 		// The RelConnects creators cover element, path, port, structural and eccentricity
 		// connections. Each one again maps to exactly one type.
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelConnectsElementsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelConnectsElementsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2883)]
@@ -458,16 +458,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2884)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelConnectsElements.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelConnectsPathElementsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelConnectsPathElementsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2886)]
@@ -477,7 +477,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2887)]
-			public object a()
+			public object create()
 			{
 				// The path connection is its own kind with its own Instance type, separate from
 				// the general element connection above.
@@ -485,10 +485,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelConnectsPortToElementCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelConnectsPortToElementCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2889)]
@@ -498,16 +498,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2890)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelConnectsPortToElement.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelConnectsPortsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelConnectsPortsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2892)]
@@ -517,7 +517,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2893)]
-			public object a()
+			public object create()
 			{
 				// Port-to-port connections use this type, while port-to-element connections use
 				// the one above. Both creators are needed.
@@ -525,10 +525,10 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelConnectsStructuralActivityCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelConnectsStructuralActivityCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2895)]
@@ -538,16 +538,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2896)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralActivity.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelConnectsStructuralElementCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelConnectsStructuralElementCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2898)]
@@ -557,16 +557,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2899)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralElement.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelConnectsStructuralMemberCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelConnectsStructuralMemberCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2901)]
@@ -576,16 +576,16 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2902)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelConnectsStructuralMember.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelConnectsWithEccentricityCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelConnectsWithEccentricityCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2904)]
@@ -595,17 +595,17 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2905)]
-			public object a()
+			public object create()
 			{
 				// A new, empty eccentric connection on every call.
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelConnectsWithEccentricity.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelConnectsWithRealizingElementsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelConnectsWithRealizingElementsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2907)]
@@ -615,7 +615,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2908)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcRelConnectsWithRealizingElements.Ifc2x3.Instance();
 			}
@@ -623,10 +623,10 @@ namespace com.solnero.ifctoolbox.ifc
 
 		// This is the only containment creator in this part. It builds the spatial structure
 		// containment relation.
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class RelContainedInSpatialStructureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class RelContainedInSpatialStructureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2910)]
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2911)]
-			public object a()
+			public object create()
 			{
 				// Same contract as the others: each call returns a fresh object of this one kind,
 				// typed as object for the caller to cast.
@@ -644,14 +644,14 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed partial class kE : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed partial class IfcRelCoversBldgElementsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2913)]
-			internal kE()
+			internal IfcRelCoversBldgElementsCreator()
 			{
 			}
 		}

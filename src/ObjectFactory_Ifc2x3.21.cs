@@ -6,7 +6,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	public partial class ObjectFactory_Ifc2x3 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
 	{
-		internal sealed partial class kE : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed partial class IfcRelCoversBldgElementsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			/// <summary>
 			/// Every factory method keeps NoInlining so that each creation shows up as its own
@@ -15,7 +15,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2914)]
-			public object a()
+			public object create()
 			{
 				// A fresh object is returned on every call and nothing is cached. Each entity read
 				// from the file must get its own instance, because the reader fills the attributes
@@ -30,24 +30,24 @@ namespace com.solnero.ifctoolbox.ifc
 		/// the map for the whole life of the factory.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kF : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelCoversSpacesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The constructor is empty and takes no arguments because the class carries no state.
 			// Any number of instances behave the same, and creating one has no side effects.
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2916)]
-			internal kF()
+			internal IfcRelCoversSpacesCreator()
 			{
 			}
 			
-			// This method implements the single creation method of interface c. The reader calls
+			// This method implements the single creation method of interface Creator. The reader calls
 			// it once per matching entity name it meets in the file, so it must stay cheap and
 			// must not depend on earlier calls.
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2917)]
-			public object a()
+			public object create()
 			{
 				// The return type is object so that all factories fit one interface. The caller
 				// must cast the result or check its type before it fills in attributes.
@@ -56,19 +56,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kG : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelDefinesByPropertiesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2919)]
-			internal kG()
+			internal IfcRelDefinesByPropertiesCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2920)]
-			public object a()
+			public object create()
 			{
 				// This factory builds the relationship that attaches property sets to objects. A
 				// large model can call it once for each such relationship, so any work added here
@@ -78,19 +78,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kH : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelDefinesByTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2922)]
-			internal kH()
+			internal IfcRelDefinesByTypeCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2923)]
-			public object a()
+			public object create()
 			{
 				// This factory has the same shape as the one above. Only the type it creates
 				// differs, and the map key it is stored under must name this type and no other.
@@ -99,19 +99,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kI : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelFillsElementCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2925)]
-			internal kI()
+			internal IfcRelFillsElementCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2926)]
-			public object a()
+			public object create()
 			{
 				// If this line created a different type than the key it is registered under, the
 				// reader would silently fill the wrong kind of object. The key and the created
@@ -121,57 +121,57 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kJ : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelFlowControlElementsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2928)]
-			internal kJ()
+			internal IfcRelFlowControlElementsCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2929)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRelFlowControlElements.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kK : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelInteractionRequirementsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2931)]
-			internal kK()
+			internal IfcRelInteractionRequirementsCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2932)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRelInteractionRequirements.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kL : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelNestsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2934)]
-			internal kL()
+			internal IfcRelNestsCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2935)]
-			public object a()
+			public object create()
 			{
 				// The nested Instance class is the concrete object for the Ifc2x3 schema version.
 				// The reader relies on getting the version-specific class, not the bare type name,
@@ -181,76 +181,76 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kM : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelOccupiesSpacesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2937)]
-			internal kM()
+			internal IfcRelOccupiesSpacesCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2938)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRelOccupiesSpaces.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kN : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelOverridesPropertiesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2940)]
-			internal kN()
+			internal IfcRelOverridesPropertiesCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2941)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRelOverridesProperties.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kO : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelProjectsElementCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2943)]
-			internal kO()
+			internal IfcRelProjectsElementCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2944)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRelProjectsElement.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kP : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelReferencedInSpatialStructureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2946)]
-			internal kP()
+			internal IfcRelReferencedInSpatialStructureCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2947)]
-			public object a()
+			public object create()
 			{
 				// Instances here are created empty, with every attribute unset. The constructor
 				// must not assume any attribute has a value, because values arrive only after this
@@ -260,76 +260,76 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kQ : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelSchedulesCostItemsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2949)]
-			internal kQ()
+			internal IfcRelSchedulesCostItemsCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2950)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRelSchedulesCostItems.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kR : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelSequenceCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2952)]
-			internal kR()
+			internal IfcRelSequenceCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2953)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRelSequence.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kS : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelServicesBuildingsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2955)]
-			internal kS()
+			internal IfcRelServicesBuildingsCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2956)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRelServicesBuildings.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kT : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelSpaceBoundaryCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2958)]
-			internal kT()
+			internal IfcRelSpaceBoundaryCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2959)]
-			public object a()
+			public object create()
 			{
 				// This factory has the same rule as the others. It takes no input, so it cannot
 				// fail on bad data, and any parse error shows up later when the attributes are
@@ -339,38 +339,38 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kU : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelVoidsElementCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2961)]
-			internal kU()
+			internal IfcRelVoidsElementCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2962)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRelVoidsElement.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kV : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelaxationCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2964)]
-			internal kV()
+			internal IfcRelaxationCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2965)]
-			public object a()
+			public object create()
 			{
 				// This is the relaxation entity, not a relationship, even though it shares the
 				// name prefix. It still goes through the Instance path like the other entity
@@ -380,79 +380,79 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kW : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRepresentationCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2967)]
-			internal kW()
+			internal IfcRepresentationCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2968)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRepresentation.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kX : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRepresentationContextCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2970)]
-			internal kX()
+			internal IfcRepresentationContextCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2971)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRepresentationContext.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kY : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRepresentationMapCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2973)]
-			internal kY()
+			internal IfcRepresentationMapCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2974)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRepresentationMap.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class kZ : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcResourceConsumptionEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The line-table values of this class fall in a different range from its neighbours.
 			// It sits among the enumeration and measure factories rather than the entity
 			// factories, even though it lies between them in this listing.
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1473)]
-			internal kZ()
+			internal IfcResourceConsumptionEnumCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1474)]
-			public object a()
+			public object create()
 			{
 				// Enumeration types are created as the schema-version class itself, without a
 				// nested Instance. The object stays empty until the reader stores the parsed
@@ -462,19 +462,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class la : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRevolvedAreaSolidCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2976)]
-			internal la()
+			internal IfcRevolvedAreaSolidCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2977)]
-			public object a()
+			public object create()
 			{
 				// This one goes back to the Instance path because it is an entity. Entities and
 				// value types (enumerations and measures) are created in two different ways, and a
@@ -484,19 +484,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class lb : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRibPlateDirectionEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1476)]
-			internal lb()
+			internal IfcRibPlateDirectionEnumCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1477)]
-			public object a()
+			public object create()
 			{
 				// This follows the enumeration pattern. Using Instance here would not resolve,
 				// because value types in this schema have no nested Instance class.
@@ -505,76 +505,76 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class lc : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRibPlateProfilePropertiesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2979)]
-			internal lc()
+			internal IfcRibPlateProfilePropertiesCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2980)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRibPlateProfileProperties.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class ld : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRightCircularConeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2982)]
-			internal ld()
+			internal IfcRightCircularConeCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2983)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRightCircularCone.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class le : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRightCircularCylinderCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2985)]
-			internal le()
+			internal IfcRightCircularCylinderCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2986)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRightCircularCylinder.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class lf : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRoleEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1479)]
-			internal lf()
+			internal IfcRoleEnumCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1480)]
-			public object a()
+			public object create()
 			{
 				// This is an enumeration factory. Its result is filled with a single value read
 				// from the file, not with a list of attributes.
@@ -583,38 +583,38 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class lg : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRoofCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2988)]
-			internal lg()
+			internal IfcRoofCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2989)]
-			public object a()
+			public object create()
 			{
 				return (object)new IfcRoof.Ifc2x3.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class lh : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRoofTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1482)]
-			internal lh()
+			internal IfcRoofTypeEnumCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1483)]
-			public object a()
+			public object create()
 			{
 				// This is an enumeration factory like the one above, and it is kept apart from the
 				// roof entity factory before it. The roof entity and its type enumeration are
@@ -624,19 +624,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class li : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRotationalFrequencyMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1485)]
-			internal li()
+			internal IfcRotationalFrequencyMeasureCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1486)]
-			public object a()
+			public object create()
 			{
 				// Measure types are simple values and are created directly from the schema-version
 				// class. The number read from the file is stored into the object after creation,
@@ -646,19 +646,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 		
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class lj : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRotationalMassMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1488)]
-			internal lj()
+			internal IfcRotationalMassMeasureCreator()
 			{
 			}
 			
 			[global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1489)]
-			public object a()
+			public object create()
 			{
 				// This is the same measure pattern. Each call gives a separate object, so two
 				// attributes that hold equal values never share one instance, and changing one

@@ -12,25 +12,25 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		/// <summary>
 		/// This class holds no state and its constructor does nothing, so one instance can serve
-		/// any number of calls to a(). It implements c only so that it can stand wherever a c is
+		/// any number of calls to create(). It implements Creator only so that it can stand wherever a c is
 		/// expected.
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lk : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcRotationalStiffnessMeasureCreator : Object, Creator
 		{
 			[LineNumberTable(1491)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lk()
+			internal IfcRotationalStiffnessMeasureCreator()
 			{
 			}
 
 			// This returns object, so every caller must cast the result to the type it expects.
-			// The same holds for every a() in this file.
+			// The same holds for every create() in this file.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1492)]
-			public object a()
+			public object create()
 			{
 				// Each call builds a new object rather than handing back a shared one, so two
 				// values read one after the other never alias each other. A change that caches the
@@ -41,18 +41,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class ll : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcRoundedEdgeFeatureCreator : Object, Creator
 		{
 			[LineNumberTable(2991)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ll()
+			internal IfcRoundedEdgeFeatureCreator()
 			{
 			}
 
 			[LineNumberTable(2992)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity types are built through their nested Instance class, while measures and
 				// enums are built from Ifc2x3 directly. Keep this split when adding a type,
@@ -63,18 +63,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lm : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcRoundedRectangleProfileDefCreator : Object, Creator
 		{
 			[LineNumberTable(2994)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lm()
+			internal IfcRoundedRectangleProfileDefCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2995)]
-			public object a()
+			public object create()
 			{
 				// This profile is an entity, so it is built through Instance. None of its
 				// dimensions are set here.
@@ -84,18 +84,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class ln : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSIPrefixCreator : Object, Creator
 		{
 			[LineNumberTable(1494)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ln()
+			internal IfcSIPrefixCreator()
 			{
 			}
 
 			[LineNumberTable(1495)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The prefix value comes from IfcSIPrefix.Ifc2x3 itself and not from a nested
 				// Instance, the same as the other enum and measure types here.
@@ -105,18 +105,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lo : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSIUnitCreator : Object, Creator
 		{
 			[LineNumberTable(2997)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lo()
+			internal IfcSIUnitCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2998)]
-			public object a()
+			public object create()
 			{
 				// An SI unit is an entity, so it is built through Instance. Its prefix and name
 				// are left for the caller to fill in.
@@ -126,18 +126,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lp : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSIUnitNameCreator : Object, Creator
 		{
 			[LineNumberTable(1497)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lp()
+			internal IfcSIUnitNameCreator()
 			{
 			}
 
 			[LineNumberTable(1498)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The unit name is built as a plain Ifc2x3 value, unlike IfcSIUnit just above,
 				// which is built through Instance.
@@ -147,18 +147,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lq : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSanitaryTerminalTypeCreator : Object, Creator
 		{
 			[LineNumberTable(3000)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lq()
+			internal IfcSanitaryTerminalTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3001)]
-			public object a()
+			public object create()
 			{
 				// This builds the type object, which is an entity. The enum for it is built
 				// separately in lr.
@@ -167,39 +167,39 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
-		internal sealed class lr : Object, c
+		internal sealed class IfcSanitaryTerminalTypeEnumCreator : Object, Creator
 		{
 			[LineNumberTable(1500)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lr()
+			internal IfcSanitaryTerminalTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1501)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
-				// This builds the enum value only. The type object that uses it comes from lq.
+				// This builds the enum value only. The type object that uses it comes from IfcSanitaryTerminalTypeCreator.
 				return new IfcSanitaryTerminalTypeEnum.Ifc2x3();
 			}
 		}
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class ls : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcScheduleTimeControlCreator : Object, Creator
 		{
 			[LineNumberTable(3003)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ls()
+			internal IfcScheduleTimeControlCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3004)]
-			public object a()
+			public object create()
 			{
 				return new IfcScheduleTimeControl.Ifc2x3.Instance();
 			}
@@ -207,18 +207,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lt : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSecondInMinuteCreator : Object, Creator
 		{
 			[LineNumberTable(1503)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lt()
+			internal IfcSecondInMinuteCreator()
 			{
 			}
 
 			[LineNumberTable(1504)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is built like a measure, through Ifc2x3 directly.
 				return new IfcSecondInMinute.Ifc2x3();
@@ -226,19 +226,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
-		internal sealed class lu : Object, c
+		internal sealed class IfcSectionModulusMeasureCreator : Object, Creator
 		{
 			[LineNumberTable(1506)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lu()
+			internal IfcSectionModulusMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1507)]
-			public object a()
+			public object create()
 			{
 				return new IfcSectionModulusMeasure.Ifc2x3();
 			}
@@ -246,18 +246,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lv : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSectionPropertiesCreator : Object, Creator
 		{
 			[LineNumberTable(3006)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lv()
+			internal IfcSectionPropertiesCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3007)]
-			public object a()
+			public object create()
 			{
 				return new IfcSectionProperties.Ifc2x3.Instance();
 			}
@@ -265,18 +265,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lw : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSectionReinforcementPropertiesCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3009)]
-			internal lw()
+			internal IfcSectionReinforcementPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(3010)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSectionReinforcementProperties.Ifc2x3.Instance();
 			}
@@ -284,18 +284,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lx : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSectionTypeEnumCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1509)]
-			internal lx()
+			internal IfcSectionTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1510)]
-			public object a()
+			public object create()
 			{
 				// This builds an enum value, so it uses Ifc2x3 directly and not an Instance.
 				return new IfcSectionTypeEnum.Ifc2x3();
@@ -303,19 +303,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
-		internal sealed class ly : Object, c
+		internal sealed class IfcSectionalAreaIntegralMeasureCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1512)]
-			internal ly()
+			internal IfcSectionalAreaIntegralMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1513)]
-			public object a()
+			public object create()
 			{
 				// This is a measure, so it is built through Ifc2x3 directly.
 				return new IfcSectionalAreaIntegralMeasure.Ifc2x3();
@@ -324,18 +324,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lz : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSectionedSpineCreator : Object, Creator
 		{
 			[LineNumberTable(3012)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lz()
+			internal IfcSectionedSpineCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3013)]
-			public object a()
+			public object create()
 			{
 				return new IfcSectionedSpine.Ifc2x3.Instance();
 			}
@@ -343,58 +343,58 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lA : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSensorTypeCreator : Object, Creator
 		{
 			[LineNumberTable(3015)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lA()
+			internal IfcSensorTypeCreator()
 			{
 			}
 
 			[LineNumberTable(3016)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
-				// This builds the sensor type entity. Its enum comes from lB.
+				// This builds the sensor type entity. Its enum comes from IfcSensorTypeEnumCreator.
 				return new IfcSensorType.Ifc2x3.Instance();
 			}
 		}
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lB : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSensorTypeEnumCreator : Object, Creator
 		{
 			[LineNumberTable(1515)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lB()
+			internal IfcSensorTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1516)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
-				// This builds the enum paired with the sensor type made in lA.
+				// This builds the enum paired with the sensor type made in IfcSensorTypeCreator.
 				return new IfcSensorTypeEnum.Ifc2x3();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lC : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSequenceEnumCreator : Object, Creator
 		{
 			[LineNumberTable(1518)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lC()
+			internal IfcSequenceEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1519)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSequenceEnum.Ifc2x3();
 			}
@@ -402,39 +402,39 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lD : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcServiceLifeCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3018)]
-			internal lD()
+			internal IfcServiceLifeCreator()
 			{
 			}
 
 			[LineNumberTable(3019)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
-				// This builds a service life entity. Its factor entity comes from lE, and the two
-				// enums come from lF and lG.
+				// This builds a service life entity. Its factor entity comes from IfcServiceLifeFactorCreator, and the two
+				// enums come from IfcServiceLifeFactorTypeEnumCreator and IfcServiceLifeTypeEnumCreator.
 				return new IfcServiceLife.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lE : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcServiceLifeFactorCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3021)]
-			internal lE()
+			internal IfcServiceLifeFactorCreator()
 			{
 			}
 
 			[LineNumberTable(3022)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcServiceLifeFactor.Ifc2x3.Instance();
 			}
@@ -442,59 +442,59 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lF : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcServiceLifeFactorTypeEnumCreator : Object, Creator
 		{
 			[LineNumberTable(1521)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lF()
+			internal IfcServiceLifeFactorTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1522)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This builds the enum for a service life factor, apart from the entity made in
-				// lE.
+				// IfcServiceLifeFactorCreator.
 				return new IfcServiceLifeFactorTypeEnum.Ifc2x3();
 			}
 		}
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lG : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcServiceLifeTypeEnumCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1524)]
-			internal lG()
+			internal IfcServiceLifeTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1525)]
-			public object a()
+			public object create()
 			{
-				// This builds the enum for a service life, apart from the entity made in lD.
+				// This builds the enum for a service life, apart from the entity made in IfcServiceLifeCreator.
 				return new IfcServiceLifeTypeEnum.Ifc2x3();
 			}
 		}
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lH : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcShapeAspectCreator : Object, Creator
 		{
 			[LineNumberTable(3024)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lH()
+			internal IfcShapeAspectCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3025)]
-			public object a()
+			public object create()
 			{
 				return new IfcShapeAspect.Ifc2x3.Instance();
 			}
@@ -502,18 +502,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lI : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcShapeRepresentationCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3027)]
-			internal lI()
+			internal IfcShapeRepresentationCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3028)]
-			public object a()
+			public object create()
 			{
 				return new IfcShapeRepresentation.Ifc2x3.Instance();
 			}
@@ -521,18 +521,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lJ : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcShearModulusMeasureCreator : Object, Creator
 		{
 			[LineNumberTable(1527)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lJ()
+			internal IfcShearModulusMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1528)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcShearModulusMeasure.Ifc2x3();
 			}
@@ -540,18 +540,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lK : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcShellBasedSurfaceModelCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3030)]
-			internal lK()
+			internal IfcShellBasedSurfaceModelCreator()
 			{
 			}
 
 			[LineNumberTable(3031)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcShellBasedSurfaceModel.Ifc2x3.Instance();
 			}
@@ -559,18 +559,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lL : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSiteCreator : Object, Creator
 		{
 			[LineNumberTable(3033)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lL()
+			internal IfcSiteCreator()
 			{
 			}
 
 			[LineNumberTable(3034)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A site is an entity, so it is built through Instance. All of its attributes are
 				// left at their defaults.
@@ -579,39 +579,39 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
-		internal sealed class lM : Object, c
+		internal sealed class IfcSlabCreator : Object, Creator
 		{
 			[LineNumberTable(3036)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lM()
+			internal IfcSlabCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3037)]
-			public object a()
+			public object create()
 			{
-				// This builds the slab entity. Its type and enum come from lN and lO.
+				// This builds the slab entity. Its type and enum come from IfcSlabTypeCreator and IfcSlabTypeEnumCreator.
 				return new IfcSlab.Ifc2x3.Instance();
 			}
 		}
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lN : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSlabTypeCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3039)]
-			internal lN()
+			internal IfcSlabTypeCreator()
 			{
 			}
 
 			[LineNumberTable(3040)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSlabType.Ifc2x3.Instance();
 			}
@@ -619,38 +619,38 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lO : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSlabTypeEnumCreator : Object, Creator
 		{
 			[LineNumberTable(1530)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lO()
+			internal IfcSlabTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1531)]
-			public object a()
+			public object create()
 			{
-				// This builds the enum paired with the slab type made in lN.
+				// This builds the enum paired with the slab type made in IfcSlabTypeCreator.
 				return new IfcSlabTypeEnum.Ifc2x3();
 			}
 		}
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
-		internal sealed class lP : Object, c
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
+		internal sealed class IfcSlippageConnectionConditionCreator : Object, Creator
 		{
 			[LineNumberTable(3042)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lP()
+			internal IfcSlippageConnectionConditionCreator()
 			{
 			}
 
 			[LineNumberTable(3043)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This builds a connection condition entity through Instance, like the other
 				// entities in this file.

@@ -10,20 +10,20 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc2x3 : global::java.util.HashMap, com.solnero.step.parser.ObjectFactoryInterface
 	{
 		/// <summary>
-		/// The string is the Java binary name of interface c (outer class, '$', nested name) and
-		/// has to match the c declared below. The Static modifier means a factory can be created
+		/// The string is the Java binary name of interface Creator (outer class, '$', nested name) and
+		/// has to match the Creator declared below. The Static modifier means a factory can be created
 		/// without an enclosing ObjectFactory_Ifc2x3 instance.
 		/// </summary>
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mw : global::java.lang.Object, c
+		internal sealed class IfcStructuralLoadGroupCreator : global::java.lang.Object, Creator
 		{
 			// The constructor is empty and the class declares no fields. One instance can
-			// therefore be kept, and every call to its a() is independent of the previous one.
+			// therefore be kept, and every call to its create() is independent of the previous one.
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3099)]
-			internal mw()
+			internal IfcStructuralLoadGroupCreator()
 			{
 			}
 
@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// A wrong cast fails at that point, not here.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3100)]
-			public object a()
+			public object create()
 			{
 				// Each call allocates with new, so two entities with the same name never share one
 				// object. The factory passes no attribute values; filling them in is left to the
@@ -46,18 +46,18 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mx : global::java.lang.Object, c
+		internal sealed class IfcStructuralLoadLinearForceCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3102)]
-			internal mx()
+			internal IfcStructuralLoadLinearForceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3103)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralLoadLinearForce.Ifc2x3.Instance();
 			}
@@ -65,18 +65,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class my : global::java.lang.Object, c
+		internal sealed class IfcStructuralLoadPlanarForceCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3105)]
-			internal my()
+			internal IfcStructuralLoadPlanarForceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3106)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralLoadPlanarForce.Ifc2x3.Instance();
 			}
@@ -84,18 +84,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mz : global::java.lang.Object, c
+		internal sealed class IfcStructuralLoadSingleDisplacementCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3108)]
-			internal mz()
+			internal IfcStructuralLoadSingleDisplacementCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3109)]
-			public object a()
+			public object create()
 			{
 				// IfcStructuralLoadSingleDisplacement and
 				// IfcStructuralLoadSingleDisplacementDistortion (mA) have separate factories.
@@ -106,18 +106,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mA : global::java.lang.Object, c
+		internal sealed class IfcStructuralLoadSingleDisplacementDistortionCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3111)]
-			internal mA()
+			internal IfcStructuralLoadSingleDisplacementDistortionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3112)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralLoadSingleDisplacementDistortion.Ifc2x3.Instance();
 			}
@@ -125,18 +125,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mB : global::java.lang.Object, c
+		internal sealed class IfcStructuralLoadSingleForceCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3114)]
-			internal mB()
+			internal IfcStructuralLoadSingleForceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3115)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralLoadSingleForce.Ifc2x3.Instance();
 			}
@@ -144,18 +144,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mC : global::java.lang.Object, c
+		internal sealed class IfcStructuralLoadSingleForceWarpingCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3117)]
-			internal mC()
+			internal IfcStructuralLoadSingleForceWarpingCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3118)]
-			public object a()
+			public object create()
 			{
 				// As with mz and mA, the Warping variant is its own class. mB's factory never
 				// returns it, so the exact name decides which type is built.
@@ -165,18 +165,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mD : global::java.lang.Object, c
+		internal sealed class IfcStructuralLoadTemperatureCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3120)]
-			internal mD()
+			internal IfcStructuralLoadTemperatureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3121)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralLoadTemperature.Ifc2x3.Instance();
 			}
@@ -184,18 +184,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mE : global::java.lang.Object, c
+		internal sealed class IfcStructuralPlanarActionCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3123)]
-			internal mE()
+			internal IfcStructuralPlanarActionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3124)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralPlanarAction.Ifc2x3.Instance();
 			}
@@ -203,18 +203,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mF : global::java.lang.Object, c
+		internal sealed class IfcStructuralPlanarActionVaryingCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3126)]
-			internal mF()
+			internal IfcStructuralPlanarActionVaryingCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3127)]
-			public object a()
+			public object create()
 			{
 				// The Varying type gets a factory separate from mE. Choosing between the plain and
 				// Varying forms rests entirely on which factory is picked.
@@ -224,18 +224,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mG : global::java.lang.Object, c
+		internal sealed class IfcStructuralPointActionCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3129)]
-			internal mG()
+			internal IfcStructuralPointActionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3130)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralPointAction.Ifc2x3.Instance();
 			}
@@ -243,18 +243,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mH : global::java.lang.Object, c
+		internal sealed class IfcStructuralPointConnectionCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3132)]
-			internal mH()
+			internal IfcStructuralPointConnectionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3133)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralPointConnection.Ifc2x3.Instance();
 			}
@@ -262,18 +262,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mI : global::java.lang.Object, c
+		internal sealed class IfcStructuralPointReactionCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3135)]
-			internal mI()
+			internal IfcStructuralPointReactionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3136)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralPointReaction.Ifc2x3.Instance();
 			}
@@ -281,18 +281,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mJ : global::java.lang.Object, c
+		internal sealed class IfcStructuralProfilePropertiesCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3138)]
-			internal mJ()
+			internal IfcStructuralProfilePropertiesCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3139)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralProfileProperties.Ifc2x3.Instance();
 			}
@@ -300,18 +300,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mK : global::java.lang.Object, c
+		internal sealed class IfcStructuralResultGroupCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3141)]
-			internal mK()
+			internal IfcStructuralResultGroupCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3142)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralResultGroup.Ifc2x3.Instance();
 			}
@@ -319,18 +319,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mL : global::java.lang.Object, c
+		internal sealed class IfcStructuralSteelProfilePropertiesCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3144)]
-			internal mL()
+			internal IfcStructuralSteelProfilePropertiesCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3145)]
-			public object a()
+			public object create()
 			{
 				// The steel profile type is built only here, not by mJ's
 				// IfcStructuralProfileProperties factory. Each name maps to one concrete class.
@@ -340,18 +340,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mM : global::java.lang.Object, c
+		internal sealed class IfcStructuralSurfaceConnectionCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3147)]
-			internal mM()
+			internal IfcStructuralSurfaceConnectionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3148)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralSurfaceConnection.Ifc2x3.Instance();
 			}
@@ -359,18 +359,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mN : global::java.lang.Object, c
+		internal sealed class IfcStructuralSurfaceMemberCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3150)]
-			internal mN()
+			internal IfcStructuralSurfaceMemberCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3151)]
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralSurfaceMember.Ifc2x3.Instance();
 			}
@@ -378,18 +378,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mO : global::java.lang.Object, c
+		internal sealed class IfcStructuralSurfaceMemberVaryingCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3153)]
-			internal mO()
+			internal IfcStructuralSurfaceMemberVaryingCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3154)]
-			public object a()
+			public object create()
 			{
 				// This mirrors the mE/mF split: the Varying surface member gets its own factory,
 				// apart from mN.
@@ -399,22 +399,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mP : global::java.lang.Object, c
+		internal sealed class IfcStructuralSurfaceTypeEnumCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1575)]
-			internal mP()
+			internal IfcStructuralSurfaceTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1576)]
-			public object a()
+			public object create()
 			{
 				// Unlike its neighbours, this factory constructs
 				// IfcStructuralSurfaceTypeEnum.Ifc2x3 itself rather than a nested Instance type.
-				// Switching it to the Instance pattern would change the class that callers of a()
+				// Switching it to the Instance pattern would change the class that callers of create()
 				// receive for this name.
 				return new IfcStructuralSurfaceTypeEnum.Ifc2x3();
 			}
@@ -422,18 +422,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mQ : global::java.lang.Object, c
+		internal sealed class IfcStructuredDimensionCalloutCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3156)]
-			internal mQ()
+			internal IfcStructuredDimensionCalloutCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3157)]
-			public object a()
+			public object create()
 			{
 				// The result is built empty like the others, with no arguments passed. Any member
 				// this type has starts in whatever state its own constructor sets.
@@ -443,18 +443,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mR : global::java.lang.Object, c
+		internal sealed class IfcStyledItemCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3159)]
-			internal mR()
+			internal IfcStyledItemCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3160)]
-			public object a()
+			public object create()
 			{
 				return new IfcStyledItem.Ifc2x3.Instance();
 			}
@@ -462,18 +462,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mS : global::java.lang.Object, c
+		internal sealed class IfcStyledRepresentationCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3162)]
-			internal mS()
+			internal IfcStyledRepresentationCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3163)]
-			public object a()
+			public object create()
 			{
 				return new IfcStyledRepresentation.Ifc2x3.Instance();
 			}
@@ -481,18 +481,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mT : global::java.lang.Object, c
+		internal sealed class IfcSubContractResourceCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3165)]
-			internal mT()
+			internal IfcSubContractResourceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3166)]
-			public object a()
+			public object create()
 			{
 				return new IfcSubContractResource.Ifc2x3.Instance();
 			}
@@ -500,18 +500,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mU : global::java.lang.Object, c
+		internal sealed class IfcSubedgeCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3168)]
-			internal mU()
+			internal IfcSubedgeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3169)]
-			public object a()
+			public object create()
 			{
 				return new IfcSubedge.Ifc2x3.Instance();
 			}
@@ -519,18 +519,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mV : global::java.lang.Object, c
+		internal sealed class IfcSurfaceCurveSweptAreaSolidCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3171)]
-			internal mV()
+			internal IfcSurfaceCurveSweptAreaSolidCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3172)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceCurveSweptAreaSolid.Ifc2x3.Instance();
 			}
@@ -538,18 +538,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mW : global::java.lang.Object, c
+		internal sealed class IfcSurfaceOfLinearExtrusionCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3174)]
-			internal mW()
+			internal IfcSurfaceOfLinearExtrusionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3175)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceOfLinearExtrusion.Ifc2x3.Instance();
 			}
@@ -557,18 +557,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mX : global::java.lang.Object, c
+		internal sealed class IfcSurfaceOfRevolutionCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3177)]
-			internal mX()
+			internal IfcSurfaceOfRevolutionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3178)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceOfRevolution.Ifc2x3.Instance();
 			}
@@ -576,21 +576,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mY : global::java.lang.Object, c
+		internal sealed class IfcSurfaceSideCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(1578)]
-			internal mY()
+			internal IfcSurfaceSideCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1579)]
-			public object a()
+			public object create()
 			{
-				// This is the same exception as mP: a() returns IfcSurfaceSide.Ifc2x3 directly.
-				// Code that casts results of a() must not assume every factory yields an Instance
+				// This is the same exception as mP: create() returns IfcSurfaceSide.Ifc2x3 directly.
+				// Code that casts results of create() must not assume every factory yields an Instance
 				// type.
 				return new IfcSurfaceSide.Ifc2x3();
 			}
@@ -598,18 +598,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class mZ : global::java.lang.Object, c
+		internal sealed class IfcSurfaceStyleCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3180)]
-			internal mZ()
+			internal IfcSurfaceStyleCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3181)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceStyle.Ifc2x3.Instance();
 			}
@@ -617,18 +617,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed class na : global::java.lang.Object, c
+		internal sealed class IfcSurfaceStyleLightingCreator : global::java.lang.Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3183)]
-			internal na()
+			internal IfcSurfaceStyleLightingCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3184)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceStyleLighting.Ifc2x3.Instance();
 			}
@@ -636,14 +636,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		}), SourceFileAttribute("SourceFile"), InnerClass(null, Modifiers.Static)]
-		internal sealed partial class nb : global::java.lang.Object, c
+		internal sealed partial class IfcSurfaceStyleRefractionCreator : global::java.lang.Object, Creator
 		{
 			// Like every other factory here, constructing nb has no side effects and needs no
 			// arguments.
 			[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(3186)]
-			internal nb()
+			internal IfcSurfaceStyleRefractionCreator()
 			{
 			}
 		}

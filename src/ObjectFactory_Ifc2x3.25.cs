@@ -7,11 +7,11 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	public partial class ObjectFactory_Ifc2x3 : java.util.HashMap, com.solnero.step.parser.ObjectFactoryInterface
 	{
-		internal sealed partial class nb : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed partial class IfcSurfaceStyleRefractionCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3187)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Every call builds a new, empty entity. The parser fills in its attributes
 				// afterwards, so an instance must never be cached or shared between records of the
@@ -21,26 +21,26 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		/// <summary>
-		/// Each nested class produces exactly one type through a(). Being static, it holds no
+		/// Each nested class produces exactly one type through create(). Being static, it holds no
 		/// reference to the enclosing factory map, so one instance can serve every record of that
 		/// type for the whole parse.
 		/// </summary>
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class nc : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceStyleRenderingCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
-			// The constructor is empty because every created object comes from a(). It takes no
+			// The constructor is empty because every created object comes from create(). It takes no
 			// state, so the factory can be built once and reused.
 			[LineNumberTable(3189)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nc()
+			internal IfcSurfaceStyleRenderingCreator()
 			{
 			}
 
 			[LineNumberTable(3190)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new rendering style entity with no attributes set.
 				return new IfcSurfaceStyleRendering.Ifc2x3.Instance();
@@ -49,18 +49,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nd : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSurfaceStyleShadingCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3192)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nd()
+			internal IfcSurfaceStyleShadingCreator()
 			{
 			}
 
 			[LineNumberTable(3193)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new shading style entity, which the parser fills in.
 				return new IfcSurfaceStyleShading.Ifc2x3.Instance();
@@ -69,18 +69,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ne : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSurfaceStyleWithTexturesCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3195)]
-			internal ne()
+			internal IfcSurfaceStyleWithTexturesCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3196)]
-			public object a()
+			public object create()
 			{
 				// Returns a new style-with-textures entity; its texture list starts empty.
 				return new IfcSurfaceStyleWithTextures.Ifc2x3.Instance();
@@ -89,18 +89,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nf : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSurfaceTextureEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1581)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nf()
+			internal IfcSurfaceTextureEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1582)]
-			public object a()
+			public object create()
 			{
 				// Enumeration and other value types are built with the bare Ifc2x3 constructor,
 				// not through a nested Instance class as entities are. Keep this shape when adding
@@ -112,18 +112,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ng : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSweptDiskSolidCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3198)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ng()
+			internal IfcSweptDiskSolidCreator()
 			{
 			}
 
 			[LineNumberTable(3199)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new swept disk solid with no geometry set yet.
 				return new IfcSweptDiskSolid.Ifc2x3.Instance();
@@ -132,18 +132,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nh : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSwitchingDeviceTypeCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3201)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nh()
+			internal IfcSwitchingDeviceTypeCreator()
 			{
 			}
 
 			[LineNumberTable(3202)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new switching device type entity.
 				return new IfcSwitchingDeviceType.Ifc2x3.Instance();
@@ -152,18 +152,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ni : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSwitchingDeviceTypeEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1584)]
-			internal ni()
+			internal IfcSwitchingDeviceTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1585)]
-			public object a()
+			public object create()
 			{
 				// The enumeration that goes with the switching device type built in nh. The two
 				// must stay separate factories because one is an entity and the other is a value.
@@ -172,19 +172,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class nj : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSymbolStyleCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3204)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nj()
+			internal IfcSymbolStyleCreator()
 			{
 			}
 
 			[LineNumberTable(3205)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new symbol style entity.
 				return new IfcSymbolStyle.Ifc2x3.Instance();
@@ -193,18 +193,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nk : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSystemCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3207)]
-			internal nk()
+			internal IfcSystemCreator()
 			{
 			}
 
 			[LineNumberTable(3208)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new system entity. It is a distinct object from the furniture system
 				// type built in nl.
@@ -214,18 +214,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nl : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSystemFurnitureElementTypeCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3210)]
-			internal nl()
+			internal IfcSystemFurnitureElementTypeCreator()
 			{
 			}
 
 			[LineNumberTable(3211)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new system furniture element type entity.
 				return new IfcSystemFurnitureElementType.Ifc2x3.Instance();
@@ -234,18 +234,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nm : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTShapeProfileDefCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3213)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nm()
+			internal IfcTShapeProfileDefCreator()
 			{
 			}
 
 			[LineNumberTable(3214)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new T-shape profile definition with no dimensions set.
 				return new IfcTShapeProfileDef.Ifc2x3.Instance();
@@ -254,18 +254,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nn : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTableCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3216)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nn()
+			internal IfcTableCreator()
 			{
 			}
 
 			[LineNumberTable(3217)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new table entity whose rows are linked later.
 				return new IfcTable.Ifc2x3.Instance();
@@ -273,19 +273,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class no : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTableRowCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3219)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal no()
+			internal IfcTableRowCreator()
 			{
 			}
 
 			[LineNumberTable(3220)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new table row entity.
 				return new IfcTableRow.Ifc2x3.Instance();
@@ -294,18 +294,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class np : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTankTypeCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3222)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal np()
+			internal IfcTankTypeCreator()
 			{
 			}
 
 			[LineNumberTable(3223)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new tank type entity.
 				return new IfcTankType.Ifc2x3.Instance();
@@ -313,39 +313,39 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class nq : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTankTypeEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1587)]
-			internal nq()
+			internal IfcTankTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1588)]
-			public object a()
+			public object create()
 			{
 				// The enumeration that goes with the tank type entity built in np.
 				return new IfcTankTypeEnum.Ifc2x3();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class nr : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTaskCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3225)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nr()
+			internal IfcTaskCreator()
 			{
 			}
 
 			[LineNumberTable(3226)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new task entity.
 				return new IfcTask.Ifc2x3.Instance();
@@ -353,19 +353,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ns : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTelecomAddressCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3228)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ns()
+			internal IfcTelecomAddressCreator()
 			{
 			}
 
 			[LineNumberTable(3229)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new telecom address entity.
 				return new IfcTelecomAddress.Ifc2x3.Instance();
@@ -374,18 +374,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nt : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTemperatureGradientMeasureCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1590)]
-			internal nt()
+			internal IfcTemperatureGradientMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1591)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is a measure value rather than an entity, so it is built without an
 				// Instance wrapper, like the enumerations.
@@ -393,20 +393,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class nu : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTendonAnchorCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3234)]
-			internal nu()
+			internal IfcTendonAnchorCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3235)]
-			public object a()
+			public object create()
 			{
 				// The nested class names do not follow the alphabetical order of the types they
 				// build: this one builds the anchor, and nv builds the tendon itself. Check the
@@ -417,18 +417,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nv : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTendonCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3231)]
-			internal nv()
+			internal IfcTendonCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3232)]
-			public object a()
+			public object create()
 			{
 				// The plain tendon entity is built here, even though its class letter comes after
 				// the anchor's.
@@ -437,39 +437,39 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class nw : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTendonTypeEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1593)]
-			internal nw()
+			internal IfcTendonTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1594)]
-			public object a()
+			public object create()
 			{
 				// The tendon type enumeration; it has no entity factory of its own in this range.
 				return new IfcTendonTypeEnum.Ifc2x3();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class nx : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTerminatorSymbolCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3237)]
-			internal nx()
+			internal IfcTerminatorSymbolCreator()
 			{
 			}
 
 			[LineNumberTable(3238)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new terminator symbol entity.
 				return new IfcTerminatorSymbol.Ifc2x3.Instance();
@@ -478,18 +478,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ny : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTextAlignmentCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1599)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ny()
+			internal IfcTextAlignmentCreator()
 			{
 			}
 
 			[LineNumberTable(1600)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The alignment is a value type, so its bare Ifc2x3 constructor is used.
 				return new IfcTextAlignment.Ifc2x3();
@@ -498,18 +498,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nz : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTextCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1596)]
-			internal nz()
+			internal IfcTextCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1597)]
-			public object a()
+			public object create()
 			{
 				// Text is a value type, so it has no Instance wrapper. It is built here, after the
 				// alignment type in ny, although its name sorts first.
@@ -519,18 +519,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nA : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTextDecorationCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1602)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nA()
+			internal IfcTextDecorationCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1603)]
-			public object a()
+			public object create()
 			{
 				// Text decoration is a value type and is built without an Instance wrapper.
 				return new IfcTextDecoration.Ifc2x3();
@@ -538,19 +538,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class nB : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextFontNameCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1605)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nB()
+			internal IfcTextFontNameCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1606)]
-			public object a()
+			public object create()
 			{
 				// Font names are value types, so this returns a bare Ifc2x3 object.
 				return new IfcTextFontName.Ifc2x3();
@@ -559,18 +559,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nC : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTextLiteralCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3240)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nC()
+			internal IfcTextLiteralCreator()
 			{
 			}
 
 			[LineNumberTable(3241)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new text literal entity.
 				return new IfcTextLiteral.Ifc2x3.Instance();
@@ -579,18 +579,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nD : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTextLiteralWithExtentCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3243)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nD()
+			internal IfcTextLiteralWithExtentCreator()
 			{
 			}
 
 			[LineNumberTable(3244)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new text literal with extent, which is separate from the plain literal
 				// in nC.
@@ -598,20 +598,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class nE : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextPathCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1608)]
-			internal nE()
+			internal IfcTextPathCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1609)]
-			public object a()
+			public object create()
 			{
 				// The text path is a value type and is built without an Instance wrapper.
 				return new IfcTextPath.Ifc2x3();
@@ -620,18 +620,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nF : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTextStyleCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3246)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nF()
+			internal IfcTextStyleCreator()
 			{
 			}
 
 			[LineNumberTable(3247)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new text style entity.
 				return new IfcTextStyle.Ifc2x3.Instance();
@@ -640,18 +640,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nG : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTextStyleFontModelCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3249)]
-			internal nG()
+			internal IfcTextStyleFontModelCreator()
 			{
 			}
 
 			[LineNumberTable(3250)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns a new text style font model entity. This is the last type in this range.
 				return new IfcTextStyleFontModel.Ifc2x3.Instance();

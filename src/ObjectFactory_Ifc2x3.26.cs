@@ -13,17 +13,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// </summary>
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [InnerClass(null, Modifiers.Static)]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
-        internal sealed class nH : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTextStyleForDefinedFontCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
-            // The constructor does no work. All of the object's behaviour lives in a(), so
+            // The constructor does no work. All of the object's behaviour lives in create(), so
             // building one costs only the allocation.
             [LineNumberTable(3252)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal nH()
+            internal IfcTextStyleForDefinedFontCreator()
             {
             }
 
@@ -32,7 +32,7 @@ namespace com.solnero.ifctoolbox.ifc
             // same object.
             [LineNumberTable(3253)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Entities are built through the nested Instance class of the schema-specific
                 // Ifc2x3 type. Defined types and enumerations further down are built from Ifc2x3
@@ -43,15 +43,15 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nI : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTextStyleTextModelCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3255)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal nI()
+            internal IfcTextStyleTextModelCreator()
             {
             }
 
@@ -59,7 +59,7 @@ namespace com.solnero.ifctoolbox.ifc
             // time and own it from then on.
             [LineNumberTable(3256)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Uses the Instance form because this name is an entity, not a defined type or
                 // enumeration.
@@ -69,15 +69,15 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nJ : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTextStyleWithBoxCharacteristicsCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3258)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal nJ()
+            internal IfcTextStyleWithBoxCharacteristicsCreator()
             {
             }
 
@@ -85,7 +85,7 @@ namespace com.solnero.ifctoolbox.ifc
             // populate.
             [LineNumberTable(3259)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTextStyleWithBoxCharacteristics.Ifc2x3.Instance();
             }
@@ -94,14 +94,14 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Static)]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
-        internal sealed class nK : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTextTransformationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1611)]
-            internal nK()
+            internal IfcTextTransformationCreator()
             {
             }
 
@@ -109,7 +109,7 @@ namespace com.solnero.ifctoolbox.ifc
             // object is made from Ifc2x3 directly rather than through an Instance class.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1612)]
-            public object a()
+            public object create()
             {
                 // Changing this to the Instance form would give the parser the wrong kind of
                 // object for a defined type.
@@ -121,20 +121,20 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class nL : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTextureCoordinateGeneratorCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(3261)]
-            internal nL()
+            internal IfcTextureCoordinateGeneratorCreator()
             {
             }
 
             // Returns a fresh, empty IfcTextureCoordinateGenerator entity.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(3262)]
-            public object a()
+            public object create()
             {
                 return new IfcTextureCoordinateGenerator.Ifc2x3.Instance();
             }
@@ -143,21 +143,21 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Static)]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
-        internal sealed class nM : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTextureMapCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(3264)]
-            internal nM()
+            internal IfcTextureMapCreator()
             {
             }
 
             // Returns a fresh, empty IfcTextureMap entity.
             [LineNumberTable(3265)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTextureMap.Ifc2x3.Instance();
             }
@@ -165,22 +165,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nN : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTextureVertexCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3267)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal nN()
+            internal IfcTextureVertexCreator()
             {
             }
 
             // Returns a fresh, empty IfcTextureVertex entity.
             [LineNumberTable(3268)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTextureVertex.Ifc2x3.Instance();
             }
@@ -189,14 +189,14 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Static)]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
-        internal sealed class nO : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcThermalAdmittanceMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1614)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal nO()
+            internal IfcThermalAdmittanceMeasureCreator()
             {
             }
 
@@ -204,7 +204,7 @@ namespace com.solnero.ifctoolbox.ifc
             // they use the plain Ifc2x3 form.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1615)]
-            public object a()
+            public object create()
             {
                 return new IfcThermalAdmittanceMeasure.Ifc2x3();
             }
@@ -213,14 +213,14 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Static)]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
-        internal sealed class nP : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcThermalConductivityMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1617)]
-            internal nP()
+            internal IfcThermalConductivityMeasureCreator()
             {
             }
 
@@ -228,7 +228,7 @@ namespace com.solnero.ifctoolbox.ifc
             // other measures.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1618)]
-            public object a()
+            public object create()
             {
                 return new IfcThermalConductivityMeasure.Ifc2x3();
             }
@@ -236,22 +236,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nQ : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcThermalExpansionCoefficientMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1620)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal nQ()
+            internal IfcThermalExpansionCoefficientMeasureCreator()
             {
             }
 
             // Returns a fresh IfcThermalExpansionCoefficientMeasure value.
             [LineNumberTable(1621)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcThermalExpansionCoefficientMeasure.Ifc2x3();
             }
@@ -261,13 +261,13 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Static)]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class nR : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcThermalLoadSourceEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1623)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal nR()
+            internal IfcThermalLoadSourceEnumCreator()
             {
             }
 
@@ -275,7 +275,7 @@ namespace com.solnero.ifctoolbox.ifc
             // form with defined types, and the parser sets the chosen literal afterwards.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1624)]
-            public object a()
+            public object create()
             {
                 // The holder is new on every call. If it were shared, a literal set for one
                 // attribute would leak into every other attribute read with this name.
@@ -286,21 +286,21 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nS : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcThermalLoadTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1626)]
-            internal nS()
+            internal IfcThermalLoadTypeEnumCreator()
             {
             }
 
             // Returns a fresh IfcThermalLoadTypeEnum holder for the parser to set.
             [LineNumberTable(1627)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcThermalLoadTypeEnum.Ifc2x3();
             }
@@ -310,20 +310,20 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class nT : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcThermalMaterialPropertiesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3270)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal nT()
+            internal IfcThermalMaterialPropertiesCreator()
             {
             }
 
             // Returns a fresh, empty IfcThermalMaterialProperties entity.
             [LineNumberTable(3271)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcThermalMaterialProperties.Ifc2x3.Instance();
             }
@@ -332,21 +332,21 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nU : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcThermalResistanceMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1629)]
-            internal nU()
+            internal IfcThermalResistanceMeasureCreator()
             {
             }
 
             // Returns a fresh IfcThermalResistanceMeasure value.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1630)]
-            public object a()
+            public object create()
             {
                 return new IfcThermalResistanceMeasure.Ifc2x3();
             }
@@ -354,22 +354,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nV : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcThermalTransmittanceMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1632)]
-            internal nV()
+            internal IfcThermalTransmittanceMeasureCreator()
             {
             }
 
             // Returns a fresh IfcThermalTransmittanceMeasure value.
             [LineNumberTable(1633)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcThermalTransmittanceMeasure.Ifc2x3();
             }
@@ -377,22 +377,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nW : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcThermodynamicTemperatureMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1635)]
-            internal nW()
+            internal IfcThermodynamicTemperatureMeasureCreator()
             {
             }
 
             // Returns a fresh IfcThermodynamicTemperatureMeasure value.
             [LineNumberTable(1636)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcThermodynamicTemperatureMeasure.Ifc2x3();
             }
@@ -401,21 +401,21 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nX : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTimeMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1638)]
-            internal nX()
+            internal IfcTimeMeasureCreator()
             {
             }
 
             // Returns a fresh IfcTimeMeasure value.
             [LineNumberTable(1639)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTimeMeasure.Ifc2x3();
             }
@@ -423,22 +423,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nY : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTimeSeriesDataTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1641)]
-            internal nY()
+            internal IfcTimeSeriesDataTypeEnumCreator()
             {
             }
 
             // Returns a fresh IfcTimeSeriesDataTypeEnum holder.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1642)]
-            public object a()
+            public object create()
             {
                 return new IfcTimeSeriesDataTypeEnum.Ifc2x3();
             }
@@ -446,22 +446,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class nZ : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTimeSeriesReferenceRelationshipCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3273)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal nZ()
+            internal IfcTimeSeriesReferenceRelationshipCreator()
             {
             }
 
             // Returns a fresh, empty IfcTimeSeriesReferenceRelationship entity.
             [LineNumberTable(3274)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTimeSeriesReferenceRelationship.Ifc2x3.Instance();
             }
@@ -471,13 +471,13 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Static)]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class oa : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTimeSeriesScheduleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3276)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oa()
+            internal IfcTimeSeriesScheduleCreator()
             {
             }
 
@@ -486,7 +486,7 @@ namespace com.solnero.ifctoolbox.ifc
             // here, plain Ifc2x3 for the enumeration.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(3277)]
-            public object a()
+            public object create()
             {
                 return new IfcTimeSeriesSchedule.Ifc2x3.Instance();
             }
@@ -496,13 +496,13 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class ob : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTimeSeriesScheduleTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1644)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ob()
+            internal IfcTimeSeriesScheduleTypeEnumCreator()
             {
             }
 
@@ -510,7 +510,7 @@ namespace com.solnero.ifctoolbox.ifc
             // is an enumeration.
             [LineNumberTable(1645)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTimeSeriesScheduleTypeEnum.Ifc2x3();
             }
@@ -520,20 +520,20 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class oc : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTimeSeriesValueCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3279)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oc()
+            internal IfcTimeSeriesValueCreator()
             {
             }
 
             // Returns a fresh, empty IfcTimeSeriesValue entity.
             [LineNumberTable(3280)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTimeSeriesValue.Ifc2x3.Instance();
             }
@@ -541,15 +541,15 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class od : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTimeStampCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1647)]
-            internal od()
+            internal IfcTimeStampCreator()
             {
             }
 
@@ -557,7 +557,7 @@ namespace com.solnero.ifctoolbox.ifc
             // Ifc2x3 form.
             [LineNumberTable(1648)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTimeStamp.Ifc2x3();
             }
@@ -567,20 +567,20 @@ namespace com.solnero.ifctoolbox.ifc
         [InnerClass(null, Modifiers.Static)]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed class oe : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTopologyRepresentationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3282)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oe()
+            internal IfcTopologyRepresentationCreator()
             {
             }
 
             // Returns a fresh, empty IfcTopologyRepresentation entity.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(3283)]
-            public object a()
+            public object create()
             {
                 return new IfcTopologyRepresentation.Ifc2x3.Instance();
             }
@@ -588,22 +588,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class of : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTorqueMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1650)]
-            internal of()
+            internal IfcTorqueMeasureCreator()
             {
             }
 
             // Returns a fresh IfcTorqueMeasure value.
             [LineNumberTable(1651)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTorqueMeasure.Ifc2x3();
             }
@@ -612,14 +612,14 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class og : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTransformerTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3285)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal og()
+            internal IfcTransformerTypeCreator()
             {
             }
 
@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc
             // IfcTransformerTypeEnum, has a separate creator that uses the plain form.
             [LineNumberTable(3286)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTransformerType.Ifc2x3.Instance();
             }
@@ -635,15 +635,15 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class oh : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTransformerTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1653)]
-            internal oh()
+            internal IfcTransformerTypeEnumCreator()
             {
             }
 
@@ -651,7 +651,7 @@ namespace com.solnero.ifctoolbox.ifc
             // would give the parser the wrong class for the name.
             [LineNumberTable(1654)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTransformerTypeEnum.Ifc2x3();
             }
@@ -659,22 +659,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [InnerClass(null, Modifiers.Static)]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
-        internal sealed class oi : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTransitionCodeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1656)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oi()
+            internal IfcTransitionCodeCreator()
             {
             }
 
             // Returns a fresh IfcTransitionCode value, built from Ifc2x3 as a defined type.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(1657)]
-            public object a()
+            public object create()
             {
                 return new IfcTransitionCode.Ifc2x3();
             }
@@ -682,22 +682,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class oj : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTransportElementCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3288)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oj()
+            internal IfcTransportElementCreator()
             {
             }
 
             // Returns a fresh, empty IfcTransportElement entity.
             [LineNumberTable(3289)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTransportElement.Ifc2x3.Instance();
             }
@@ -705,15 +705,15 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        internal sealed class ok : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTransportElementTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(3291)]
-            internal ok()
+            internal IfcTransportElementTypeCreator()
             {
             }
 
@@ -721,7 +721,7 @@ namespace com.solnero.ifctoolbox.ifc
             // IfcTransportElementTypeEnum below, which uses the plain form.
             [MethodImpl(MethodImplOptions.NoInlining)]
             [LineNumberTable(3292)]
-            public object a()
+            public object create()
             {
                 return new IfcTransportElementType.Ifc2x3.Instance();
             }
@@ -729,22 +729,22 @@ namespace com.solnero.ifctoolbox.ifc
 
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
         [InnerClass(null, Modifiers.Static)]
         [global::IKVM.Attributes.SourceFile("SourceFile")]
-        internal sealed class ol : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcTransportElementTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1659)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ol()
+            internal IfcTransportElementTypeEnumCreator()
             {
             }
 
             // Returns a fresh IfcTransportElementTypeEnum holder for the parser to set.
             [LineNumberTable(1660)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcTransportElementTypeEnum.Ifc2x3();
             }
@@ -754,15 +754,15 @@ namespace com.solnero.ifctoolbox.ifc
         [global::IKVM.Attributes.SourceFile("SourceFile")]
         [Implements(new string[]
         {
-            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+            "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
         })]
-        internal sealed partial class om : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed partial class IfcTrapeziumProfileDefCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             // Like the other creators, this constructor does no work, so making the object has no
             // side effects.
             [LineNumberTable(3294)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal om()
+            internal IfcTrapeziumProfileDefCreator()
             {
             }
         }

@@ -11,10 +11,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWarpingMomentMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWarpingMomentMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1695)]
 			internal IfcWarpingMomentMeasureCreator()
@@ -23,7 +23,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			// The object comes back unfilled; the parser sets its value after creation.
 			[LineNumberTable(1696)]
-			public object a()
+			public object create()
 			{
 				// A defined type, so it is built directly from the Ifc2x3 class rather than
 				// through Instance.
@@ -34,10 +34,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWasteTerminalTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWasteTerminalTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3357)]
 			internal IfcWasteTerminalTypeCreator()
@@ -45,7 +45,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3358)]
-			public object a()
+			public object create()
 			{
 				// Entity types are built through a nested Instance class, while enums, measures
 				// and other defined types are built directly from their Ifc2x3 class. A new entity
@@ -57,10 +57,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWasteTerminalTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWasteTerminalTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1698)]
 			internal IfcWasteTerminalTypeEnumCreator()
@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1699)]
-			public object a()
+			public object create()
 			{
 				// Enumeration types use the direct Ifc2x3 form; the parser sets the value after
 				// creation.
@@ -79,10 +79,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWaterPropertiesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWaterPropertiesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3360)]
 			internal IfcWaterPropertiesCreator()
@@ -90,7 +90,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3361)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcWaterProperties.Ifc2x3.Instance();
 			}
@@ -99,10 +99,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWindowCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3363)]
 			internal IfcWindowCreator()
@@ -110,7 +110,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3364)]
-			public object a()
+			public object create()
 			{
 				// Returns an empty entity; the parser fills in its attributes.
 				return new global::com.solnero.ifctoolbox.ifc.IfcWindow.Ifc2x3.Instance();
@@ -120,10 +120,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWindowLiningPropertiesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowLiningPropertiesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3366)]
 			internal IfcWindowLiningPropertiesCreator()
@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3367)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcWindowLiningProperties.Ifc2x3.Instance();
 			}
@@ -140,10 +140,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWindowPanelOperationEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowPanelOperationEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1701)]
 			internal IfcWindowPanelOperationEnumCreator()
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1702)]
-			public object a()
+			public object create()
 			{
 				// An enumeration, so it is built directly from Ifc2x3 without Instance.
 				return new global::com.solnero.ifctoolbox.ifc.IfcWindowPanelOperationEnum.Ifc2x3();
@@ -161,10 +161,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWindowPanelPositionEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowPanelPositionEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1704)]
 			internal IfcWindowPanelPositionEnumCreator()
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1705)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcWindowPanelPositionEnum.Ifc2x3();
 			}
@@ -181,10 +181,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWindowPanelPropertiesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowPanelPropertiesCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3369)]
 			internal IfcWindowPanelPropertiesCreator()
@@ -192,7 +192,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3370)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcWindowPanelProperties.Ifc2x3.Instance();
 			}
@@ -201,10 +201,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWindowStyleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowStyleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3372)]
 			internal IfcWindowStyleCreator()
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3373)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcWindowStyle.Ifc2x3.Instance();
 			}
@@ -221,10 +221,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWindowStyleConstructionEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowStyleConstructionEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1707)]
 			internal IfcWindowStyleConstructionEnumCreator()
@@ -232,7 +232,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1708)]
-			public object a()
+			public object create()
 			{
 				// An enumeration, so it is built directly from Ifc2x3 without Instance.
 				return new global::com.solnero.ifctoolbox.ifc.IfcWindowStyleConstructionEnum.Ifc2x3();
@@ -242,10 +242,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWindowStyleOperationEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowStyleOperationEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1710)]
 			internal IfcWindowStyleOperationEnumCreator()
@@ -253,7 +253,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1711)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcWindowStyleOperationEnum.Ifc2x3();
 			}
@@ -262,10 +262,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWorkControlTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkControlTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1713)]
 			internal IfcWorkControlTypeEnumCreator()
@@ -273,7 +273,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1714)]
-			public object a()
+			public object create()
 			{
 				// An enumeration, so it is built directly from Ifc2x3 without Instance.
 				return new global::com.solnero.ifctoolbox.ifc.IfcWorkControlTypeEnum.Ifc2x3();
@@ -283,10 +283,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWorkPlanCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkPlanCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3375)]
 			internal IfcWorkPlanCreator()
@@ -294,7 +294,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3376)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcWorkPlan.Ifc2x3.Instance();
 			}
@@ -303,10 +303,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcWorkScheduleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkScheduleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3378)]
 			internal IfcWorkScheduleCreator()
@@ -314,7 +314,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3379)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcWorkSchedule.Ifc2x3.Instance();
 			}
@@ -323,10 +323,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcYearNumberCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcYearNumberCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1716)]
 			internal IfcYearNumberCreator()
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1717)]
-			public object a()
+			public object create()
 			{
 				// A defined type, so it is built directly from Ifc2x3, the same as the measure
 				// types.
@@ -345,10 +345,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcZShapeProfileDefCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcZShapeProfileDefCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3381)]
 			internal IfcZShapeProfileDefCreator()
@@ -356,7 +356,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3382)]
-			public object a()
+			public object create()
 			{
 				// An entity, so it is built through Instance.
 				return new global::com.solnero.ifctoolbox.ifc.IfcZShapeProfileDef.Ifc2x3.Instance();
@@ -366,10 +366,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class IfcZoneCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcZoneCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3384)]
 			internal IfcZoneCreator()
@@ -377,7 +377,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3385)]
-			public object a()
+			public object create()
 			{
 				// An entity, so it is built through Instance.
 				return new global::com.solnero.ifctoolbox.ifc.IfcZone.Ifc2x3.Instance();
@@ -391,10 +391,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class LogicalCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class LogicalCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3402)]
 			internal LogicalCreator()
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3403)]
-			public object a()
+			public object create()
 			{
 				// Builds the basic LOGICAL type from the STEP core package, not an IFC-specific
 				// class, so it serves any schema that uses the basic logical type.
@@ -416,10 +416,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class StringCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class StringCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3399)]
 			internal StringCreator()
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(3400)]
-			public object a()
+			public object create()
 			{
 				// Builds the basic STRING type from the STEP core package. It is returned empty,
 				// and the parser fills in the text.
@@ -436,19 +436,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		/// <summary>
-		/// Common contract for every creator here: a() takes no input and returns a newly allocated
+		/// Common contract for every creator here: create() takes no input and returns a newly allocated
 		/// object each call, so a parsed instance never shares state with another. Callers receive
 		/// it as object and must cast it to the type they expect.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static | Modifiers.Interface | Modifiers.Abstract)]
 		[SourceFile("SourceFile")]
-		public interface c
+		public interface Creator
 		{
 			/// <summary>
 			/// Must return a fresh object on every call; returning a cached one would let two
 			/// parsed records write into the same object.
 			/// </summary>
-			object a();
+			object create();
 		}
 	}
 }

@@ -13,17 +13,17 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	{
 		/// <summary>
-		/// Creators follow one pattern: a stateless class with one method, a(), that returns a
+		/// Creators follow one pattern: a stateless class with one method, create(), that returns a
 		/// fresh blank object for one record name. The factory can keep a single creator per name
 		/// and call it many times without the results sharing any state.
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAnnotationFillAreaOccurrenceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAnnotationFillAreaOccurrenceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			// This creator has no fields, so constructing it has no side effects. It is safe to
 			// create once when the name table is built.
@@ -36,7 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// instance. The result is typed as object, so the caller must cast it to the type it
 			// expects for that record name.
 			[LineNumberTable(1759), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity types are built through their nested Ifc2x3 Instance class. Every
 				// attribute starts unset until the reader fills it from the record.
@@ -47,10 +47,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAnnotationSurfaceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAnnotationSurfaceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1761), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAnnotationSurfaceCreator()
@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1762), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcAnnotationSurface.Ifc2x3.Instance();
 			}
@@ -67,10 +67,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAnnotationSurfaceOccurrenceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAnnotationSurfaceOccurrenceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1764), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAnnotationSurfaceOccurrenceCreator()
@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1765), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcAnnotationSurfaceOccurrence.Ifc2x3.Instance();
 			}
@@ -87,10 +87,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAnnotationSymbolOccurrenceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAnnotationSymbolOccurrenceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1767), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAnnotationSymbolOccurrenceCreator()
@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1768), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcAnnotationSymbolOccurrence.Ifc2x3.Instance();
 			}
@@ -107,10 +107,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAnnotationTextOccurrenceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAnnotationTextOccurrenceCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1770), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAnnotationTextOccurrenceCreator()
@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1771), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcAnnotationTextOccurrence.Ifc2x3.Instance();
 			}
@@ -127,10 +127,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcApplicationCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcApplicationCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1773), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcApplicationCreator()
@@ -138,7 +138,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1774), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcApplication.Ifc2x3.Instance();
 			}
@@ -147,10 +147,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAppliedValueRelationshipCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAppliedValueRelationshipCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1776), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAppliedValueRelationshipCreator()
@@ -158,7 +158,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1777), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcAppliedValueRelationship.Ifc2x3.Instance();
 			}
@@ -171,10 +171,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcApprovalActorRelationshipCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcApprovalActorRelationshipCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1782), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcApprovalActorRelationshipCreator()
@@ -182,7 +182,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1783), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcApprovalActorRelationship.Ifc2x3.Instance();
 			}
@@ -191,10 +191,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcApprovalCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcApprovalCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1779), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcApprovalCreator()
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1780), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The blank approval is separate from the approval relationship objects built by
 				// the nearby creators. Linking them is left to the reader.
@@ -213,10 +213,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcApprovalPropertyRelationshipCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcApprovalPropertyRelationshipCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1785), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcApprovalPropertyRelationshipCreator()
@@ -224,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1786), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcApprovalPropertyRelationship.Ifc2x3.Instance();
 			}
@@ -233,10 +233,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcApprovalRelationshipCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcApprovalRelationshipCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1788), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcApprovalRelationshipCreator()
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1789), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcApprovalRelationship.Ifc2x3.Instance();
 			}
@@ -253,10 +253,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcArbitraryClosedProfileDefCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcArbitraryClosedProfileDefCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1791), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcArbitraryClosedProfileDefCreator()
@@ -264,7 +264,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1792), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Closed and open arbitrary profiles have different entity classes. A record name
 				// must map to its own creator, or the profile would get the wrong closure rules.
@@ -275,10 +275,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcArbitraryOpenProfileDefCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcArbitraryOpenProfileDefCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1794), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcArbitraryOpenProfileDefCreator()
@@ -286,7 +286,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1795), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcArbitraryOpenProfileDef.Ifc2x3.Instance();
 			}
@@ -295,10 +295,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcArbitraryProfileDefWithVoidsCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcArbitraryProfileDefWithVoidsCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1797), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcArbitraryProfileDefWithVoidsCreator()
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1798), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The profile with voids is its own entity, not an option on the closed profile.
 				// It gets its own blank instance.
@@ -317,10 +317,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAreaMeasureCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAreaMeasureCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(921), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAreaMeasureCreator()
@@ -328,7 +328,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(922), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Value types such as measures and enumerations are built directly from their
 				// Ifc2x3 class with no Instance step, unlike the entity creators in this file.
@@ -341,10 +341,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcArithmeticOperatorEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcArithmeticOperatorEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(924), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcArithmeticOperatorEnumCreator()
@@ -352,7 +352,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(925), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// An enumeration value starts blank here. The reader is expected to set the actual
 				// enumerator afterwards from the record.
@@ -363,10 +363,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAssemblyPlaceEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAssemblyPlaceEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(927), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAssemblyPlaceEnumCreator()
@@ -374,7 +374,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(928), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Same value-type shape as the other enumeration creators. The object is created
 				// without any chosen enumerator.
@@ -385,10 +385,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAssetCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAssetCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1800), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAssetCreator()
@@ -396,7 +396,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1801), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcAsset.Ifc2x3.Instance();
 			}
@@ -405,10 +405,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAsymmetricIShapeProfileDefCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAsymmetricIShapeProfileDefCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1803), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAsymmetricIShapeProfileDefCreator()
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1804), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcAsymmetricIShapeProfileDef.Ifc2x3.Instance();
 			}
@@ -425,10 +425,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAxis1PlacementCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAxis1PlacementCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1806), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAxis1PlacementCreator()
@@ -436,7 +436,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1807), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Each placement kind, whether one-axis, two-axis 2D or two-axis 3D, has its own
 				// creator. Mixing them up would give a placement of the wrong dimension.
@@ -447,10 +447,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAxis2Placement2DCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAxis2Placement2DCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1809), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAxis2Placement2DCreator()
@@ -458,7 +458,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1810), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcAxis2Placement2D.Ifc2x3.Instance();
 			}
@@ -467,10 +467,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcAxis2Placement3DCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcAxis2Placement3DCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1812), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcAxis2Placement3DCreator()
@@ -478,7 +478,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1813), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcAxis2Placement3D.Ifc2x3.Instance();
 			}
@@ -487,10 +487,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBSplineCurveFormCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBSplineCurveFormCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(930), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBSplineCurveFormCreator()
@@ -498,7 +498,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(931), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is a value type, so it is built with the direct Ifc2x3 constructor rather
 				// than through Instance.
@@ -509,10 +509,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBeamCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBeamCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1815), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBeamCreator()
@@ -520,7 +520,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1816), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The beam occurrence is built separately from its beam type, so a file can link
 				// many beams to one type object.
@@ -531,10 +531,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBeamTypeCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBeamTypeCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1818), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBeamTypeCreator()
@@ -542,7 +542,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1819), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcBeamType.Ifc2x3.Instance();
 			}
@@ -551,10 +551,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBeamTypeEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBeamTypeEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(933), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBeamTypeEnumCreator()
@@ -562,7 +562,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(934), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The beam type enumeration is a separate value type from the beam type entity
 				// built by IfcBeamTypeCreator. Each has its own creator, so they must not be
@@ -574,10 +574,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBenchmarkEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBenchmarkEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(936), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBenchmarkEnumCreator()
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(937), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Value-type creator. It is built directly with no Instance step, like the other
 				// enumerations here.
@@ -596,10 +596,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBezierCurveCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBezierCurveCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1821), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBezierCurveCreator()
@@ -607,7 +607,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1822), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcBezierCurve.Ifc2x3.Instance();
 			}
@@ -616,10 +616,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBlobTextureCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBlobTextureCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1824), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBlobTextureCreator()
@@ -627,7 +627,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1825), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcBlobTexture.Ifc2x3.Instance();
 			}
@@ -636,10 +636,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBlockCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBlockCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1827), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBlockCreator()
@@ -647,7 +647,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1828), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is a blank solid block with its dimensions unset until the record is read.
 				return new IfcBlock.Ifc2x3.Instance();
@@ -657,10 +657,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBoilerTypeCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBoilerTypeCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1830), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBoilerTypeCreator()
@@ -668,7 +668,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(1831), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcBoilerType.Ifc2x3.Instance();
 			}
@@ -677,10 +677,10 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcBoilerTypeEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcBoilerTypeEnumCreator : global::java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(939), MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcBoilerTypeEnumCreator()
@@ -688,7 +688,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 
 			[LineNumberTable(940), MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The boiler type enumeration is kept apart from the boiler type entity created by
 				// IfcBoilerTypeCreator. The reader picks between them by record name.

@@ -7,16 +7,16 @@ namespace com.solnero.ifctoolbox.ifc
 		, ObjectFactoryInterface
 	{
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed partial class aS : c
+		internal sealed partial class IfcCenterLineProfileDefCreator : Creator
 		{
 			// The parser fills in attributes after creation, so every call must return a new,
 			// empty object. A shared or cached instance would let two parsed records overwrite
 			// each other's attributes.
 			[IKVM.Attributes.LineNumberTable(1906)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity creators build the nested Instance type rather than the schema type
 				// itself. Keep this form when adding an entity, so parsed objects match the ones
@@ -25,14 +25,14 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		/// <summary>
-		/// The Implements attribute records the Java interface c for IKVM, so Java-side code can
+		/// The Implements attribute records the Java interface Creator for IKVM, so Java-side code can
 		/// treat this class as an implementation of c. If it were removed, lookups through the Java
 		/// view could stop seeing the creator, even though the C# base type still compiles.
 		/// </summary>
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcChamferEdgeFeatureCreator : c
+		internal sealed class IfcChamferEdgeFeatureCreator : Creator
 		{
 			// The constructor is internal and takes no arguments. The enclosing factory can build
 			// one creator per name, and each creator holds no state of its own.
@@ -45,7 +45,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// shows this creator in the stack trace, which names the schema type being made.
 			[IKVM.Attributes.LineNumberTable(1909)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This creator only allocates the object. It does not check the record or read any
 				// attributes, so a wrong or missing value cannot fail here.
@@ -57,9 +57,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// type directly, with no Instance wrapper.
 		/// </summary>
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcChangeActionEnumCreator : c
+		internal sealed class IfcChangeActionEnumCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(963)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(964)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// An enumeration value has no entity identity of its own. The parser presumably
 				// sets the actual literal after this call, so the new object starts without a
@@ -82,9 +82,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// reverse.
 		/// </summary>
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcChillerTypeCreator : c
+		internal sealed class IfcChillerTypeCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1911)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -93,7 +93,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1912)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This creates an Instance for the entity type. The enumeration that classifies it
 				// is made separately by its own creator.
@@ -105,9 +105,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// under their exact schema names.
 		/// </summary>
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcChillerTypeEnumCreator : c
+		internal sealed class IfcChillerTypeEnumCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(966)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -116,7 +116,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(967)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The value type is created bare, following the same pattern as the other
 				// enumeration creators.
@@ -124,9 +124,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCircleCreator : c
+		internal sealed class IfcCircleCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1914)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1915)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A circle entity is created with no radius or position set. These fields stay
 				// unset until the parser assigns them from the record.
@@ -143,9 +143,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCircleHollowProfileDefCreator : c
+		internal sealed class IfcCircleHollowProfileDefCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1917)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -154,7 +154,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1918)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The profile is created empty, so no dimension checks run at this point. Any
 				// validation of radius or wall thickness has to happen after parsing.
@@ -162,9 +162,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCircleProfileDefCreator : c
+		internal sealed class IfcCircleProfileDefCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1920)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -173,15 +173,15 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1921)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCircleProfileDef.Ifc2x3.Instance();
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcClassificationCreator : c
+		internal sealed class IfcClassificationCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1923)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1924)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Each classification record gets its own object. Two records with identical
 				// contents still produce two separate instances here.
@@ -198,9 +198,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcClassificationItemCreator : c
+		internal sealed class IfcClassificationItemCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1926)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -209,15 +209,15 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1927)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcClassificationItem.Ifc2x3.Instance();
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcClassificationItemRelationshipCreator : c
+		internal sealed class IfcClassificationItemRelationshipCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1929)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -226,7 +226,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1930)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A relationship entity is created before the items it links are known. References
 				// are resolved later, so the fields that point to those items may still be empty
@@ -235,9 +235,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcClassificationNotationCreator : c
+		internal sealed class IfcClassificationNotationCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1932)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -246,15 +246,15 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1933)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcClassificationNotation.Ifc2x3.Instance();
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcClassificationNotationFacetCreator : c
+		internal sealed class IfcClassificationNotationFacetCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1935)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -263,15 +263,15 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1936)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcClassificationNotationFacet.Ifc2x3.Instance();
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcClassificationReferenceCreator : c
+		internal sealed class IfcClassificationReferenceCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1938)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -280,7 +280,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1939)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A reference entity is created on its own, without its referenced classification.
 				// That link is filled in only if the parsed record supplies one.
@@ -288,9 +288,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcClosedShellCreator : c
+		internal sealed class IfcClosedShellCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1941)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -299,7 +299,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1942)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A shell is created with no faces. An empty shell is a valid result from this
 				// call.
@@ -307,9 +307,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCoilTypeCreator : c
+		internal sealed class IfcCoilTypeCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1944)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -318,15 +318,15 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1945)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCoilType.Ifc2x3.Instance();
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCoilTypeEnumCreator : c
+		internal sealed class IfcCoilTypeEnumCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(969)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -335,7 +335,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(970)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The coil enumeration value is created directly, following the same pattern as
 				// the other enumeration creators.
@@ -343,9 +343,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcColourRgbCreator : c
+		internal sealed class IfcColourRgbCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1947)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -354,7 +354,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1948)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Colour components are not initialised here. Code that reads them before parsing
 				// finishes will see unset values.
@@ -362,9 +362,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcColumnCreator : c
+		internal sealed class IfcColumnCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1950)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -373,7 +373,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1951)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Only the column entity is created here. Its type object and the enumeration that
 				// classifies it come from separate creators.
@@ -381,9 +381,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcColumnTypeCreator : c
+		internal sealed class IfcColumnTypeCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1953)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -392,15 +392,15 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1954)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcColumnType.Ifc2x3.Instance();
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcColumnTypeEnumCreator : c
+		internal sealed class IfcColumnTypeEnumCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(972)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -409,7 +409,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(973)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This creator makes an enumeration value, not an entity, so it uses the bare
 				// Ifc2x3 type.
@@ -417,9 +417,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcComplexNumberCreator : c
+		internal sealed class IfcComplexNumberCreator : Creator
 		{
 			// A complex number is a defined value type, not an entity. Its creator therefore
 			// follows the value pattern, with no Instance.
@@ -430,7 +430,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(976)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The two number parts are not set here. They stay unset until the parser assigns
 				// the list from the file.
@@ -438,9 +438,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcComplexPropertyCreator : c
+		internal sealed class IfcComplexPropertyCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1956)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -449,7 +449,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1957)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A complex property is created with no child properties. Nested properties are
 				// attached later, as other records are parsed.
@@ -457,9 +457,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCompositeCurveCreator : c
+		internal sealed class IfcCompositeCurveCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1959)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1960)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The curve's segments are separate entities, each built by its own creator. This
 				// composite therefore starts with no segments.
@@ -476,9 +476,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCompositeCurveSegmentCreator : c
+		internal sealed class IfcCompositeCurveSegmentCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1962)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -487,15 +487,15 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1963)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCompositeCurveSegment.Ifc2x3.Instance();
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCompositeProfileDefCreator : c
+		internal sealed class IfcCompositeProfileDefCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1965)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -504,7 +504,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1966)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCompositeProfileDef.Ifc2x3.Instance();
 			}
@@ -514,9 +514,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// is created without Instance.
 		/// </summary>
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCompoundPlaneAngleMeasureCreator : c
+		internal sealed class IfcCompoundPlaneAngleMeasureCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(978)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -525,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(979)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// None of the angle parts are set here, so any range rules for them cannot apply
 				// at creation time.
@@ -533,9 +533,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCompressorTypeCreator : c
+		internal sealed class IfcCompressorTypeCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1968)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -544,15 +544,15 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1969)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCompressorType.Ifc2x3.Instance();
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCompressorTypeEnumCreator : c
+		internal sealed class IfcCompressorTypeEnumCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(981)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -561,7 +561,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(982)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The compressor enumeration value is created directly, following the value-type
 				// pattern.
@@ -569,9 +569,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCondenserTypeCreator : c
+		internal sealed class IfcCondenserTypeCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1971)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -580,15 +580,15 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1972)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCondenserType.Ifc2x3.Instance();
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcCondenserTypeEnumCreator : c
+		internal sealed class IfcCondenserTypeEnumCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(984)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -597,7 +597,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(985)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The condenser enumeration value is created directly, following the value-type
 				// pattern.
@@ -605,9 +605,9 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		[IKVM.Attributes.InnerClass((string)null, IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcConditionCreator : c
+		internal sealed class IfcConditionCreator : Creator
 		{
 			[IKVM.Attributes.LineNumberTable(1974)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -616,7 +616,7 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 			[IKVM.Attributes.LineNumberTable(1975)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Every creator in this class follows the same contract: no inputs, no side
 				// effects, and a new object on each call. A new creator that breaks this contract

@@ -13,24 +13,24 @@ namespace com.solnero.ifctoolbox.ifc
 		/// every record of this type without carrying anything from one parse into the next.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class by : Object, c
+		internal sealed class IfcConditionCriterionCreator : Object, Creator
 		{
 			// Parameterless and empty, because a creator needs no input to do its job. Every
 			// creator in this file keeps the same shape so each can be built without arguments.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1977)]
-			internal by()
+			internal IfcConditionCriterionCreator()
 			{
 			}
 
-			// NoInlining keeps a() as its own stack frame, so a failure inside an entity
+			// NoInlining keeps create() as its own stack frame, so a failure inside an entity
 			// constructor still shows which creator raised it. The return type is object so entity
 			// creators and value creators share one signature.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1978)]
-			public object a()
+			public object create()
 			{
 				// Build a new Instance on every call and never cache one. Each parsed record needs
 				// its own object, and a shared one would let filling one record overwrite another.
@@ -39,19 +39,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bz : Object, c
+		internal sealed class IfcConnectedFaceSetCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1980)]
-			internal bz()
+			internal IfcConnectedFaceSetCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1981)]
-			public object a()
+			public object create()
 			{
 				// Entity creators all follow this form: the type name, then the nested
 				// Ifc2x3.Instance. The returned object is empty until the parser fills it.
@@ -60,95 +60,95 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bA : Object, c
+		internal sealed class IfcConnectionCurveGeometryCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1983)]
-			internal bA()
+			internal IfcConnectionCurveGeometryCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1984)]
-			public object a()
+			public object create()
 			{
 				return new IfcConnectionCurveGeometry.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bB : Object, c
+		internal sealed class IfcConnectionPointEccentricityCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1986)]
-			internal bB()
+			internal IfcConnectionPointEccentricityCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1987)]
-			public object a()
+			public object create()
 			{
 				return new IfcConnectionPointEccentricity.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bC : Object, c
+		internal sealed class IfcConnectionPointGeometryCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1989)]
-			internal bC()
+			internal IfcConnectionPointGeometryCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1990)]
-			public object a()
+			public object create()
 			{
 				return new IfcConnectionPointGeometry.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bD : Object, c
+		internal sealed class IfcConnectionPortGeometryCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1992)]
-			internal bD()
+			internal IfcConnectionPortGeometryCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1993)]
-			public object a()
+			public object create()
 			{
 				return new IfcConnectionPortGeometry.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bE : Object, c
+		internal sealed class IfcConnectionSurfaceGeometryCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1995)]
-			internal bE()
+			internal IfcConnectionSurfaceGeometryCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1996)]
-			public object a()
+			public object create()
 			{
 				return new IfcConnectionSurfaceGeometry.Ifc2x3.Instance();
 			}
@@ -158,19 +158,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for an enumeration. Its shape differs from the entity creators around it.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bF : Object, c
+		internal sealed class IfcConnectionTypeEnumCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(987)]
-			internal bF()
+			internal IfcConnectionTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(988)]
-			public object a()
+			public object create()
 			{
 				// Enumeration and measure types are built straight from their Ifc2x3 class, with
 				// no nested Instance. Keep the two shapes apart when adding a creator, since they
@@ -180,19 +180,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bG : Object, c
+		internal sealed class IfcConstraintAggregationRelationshipCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1998)]
-			internal bG()
+			internal IfcConstraintAggregationRelationshipCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1999)]
-			public object a()
+			public object create()
 			{
 				// The three constraint relationship entities each get their own creator. A record
 				// is matched by its exact type name, so one creator cannot serve them all.
@@ -201,133 +201,133 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bH : Object, c
+		internal sealed class IfcConstraintClassificationRelationshipCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2001)]
-			internal bH()
+			internal IfcConstraintClassificationRelationshipCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2002)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstraintClassificationRelationship.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bI : Object, c
+		internal sealed class IfcConstraintEnumCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(990)]
-			internal bI()
+			internal IfcConstraintEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(991)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstraintEnum.Ifc2x3();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bJ : Object, c
+		internal sealed class IfcConstraintRelationshipCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2004)]
-			internal bJ()
+			internal IfcConstraintRelationshipCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2005)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstraintRelationship.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bK : Object, c
+		internal sealed class IfcConstructionEquipmentResourceCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2007)]
-			internal bK()
+			internal IfcConstructionEquipmentResourceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2008)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionEquipmentResource.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bL : Object, c
+		internal sealed class IfcConstructionMaterialResourceCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2010)]
-			internal bL()
+			internal IfcConstructionMaterialResourceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2011)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionMaterialResource.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bM : Object, c
+		internal sealed class IfcConstructionProductResourceCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2013)]
-			internal bM()
+			internal IfcConstructionProductResourceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2014)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionProductResource.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bN : Object, c
+		internal sealed class IfcContextDependentMeasureCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(993)]
-			internal bN()
+			internal IfcContextDependentMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(994)]
-			public object a()
+			public object create()
 			{
 				// A measure is a value type, so it uses the direct Ifc2x3 form rather than
 				// Instance, like the enumerations.
@@ -336,38 +336,38 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bO : Object, c
+		internal sealed class IfcContextDependentUnitCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2016)]
-			internal bO()
+			internal IfcContextDependentUnitCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2017)]
-			public object a()
+			public object create()
 			{
 				return new IfcContextDependentUnit.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bP : Object, c
+		internal sealed class IfcControllerTypeCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2019)]
-			internal bP()
+			internal IfcControllerTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2020)]
-			public object a()
+			public object create()
 			{
 				// IfcControllerType is an entity, so it returns an Instance. Its enumeration,
 				// IfcControllerTypeEnum, is created by the next creator as a separate value
@@ -377,19 +377,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bQ : Object, c
+		internal sealed class IfcControllerTypeEnumCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(996)]
-			internal bQ()
+			internal IfcControllerTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(997)]
-			public object a()
+			public object create()
 			{
 				// The enumeration paired with IfcControllerType. It is built as a value object,
 				// and a fresh one is returned on each call just as the entities are.
@@ -398,57 +398,57 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bR : Object, c
+		internal sealed class IfcConversionBasedUnitCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2022)]
-			internal bR()
+			internal IfcConversionBasedUnitCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2023)]
-			public object a()
+			public object create()
 			{
 				return new IfcConversionBasedUnit.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bS : Object, c
+		internal sealed class IfcCooledBeamTypeCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2025)]
-			internal bS()
+			internal IfcCooledBeamTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2026)]
-			public object a()
+			public object create()
 			{
 				return new IfcCooledBeamType.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bT : Object, c
+		internal sealed class IfcCooledBeamTypeEnumCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(999)]
-			internal bT()
+			internal IfcCooledBeamTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1000)]
-			public object a()
+			public object create()
 			{
 				// The same entity and enumeration pairing applies here. IfcCooledBeamType and
 				// IfcCooledBeamTypeEnum each need their own creator.
@@ -457,57 +457,57 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bU : Object, c
+		internal sealed class IfcCoolingTowerTypeCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2028)]
-			internal bU()
+			internal IfcCoolingTowerTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2029)]
-			public object a()
+			public object create()
 			{
 				return new IfcCoolingTowerType.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bV : Object, c
+		internal sealed class IfcCoolingTowerTypeEnumCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1002)]
-			internal bV()
+			internal IfcCoolingTowerTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1003)]
-			public object a()
+			public object create()
 			{
 				return new IfcCoolingTowerTypeEnum.Ifc2x3();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bW : Object, c
+		internal sealed class IfcCoordinatedUniversalTimeOffsetCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2031)]
-			internal bW()
+			internal IfcCoordinatedUniversalTimeOffsetCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2032)]
-			public object a()
+			public object create()
 			{
 				// The time offset is an entity, even though it looks like a simple value, so it
 				// uses the Instance form.
@@ -516,95 +516,95 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bX : Object, c
+		internal sealed class IfcCostItemCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2034)]
-			internal bX()
+			internal IfcCostItemCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2035)]
-			public object a()
+			public object create()
 			{
 				return new IfcCostItem.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bY : Object, c
+		internal sealed class IfcCostScheduleCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2037)]
-			internal bY()
+			internal IfcCostScheduleCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2038)]
-			public object a()
+			public object create()
 			{
 				return new IfcCostSchedule.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class bZ : Object, c
+		internal sealed class IfcCostScheduleTypeEnumCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1005)]
-			internal bZ()
+			internal IfcCostScheduleTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1006)]
-			public object a()
+			public object create()
 			{
 				return new IfcCostScheduleTypeEnum.Ifc2x3();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class ca : Object, c
+		internal sealed class IfcCostValueCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2040)]
-			internal ca()
+			internal IfcCostValueCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2041)]
-			public object a()
+			public object create()
 			{
 				return new IfcCostValue.Ifc2x3.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class cb : Object, c
+		internal sealed class IfcCountMeasureCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1008)]
-			internal cb()
+			internal IfcCountMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1009)]
-			public object a()
+			public object create()
 			{
 				// A count is a measure value, so it uses the direct Ifc2x3 form. A new object is
 				// returned each time, so two counts read from one file never share state.
@@ -613,19 +613,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class cc : Object, c
+		internal sealed class IfcCoveringCreator : Object, Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2043)]
-			internal cc()
+			internal IfcCoveringCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2044)]
-			public object a()
+			public object create()
 			{
 				// The creators run in alphabetical order of the IFC type name. Adding a type means
 				// adding a new creator class in the same form.
@@ -634,15 +634,15 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed partial class cd : java.lang.Object, c
+		internal sealed partial class IfcCoveringTypeCreator : java.lang.Object, Creator
 		{
 			// The same empty constructor as every other creator, so cd is built the same way as
 			// the rest.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2046)]
-			internal cd()
+			internal IfcCoveringTypeCreator()
 			{
 			}
 		}

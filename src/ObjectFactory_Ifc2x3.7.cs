@@ -2,7 +2,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
     public partial class ObjectFactory_Ifc2x3 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
     {
-        internal sealed partial class cd : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed partial class IfcCoveringTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             /// <summary>
             /// NoInlining keeps this factory method as its own stack frame, so it shows up by name
@@ -11,7 +11,7 @@ namespace com.solnero.ifctoolbox.ifc
             /// </summary>
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2047)]
-            public object a()
+            public object create()
             {
                 // Builds a new object on every call and caches nothing, so two records of this
                 // entity never share one instance. Entity types are built through their nested
@@ -29,21 +29,21 @@ namespace com.solnero.ifctoolbox.ifc
         /// inner names joined by '$'. Renaming either class means changing this string too.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class ce : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCoveringTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             // The internal constructor means only code in this assembly can create the factory. It
             // sets no state, so all instances behave the same.
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1011)]
-            internal ce() { }
+            internal IfcCoveringTypeEnumCreator() { }
 
             // Takes no input and has no branch, so it cannot see empty or bad data. Any failure
             // can only come from the constructor it calls.
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1012)]
-            public object a()
+            public object create()
             {
                 // This is an enumeration type, so the object comes straight from Ifc2x3 with no
                 // arguments, not from a nested Instance class.
@@ -57,17 +57,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// several threads do not share any state here.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cf : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCraneRailAShapeProfileDefCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2049)]
-            internal cf() { }
+            internal IfcCraneRailAShapeProfileDefCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2050)]
-            public object a()
+            public object create()
             {
                 return new IfcCraneRailAShapeProfileDef.Ifc2x3.Instance();
             }
@@ -80,17 +80,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// exactly one type.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cg : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCraneRailFShapeProfileDefCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2052)]
-            internal cg() { }
+            internal IfcCraneRailFShapeProfileDefCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2053)]
-            public object a()
+            public object create()
             {
                 return new IfcCraneRailFShapeProfileDef.Ifc2x3.Instance();
             }
@@ -101,17 +101,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCrewResource entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class ch : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCrewResourceCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2055)]
-            internal ch() { }
+            internal IfcCrewResourceCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2056)]
-            public object a()
+            public object create()
             {
                 return new IfcCrewResource.Ifc2x3.Instance();
             }
@@ -122,17 +122,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCsgSolid entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class ci : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCsgSolidCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2058)]
-            internal ci() { }
+            internal IfcCsgSolidCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2059)]
-            public object a()
+            public object create()
             {
                 return new IfcCsgSolid.Ifc2x3.Instance();
             }
@@ -144,17 +144,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// skips the nested Instance class.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cj : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurrencyEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1014)]
-            internal cj() { }
+            internal IfcCurrencyEnumCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1015)]
-            public object a()
+            public object create()
             {
                 return new IfcCurrencyEnum.Ifc2x3();
             }
@@ -165,17 +165,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCurrencyRelationship entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class ck : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurrencyRelationshipCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2061)]
-            internal ck() { }
+            internal IfcCurrencyRelationshipCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2062)]
-            public object a()
+            public object create()
             {
                 return new IfcCurrencyRelationship.Ifc2x3.Instance();
             }
@@ -187,17 +187,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// separate types, so they need separate factories.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cl : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurtainWallCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2064)]
-            internal cl() { }
+            internal IfcCurtainWallCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2065)]
-            public object a()
+            public object create()
             {
                 return new IfcCurtainWall.Ifc2x3.Instance();
             }
@@ -208,17 +208,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCurtainWallType entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cm : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurtainWallTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2067)]
-            internal cm() { }
+            internal IfcCurtainWallTypeCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2068)]
-            public object a()
+            public object create()
             {
                 return new IfcCurtainWallType.Ifc2x3.Instance();
             }
@@ -229,17 +229,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCurtainWallTypeEnum enumeration.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cn : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurtainWallTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1017)]
-            internal cn() { }
+            internal IfcCurtainWallTypeEnumCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1018)]
-            public object a()
+            public object create()
             {
                 return new IfcCurtainWallTypeEnum.Ifc2x3();
             }
@@ -250,17 +250,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCurvatureMeasure value type.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class co : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurvatureMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1020)]
-            internal co() { }
+            internal IfcCurvatureMeasureCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1021)]
-            public object a()
+            public object create()
             {
                 // Value types follow the enumeration pattern: the object is built from Ifc2x3
                 // directly, with no arguments.
@@ -273,17 +273,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCurveBoundedPlane entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cp : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurveBoundedPlaneCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2070)]
-            internal cp() { }
+            internal IfcCurveBoundedPlaneCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2071)]
-            public object a()
+            public object create()
             {
                 return new IfcCurveBoundedPlane.Ifc2x3.Instance();
             }
@@ -294,17 +294,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCurveStyle entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cq : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurveStyleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2073)]
-            internal cq() { }
+            internal IfcCurveStyleCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2074)]
-            public object a()
+            public object create()
             {
                 return new IfcCurveStyle.Ifc2x3.Instance();
             }
@@ -316,17 +316,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// next class's type, but the two build different types.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cr : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurveStyleFontAndScalingCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2079)]
-            internal cr() { }
+            internal IfcCurveStyleFontAndScalingCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2080)]
-            public object a()
+            public object create()
             {
                 return new IfcCurveStyleFontAndScaling.Ifc2x3.Instance();
             }
@@ -337,17 +337,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCurveStyleFont entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cs : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurveStyleFontCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2076)]
-            internal cs() { }
+            internal IfcCurveStyleFontCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2077)]
-            public object a()
+            public object create()
             {
                 return new IfcCurveStyleFont.Ifc2x3.Instance();
             }
@@ -358,17 +358,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcCurveStyleFontPattern entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class ct : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCurveStyleFontPatternCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2082)]
-            internal ct() { }
+            internal IfcCurveStyleFontPatternCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2083)]
-            public object a()
+            public object create()
             {
                 return new IfcCurveStyleFontPattern.Ifc2x3.Instance();
             }
@@ -379,17 +379,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDamperType entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cu : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDamperTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2085)]
-            internal cu() { }
+            internal IfcDamperTypeCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2086)]
-            public object a()
+            public object create()
             {
                 return new IfcDamperType.Ifc2x3.Instance();
             }
@@ -401,17 +401,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// IfcDamperType factory above, even though the names differ only in the suffix.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cv : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDamperTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1023)]
-            internal cv() { }
+            internal IfcDamperTypeEnumCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1024)]
-            public object a()
+            public object create()
             {
                 return new IfcDamperTypeEnum.Ifc2x3();
             }
@@ -422,17 +422,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDataOriginEnum enumeration.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cw : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDataOriginEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1026)]
-            internal cw() { }
+            internal IfcDataOriginEnumCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1027)]
-            public object a()
+            public object create()
             {
                 return new IfcDataOriginEnum.Ifc2x3();
             }
@@ -443,17 +443,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDateAndTime entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cx : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDateAndTimeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2088)]
-            internal cx() { }
+            internal IfcDateAndTimeCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2089)]
-            public object a()
+            public object create()
             {
                 return new IfcDateAndTime.Ifc2x3.Instance();
             }
@@ -464,17 +464,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDayInMonthNumber value type. It is built from Ifc2x3 directly.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cy : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDayInMonthNumberCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1029)]
-            internal cy() { }
+            internal IfcDayInMonthNumberCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1030)]
-            public object a()
+            public object create()
             {
                 return new IfcDayInMonthNumber.Ifc2x3();
             }
@@ -485,17 +485,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDaylightSavingHour value type. It is built from Ifc2x3 directly.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cz : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDaylightSavingHourCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1032)]
-            internal cz() { }
+            internal IfcDaylightSavingHourCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1033)]
-            public object a()
+            public object create()
             {
                 return new IfcDaylightSavingHour.Ifc2x3();
             }
@@ -506,17 +506,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDefinedSymbol entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cA : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDefinedSymbolCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2091)]
-            internal cA() { }
+            internal IfcDefinedSymbolCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2092)]
-            public object a()
+            public object create()
             {
                 return new IfcDefinedSymbol.Ifc2x3.Instance();
             }
@@ -527,17 +527,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDerivedProfileDef entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cB : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDerivedProfileDefCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2094)]
-            internal cB() { }
+            internal IfcDerivedProfileDefCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2095)]
-            public object a()
+            public object create()
             {
                 return new IfcDerivedProfileDef.Ifc2x3.Instance();
             }
@@ -549,17 +549,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// enumeration factory each build a distinct type.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cC : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDerivedUnitCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2097)]
-            internal cC() { }
+            internal IfcDerivedUnitCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2098)]
-            public object a()
+            public object create()
             {
                 return new IfcDerivedUnit.Ifc2x3.Instance();
             }
@@ -570,17 +570,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDerivedUnitElement entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cD : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDerivedUnitElementCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2100)]
-            internal cD() { }
+            internal IfcDerivedUnitElementCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2101)]
-            public object a()
+            public object create()
             {
                 return new IfcDerivedUnitElement.Ifc2x3.Instance();
             }
@@ -591,17 +591,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDerivedUnitEnum enumeration.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cE : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDerivedUnitEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1035)]
-            internal cE() { }
+            internal IfcDerivedUnitEnumCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1036)]
-            public object a()
+            public object create()
             {
                 return new IfcDerivedUnitEnum.Ifc2x3();
             }
@@ -612,17 +612,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDescriptiveMeasure value type.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cF : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDescriptiveMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1038)]
-            internal cF() { }
+            internal IfcDescriptiveMeasureCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1039)]
-            public object a()
+            public object create()
             {
                 return new IfcDescriptiveMeasure.Ifc2x3();
             }
@@ -633,17 +633,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDiameterDimension entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cG : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDiameterDimensionCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2103)]
-            internal cG() { }
+            internal IfcDiameterDimensionCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2104)]
-            public object a()
+            public object create()
             {
                 return new IfcDiameterDimension.Ifc2x3.Instance();
             }
@@ -654,17 +654,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// Factory for the IfcDimensionCalloutRelationship entity.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cH : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDimensionCalloutRelationshipCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2106)]
-            internal cH() { }
+            internal IfcDimensionCalloutRelationshipCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(2107)]
-            public object a()
+            public object create()
             {
                 return new IfcDimensionCalloutRelationship.Ifc2x3.Instance();
             }
@@ -676,17 +676,17 @@ namespace com.solnero.ifctoolbox.ifc
         /// from Ifc2x3 and not from a nested Instance class.
         /// </summary>
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Static)]
-        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [global::IKVM.Attributes.ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-        internal sealed class cI : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+        internal sealed class IfcDimensionCountCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1041)]
-            internal cI() { }
+            internal IfcDimensionCountCreator() { }
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::IKVM.Attributes.LineNumberTableAttribute(1042)]
-            public object a()
+            public object create()
             {
                 return new IfcDimensionCount.Ifc2x3();
             }

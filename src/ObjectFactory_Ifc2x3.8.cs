@@ -14,26 +14,26 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc2x3 : HashMap, ObjectFactoryInterface
 	{
 		/// <summary>
-		/// Each factory implements c with a single a() that returns a fresh, empty model object for
+		/// Each factory implements Creator with a single create() that returns a fresh, empty model object for
 		/// one type name. The classes are stateless and their constructors do nothing, so one
 		/// shared instance can serve every lookup.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cJ : java.lang.Object, c
+		internal sealed class IfcDimensionCurveCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2109)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cJ()
+			internal IfcDimensionCurveCreator()
 			{
 			}
 
 			[LineNumberTable(2110)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A new object is built on every call and nothing is cached. Two occurrences of
 				// the same type in a file therefore never share state.
@@ -48,19 +48,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cK : java.lang.Object, c
+		internal sealed class IfcDimensionCurveDirectedCalloutCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2112)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cK()
+			internal IfcDimensionCurveDirectedCalloutCreator()
 			{
 			}
 
 			[LineNumberTable(2113)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The callout entity follows the same pattern as the plain dimension curve: it
 				// returns a new Instance, not a shared value.
@@ -71,19 +71,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cL : java.lang.Object, c
+		internal sealed class IfcDimensionCurveTerminatorCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2115)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cL()
+			internal IfcDimensionCurveTerminatorCreator()
 			{
 			}
 
 			[LineNumberTable(2116)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDimensionCurveTerminator.Ifc2x3.Instance();
 			}
@@ -96,19 +96,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cM : java.lang.Object, c
+		internal sealed class IfcDimensionExtentUsageCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(1044)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cM()
+			internal IfcDimensionExtentUsageCreator()
 			{
 			}
 
 			[LineNumberTable(1045)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration types are built from the Ifc2x3 type itself, not from a nested
 				// Instance. Switching this to the Instance form, or back again, changes the kind
@@ -120,19 +120,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cN : java.lang.Object, c
+		internal sealed class IfcDimensionPairCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2118)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cN()
+			internal IfcDimensionPairCreator()
 			{
 			}
 
 			[LineNumberTable(2119)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDimensionPair.Ifc2x3.Instance();
 			}
@@ -141,19 +141,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cO : java.lang.Object, c
+		internal sealed class IfcDimensionalExponentsCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2121)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cO()
+			internal IfcDimensionalExponentsCreator()
 			{
 			}
 
 			[LineNumberTable(2122)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The type name is spelled DimensionalExponents, not DimensionExponents. The
 				// registered name must match this exact spelling or the lookup will not find it.
@@ -164,19 +164,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cP : java.lang.Object, c
+		internal sealed class IfcDirectionCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2124)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cP()
+			internal IfcDirectionCreator()
 			{
 			}
 
 			[LineNumberTable(2125)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Direction is an entity, so each parsed direction gets its own Instance.
 				// Directions are never reused between occurrences.
@@ -190,19 +190,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cQ : java.lang.Object, c
+		internal sealed class IfcDirectionSenseEnumCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(1047)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cQ()
+			internal IfcDirectionSenseEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1048)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Only the enumeration object is created here. The member value is not set at this
 				// point.
@@ -213,19 +213,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cR : java.lang.Object, c
+		internal sealed class IfcDiscreteAccessoryCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2127)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cR()
+			internal IfcDiscreteAccessoryCreator()
 			{
 			}
 
 			[LineNumberTable(2128)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// An accessory and its type object come from separate factories. Each name maps to
 				// exactly one factory.
@@ -236,19 +236,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cS : java.lang.Object, c
+		internal sealed class IfcDiscreteAccessoryTypeCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2130)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cS()
+			internal IfcDiscreteAccessoryTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2131)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDiscreteAccessoryType.Ifc2x3.Instance();
 			}
@@ -257,19 +257,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cT : java.lang.Object, c
+		internal sealed class IfcDistributionChamberElementCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2133)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cT()
+			internal IfcDistributionChamberElementCreator()
 			{
 			}
 
 			[LineNumberTable(2134)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionChamberElement.Ifc2x3.Instance();
 			}
@@ -278,19 +278,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cU : java.lang.Object, c
+		internal sealed class IfcDistributionChamberElementTypeCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2136)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cU()
+			internal IfcDistributionChamberElementTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2137)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionChamberElementType.Ifc2x3.Instance();
 			}
@@ -304,19 +304,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cV : java.lang.Object, c
+		internal sealed class IfcDistributionChamberElementTypeEnumCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(1050)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cV()
+			internal IfcDistributionChamberElementTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1051)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This uses the enumeration construction path: the Ifc2x3 type is built directly,
 				// with no nested Instance.
@@ -327,19 +327,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cW : java.lang.Object, c
+		internal sealed class IfcDistributionControlElementCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2139)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cW()
+			internal IfcDistributionControlElementCreator()
 			{
 			}
 
 			[LineNumberTable(2140)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionControlElement.Ifc2x3.Instance();
 			}
@@ -348,19 +348,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cX : java.lang.Object, c
+		internal sealed class IfcDistributionElementCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2142)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cX()
+			internal IfcDistributionElementCreator()
 			{
 			}
 
 			[LineNumberTable(2143)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Distribution element, distribution flow element and distribution control element
 				// each get their own factory. A name only yields the exact type it was registered
@@ -372,19 +372,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cY : java.lang.Object, c
+		internal sealed class IfcDistributionElementTypeCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2145)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cY()
+			internal IfcDistributionElementTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2146)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionElementType.Ifc2x3.Instance();
 			}
@@ -393,19 +393,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class cZ : java.lang.Object, c
+		internal sealed class IfcDistributionFlowElementCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2148)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal cZ()
+			internal IfcDistributionFlowElementCreator()
 			{
 			}
 
 			[LineNumberTable(2149)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionFlowElement.Ifc2x3.Instance();
 			}
@@ -414,19 +414,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class da : java.lang.Object, c
+		internal sealed class IfcDistributionPortCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2151)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal da()
+			internal IfcDistributionPortCreator()
 			{
 			}
 
 			[LineNumberTable(2152)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionPort.Ifc2x3.Instance();
 			}
@@ -435,19 +435,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class db : java.lang.Object, c
+		internal sealed class IfcDocumentConfidentialityEnumCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(1053)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal db()
+			internal IfcDocumentConfidentialityEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1054)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is an enumeration factory. It returns the Ifc2x3 enumeration object with no
 				// member value chosen.
@@ -458,19 +458,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dc : java.lang.Object, c
+		internal sealed class IfcDocumentElectronicFormatCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2154)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dc()
+			internal IfcDocumentElectronicFormatCreator()
 			{
 			}
 
 			[LineNumberTable(2155)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDocumentElectronicFormat.Ifc2x3.Instance();
 			}
@@ -479,19 +479,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dd : java.lang.Object, c
+		internal sealed class IfcDocumentInformationCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2157)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dd()
+			internal IfcDocumentInformationCreator()
 			{
 			}
 
 			[LineNumberTable(2158)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDocumentInformation.Ifc2x3.Instance();
 			}
@@ -500,19 +500,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class de : java.lang.Object, c
+		internal sealed class IfcDocumentInformationRelationshipCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2160)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal de()
+			internal IfcDocumentInformationRelationshipCreator()
 			{
 			}
 
 			[LineNumberTable(2161)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Relationships between document information records are entities in their own
 				// right, so each one gets a separate Instance.
@@ -523,19 +523,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class df : java.lang.Object, c
+		internal sealed class IfcDocumentReferenceCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2163)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal df()
+			internal IfcDocumentReferenceCreator()
 			{
 			}
 
 			[LineNumberTable(2164)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDocumentReference.Ifc2x3.Instance();
 			}
@@ -544,19 +544,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dg : java.lang.Object, c
+		internal sealed class IfcDocumentStatusEnumCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(1056)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dg()
+			internal IfcDocumentStatusEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1057)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The enumeration construction path is used here as well.
 				return new IfcDocumentStatusEnum.Ifc2x3();
@@ -566,19 +566,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dh : java.lang.Object, c
+		internal sealed class IfcDoorCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2166)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dh()
+			internal IfcDoorCreator()
 			{
 			}
 
 			[LineNumberTable(2167)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This factory creates only the door entity. Lining and panel properties are
 				// separate entities, and each has its own factory.
@@ -589,19 +589,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class di : java.lang.Object, c
+		internal sealed class IfcDoorLiningPropertiesCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2169)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal di()
+			internal IfcDoorLiningPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(2170)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDoorLiningProperties.Ifc2x3.Instance();
 			}
@@ -610,19 +610,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dj : java.lang.Object, c
+		internal sealed class IfcDoorPanelOperationEnumCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(1059)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dj()
+			internal IfcDoorPanelOperationEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1060)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Panel operation and panel position are two distinct enumerations, so they have
 				// two distinct factories. Don't swap their registrations, because each one returns
@@ -634,19 +634,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dk : java.lang.Object, c
+		internal sealed class IfcDoorPanelPositionEnumCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(1062)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dk()
+			internal IfcDoorPanelPositionEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1063)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is the enumeration path. The Ifc2x3 type is built directly.
 				return new IfcDoorPanelPositionEnum.Ifc2x3();
@@ -656,19 +656,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dl : java.lang.Object, c
+		internal sealed class IfcDoorPanelPropertiesCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2172)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dl()
+			internal IfcDoorPanelPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(2173)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDoorPanelProperties.Ifc2x3.Instance();
 			}
@@ -677,19 +677,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dm : java.lang.Object, c
+		internal sealed class IfcDoorStyleCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(2175)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dm()
+			internal IfcDoorStyleCreator()
 			{
 			}
 
 			[LineNumberTable(2176)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The door style entity and its construction enumeration are registered under
 				// different names, and they return different kinds of object.
@@ -700,19 +700,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dn : java.lang.Object, c
+		internal sealed class IfcDoorStyleConstructionEnumCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(1065)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dn()
+			internal IfcDoorStyleConstructionEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1066)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This returns an enumeration object. Callers must not expect an entity Instance
 				// from this name.
@@ -723,13 +723,13 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed partial class @do : java.lang.Object, c
+		internal sealed partial class @IfcDoorStyleOperationEnumCreator : java.lang.Object, Creator
 		{
 			[LineNumberTable(1068)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal @do()
+			internal @IfcDoorStyleOperationEnumCreator()
 			{
 			}
 		}

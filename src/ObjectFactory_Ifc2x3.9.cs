@@ -10,7 +10,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 	public partial class ObjectFactory_Ifc2x3 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
 	{
-		internal sealed partial class @do : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed partial class @IfcDoorStyleOperationEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			/// <summary>
 			/// Each call builds a new object, so two lookups of the same name never share mutable
@@ -18,7 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1069)]
-			public object a()
+			public object create()
 			{
 				// Enumeration and measure types are created with the bare Ifc2x3 type. Entity
 				// types, such as those in dq, use the nested Instance type instead. Keep that
@@ -32,15 +32,15 @@ namespace com.solnero.ifctoolbox.ifc
 		/// the factory and reused across parses and threads.
 		/// </summary>
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dp : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDoseEquivalentMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The empty constructor is kept so the factory can create this creator directly.
 			// NoInlining keeps the method as its own frame in stack traces.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1071)]
-			internal dp()
+			internal IfcDoseEquivalentMeasureCreator()
 			{
 			}
 
@@ -48,26 +48,26 @@ namespace com.solnero.ifctoolbox.ifc
 			// parsed value afterwards.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1072)]
-			public object a()
+			public object create()
 			{
 				return new IfcDoseEquivalentMeasure.Ifc2x3();
 			}
 		}
 
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dq : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDraughtingCalloutCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2178)]
-			internal dq()
+			internal IfcDraughtingCalloutCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2179)]
-			public object a()
+			public object create()
 			{
 				// This is an entity type, so it is built through the nested Instance type.
 				return new IfcDraughtingCallout.Ifc2x3.Instance();
@@ -76,18 +76,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dr : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDraughtingCalloutRelationshipCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2181)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dr()
+			internal IfcDraughtingCalloutRelationshipCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2182)]
-			public object a()
+			public object create()
 			{
 				// Like dq, this entity type goes through Instance. Using the bare Ifc2x3 type here
 				// would give a different object.
@@ -97,75 +97,75 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ds : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDraughtingPreDefinedColourCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2184)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ds()
+			internal IfcDraughtingPreDefinedColourCreator()
 			{
 			}
 
 			[LineNumberTable(2185)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDraughtingPreDefinedColour.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dt : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDraughtingPreDefinedCurveFontCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2187)]
-			internal dt()
+			internal IfcDraughtingPreDefinedCurveFontCreator()
 			{
 			}
 
 			[LineNumberTable(2188)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDraughtingPreDefinedCurveFont.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class du : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDraughtingPreDefinedTextFontCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2190)]
-			internal du()
+			internal IfcDraughtingPreDefinedTextFontCreator()
 			{
 			}
 
 			[LineNumberTable(2191)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDraughtingPreDefinedTextFont.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dv : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDuctFittingTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2193)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dv()
+			internal IfcDuctFittingTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2194)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This type object and the matching enumeration in dw are separate creators. A
 				// type line and its predefined-type value each need their own entry.
@@ -173,20 +173,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		internal sealed class dw : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDuctFittingTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1074)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dw()
+			internal IfcDuctFittingTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1075)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The enumeration holder for the predefined type starts empty. The parser sets the
 				// value when it reads it.
@@ -194,20 +194,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dx : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDuctSegmentTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2196)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dx()
+			internal IfcDuctSegmentTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2197)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This follows the same pairing as dv and dw. dy creates the enumeration that goes
 				// with this type.
@@ -217,18 +217,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dy : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDuctSegmentTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1077)]
-			internal dy()
+			internal IfcDuctSegmentTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1078)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDuctSegmentTypeEnum.Ifc2x3();
 			}
@@ -236,18 +236,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dz : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDuctSilencerTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2199)]
-			internal dz()
+			internal IfcDuctSilencerTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2200)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The silencer type is paired with the enumeration created in dA.
 				return new IfcDuctSilencerType.Ifc2x3.Instance();
@@ -255,19 +255,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dA : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDuctSilencerTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1080)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dA()
+			internal IfcDuctSilencerTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1081)]
-			public object a()
+			public object create()
 			{
 				return new IfcDuctSilencerTypeEnum.Ifc2x3();
 			}
@@ -275,18 +275,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dB : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDynamicViscosityMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1083)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dB()
+			internal IfcDynamicViscosityMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1084)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This creates a measure holder, built with the bare Ifc2x3 type like the other
 				// measures.
@@ -296,18 +296,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dC : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcEdgeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2202)]
-			internal dC()
+			internal IfcEdgeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2203)]
-			public object a()
+			public object create()
 			{
 				// This starts a run of topology entities, each built through Instance.
 				return new IfcEdge.Ifc2x3.Instance();
@@ -316,37 +316,37 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dD : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcEdgeCurveCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2205)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dD()
+			internal IfcEdgeCurveCreator()
 			{
 			}
 
 			[LineNumberTable(2206)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcEdgeCurve.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dE : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEdgeLoopCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2208)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dE()
+			internal IfcEdgeLoopCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2209)]
-			public object a()
+			public object create()
 			{
 				return new IfcEdgeLoop.Ifc2x3.Instance();
 			}
@@ -354,18 +354,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dF : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcElectricApplianceTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2211)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dF()
+			internal IfcElectricApplianceTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2212)]
-			public object a()
+			public object create()
 			{
 				// Each electric type entity in this group has a sibling creator for its
 				// enumeration. dF goes with dG, dO with dP, dQ with dR, and dS with dT.
@@ -374,19 +374,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dG : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricApplianceTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1086)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dG()
+			internal IfcElectricApplianceTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1087)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricApplianceTypeEnum.Ifc2x3();
 			}
@@ -394,18 +394,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dH : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcElectricCapacitanceMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1089)]
-			internal dH()
+			internal IfcElectricCapacitanceMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1090)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The electrical measures from here to dL are all value holders built without
 				// Instance.
@@ -415,18 +415,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dI : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcElectricChargeMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1092)]
-			internal dI()
+			internal IfcElectricChargeMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1093)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricChargeMeasure.Ifc2x3();
 			}
@@ -434,18 +434,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dJ : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcElectricConductanceMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1095)]
-			internal dJ()
+			internal IfcElectricConductanceMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1096)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricConductanceMeasure.Ifc2x3();
 			}
@@ -453,18 +453,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dK : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcElectricCurrentEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1098)]
-			internal dK()
+			internal IfcElectricCurrentEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1099)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The current enumeration sits between the measure creators but is still built
 				// with the bare Ifc2x3 type, because it is an enumeration.
@@ -472,20 +472,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		internal sealed class dL : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricCurrentMeasureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1101)]
-			internal dL()
+			internal IfcElectricCurrentMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1102)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricCurrentMeasure.Ifc2x3();
 			}
@@ -493,18 +493,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dM : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcElectricDistributionPointCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2214)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dM()
+			internal IfcElectricDistributionPointCreator()
 			{
 			}
 
 			[LineNumberTable(2215)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This distribution point is an entity, so it uses Instance. Its function
 				// enumeration is created separately in dN.
@@ -513,19 +513,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dN : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricDistributionPointFunctionEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1104)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dN()
+			internal IfcElectricDistributionPointFunctionEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1105)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricDistributionPointFunctionEnum.Ifc2x3();
 			}
@@ -533,18 +533,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[FileName("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dO : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcElectricFlowStorageDeviceTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2217)]
-			internal dO()
+			internal IfcElectricFlowStorageDeviceTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2218)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The storage device type uses Instance. Its enumeration comes from dP.
 				return new IfcElectricFlowStorageDeviceType.Ifc2x3.Instance();
@@ -552,58 +552,58 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[FileName("SourceFile")]
-		internal sealed class dP : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricFlowStorageDeviceTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1107)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dP()
+			internal IfcElectricFlowStorageDeviceTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1108)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricFlowStorageDeviceTypeEnum.Ifc2x3();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		internal sealed class dQ : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricGeneratorTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2220)]
-			internal dQ()
+			internal IfcElectricGeneratorTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2221)]
-			public object a()
+			public object create()
 			{
 				// The generator type uses Instance. Its enumeration comes from dR.
 				return new IfcElectricGeneratorType.Ifc2x3.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		internal sealed class dR : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricGeneratorTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1110)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dR()
+			internal IfcElectricGeneratorTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1111)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricGeneratorTypeEnum.Ifc2x3();
 			}
@@ -611,18 +611,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dS : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcElectricHeaterTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2223)]
-			internal dS()
+			internal IfcElectricHeaterTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2224)]
-			public object a()
+			public object create()
 			{
 				// The heater type uses Instance. Its enumeration comes from dT.
 				return new IfcElectricHeaterType.Ifc2x3.Instance();
@@ -631,18 +631,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[FileName("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class dT : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcElectricHeaterTypeEnumCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1113)]
-			internal dT()
+			internal IfcElectricHeaterTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1114)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is the last enumeration creator in this part. It returns a new, empty
 				// holder on every call.

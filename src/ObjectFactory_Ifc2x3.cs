@@ -4,7 +4,7 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
 			"com.solnero.step.parser.ObjectFactoryInterface"})]
 	[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashMap<Ljava/lang/String;Lcom/solnero/ifctoolbox/ifc/ObjectFactory_Ifc2x" +
-		"3$c;>;Lcom/solnero/step/parser/ObjectFactoryInterface;")]
+		"3$Creator;>;Lcom/solnero/step/parser/ObjectFactoryInterface;")]
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	public partial class ObjectFactory_Ifc2x3 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
 	{
@@ -18,16 +18,16 @@ namespace com.solnero.ifctoolbox.ifc
 				159, 165, 109, 99, 127, 1})]
 		public virtual object createInstance(string str)
 		{
-			global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c creator;
+			global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator creator;
 			// The map holds a creator per type name; a name with no entry, or one mapped to null,
 			// yields null here and is reported as an unknown type instead of returning null to the
 			// parser.
-			if ((creator = (global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c)this.get(str)) == null) {
+			if ((creator = (global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator)this.get(str)) == null) {
 				string pn = new global::java.lang.StringBuilder().append("Cannot create instance of: ").append(str).toString();
 				throw new global::java.lang.RuntimeException(pn);
 			}
 			// Each call asks the creator for its object, so the factory keeps no instance itself.
-			return creator.a();
+			return creator.create();
 		}
 	}
 }

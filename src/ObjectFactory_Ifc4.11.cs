@@ -8,27 +8,27 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc4 : global::java.util.HashMap, com.solnero.step.parser.ObjectFactoryInterface
 	{
 		/// <summary>
-		/// Each nested class is a stateless creator: a() builds and returns a new object on every
+		/// Each nested class is a stateless creator: create() builds and returns a new object on every
 		/// call, so no two parsed records ever share an instance.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eC : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricDistributionBoardTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The constructor takes no arguments and holds no state, so one creator can be reused
 			// for every record of its type.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa08)]
-			internal eC()
+			internal IfcElectricDistributionBoardTypeCreator()
 			{
 			}
 
-			// This returns a new IfcElectricDistributionBoardType.Ifc4.Instance on each call; a()
+			// This returns a new IfcElectricDistributionBoardType.Ifc4.Instance on each call; create()
 			// is typed as object, so the caller must cast the result to the type it expects.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa09)]
-			public object a()
+			public object create()
 			{
 				// Entity types are built through their nested Ifc4.Instance class, while
 				// enumerations and measures such as the next creator's are built from Ifc4
@@ -42,19 +42,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// factories can keep creators of one kind.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eD : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricDistributionBoardTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x51c)]
-			internal eD()
+			internal IfcElectricDistributionBoardTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x51d)]
-			public object a()
+			public object create()
 			{
 				// This enumeration object is created without a value; one has to be set on it
 				// before it names any member.
@@ -63,19 +63,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eE : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricFlowStorageDeviceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa0b)]
-			internal eE()
+			internal IfcElectricFlowStorageDeviceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa0c)]
-			public object a()
+			public object create()
 			{
 				// A new, unfilled device instance; its attributes stay unset until the parser
 				// assigns them.
@@ -84,38 +84,38 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eF : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricFlowStorageDeviceTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa0e)]
-			internal eF()
+			internal IfcElectricFlowStorageDeviceTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa0f)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricFlowStorageDeviceType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eG : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricFlowStorageDeviceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x51f)]
-			internal eG()
+			internal IfcElectricFlowStorageDeviceTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x520)]
-			public object a()
+			public object create()
 			{
 				// Like the other Enum creators, this yields an object with no member chosen.
 				return new IfcElectricFlowStorageDeviceTypeEnum.Ifc4();
@@ -123,38 +123,38 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eH : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricGeneratorCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa11)]
-			internal eH()
+			internal IfcElectricGeneratorCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa12)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricGenerator.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eI : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricGeneratorTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa14)]
-			internal eI()
+			internal IfcElectricGeneratorTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa15)]
-			public object a()
+			public object create()
 			{
 				// Type objects and their occurrences get separate creators, so each kind of record
 				// maps to its own class.
@@ -163,95 +163,95 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eJ : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricGeneratorTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x522)]
-			internal eJ()
+			internal IfcElectricGeneratorTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x523)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricGeneratorTypeEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eK : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricMotorCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa17)]
-			internal eK()
+			internal IfcElectricMotorCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa18)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricMotor.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eL : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricMotorTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa1a)]
-			internal eL()
+			internal IfcElectricMotorTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa1b)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricMotorType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eM : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricMotorTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x525)]
-			internal eM()
+			internal IfcElectricMotorTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x526)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricMotorTypeEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eN : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricResistanceMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x528)]
-			internal eN()
+			internal IfcElectricResistanceMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x529)]
-			public object a()
+			public object create()
 			{
 				// A measure object comes back holding no number yet; the numeric value is stored
 				// on it afterwards.
@@ -260,76 +260,76 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eO : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricTimeControlCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa1d)]
-			internal eO()
+			internal IfcElectricTimeControlCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa1e)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricTimeControl.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eP : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricTimeControlTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa20)]
-			internal eP()
+			internal IfcElectricTimeControlTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa21)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricTimeControlType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eQ : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricTimeControlTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x52b)]
-			internal eQ()
+			internal IfcElectricTimeControlTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x52c)]
-			public object a()
+			public object create()
 			{
 				return new IfcElectricTimeControlTypeEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eR : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElectricVoltageMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x52e)]
-			internal eR()
+			internal IfcElectricVoltageMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x52f)]
-			public object a()
+			public object create()
 			{
 				// Like the resistance measure above, this voltage measure starts out without a
 				// value.
@@ -338,19 +338,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eS : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElementAssemblyCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa23)]
-			internal eS()
+			internal IfcElementAssemblyCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa24)]
-			public object a()
+			public object create()
 			{
 				// The assembly is created with no parts attached; links to its elements are made
 				// later.
@@ -359,57 +359,57 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eT : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElementAssemblyTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa26)]
-			internal eT()
+			internal IfcElementAssemblyTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa27)]
-			public object a()
+			public object create()
 			{
 				return new IfcElementAssemblyType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eU : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElementAssemblyTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x531)]
-			internal eU()
+			internal IfcElementAssemblyTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x532)]
-			public object a()
+			public object create()
 			{
 				return new IfcElementAssemblyTypeEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eV : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElementCompositionEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x534)]
-			internal eV()
+			internal IfcElementCompositionEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x535)]
-			public object a()
+			public object create()
 			{
 				// IfcElementCompositionEnum has no matching entity creator here; only the
 				// enumeration object is built.
@@ -418,19 +418,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eW : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcElementQuantityCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa29)]
-			internal eW()
+			internal IfcElementQuantityCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa2a)]
-			public object a()
+			public object create()
 			{
 				// A new quantity set starts with no quantities in it.
 				return new IfcElementQuantity.Ifc4.Instance();
@@ -438,19 +438,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eX : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEllipseCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa2c)]
-			internal eX()
+			internal IfcEllipseCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa2d)]
-			public object a()
+			public object create()
 			{
 				// The ellipse starts with no placement or semi-axes set.
 				return new IfcEllipse.Ifc4.Instance();
@@ -458,57 +458,57 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eY : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEllipseProfileDefCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa2f)]
-			internal eY()
+			internal IfcEllipseProfileDefCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa30)]
-			public object a()
+			public object create()
 			{
 				return new IfcEllipseProfileDef.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class eZ : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEnergyConversionDeviceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa32)]
-			internal eZ()
+			internal IfcEnergyConversionDeviceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa33)]
-			public object a()
+			public object create()
 			{
 				return new IfcEnergyConversionDevice.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class fa : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEnergyMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x537)]
-			internal fa()
+			internal IfcEnergyMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x538)]
-			public object a()
+			public object create()
 			{
 				// The energy measure starts without a value, like the other measures.
 				return new IfcEnergyMeasure.Ifc4();
@@ -516,114 +516,114 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class fb : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEngineCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa35)]
-			internal fb()
+			internal IfcEngineCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa36)]
-			public object a()
+			public object create()
 			{
 				return new IfcEngine.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class fc : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEngineTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa38)]
-			internal fc()
+			internal IfcEngineTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa39)]
-			public object a()
+			public object create()
 			{
 				return new IfcEngineType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class fd : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEngineTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x53a)]
-			internal fd()
+			internal IfcEngineTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x53b)]
-			public object a()
+			public object create()
 			{
 				return new IfcEngineTypeEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class fe : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporativeCoolerCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa3b)]
-			internal fe()
+			internal IfcEvaporativeCoolerCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa3c)]
-			public object a()
+			public object create()
 			{
 				return new IfcEvaporativeCooler.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class ff : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporativeCoolerTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa3e)]
-			internal ff()
+			internal IfcEvaporativeCoolerTypeCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa3f)]
-			public object a()
+			public object create()
 			{
 				return new IfcEvaporativeCoolerType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class fg : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporativeCoolerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x53d)]
-			internal fg()
+			internal IfcEvaporativeCoolerTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0x53e)]
-			public object a()
+			public object create()
 			{
 				// This creator is built like the other enumeration creators and returns an object
 				// with no member set.
@@ -632,19 +632,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class fh : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporatorCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa41)]
-			internal fh()
+			internal IfcEvaporatorCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(0xa42)]
-			public object a()
+			public object create()
 			{
 				return new IfcEvaporator.Ifc4.Instance();
 			}

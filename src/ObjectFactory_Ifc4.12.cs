@@ -6,11 +6,11 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc4 : HashMap, ObjectFactoryInterface
 	{
 		/// <summary>
-		/// Each creator implements the single-method interface c, whose a() returns a new, empty
+		/// Each creator implements the single-method interface Creator, whose create() returns a new, empty
 		/// object; the factory (a HashMap) maps a type name to one creator so the reader can build
 		/// objects without reflection.
 		/// </summary>
-		internal sealed class IfcEvaporatorTypeCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporatorTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcEvaporatorTypeCreator()
 			{
@@ -19,7 +19,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// Returns a fresh instance on every call, never a shared one, so each parsed entity
 			/// gets its own object to fill in.
 			/// </summary>
-			public object a()
+			public object create()
 			{
 				// Entity creators return the nested Ifc4.Instance class, not the outer type, so
 				// the object carries the newer schema's attribute layout.
@@ -30,12 +30,12 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Enumeration creators differ from entity creators: they construct the nested Ifc4 class
 		/// directly, with no Instance level.
 		/// </summary>
-		internal sealed class IfcEvaporatorTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEvaporatorTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcEvaporatorTypeEnumCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				// The value is created empty; the reader sets the actual enumeration literal after
 				// construction.
@@ -47,52 +47,52 @@ namespace com.solnero.ifctoolbox.ifc
 		/// matching type name in the map, since a swapped entry would build the wrong entity
 		/// without any error.
 		/// </summary>
-		internal sealed class IfcEventCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEventCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcEventCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcEvent.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcEventTimeCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEventTimeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcEventTimeCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcEventTime.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcEventTriggerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEventTriggerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcEventTriggerTypeEnumCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcEventTriggerTypeEnum.Ifc4();
 			}
 		}
-		internal sealed class IfcEventTypeCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEventTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcEventTypeCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcEventType.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcEventTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcEventTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcEventTypeEnumCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcEventTypeEnum.Ifc4();
 			}
@@ -101,72 +101,72 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Although the interface comes from ObjectFactory_Ifc2x3, these creators only ever produce
 		/// Ifc4 objects; the older schema's factory owns its own creators.
 		/// </summary>
-		internal sealed class IfcExternalReferenceRelationshipCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExternalReferenceRelationshipCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcExternalReferenceRelationshipCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcExternalReferenceRelationship.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcExternalSpatialElementCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExternalSpatialElementCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcExternalSpatialElementCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcExternalSpatialElement.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcExternalSpatialElementTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExternalSpatialElementTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcExternalSpatialElementTypeEnumCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcExternalSpatialElementTypeEnum.Ifc4();
 			}
 		}
-		internal sealed class IfcExternallyDefinedHatchStyleCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExternallyDefinedHatchStyleCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcExternallyDefinedHatchStyleCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcExternallyDefinedHatchStyle.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcExternallyDefinedSurfaceStyleCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExternallyDefinedSurfaceStyleCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcExternallyDefinedSurfaceStyleCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcExternallyDefinedSurfaceStyle.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcExternallyDefinedTextFontCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExternallyDefinedTextFontCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcExternallyDefinedTextFontCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcExternallyDefinedTextFont.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcExtrudedAreaSolidCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExtrudedAreaSolidCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcExtrudedAreaSolidCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcExtrudedAreaSolid.Ifc4.Instance();
 			}
@@ -175,22 +175,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// The tapered extrusion is a distinct entity from the plain extruded area solid and needs
 		/// its own creator, not a reuse of the one above.
 		/// </summary>
-		internal sealed class IfcExtrudedAreaSolidTaperedCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcExtrudedAreaSolidTaperedCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcExtrudedAreaSolidTaperedCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcExtrudedAreaSolidTapered.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFaceBasedSurfaceModelCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFaceBasedSurfaceModelCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFaceBasedSurfaceModelCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFaceBasedSurfaceModel.Ifc4.Instance();
 			}
@@ -199,52 +199,52 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Face bound and face outer bound are separate entities; each name in the map must point
 		/// at its own creator.
 		/// </summary>
-		internal sealed class IfcFaceBoundCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFaceBoundCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFaceBoundCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFaceBound.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFaceCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFaceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFaceCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFace.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFaceOuterBoundCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFaceOuterBoundCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFaceOuterBoundCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFaceOuterBound.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFaceSurfaceCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFaceSurfaceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFaceSurfaceCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFaceSurface.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFacetedBrepCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFacetedBrepCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFacetedBrepCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFacetedBrep.Ifc4.Instance();
 			}
@@ -253,82 +253,82 @@ namespace com.solnero.ifctoolbox.ifc
 		/// The faceted brep with voids is distinct from the plain faceted brep and needs its own
 		/// creator.
 		/// </summary>
-		internal sealed class IfcFacetedBrepWithVoidsCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFacetedBrepWithVoidsCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFacetedBrepWithVoidsCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFacetedBrepWithVoids.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFailureConnectionConditionCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFailureConnectionConditionCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFailureConnectionConditionCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFailureConnectionCondition.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFanCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFanCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFanCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFan.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFanTypeCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFanTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFanTypeCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFanType.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFanTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFanTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFanTypeEnumCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFanTypeEnum.Ifc4();
 			}
 		}
-		internal sealed class IfcFastenerCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFastenerCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFastenerCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFastener.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFastenerTypeCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFastenerTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFastenerTypeCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFastenerType.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFastenerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFastenerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFastenerTypeEnumCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFastenerTypeEnum.Ifc4();
 			}
@@ -337,32 +337,32 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Fill area style, its hatching and its tiles are three separate entities, each with its
 		/// own creator and map entry.
 		/// </summary>
-		internal sealed class IfcFillAreaStyleCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFillAreaStyleCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFillAreaStyleCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFillAreaStyle.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFillAreaStyleHatchingCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFillAreaStyleHatchingCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFillAreaStyleHatchingCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFillAreaStyleHatching.Ifc4.Instance();
 			}
 		}
-		internal sealed class IfcFillAreaStyleTilesCreator : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcFillAreaStyleTilesCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcFillAreaStyleTilesCreator()
 			{
 			}
-			public object a()
+			public object create()
 			{
 				return new IfcFillAreaStyleTiles.Ifc4.Instance();
 			}

@@ -15,9 +15,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFilterCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFilterCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			// The constructor sets no fields, and none of these creators keeps state, so one
 			// instance can serve any number of calls.
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2706)))]
@@ -29,7 +29,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			// because it always ends in a constructor call.
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2707)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				// Every call allocates a new entity. Two STEP records of the same type therefore
 				// never share one object, and filling one never changes another.
 				return new global::com.solnero.ifctoolbox.ifc.IfcFilter.Ifc4.Instance();
@@ -42,9 +42,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFilterTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFilterTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2709)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFilterTypeCreator() : 
@@ -52,16 +52,16 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2710)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFilterType.Ifc4.Instance();
 			}
 		}
 		
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFilterTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFilterTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			// The enumeration creator for filter types sits beside the IfcFilter and IfcFilterType
 			// entity creators, each producing a distinct class.
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1362)))]
@@ -71,7 +71,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1363)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				// Enumeration values are built as the Ifc4 type itself. Entity creators build a
 				// nested Instance class instead, so the two kinds of return line are not
 				// interchangeable.
@@ -84,9 +84,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFireSuppressionTerminalCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFireSuppressionTerminalCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2712)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFireSuppressionTerminalCreator() : 
@@ -94,7 +94,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2713)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminal.Ifc4.Instance();
 			}
 		}
@@ -105,9 +105,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFireSuppressionTerminalTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFireSuppressionTerminalTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2715)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFireSuppressionTerminalTypeCreator() : 
@@ -115,7 +115,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2716)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalType.Ifc4.Instance();
 			}
 		}
@@ -126,9 +126,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFireSuppressionTerminalTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFireSuppressionTerminalTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1365)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFireSuppressionTerminalTypeEnumCreator() : 
@@ -136,7 +136,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1366)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				// Each call yields a separate enumeration object rather than a shared constant, so
 				// callers may change it freely.
 				return new global::com.solnero.ifctoolbox.ifc.IfcFireSuppressionTerminalTypeEnum.Ifc4();
@@ -149,9 +149,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFixedReferenceSweptAreaSolidCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFixedReferenceSweptAreaSolidCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2718)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFixedReferenceSweptAreaSolidCreator() : 
@@ -159,7 +159,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2719)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFixedReferenceSweptAreaSolid.Ifc4.Instance();
 			}
 		}
@@ -170,9 +170,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowControllerCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowControllerCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2721)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowControllerCreator() : 
@@ -180,7 +180,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2722)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowController.Ifc4.Instance();
 			}
 		}
@@ -191,9 +191,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowDirectionEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowDirectionEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1368)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowDirectionEnumCreator() : 
@@ -201,7 +201,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1369)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				// A new enumeration object is returned on every call, as in the other Enum
 				// creators.
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowDirectionEnum.Ifc4();
@@ -213,9 +213,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowFittingCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowFittingCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2724)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowFittingCreator() : 
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2725)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowFitting.Ifc4.Instance();
 			}
 		}
@@ -234,9 +234,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowInstrumentCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowInstrumentCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2727)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowInstrumentCreator() : 
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2728)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrument.Ifc4.Instance();
 			}
 		}
@@ -255,9 +255,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowInstrumentTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowInstrumentTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2730)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowInstrumentTypeCreator() : 
@@ -265,7 +265,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2731)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentType.Ifc4.Instance();
 			}
 		}
@@ -275,9 +275,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowInstrumentTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowInstrumentTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1371)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowInstrumentTypeEnumCreator() : 
@@ -285,7 +285,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1372)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowInstrumentTypeEnum.Ifc4();
 			}
 		}
@@ -296,9 +296,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowMeterCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowMeterCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2733)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowMeterCreator() : 
@@ -306,7 +306,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2734)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowMeter.Ifc4.Instance();
 			}
 		}
@@ -316,9 +316,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowMeterTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowMeterTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2736)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowMeterTypeCreator() : 
@@ -326,7 +326,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2737)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowMeterType.Ifc4.Instance();
 			}
 		}
@@ -337,9 +337,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowMeterTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowMeterTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1374)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowMeterTypeEnumCreator() : 
@@ -347,7 +347,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1375)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowMeterTypeEnum.Ifc4();
 			}
 		}
@@ -357,9 +357,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowMovingDeviceCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowMovingDeviceCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2739)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowMovingDeviceCreator() : 
@@ -367,7 +367,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2740)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowMovingDevice.Ifc4.Instance();
 			}
 		}
@@ -377,9 +377,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowSegmentCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowSegmentCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2742)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowSegmentCreator() : 
@@ -387,7 +387,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2743)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowSegment.Ifc4.Instance();
 			}
 		}
@@ -397,9 +397,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowStorageDeviceCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowStorageDeviceCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2745)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowStorageDeviceCreator() : 
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2746)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowStorageDevice.Ifc4.Instance();
 			}
 		}
@@ -417,9 +417,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowTerminalCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowTerminalCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2748)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowTerminalCreator() : 
@@ -427,7 +427,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2749)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowTerminal.Ifc4.Instance();
 			}
 		}
@@ -437,9 +437,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFlowTreatmentDeviceCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFlowTreatmentDeviceCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2751)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFlowTreatmentDeviceCreator() : 
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2752)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFlowTreatmentDevice.Ifc4.Instance();
 			}
 		}
@@ -458,9 +458,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFontStyleCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFontStyleCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1377)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFontStyleCreator() : 
@@ -468,7 +468,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1378)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				// Font style is a plain typed value here, constructed directly as
 				// IfcFontStyle.Ifc4 rather than through an Instance class.
 				return new global::com.solnero.ifctoolbox.ifc.IfcFontStyle.Ifc4();
@@ -480,9 +480,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFontVariantCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFontVariantCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1380)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFontVariantCreator() : 
@@ -490,7 +490,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1381)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFontVariant.Ifc4();
 			}
 		}
@@ -500,9 +500,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFontWeightCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFontWeightCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1383)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFontWeightCreator() : 
@@ -510,7 +510,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1384)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFontWeight.Ifc4();
 			}
 		}
@@ -521,9 +521,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFootingCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFootingCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2754)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFootingCreator() : 
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2755)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFooting.Ifc4.Instance();
 			}
 		}
@@ -542,9 +542,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFootingTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFootingTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2757)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFootingTypeCreator() : 
@@ -552,7 +552,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2758)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFootingType.Ifc4.Instance();
 			}
 		}
@@ -562,9 +562,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFootingTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFootingTypeEnumCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1386)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFootingTypeEnumCreator() : 
@@ -572,7 +572,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1387)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFootingTypeEnum.Ifc4();
 			}
 		}
@@ -582,9 +582,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcForceMeasureCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcForceMeasureCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1389)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcForceMeasureCreator() : 
@@ -592,7 +592,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1390)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				// Measure values follow the enumeration pattern and construct IfcForceMeasure.Ifc4
 				// directly, with no Instance class in between.
 				return new global::com.solnero.ifctoolbox.ifc.IfcForceMeasure.Ifc4();
@@ -605,9 +605,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFrequencyMeasureCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFrequencyMeasureCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1392)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFrequencyMeasureCreator() : 
@@ -615,7 +615,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1393)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				// Each call returns a separate measure object, so values read for different
 				// records stay apart.
 				return new global::com.solnero.ifctoolbox.ifc.IfcFrequencyMeasure.Ifc4();
@@ -627,9 +627,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFurnishingElementCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFurnishingElementCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2760)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFurnishingElementCreator() : 
@@ -637,7 +637,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2761)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFurnishingElement.Ifc4.Instance();
 			}
 		}
@@ -648,9 +648,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFurnishingElementTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFurnishingElementTypeCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2763)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFurnishingElementTypeCreator() : 
@@ -658,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2764)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFurnishingElementType.Ifc4.Instance();
 			}
 		}
@@ -668,9 +668,9 @@ namespace com.solnero.ifctoolbox.ifc {
 		/// </summary>
 		[global::IKVM.Attributes.InnerClassAttribute((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+				"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
-		internal sealed class IfcFurnitureCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c {
+		internal sealed class IfcFurnitureCreator :global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2766)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			internal IfcFurnitureCreator() : 
@@ -678,7 +678,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			}
 			[global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(2767)))]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a() {
+			public object create() {
 				return new global::com.solnero.ifctoolbox.ifc.IfcFurniture.Ifc4.Instance();
 			}
 		}

@@ -20,9 +20,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcFurnitureTypeCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The constructor is empty and takes no arguments, so creating a creator has no side
 			// effects and costs only the object header.
@@ -37,7 +37,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// type in one file can never share state.
 			[LineNumberTable(2770)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity creators build the nested Ifc4.Instance class rather than Ifc4 itself,
 				// which keeps the entity pattern distinct from the value creators below; copying a
@@ -52,9 +52,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcFurnitureTypeEnumCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1395)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -65,7 +65,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1396)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumerations, measures and simple defined types build Ifc4 directly, with no
 				// Instance level; the result starts blank and gets its value only once the parser
@@ -76,9 +76,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGeographicElementCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2772)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2773)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A new blank geographic element is returned on each call; its attributes stay
 				// unset until the parser assigns them.
@@ -99,9 +99,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGeographicElementTypeCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2775)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -112,7 +112,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2776)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The type object comes back blank, just like the occurrence entity, and the
 				// parser links the two afterwards.
@@ -122,9 +122,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGeographicElementTypeEnumCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1398)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -135,7 +135,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1399)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcGeographicElementTypeEnum.Ifc4();
 			}
@@ -143,9 +143,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGeometricCurveSetCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2778)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2779)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Curve sets and general geometric sets come from separate creators, so each name
 				// maps to its own IFC4 class and one is never built in place of the other.
@@ -166,9 +166,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGeometricProjectionEnumCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1401)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -179,7 +179,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1402)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcGeometricProjectionEnum.Ifc4();
 			}
@@ -187,9 +187,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGeometricRepresentationContextCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2781)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2782)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A representation context and its sub-context each have their own creator; the
 				// parser picks one by the entity name it read.
@@ -210,9 +210,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGeometricRepresentationSubContextCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2784)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -223,7 +223,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2785)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The sub-context is built as its own class here, so a sub-context record yields a
 				// sub-context object and never a plain context.
@@ -233,9 +233,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGeometricSetCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2787)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -246,7 +246,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2788)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcGeometricSet.Ifc4.Instance();
 			}
@@ -254,9 +254,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGlobalOrLocalEnumCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1404)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -267,7 +267,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1405)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A fresh enumeration holder is returned each time, so setting the value on one
 				// parsed attribute never changes another.
@@ -277,9 +277,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGloballyUniqueIdCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1407)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -290,7 +290,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1408)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Identifiers are built as simple defined types rather than entities, which is why
 				// the Instance level is left out here.
@@ -300,9 +300,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGridAxisCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2793)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -313,7 +313,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2794)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Grid axes are separate entities from the grid that holds them, so they get their
 				// own creator and a new object per record.
@@ -323,9 +323,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGridCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2790)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -336,7 +336,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2791)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This creator builds the grid itself; its axes come from IfcGridAxisCreator.
 				return new IfcGrid.Ifc4.Instance();
@@ -345,9 +345,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGridPlacementCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2796)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2797)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A grid placement is built blank here; it gets its grid reference only once the
 				// parser resolves the record.
@@ -368,9 +368,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGridTypeEnumCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1410)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1411)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcGridTypeEnum.Ifc4();
 			}
@@ -389,9 +389,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcGroupCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2799)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2800)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Groups are returned empty, and any assigned members are attached afterwards by
 				// whatever reads the relationships.
@@ -412,9 +412,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcHalfSpaceSolidCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2802)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -425,7 +425,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2803)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Half-space solids start with no base surface until the parser fills it in.
 				return new IfcHalfSpaceSolid.Ifc4.Instance();
@@ -434,9 +434,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcHeatExchangerCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2805)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -447,7 +447,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2806)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The heat exchanger occurrence, its type and its type enumeration each have their
 				// own creator below, one per schema name.
@@ -457,9 +457,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcHeatExchangerTypeCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2808)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -470,7 +470,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2809)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcHeatExchangerType.Ifc4.Instance();
 			}
@@ -478,9 +478,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcHeatExchangerTypeEnumCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1413)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -491,7 +491,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1414)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcHeatExchangerTypeEnum.Ifc4();
 			}
@@ -499,9 +499,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcHeatFluxDensityMeasureCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1416)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -512,7 +512,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1417)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Measures follow the value pattern, so a new Ifc4 holder is returned and its
 				// number stays unset until the parser writes it.
@@ -522,9 +522,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcHeatingValueMeasureCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1419)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -535,7 +535,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1420)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// As with the other measures, each call gives an independent holder for a single
 				// parsed value.
@@ -545,9 +545,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcHumidifierCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2811)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -558,7 +558,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2812)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Humidifiers follow the same occurrence, type and enumeration split as the heat
 				// exchanger creators above.
@@ -568,9 +568,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcHumidifierTypeCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2814)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -581,7 +581,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2815)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcHumidifierType.Ifc4.Instance();
 			}
@@ -589,9 +589,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcHumidifierTypeEnumCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1422)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -602,7 +602,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1423)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcHumidifierTypeEnum.Ifc4();
 			}
@@ -610,9 +610,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcIShapeProfileDefCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2817)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -623,7 +623,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2818)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The profile definition is built blank, with its dimensions assigned later by the
 				// parser.
@@ -633,9 +633,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcIdentifierCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1425)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -646,7 +646,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1426)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The identifier holder is new on every call, so string values from different
 				// records never share one object.
@@ -656,9 +656,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcIlluminanceMeasureCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1428)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -669,7 +669,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1429)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Illuminance values get their own holder class, distinct from the heat measures,
 				// so the type read from the file is kept.
@@ -679,9 +679,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcImageTextureCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2820)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -692,7 +692,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2821)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Image textures are entities, so they use the Instance pattern even though they
 				// mostly carry data.
@@ -702,9 +702,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcIndexedColourMapCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2823)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -715,7 +715,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2824)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The colour map starts empty; its index lists and colour references are filled in
 				// by the parser.
@@ -725,9 +725,9 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		internal sealed class IfcIndexedTriangleTextureMapCreator
-			: java.lang.Object, ObjectFactory_Ifc2x3.c
+			: java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2826)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -738,7 +738,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2827)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is the last creator in the block; a new entity type is added by copying the
 				// Instance form for entities or the plain Ifc4 form for values, depending on which

@@ -21,7 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// made there and reaches every creator in this file.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcInductanceMeasureCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcInductanceMeasureCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			/// <summary>
 			/// The constructor is internal and empty, and the creator keeps no fields. A single
@@ -40,7 +40,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			[LineNumberTable(1432)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Measure, label, identifier and enum creators build the value type as X.Ifc4(),
 				// with no Instance step. Entity creators further down use X.Ifc4.Instance()
@@ -51,7 +51,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcIntegerCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcIntegerCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1434)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -61,14 +61,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1435)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcInteger.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcIntegerCountRateMeasureCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcIntegerCountRateMeasureCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1437)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -78,14 +78,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1438)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcIntegerCountRateMeasure.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcInterceptorCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcInterceptorCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2829)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -95,7 +95,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2830)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity creators return the nested Instance type of the Ifc4 variant. A new
 				// object is made on every call, so two records of the same type in one file never
@@ -105,7 +105,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcInterceptorTypeCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcInterceptorTypeCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2832)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -115,14 +115,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2833)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcInterceptorType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcInterceptorTypeEnumCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcInterceptorTypeEnumCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1440)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -132,7 +132,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1441)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// No argument is passed, so the new enum object carries no value chosen here.
 				// Whatever value it ends up with is not set by this creator.
@@ -141,7 +141,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcInternalOrExternalEnumCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcInternalOrExternalEnumCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1443)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -151,14 +151,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1444)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcInternalOrExternalEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcInventoryCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcInventoryCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2835)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -168,14 +168,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2836)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcInventory.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcInventoryTypeEnumCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcInventoryTypeEnumCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1446)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -185,14 +185,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1447)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcInventoryTypeEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcIonConcentrationMeasureCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcIonConcentrationMeasureCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1449)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1450)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcIonConcentrationMeasure.Ifc4();
 			}
@@ -213,7 +213,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// time series record and each of its value records gets its own new object.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcIrregularTimeSeriesCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcIrregularTimeSeriesCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2838)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -223,14 +223,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2839)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcIrregularTimeSeries.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcIrregularTimeSeriesValueCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcIrregularTimeSeriesValueCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2841)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -240,14 +240,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2842)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcIrregularTimeSeriesValue.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcIsothermalMoistureCapacityMeasureCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcIsothermalMoistureCapacityMeasureCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1452)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -257,14 +257,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1453)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcIsothermalMoistureCapacityMeasure.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcJunctionBoxCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcJunctionBoxCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2844)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -274,14 +274,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2845)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcJunctionBox.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcJunctionBoxTypeCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcJunctionBoxTypeCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2847)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -291,14 +291,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2848)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcJunctionBoxType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcJunctionBoxTypeEnumCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcJunctionBoxTypeEnumCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1455)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -308,14 +308,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1456)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcJunctionBoxTypeEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcKinematicViscosityMeasureCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcKinematicViscosityMeasureCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1458)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -325,7 +325,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1459)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcKinematicViscosityMeasure.Ifc4();
 			}
@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// use the Instance form.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcKnotTypeCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcKnotTypeCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1461)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -347,14 +347,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1462)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcKnotType.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLShapeProfileDefCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLShapeProfileDefCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2850)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -364,14 +364,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2851)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLShapeProfileDef.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLabelCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLabelCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1464)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -381,14 +381,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1465)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLabel.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLaborResourceCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLaborResourceCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2853)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -398,14 +398,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2854)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLaborResource.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLaborResourceTypeCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLaborResourceTypeCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2856)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -415,14 +415,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2857)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLaborResourceType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLaborResourceTypeEnumCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLaborResourceTypeEnumCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1467)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1468)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLaborResourceTypeEnum.Ifc4();
 			}
@@ -443,7 +443,7 @@ namespace com.solnero.ifctoolbox.ifc
 		/// build plain Ifc4 objects.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLagTimeCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLagTimeCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2859)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -453,14 +453,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2860)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLagTime.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLampCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLampCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2862)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -470,14 +470,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2863)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLamp.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLampTypeCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLampTypeCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2865)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -487,14 +487,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2866)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLampType.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLampTypeEnumCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLampTypeEnumCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1470)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -504,14 +504,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1471)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLampTypeEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLanguageIdCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLanguageIdCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1473)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -521,14 +521,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1474)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLanguageId.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLayerSetDirectionEnumCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLayerSetDirectionEnumCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1476)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -538,14 +538,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1477)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLayerSetDirectionEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLengthMeasureCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLengthMeasureCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1479)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -555,14 +555,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1480)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLengthMeasure.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLibraryInformationCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLibraryInformationCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2868)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -572,14 +572,14 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2869)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLibraryInformation.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcLibraryReferenceCreator : object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLibraryReferenceCreator : object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2871)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -589,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2872)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLibraryReference.Ifc4.Instance();
 			}

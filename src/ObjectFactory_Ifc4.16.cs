@@ -10,17 +10,17 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		/// <summary>
 		/// Each nested class here is a stateless factory for one schema type; its only job is to
-		/// hand back a new, empty object through a() so the caller can fill it while reading the
+		/// hand back a new, empty object through create() so the caller can fill it while reading the
 		/// XML.
 		/// </summary>
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hG : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLightDistributionCurveEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1482)]
-			internal hG()
+			internal IfcLightDistributionCurveEnumCreator()
 			{
 			}
 
@@ -28,7 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// one instance and nothing has to be reset between uses.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1483)]
-			public object a()
+			public object create()
 			{
 				// Enumerations and simple measures are created directly from their Ifc4 class,
 				// while entities go through a nested Instance class; keep that split when adding
@@ -39,22 +39,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 		/// <summary>
 		/// Entity factories are mixed in with those for enums and measures; the only difference
-		/// between them is the kind of object that a() returns.
+		/// between them is the kind of object that create() returns.
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class hH : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightDistributionDataCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2874)]
-			internal hH()
+			internal IfcLightDistributionDataCreator()
 			{
 			}
 
 			[LineNumberTable(2875)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entities such as this one are built through Ifc4.Instance rather than Ifc4,
 				// which matches every other entity factory in this file.
@@ -68,19 +68,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Ifc4 types.
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class hI : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLightEmissionSourceEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1485)]
-			internal hI()
+			internal IfcLightEmissionSourceEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1486)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The return type is object, so the caller must cast it to the type it expects;
 				// pointing a factory at the wrong class does not fail here and only shows up at
@@ -93,20 +93,20 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Each factory is sealed and has no fields, so any one instance can be reused for as many
 		/// calls as needed.
 		/// </summary>
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hJ : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLightFixtureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2877)]
-			internal hJ()
+			internal IfcLightFixtureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2878)]
-			public object a()
+			public object create()
 			{
 				// A light fixture occurrence and its type (next factory) are separate classes;
 				// each needs its own factory.
@@ -116,18 +116,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class hK : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightFixtureTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2880)]
-			internal hK()
+			internal IfcLightFixtureTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2881)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLightFixtureType.Ifc4.Instance();
 			}
@@ -137,39 +137,39 @@ namespace com.solnero.ifctoolbox.ifc
 		/// The enum factories create a value holder without any value set; the literal is expected
 		/// to be assigned after creation.
 		/// </summary>
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class hL : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLightFixtureTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1488)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hL()
+			internal IfcLightFixtureTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1489)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLightFixtureTypeEnum.Ifc4();
 			}
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hM : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLightIntensityDistributionCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2883)]
-			internal hM()
+			internal IfcLightIntensityDistributionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2884)]
-			public object a()
+			public object create()
 			{
 				// Like the other entity factories, this returns an empty Instance and sets none of
 				// its attributes; mandatory attributes stay unset until the reader fills them.
@@ -179,18 +179,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class hN : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightSourceAmbientCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2886)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hN()
+			internal IfcLightSourceAmbientCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2887)]
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourceAmbient.Ifc4.Instance();
 			}
@@ -198,94 +198,94 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class hO : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLightSourceDirectionalCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2889)]
-			internal hO()
+			internal IfcLightSourceDirectionalCreator()
 			{
 			}
 
 			[LineNumberTable(2890)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourceDirectional.Ifc4.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hP : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLightSourceGoniometricCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2892)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hP()
+			internal IfcLightSourceGoniometricCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2893)]
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourceGoniometric.Ifc4.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class hQ : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLightSourcePositionalCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2895)]
-			internal hQ()
+			internal IfcLightSourcePositionalCreator()
 			{
 			}
 
 			[LineNumberTable(2896)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourcePositional.Ifc4.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hR : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLightSourceSpotCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2898)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hR()
+			internal IfcLightSourceSpotCreator()
 			{
 			}
 
 			[LineNumberTable(2899)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLightSourceSpot.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class hS : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLineCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2901)]
-			internal hS()
+			internal IfcLineCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2902)]
-			public object a()
+			public object create()
 			{
 				// This entity is a geometric line and shares its alphabetical block with the
 				// lighting types only because of its name.
@@ -293,20 +293,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class hT : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLinearForceMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1491)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hT()
+			internal IfcLinearForceMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1492)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The measure factories return bare value wrappers; units and numeric values are
 				// not set here.
@@ -315,38 +315,38 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class hU : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLinearMomentMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1494)]
-			internal hU()
+			internal IfcLinearMomentMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1495)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLinearMomentMeasure.Ifc4();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class hV : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLinearStiffnessMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1497)]
-			internal hV()
+			internal IfcLinearStiffnessMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1498)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLinearStiffnessMeasure.Ifc4();
 			}
@@ -354,37 +354,37 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class hW : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLinearVelocityMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1500)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hW()
+			internal IfcLinearVelocityMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1501)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLinearVelocityMeasure.Ifc4();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class hX : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLoadGroupTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1503)]
-			internal hX()
+			internal IfcLoadGroupTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1504)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLoadGroupTypeEnum.Ifc4();
 			}
@@ -392,18 +392,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class hY : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLocalPlacementCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2904)]
-			internal hY()
+			internal IfcLocalPlacementCreator()
 			{
 			}
 
 			[LineNumberTable(2905)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A placement is created with no relative placement set, so it has no link to any
 				// other placement until the reader assigns one.
@@ -413,18 +413,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class hZ : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLogicalCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1506)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal hZ()
+			internal IfcLogicalCreator()
 			{
 			}
 
 			[LineNumberTable(1507)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The logical type is created through Ifc4 like the enumerations and measures,
 				// with no value set.
@@ -438,37 +438,37 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ia : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLogicalOperatorEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1509)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ia()
+			internal IfcLogicalOperatorEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1510)]
-			public object a()
+			public object create()
 			{
 				return new IfcLogicalOperatorEnum.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class ib : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLoopCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2907)]
-			internal ib()
+			internal IfcLoopCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2908)]
-			public object a()
+			public object create()
 			{
 				// The loop entity is created empty, like the other entities here; this factory
 				// does not add edges or vertices.
@@ -476,20 +476,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class ic : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcLuminousFluxMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1512)]
-			internal ic()
+			internal IfcLuminousFluxMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1513)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLuminousFluxMeasure.Ifc4();
 			}
@@ -497,18 +497,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class id : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLuminousIntensityDistributionMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1515)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal id()
+			internal IfcLuminousIntensityDistributionMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1516)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLuminousIntensityDistributionMeasure.Ifc4();
 			}
@@ -516,18 +516,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ie : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcLuminousIntensityMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1518)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ie()
+			internal IfcLuminousIntensityMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1519)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcLuminousIntensityMeasure.Ifc4();
 			}
@@ -539,56 +539,56 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class @if : Object, ObjectFactory_Ifc2x3.c
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class @IfcMagneticFluxDensityMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1521)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal @if()
+			internal @IfcMagneticFluxDensityMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1522)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMagneticFluxDensityMeasure.Ifc4();
 			}
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ig : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcMagneticFluxMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1524)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ig()
+			internal IfcMagneticFluxMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1525)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMagneticFluxMeasure.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class ih : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcMapConversionCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2910)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ih()
+			internal IfcMapConversionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2911)]
-			public object a()
+			public object create()
 			{
 				// Map conversion and mapped item are two unrelated entities that only happen to
 				// sit next to each other in alphabetical order; each has its own factory.
@@ -597,79 +597,79 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ii : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcMappedItemCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2913)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ii()
+			internal IfcMappedItemCreator()
 			{
 			}
 
 			[LineNumberTable(2914)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMappedItem.Ifc4.Instance();
 			}
 		}
 
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ij : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcMassDensityMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1527)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ij()
+			internal IfcMassDensityMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1528)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMassDensityMeasure.Ifc4();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class ik : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcMassFlowRateMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1530)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ik()
+			internal IfcMassFlowRateMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1531)]
-			public object a()
+			public object create()
 			{
 				return new IfcMassFlowRateMeasure.Ifc4();
 			}
 		}
 
 		[SourceFile("SourceFile")]
-		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[ImplementsAttribute(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class il : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcMassMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1533)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal il()
+			internal IfcMassMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1534)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is the last factory in this part of the class; any new Ifc4 type has to be
-				// added in the same form, a sealed nested class whose a() returns a new empty
+				// added in the same form, a sealed nested class whose create() returns a new empty
 				// object, or it cannot be created.
 				return new IfcMassMeasure.Ifc4();
 			}

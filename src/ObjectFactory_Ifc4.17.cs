@@ -13,16 +13,16 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 		/// <summary>
 		/// Creator for a mass-per-length measure value. It keeps no state, so one shared object can
-		/// serve every call, and each call to a() still yields a separate value.
+		/// serve every call, and each call to create() still yields a separate value.
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class im : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMassPerLengthMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1536)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal im()
+			internal IfcMassPerLengthMeasureCreator()
 			{
 			}
 
@@ -30,7 +30,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// caller never share state.
 			[LineNumberTable(1537)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Value types like this measure are built directly as Ifc4, while entity types in
 				// this factory are built through their nested Instance type.
@@ -40,22 +40,22 @@ namespace com.solnero.ifctoolbox.ifc
 
 		/// <summary>
 		/// Creator for IFC4 material entities. It follows the same pattern as its siblings: an
-		/// empty constructor and a() returning a fresh Instance.
+		/// empty constructor and create() returning a fresh Instance.
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class @in : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class @IfcMaterialCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2916)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal @in()
+			internal @IfcMaterialCreator()
 			{
 			}
 
 			[LineNumberTable(2917)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The Ifc4 Instance is chosen over any other schema variant because this factory
 				// serves the IFC4 schema only.
@@ -65,18 +65,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class io : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialClassificationRelationshipCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2919)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal io()
+			internal IfcMaterialClassificationRelationshipCreator()
 			{
 			}
 
 			[LineNumberTable(2920)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialClassificationRelationship.Ifc4.Instance();
 			}
@@ -84,18 +84,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ip : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialConstituentCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2922)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ip()
+			internal IfcMaterialConstituentCreator()
 			{
 			}
 
 			[LineNumberTable(2923)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A constituent is created empty; linking it to its constituent set is left to
 				// whoever fills in the attributes.
@@ -105,18 +105,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iq : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialConstituentSetCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2925)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iq()
+			internal IfcMaterialConstituentSetCreator()
 			{
 			}
 
 			[LineNumberTable(2926)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialConstituentSet.Ifc4.Instance();
 			}
@@ -124,18 +124,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ir : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialDefinitionRepresentationCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2928)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ir()
+			internal IfcMaterialDefinitionRepresentationCreator()
 			{
 			}
 
 			[LineNumberTable(2929)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialDefinitionRepresentation.Ifc4.Instance();
 			}
@@ -143,18 +143,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class @is : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class @IfcMaterialLayerCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2931)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal @is()
+			internal @IfcMaterialLayerCreator()
 			{
 			}
 
 			[LineNumberTable(2932)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Layer, layer set, layer set usage and layer-with-offsets each get their own
 				// creator, so a name must map to exactly one of them.
@@ -164,18 +164,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class it : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialLayerSetCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2934)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal it()
+			internal IfcMaterialLayerSetCreator()
 			{
 			}
 
 			[LineNumberTable(2935)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialLayerSet.Ifc4.Instance();
 			}
@@ -183,18 +183,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iu : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialLayerSetUsageCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2937)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iu()
+			internal IfcMaterialLayerSetUsageCreator()
 			{
 			}
 
 			[LineNumberTable(2938)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialLayerSetUsage.Ifc4.Instance();
 			}
@@ -202,18 +202,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iv : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialLayerWithOffsetsCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2940)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iv()
+			internal IfcMaterialLayerWithOffsetsCreator()
 			{
 			}
 
 			[LineNumberTable(2941)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Built as its own Instance rather than as a plain material layer, so attributes
 				// specific to offsets have somewhere to go.
@@ -223,18 +223,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iw : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialListCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2943)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iw()
+			internal IfcMaterialListCreator()
 			{
 			}
 
 			[LineNumberTable(2944)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialList.Ifc4.Instance();
 			}
@@ -242,18 +242,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ix : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialProfileCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2946)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ix()
+			internal IfcMaterialProfileCreator()
 			{
 			}
 
 			[LineNumberTable(2947)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialProfile.Ifc4.Instance();
 			}
@@ -261,18 +261,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iy : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialProfileSetCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2949)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iy()
+			internal IfcMaterialProfileSetCreator()
 			{
 			}
 
 			[LineNumberTable(2950)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Profile set and profile set usage are distinct entities with separate creators.
 				// Mixing them up would yield an object of the wrong type for the record.
@@ -282,18 +282,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iz : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialProfileSetUsageCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2952)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iz()
+			internal IfcMaterialProfileSetUsageCreator()
 			{
 			}
 
 			[LineNumberTable(2953)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialProfileSetUsage.Ifc4.Instance();
 			}
@@ -301,18 +301,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iA : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialProfileSetUsageTaperingCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2955)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iA()
+			internal IfcMaterialProfileSetUsageTaperingCreator()
 			{
 			}
 
 			[LineNumberTable(2956)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The tapering usage has its own creator even though it shares a name prefix with
 				// the plain usage. Both must stay registered separately.
@@ -322,18 +322,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iB : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialProfileWithOffsetsCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2958)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iB()
+			internal IfcMaterialProfileWithOffsetsCreator()
 			{
 			}
 
 			[LineNumberTable(2959)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialProfileWithOffsets.Ifc4.Instance();
 			}
@@ -341,18 +341,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iC : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialPropertiesCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2961)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iC()
+			internal IfcMaterialPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(2962)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialProperties.Ifc4.Instance();
 			}
@@ -360,18 +360,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iD : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMaterialRelationshipCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2964)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iD()
+			internal IfcMaterialRelationshipCreator()
 			{
 			}
 
 			[LineNumberTable(2965)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMaterialRelationship.Ifc4.Instance();
 			}
@@ -379,18 +379,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iE : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMeasureWithUnitCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2967)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iE()
+			internal IfcMeasureWithUnitCreator()
 			{
 			}
 
 			[LineNumberTable(2968)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMeasureWithUnit.Ifc4.Instance();
 			}
@@ -398,18 +398,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iF : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMechanicalFastenerCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2970)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iF()
+			internal IfcMechanicalFastenerCreator()
 			{
 			}
 
 			[LineNumberTable(2971)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMechanicalFastener.Ifc4.Instance();
 			}
@@ -417,18 +417,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iG : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMechanicalFastenerTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2973)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iG()
+			internal IfcMechanicalFastenerTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2974)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMechanicalFastenerType.Ifc4.Instance();
 			}
@@ -440,18 +440,18 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iH : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMechanicalFastenerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1539)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iH()
+			internal IfcMechanicalFastenerTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1540)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration holders are created without a chosen literal. The literal must be
 				// assigned afterwards, before the value is read.
@@ -461,18 +461,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iI : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMedicalDeviceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2976)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iI()
+			internal IfcMedicalDeviceCreator()
 			{
 			}
 
 			[LineNumberTable(2977)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMedicalDevice.Ifc4.Instance();
 			}
@@ -480,18 +480,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iJ : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMedicalDeviceTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2979)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iJ()
+			internal IfcMedicalDeviceTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2980)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The device type entity and its enumeration are separate creators. The entity
 				// comes from Instance, the enumeration value from Ifc4.
@@ -501,18 +501,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iK : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMedicalDeviceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1542)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iK()
+			internal IfcMedicalDeviceTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1543)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration value created empty, as with the other enumeration creators.
 				return new IfcMedicalDeviceTypeEnum.Ifc4();
@@ -521,18 +521,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iL : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMemberCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2982)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iL()
+			internal IfcMemberCreator()
 			{
 			}
 
 			[LineNumberTable(2983)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMember.Ifc4.Instance();
 			}
@@ -540,18 +540,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iM : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMemberStandardCaseCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2985)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iM()
+			internal IfcMemberStandardCaseCreator()
 			{
 			}
 
 			[LineNumberTable(2986)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The standard-case member is a distinct entity from the plain member and is never
 				// created by the plain member creator.
@@ -561,18 +561,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iN : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMemberTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2988)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iN()
+			internal IfcMemberTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2989)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMemberType.Ifc4.Instance();
 			}
@@ -580,18 +580,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iO : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMemberTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1545)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iO()
+			internal IfcMemberTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1546)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The member type enumeration value is built directly, without Instance, like the
 				// other enumeration and measure creators.
@@ -601,18 +601,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iP : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMetricCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2991)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iP()
+			internal IfcMetricCreator()
 			{
 			}
 
 			[LineNumberTable(2992)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMetric.Ifc4.Instance();
 			}
@@ -620,18 +620,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iQ : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcMirroredProfileDefCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2994)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iQ()
+			internal IfcMirroredProfileDefCreator()
 			{
 			}
 
 			[LineNumberTable(2995)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcMirroredProfileDef.Ifc4.Instance();
 			}
@@ -643,18 +643,18 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class iR : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcModulusOfElasticityMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1548)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal iR()
+			internal IfcModulusOfElasticityMeasureCreator()
 			{
 			}
 
 			[LineNumberTable(1549)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The measure is returned with no numeric value set. The caller must supply it
 				// before the value is used.

@@ -11,9 +11,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// one contract and the parser can call either the same way.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class ModulusOfLinearSubgradeReactionMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class ModulusOfLinearSubgradeReactionMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			// Creators hold no state, so one instance can serve every lookup of its key.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -26,7 +26,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// values never share an instance that one of them could overwrite.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1552)]
-			public object a()
+			public object create()
 			{
 				// Measures and enums are built with the nested Ifc4 constructor directly. Entities
 				// further down go through Ifc4.Instance instead, so keep to the pattern that
@@ -41,9 +41,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// linear one: stateless, and a fresh object on each call.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class ModulusOfRotationalSubgradeReactionMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class ModulusOfRotationalSubgradeReactionMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1554)]
@@ -55,7 +55,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// expects for this key.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1555)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcModulusOfRotationalSubgradeReactionMeasure.Ifc4();
 			}
@@ -67,9 +67,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// linear and rotational variants, so each of the three keys yields its own type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class ModulusOfSubgradeReactionMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class ModulusOfSubgradeReactionMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1557)]
@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// A new empty measure is returned on each call, ready for the parser to set its value.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1558)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcModulusOfSubgradeReactionMeasure.Ifc4();
 			}
@@ -91,9 +91,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 moisture diffusivity measure.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class MoistureDiffusivityMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class MoistureDiffusivityMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1560)]
@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1561)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcMoistureDiffusivityMeasure.Ifc4();
 			}
@@ -114,9 +114,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 molecular weight measure.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class MolecularWeightMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class MolecularWeightMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1563)]
@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1564)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcMolecularWeightMeasure.Ifc4();
 			}
@@ -137,9 +137,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 moment of inertia measure.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class MomentOfInertiaMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class MomentOfInertiaMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1566)]
@@ -149,7 +149,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1567)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcMomentOfInertiaMeasure.Ifc4();
 			}
@@ -161,9 +161,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// that the next creator builds.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class MonetaryMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class MonetaryMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1569)]
@@ -173,7 +173,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1570)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcMonetaryMeasure.Ifc4();
 			}
@@ -185,9 +185,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// monetary measure above.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class MonetaryUnitCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class MonetaryUnitCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2997)]
@@ -199,7 +199,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// its own instance to fill in.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(2998)]
-			public object a()
+			public object create()
 			{
 				// Ifc4.Instance is the concrete class for the entity. Pointing this at the measure
 				// type instead would hand the parser an object of the wrong kind for this key.
@@ -213,9 +213,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// nothing here checks the range of the value later placed in it.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class MonthInYearNumberCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class MonthInYearNumberCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1572)]
@@ -225,7 +225,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1573)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcMonthInYearNumber.Ifc4();
 			}
@@ -236,9 +236,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 motor connection entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class MotorConnectionCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class MotorConnectionCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3000)]
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3001)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcMotorConnection.Ifc4.Instance();
 			}
@@ -260,9 +260,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// separate creator that follows.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class MotorConnectionTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class MotorConnectionTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3003)]
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3004)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcMotorConnectionType.Ifc4.Instance();
 			}
@@ -284,9 +284,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// type entity above, so the two keys must not be swapped.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class MotorConnectionTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class MotorConnectionTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1575)]
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a fresh enumeration holder, which the parser sets to one literal.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1576)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcMotorConnectionTypeEnum.Ifc4();
 			}
@@ -309,9 +309,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// check happens here.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class NonNegativeLengthMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class NonNegativeLengthMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1578)]
@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1579)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcNonNegativeLengthMeasure.Ifc4();
 			}
@@ -332,9 +332,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 normalised ratio measure. No range check happens here either.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class NormalisedRatioMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class NormalisedRatioMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1581)]
@@ -344,7 +344,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1582)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcNormalisedRatioMeasure.Ifc4();
 			}
@@ -356,9 +356,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// the measures, not through Instance.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class NullStyleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class NullStyleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1584)]
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1585)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcNullStyle.Ifc4();
 			}
@@ -379,9 +379,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 numeric measure.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class NumericMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class NumericMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1587)]
@@ -391,7 +391,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1588)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcNumericMeasure.Ifc4();
 			}
@@ -402,9 +402,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 object type enumeration value.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class ObjectTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class ObjectTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1590)]
@@ -414,7 +414,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1591)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcObjectTypeEnum.Ifc4();
 			}
@@ -426,9 +426,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// it.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class ObjectiveCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class ObjectiveCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3006)]
@@ -438,7 +438,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3007)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcObjective.Ifc4.Instance();
 			}
@@ -449,9 +449,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 objective enumeration value.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class ObjectiveEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class ObjectiveEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1593)]
@@ -461,7 +461,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1594)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcObjectiveEnum.Ifc4();
 			}
@@ -472,9 +472,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 occupant entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OccupantCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OccupantCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3009)]
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3010)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOccupant.Ifc4.Instance();
 			}
@@ -495,9 +495,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 occupant type enumeration value.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OccupantTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OccupantTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1596)]
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1597)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOccupantTypeEnum.Ifc4();
 			}
@@ -519,9 +519,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// variant, so each key maps to exactly one of the two.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OffsetCurve2DCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OffsetCurve2DCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3012)]
@@ -531,7 +531,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3013)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOffsetCurve2D.Ifc4.Instance();
 			}
@@ -542,9 +542,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 three-dimensional offset curve entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OffsetCurve3DCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OffsetCurve3DCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3015)]
@@ -554,7 +554,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3016)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOffsetCurve3D.Ifc4.Instance();
 			}
@@ -565,9 +565,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 open shell entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OpenShellCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OpenShellCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3018)]
@@ -577,7 +577,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3019)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOpenShell.Ifc4.Instance();
 			}
@@ -589,9 +589,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// creator and type, so the two keys produce different classes.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OpeningElementCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OpeningElementCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3021)]
@@ -601,7 +601,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3022)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOpeningElement.Ifc4.Instance();
 			}
@@ -612,9 +612,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 opening element type enumeration value.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OpeningElementTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OpeningElementTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1599)]
@@ -624,7 +624,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1600)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOpeningElementTypeEnum.Ifc4();
 			}
@@ -635,9 +635,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 opening standard case entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OpeningStandardCaseCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OpeningStandardCaseCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3024)]
@@ -647,7 +647,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3025)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOpeningStandardCase.Ifc4.Instance();
 			}
@@ -659,9 +659,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// built by the next creator, not by this one.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OrganizationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OrganizationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3027)]
@@ -671,7 +671,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3028)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOrganization.Ifc4.Instance();
 			}
@@ -682,9 +682,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 organization relationship entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OrganizationRelationshipCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OrganizationRelationshipCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3030)]
@@ -694,7 +694,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3031)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOrganizationRelationship.Ifc4.Instance();
 			}
@@ -705,9 +705,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 oriented edge entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OrientedEdgeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OrientedEdgeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3033)]
@@ -717,7 +717,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3034)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOrientedEdge.Ifc4.Instance();
 			}
@@ -728,9 +728,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 outer boundary curve entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OuterBoundaryCurveCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OuterBoundaryCurveCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3036)]
@@ -740,7 +740,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3037)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOuterBoundaryCurve.Ifc4.Instance();
 			}
@@ -751,9 +751,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IFC4 outlet entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class OutletCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class OutletCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3039)]
@@ -766,7 +766,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// object.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3040)]
-			public object a()
+			public object create()
 			{
 				return (object)new global::com.solnero.ifctoolbox.ifc.IfcOutlet.Ifc4.Instance();
 			}

@@ -25,16 +25,16 @@ namespace com.solnero.ifctoolbox.ifc
         /// </summary>
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class sw : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class BinaryCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3948), MethodImpl(MethodImplOptions.NoInlining)]
-            internal sw()
+            internal BinaryCreator()
             {
             }
 
             [LineNumberTable(3949), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // BINARY, BOOLEAN, DOUBLE and INTEGER come from the shared step core, not from the
                 // Ifc4 types. Values of these basic kinds therefore use the same classes whichever
@@ -44,16 +44,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class b : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class BooleanCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3945), MethodImpl(MethodImplOptions.NoInlining)]
-            internal b()
+            internal BooleanCreator()
             {
             }
 
             [LineNumberTable(3946), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // A new BOOLEAN is returned each time, so setting one parsed value never changes
                 // another.
@@ -62,16 +62,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class c : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class DoubleCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3942), MethodImpl(MethodImplOptions.NoInlining)]
-            internal c()
+            internal DoubleCreator()
             {
             }
 
             [LineNumberTable(3943), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Creates an empty DOUBLE for a real number read from the file.
                 return new global::com.solnero.step.core.DOUBLE();
@@ -79,16 +79,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class d : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IntegerCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3939), MethodImpl(MethodImplOptions.NoInlining)]
-            internal d()
+            internal IntegerCreator()
             {
             }
 
             [LineNumberTable(3940), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Creates an empty INTEGER for a whole number read from the file.
                 return new global::com.solnero.step.core.INTEGER();
@@ -96,16 +96,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class e : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAbsorbedDoseMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1014), MethodImpl(MethodImplOptions.NoInlining)]
-            internal e()
+            internal IfcAbsorbedDoseMeasureCreator()
             {
             }
 
             [LineNumberTable(1015), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Measure types such as this one are built by calling the Ifc4 constructor
                 // directly. Entity types further down go through Ifc4.Instance instead, so a new
@@ -116,32 +116,32 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class f : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAccelerationMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1017), MethodImpl(MethodImplOptions.NoInlining)]
-            internal f()
+            internal IfcAccelerationMeasureCreator()
             {
             }
 
             [LineNumberTable(1018), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcAccelerationMeasure.Ifc4();
             }
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class g : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcActionRequestCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2010), MethodImpl(MethodImplOptions.NoInlining)]
-            internal g()
+            internal IfcActionRequestCreator()
             {
             }
 
             [LineNumberTable(2011), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Entity types are built through their Ifc4.Instance class, not Ifc4 itself. This
                 // returns an empty entity whose attributes the parser fills in afterwards.
@@ -150,16 +150,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class h : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcActionRequestTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1020), MethodImpl(MethodImplOptions.NoInlining)]
-            internal h()
+            internal IfcActionRequestTypeEnumCreator()
             {
             }
 
             [LineNumberTable(1021), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Enumeration types are built through Ifc4 directly, like measures. The enum value
                 // is set once the parser has read it.
@@ -168,16 +168,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class i : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcActionSourceTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1023), MethodImpl(MethodImplOptions.NoInlining)]
-            internal i()
+            internal IfcActionSourceTypeEnumCreator()
             {
             }
 
             [LineNumberTable(1024), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same enumeration pattern: the object starts without a value.
                 return new IfcActionSourceTypeEnum.Ifc4();
@@ -185,16 +185,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class j : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcActionTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1026), MethodImpl(MethodImplOptions.NoInlining)]
-            internal j()
+            internal IfcActionTypeEnumCreator()
             {
             }
 
             [LineNumberTable(1027), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same enumeration pattern: the object starts without a value.
                 return new IfcActionTypeEnum.Ifc4();
@@ -202,16 +202,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class k : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcActorCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2013), MethodImpl(MethodImplOptions.NoInlining)]
-            internal k()
+            internal IfcActorCreator()
             {
             }
 
             [LineNumberTable(2014), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcActor instance for the parser to fill in.
                 return new IfcActor.Ifc4.Instance();
@@ -219,16 +219,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class l : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcActorRoleCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2016), MethodImpl(MethodImplOptions.NoInlining)]
-            internal l()
+            internal IfcActorRoleCreator()
             {
             }
 
             [LineNumberTable(2017), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcActorRole instance.
                 return new IfcActorRole.Ifc4.Instance();
@@ -236,16 +236,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class m : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcActuatorCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2019), MethodImpl(MethodImplOptions.NoInlining)]
-            internal m()
+            internal IfcActuatorCreator()
             {
             }
 
             [LineNumberTable(2020), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcActuator instance.
                 return new IfcActuator.Ifc4.Instance();
@@ -253,16 +253,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class n : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcActuatorTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2022), MethodImpl(MethodImplOptions.NoInlining)]
-            internal n()
+            internal IfcActuatorTypeCreator()
             {
             }
 
             [LineNumberTable(2023), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // An entity type and its enumeration are separate entries. IfcActuatorType here
                 // builds the entity; IfcActuatorTypeEnum in class o builds the enum value.
@@ -271,16 +271,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class o : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcActuatorTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1029), MethodImpl(MethodImplOptions.NoInlining)]
-            internal o()
+            internal IfcActuatorTypeEnumCreator()
             {
             }
 
             [LineNumberTable(1030), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // The enumeration that goes with IfcActuatorType, built directly through Ifc4.
                 return new IfcActuatorTypeEnum.Ifc4();
@@ -288,16 +288,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class p : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAddressTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1032), MethodImpl(MethodImplOptions.NoInlining)]
-            internal p()
+            internal IfcAddressTypeEnumCreator()
             {
             }
 
             [LineNumberTable(1033), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same enumeration pattern: the object starts without a value.
                 return new IfcAddressTypeEnum.Ifc4();
@@ -305,16 +305,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class q : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAdvancedBrepCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2025), MethodImpl(MethodImplOptions.NoInlining)]
-            internal q()
+            internal IfcAdvancedBrepCreator()
             {
             }
 
             [LineNumberTable(2026), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcAdvancedBrep instance.
                 return new IfcAdvancedBrep.Ifc4.Instance();
@@ -322,16 +322,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class r : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAdvancedBrepWithVoidsCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2028), MethodImpl(MethodImplOptions.NoInlining)]
-            internal r()
+            internal IfcAdvancedBrepWithVoidsCreator()
             {
             }
 
             [LineNumberTable(2029), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern, kept separate from IfcAdvancedBrep so each type name gets
                 // its own class.
@@ -340,16 +340,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class s : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAdvancedFaceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2031), MethodImpl(MethodImplOptions.NoInlining)]
-            internal s()
+            internal IfcAdvancedFaceCreator()
             {
             }
 
             [LineNumberTable(2032), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcAdvancedFace instance.
                 return new IfcAdvancedFace.Ifc4.Instance();
@@ -357,16 +357,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class t : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAirTerminalBoxCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2037), MethodImpl(MethodImplOptions.NoInlining)]
-            internal t()
+            internal IfcAirTerminalBoxCreator()
             {
             }
 
             [LineNumberTable(2038), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Creators follow alphabetical order only roughly. IfcAirTerminal itself sits in
                 // class w after the box types, so search by type name, not by position.
@@ -375,16 +375,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class u : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAirTerminalBoxTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2040), MethodImpl(MethodImplOptions.NoInlining)]
-            internal u()
+            internal IfcAirTerminalBoxTypeCreator()
             {
             }
 
             [LineNumberTable(2041), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcAirTerminalBoxType instance.
                 return new IfcAirTerminalBoxType.Ifc4.Instance();
@@ -392,16 +392,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class v : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAirTerminalBoxTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1035), MethodImpl(MethodImplOptions.NoInlining)]
-            internal v()
+            internal IfcAirTerminalBoxTypeEnumCreator()
             {
             }
 
             [LineNumberTable(1036), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same enumeration pattern, built directly through Ifc4.
                 return new IfcAirTerminalBoxTypeEnum.Ifc4();
@@ -409,16 +409,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class w : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAirTerminalCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2034), MethodImpl(MethodImplOptions.NoInlining)]
-            internal w()
+            internal IfcAirTerminalCreator()
             {
             }
 
             [LineNumberTable(2035), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcAirTerminal instance.
                 return new IfcAirTerminal.Ifc4.Instance();
@@ -426,16 +426,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class x : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAirTerminalTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2043), MethodImpl(MethodImplOptions.NoInlining)]
-            internal x()
+            internal IfcAirTerminalTypeCreator()
             {
             }
 
             [LineNumberTable(2044), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcAirTerminalType instance.
                 return new IfcAirTerminalType.Ifc4.Instance();
@@ -443,16 +443,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class y : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAirTerminalTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1038), MethodImpl(MethodImplOptions.NoInlining)]
-            internal y()
+            internal IfcAirTerminalTypeEnumCreator()
             {
             }
 
             [LineNumberTable(1039), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same enumeration pattern, built directly through Ifc4.
                 return new IfcAirTerminalTypeEnum.Ifc4();
@@ -460,16 +460,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class z : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAirToAirHeatRecoveryCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2046), MethodImpl(MethodImplOptions.NoInlining)]
-            internal z()
+            internal IfcAirToAirHeatRecoveryCreator()
             {
             }
 
             [LineNumberTable(2047), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcAirToAirHeatRecovery instance.
                 return new IfcAirToAirHeatRecovery.Ifc4.Instance();
@@ -477,16 +477,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class A : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAirToAirHeatRecoveryTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2049), MethodImpl(MethodImplOptions.NoInlining)]
-            internal A()
+            internal IfcAirToAirHeatRecoveryTypeCreator()
             {
             }
 
             [LineNumberTable(2050), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcAirToAirHeatRecoveryType instance.
                 return new IfcAirToAirHeatRecoveryType.Ifc4.Instance();
@@ -494,16 +494,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class B : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAirToAirHeatRecoveryTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1041), MethodImpl(MethodImplOptions.NoInlining)]
-            internal B()
+            internal IfcAirToAirHeatRecoveryTypeEnumCreator()
             {
             }
 
             [LineNumberTable(1042), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same enumeration pattern, built directly through Ifc4.
                 return new IfcAirToAirHeatRecoveryTypeEnum.Ifc4();
@@ -511,16 +511,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class C : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAlarmCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2052), MethodImpl(MethodImplOptions.NoInlining)]
-            internal C()
+            internal IfcAlarmCreator()
             {
             }
 
             [LineNumberTable(2053), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcAlarm instance.
                 return new IfcAlarm.Ifc4.Instance();
@@ -528,16 +528,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class D : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAlarmTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(2055), MethodImpl(MethodImplOptions.NoInlining)]
-            internal D()
+            internal IfcAlarmTypeCreator()
             {
             }
 
             [LineNumberTable(2056), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same entity pattern: an empty IfcAlarmType instance.
                 return new IfcAlarmType.Ifc4.Instance();
@@ -545,16 +545,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class E : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAlarmTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1044), MethodImpl(MethodImplOptions.NoInlining)]
-            internal E()
+            internal IfcAlarmTypeEnumCreator()
             {
             }
 
             [LineNumberTable(1045), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same enumeration pattern, built directly through Ifc4.
                 return new IfcAlarmTypeEnum.Ifc4();
@@ -562,16 +562,16 @@ namespace com.solnero.ifctoolbox.ifc
         }
         [SourceFile("SourceFile")]
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-        internal sealed class F : java.lang.Object, ObjectFactory_Ifc2x3.c
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+        internal sealed class IfcAmountOfSubstanceMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1047), MethodImpl(MethodImplOptions.NoInlining)]
-            internal F()
+            internal IfcAmountOfSubstanceMeasureCreator()
             {
             }
 
             [LineNumberTable(1048), MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Same measure pattern: a direct Ifc4 constructor with no Instance class.
                 return new IfcAmountOfSubstanceMeasure.Ifc4();

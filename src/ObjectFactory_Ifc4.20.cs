@@ -15,8 +15,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPlaneFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPlaneFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The constructor is internal and empty. Only the enclosing factory is meant to build
 			// creators, and it does so once per table entry.
@@ -31,7 +31,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// other.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3100)]
-			public object a()
+			public object create()
 			{
 				// Entity creators build the nested Instance type under the schema-specific class.
 				// Value and enumeration creators further down build the schema class itself
@@ -45,8 +45,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPlateFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPlateFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3102)]
@@ -58,7 +58,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// compiler does not check that the table key and this type agree.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3103)]
-			public object a()
+			public object create()
 			{
 				// The result is an empty plate instance, and the parser fills it afterwards. Until
 				// then its attributes are not set.
@@ -72,8 +72,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPlateStandardCaseFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPlateStandardCaseFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3105)]
@@ -83,7 +83,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3106)]
-			public object a()
+			public object create()
 			{
 				// The type must stay the standard-case Instance. If the base plate were returned,
 				// later type checks on the record would see the wrong entity.
@@ -96,8 +96,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPlateTypeFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPlateTypeFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3108)]
@@ -107,7 +107,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3109)]
-			public object a()
+			public object create()
 			{
 				return new IfcPlateType.Ifc4.Instance();
 			}
@@ -118,8 +118,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPlateTypeEnumFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPlateTypeEnumFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1641)]
@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// creation.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1642)]
-			public object a()
+			public object create()
 			{
 				// The enumeration is built as the Ifc4 class directly, with no nested Instance.
 				// Adding ".Instance" here would not match how the other value creators build their
@@ -145,8 +145,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPointOnCurveFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPointOnCurveFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3111)]
@@ -156,7 +156,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3112)]
-			public object a()
+			public object create()
 			{
 				return new IfcPointOnCurve.Ifc4.Instance();
 			}
@@ -167,8 +167,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPointOnSurfaceFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPointOnSurfaceFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3114)]
@@ -178,7 +178,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3115)]
-			public object a()
+			public object create()
 			{
 				return new IfcPointOnSurface.Ifc4.Instance();
 			}
@@ -189,8 +189,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPolyLoopFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPolyLoopFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// Every creator's constructor is empty. This is because the object it returns carries
 			// all of the per-record state.
@@ -202,7 +202,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3118)]
-			public object a()
+			public object create()
 			{
 				return new IfcPolyLoop.Ifc4.Instance();
 			}
@@ -213,8 +213,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPolygonalBoundedHalfSpaceFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPolygonalBoundedHalfSpaceFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3120)]
@@ -224,7 +224,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3121)]
-			public object a()
+			public object create()
 			{
 				// This is a distinct subtype of half-space, so it needs its own entry rather than
 				// sharing the base creator.
@@ -237,8 +237,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPolylineFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPolylineFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3123)]
@@ -248,7 +248,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3124)]
-			public object a()
+			public object create()
 			{
 				return new IfcPolyline.Ifc4.Instance();
 			}
@@ -259,8 +259,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPositiveLengthMeasureFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPositiveLengthMeasureFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1644)]
@@ -272,7 +272,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// outside what this method does.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1645)]
-			public object a()
+			public object create()
 			{
 				// Measure and other defined types are built as the Ifc4 class itself, in the same
 				// way as the enumerations above.
@@ -285,8 +285,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPositivePlaneAngleMeasureFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPositivePlaneAngleMeasureFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1647)]
@@ -296,7 +296,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1648)]
-			public object a()
+			public object create()
 			{
 				return new IfcPositivePlaneAngleMeasure.Ifc4();
 			}
@@ -307,8 +307,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPositiveRatioMeasureFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPositiveRatioMeasureFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1650)]
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1651)]
-			public object a()
+			public object create()
 			{
 				return new IfcPositiveRatioMeasure.Ifc4();
 			}
@@ -329,8 +329,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPostalAddressFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPostalAddressFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3126)]
@@ -340,7 +340,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3127)]
-			public object a()
+			public object create()
 			{
 				// The address object is returned empty. All of its text fields are set later from
 				// the file.
@@ -353,8 +353,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPowerMeasureFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPowerMeasureFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1653)]
@@ -364,7 +364,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1654)]
-			public object a()
+			public object create()
 			{
 				return new IfcPowerMeasure.Ifc4();
 			}
@@ -375,8 +375,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPresentableTextFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPresentableTextFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1656)]
@@ -386,7 +386,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1657)]
-			public object a()
+			public object create()
 			{
 				// The text value is built as the Ifc4 class directly, like the measures, not as a
 				// nested Instance.
@@ -399,8 +399,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPresentationLayerAssignmentFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPresentationLayerAssignmentFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3129)]
@@ -410,7 +410,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3130)]
-			public object a()
+			public object create()
 			{
 				return new IfcPresentationLayerAssignment.Ifc4.Instance();
 			}
@@ -421,8 +421,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPresentationLayerWithStyleFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPresentationLayerWithStyleFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3132)]
@@ -432,7 +432,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3133)]
-			public object a()
+			public object create()
 			{
 				// This is a subtype of layer assignment and keeps its own creator, so that records
 				// of it keep their exact type.
@@ -445,8 +445,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPresentationStyleAssignmentFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPresentationStyleAssignmentFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3135)]
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3136)]
-			public object a()
+			public object create()
 			{
 				return new IfcPresentationStyleAssignment.Ifc4.Instance();
 			}
@@ -467,8 +467,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcPressureMeasureFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcPressureMeasureFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1659)]
@@ -478,7 +478,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1660)]
-			public object a()
+			public object create()
 			{
 				return new IfcPressureMeasure.Ifc4();
 			}
@@ -489,8 +489,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProcedureFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProcedureFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3138)]
@@ -500,7 +500,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3139)]
-			public object a()
+			public object create()
 			{
 				return new IfcProcedure.Ifc4.Instance();
 			}
@@ -511,8 +511,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProcedureTypeFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProcedureTypeFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3141)]
@@ -522,7 +522,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3142)]
-			public object a()
+			public object create()
 			{
 				return new IfcProcedureType.Ifc4.Instance();
 			}
@@ -533,8 +533,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProcedureTypeEnumFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProcedureTypeEnumFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1662)]
@@ -544,7 +544,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1663)]
-			public object a()
+			public object create()
 			{
 				// The enumeration literal is not known at creation time and is assigned
 				// afterwards.
@@ -557,8 +557,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProductDefinitionShapeFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProductDefinitionShapeFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3144)]
@@ -568,7 +568,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3145)]
-			public object a()
+			public object create()
 			{
 				return new IfcProductDefinitionShape.Ifc4.Instance();
 			}
@@ -579,8 +579,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProfileDefFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProfileDefFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3147)]
@@ -590,7 +590,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3148)]
-			public object a()
+			public object create()
 			{
 				// The base profile is creatable on its own, so records naming this entity directly
 				// get this Instance and not a subtype.
@@ -603,8 +603,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProfilePropertiesFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProfilePropertiesFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3150)]
@@ -614,7 +614,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3151)]
-			public object a()
+			public object create()
 			{
 				return new IfcProfileProperties.Ifc4.Instance();
 			}
@@ -625,8 +625,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProfileTypeEnumFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProfileTypeEnumFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1665)]
@@ -636,7 +636,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1666)]
-			public object a()
+			public object create()
 			{
 				return new IfcProfileTypeEnum.Ifc4();
 			}
@@ -647,8 +647,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProjectFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProjectFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3153)]
@@ -658,7 +658,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3154)]
-			public object a()
+			public object create()
 			{
 				// A new project object is returned on every call. The creator does not enforce
 				// that a file holds a single project.
@@ -671,8 +671,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProjectLibraryFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProjectLibraryFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3156)]
@@ -682,7 +682,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3157)]
-			public object a()
+			public object create()
 			{
 				return new IfcProjectLibrary.Ifc4.Instance();
 			}
@@ -693,8 +693,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProjectOrderFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProjectOrderFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3159)]
@@ -704,7 +704,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3160)]
-			public object a()
+			public object create()
 			{
 				return new IfcProjectOrder.Ifc4.Instance();
 			}
@@ -715,8 +715,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProjectOrderTypeEnumFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProjectOrderTypeEnumFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1668)]
@@ -726,7 +726,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1669)]
-			public object a()
+			public object create()
 			{
 				return new IfcProjectOrderTypeEnum.Ifc4();
 			}
@@ -737,8 +737,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcProjectedCRSFactory : Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcProjectedCRSFactory : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3162)]
@@ -748,7 +748,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3163)]
-			public object a()
+			public object create()
 			{
 				// As with the other entities, the nested Instance is built, and the parser fills
 				// it afterwards.

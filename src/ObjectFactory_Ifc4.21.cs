@@ -19,17 +19,17 @@ namespace com.solnero.ifctoolbox.ifc
 		/// below. The interface comes from the IFC2x3 factory, so both schema versions share one
 		/// creator contract.
 		/// </summary>
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kK : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProjectedOrTrueLengthEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The creator is marked static and has no arguments, so it holds no reference to the
 			// enclosing factory and can be kept and called on its own. Because the constructor is
 			// internal, only code in this assembly can make one.
 			[LineNumberTable(1671)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kK() : base()
+			internal IfcProjectedOrTrueLengthEnumCreator() : base()
 			{
 			}
 			
@@ -38,7 +38,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// asked for.
 			[LineNumberTable(1672)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration, measure and set types are built with their own Ifc4 constructor,
 				// while entity types go through Ifc4.Instance. Keep this split when adding a
@@ -47,20 +47,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kL : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProjectionElementCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3165)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kL() : base()
+			internal IfcProjectionElementCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3166)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity types are built through the nested Ifc4.Instance, so the object has the
 				// IFC4 form of the type and not the form of another schema that uses the same
@@ -69,20 +69,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kM : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProjectionElementTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1674)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kM() : base()
+			internal IfcProjectionElementTypeEnumCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(1675)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -90,20 +90,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kN : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertyBoundedValueCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3168)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kN() : base()
+			internal IfcPropertyBoundedValueCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3169)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity type, built through Ifc4.Instance. Every call gives an empty object that
 				// the caller fills in.
@@ -111,20 +111,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kO : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertyDependencyRelationshipCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3171)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kO() : base()
+			internal IfcPropertyDependencyRelationshipCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3172)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity type, built through Ifc4.Instance. Every call gives a separate empty
 				// object.
@@ -132,96 +132,96 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kP : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertyEnumeratedValueCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3174)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kP() : base()
+			internal IfcPropertyEnumeratedValueCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3175)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcPropertyEnumeratedValue.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kQ : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertyEnumerationCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3177)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kQ() : base()
+			internal IfcPropertyEnumerationCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3178)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcPropertyEnumeration.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kR : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertyListValueCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3180)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kR() : base()
+			internal IfcPropertyListValueCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3181)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcPropertyListValue.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kS : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertyReferenceValueCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3183)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kS() : base()
+			internal IfcPropertyReferenceValueCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3184)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcPropertyReferenceValue.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kT : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertySetCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3186)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kT() : base()
+			internal IfcPropertySetCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3187)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity type, built through Ifc4.Instance. Property sets from one file each get
 				// their own object.
@@ -229,20 +229,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kU : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertySetDefinitionSetCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1677)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kU() : base()
+			internal IfcPropertySetDefinitionSetCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(1678)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// IfcPropertySetDefinitionSet is a set type, not an entity. It uses its own Ifc4
 				// constructor like the enumerations do, and has no Instance.
@@ -250,39 +250,39 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kV : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertySetTemplateCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3189)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kV() : base()
+			internal IfcPropertySetTemplateCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3190)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcPropertySetTemplate.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kW : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertySetTemplateTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1680)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kW() : base()
+			internal IfcPropertySetTemplateTypeEnumCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(1681)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -290,20 +290,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kX : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertySingleValueCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3192)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kX() : base()
+			internal IfcPropertySingleValueCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3193)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity type, built through Ifc4.Instance. Each single value read gets its own
 				// object.
@@ -311,96 +311,96 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kY : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPropertyTableValueCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3195)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kY() : base()
+			internal IfcPropertyTableValueCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3196)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcPropertyTableValue.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class kZ : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProtectiveDeviceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3198)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal kZ() : base()
+			internal IfcProtectiveDeviceCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3199)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcProtectiveDevice.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class la : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProtectiveDeviceTrippingUnitCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3201)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal la() : base()
+			internal IfcProtectiveDeviceTrippingUnitCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3202)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcProtectiveDeviceTrippingUnit.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lb : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProtectiveDeviceTrippingUnitTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3204)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lb() : base()
+			internal IfcProtectiveDeviceTrippingUnitTypeCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3205)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcProtectiveDeviceTrippingUnitType.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lc : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProtectiveDeviceTrippingUnitTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1683)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lc() : base()
+			internal IfcProtectiveDeviceTrippingUnitTypeEnumCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(1684)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -408,39 +408,39 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class ld : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProtectiveDeviceTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3207)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal ld() : base()
+			internal IfcProtectiveDeviceTypeCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3208)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcProtectiveDeviceType.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class le : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProtectiveDeviceTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1686)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal le() : base()
+			internal IfcProtectiveDeviceTypeEnumCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(1687)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -448,78 +448,78 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lf : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcProxyCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3210)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lf() : base()
+			internal IfcProxyCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3211)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity type, built through Ifc4.Instance like the other entity creators.
 				return new IfcProxy.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lg : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPumpCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3213)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lg() : base()
+			internal IfcPumpCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3214)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcPump.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lh : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPumpTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3216)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lh() : base()
+			internal IfcPumpTypeCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3217)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcPumpType.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class li : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcPumpTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1689)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal li() : base()
+			internal IfcPumpTypeEnumCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(1690)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration type, so it is built with its own Ifc4 constructor and not through
 				// Instance.
@@ -527,20 +527,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lj : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcQuantityAreaCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3219)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lj() : base()
+			internal IfcQuantityAreaCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3220)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The quantity entities from here through IfcQuantityWeight each use the
 				// Ifc4.Instance pattern, one creator per type.
@@ -548,115 +548,115 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lk : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcQuantityCountCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3222)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lk() : base()
+			internal IfcQuantityCountCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3223)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcQuantityCount.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class ll : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcQuantityLengthCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3225)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal ll() : base()
+			internal IfcQuantityLengthCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3226)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcQuantityLength.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lm : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcQuantityTimeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3228)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lm() : base()
+			internal IfcQuantityTimeCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3229)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcQuantityTime.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class ln : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcQuantityVolumeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3231)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal ln() : base()
+			internal IfcQuantityVolumeCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3232)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcQuantityVolume.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lo : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcQuantityWeightCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3234)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lo() : base()
+			internal IfcQuantityWeightCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(3235)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcQuantityWeight.Ifc4.Instance();
 			}
 		}
 		
-		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[SourceFile("SourceFile")]
 		[IKVM.Attributes.InnerClass(null, IKVM.Attributes.Modifiers.Static)]
-		internal sealed class lp : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRadioActivityMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1692)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			internal lp() : base()
+			internal IfcRadioActivityMeasureCreator() : base()
 			{
 			}
 			
 			[LineNumberTable(1693)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// IfcRadioActivityMeasure is a measure type, so it is built with its own Ifc4
 				// constructor and not through Instance.

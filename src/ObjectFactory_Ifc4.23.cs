@@ -9,29 +9,29 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc4 : global::java.util.HashMap, ObjectFactoryInterface
 	{
 		/// <summary>
-		/// Creator registered in the enclosing map under an entity type name; each call to a()
+		/// Creator registered in the enclosing map under an entity type name; each call to create()
 		/// yields a new, empty aggregation relationship instance, so instances are never shared
 		/// between parsed records.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass((string)null, Modifiers.Static)]
-		internal sealed class lW : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAggregatesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// Stateless, so one creator object can serve any number of lookups; the constructor
 			// only runs the base constructor.
 			[LineNumberTable(3300)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lW()
+			internal IfcRelAggregatesCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3301)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A new object on every call matters: the reader fills attributes into what it
 				// gets back, and a cached instance would let one record overwrite another.
@@ -45,21 +45,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class lX : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssignsToActorCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3303)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lX()
+			internal IfcRelAssignsToActorCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3304)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Returns the schema-specific nested Instance type, so the object matches the
 				// current schema version rather than the older one whose interface it implements.
@@ -73,21 +73,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class lY : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssignsToControlCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3306)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lY()
+			internal IfcRelAssignsToControlCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3307)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssignsToControl.Ifc4.Instance();
 			}
@@ -98,21 +98,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class lZ : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssignsToGroupCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3309)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal lZ()
+			internal IfcRelAssignsToGroupCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3310)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssignsToGroup.Ifc4.Instance();
 			}
@@ -124,21 +124,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class ma : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssignsToGroupByFactorCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3312)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ma()
+			internal IfcRelAssignsToGroupByFactorCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3313)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssignsToGroupByFactor.Ifc4.Instance();
 			}
@@ -150,20 +150,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class mb : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssignsToProcessCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3315)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mb()
+			internal IfcRelAssignsToProcessCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3316)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssignsToProcess.Ifc4.Instance();
 			}
@@ -173,22 +173,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the product assignment relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class mc : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssignsToProductCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3318)]
-			internal mc()
+			internal IfcRelAssignsToProductCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3319)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssignsToProduct.Ifc4.Instance();
 			}
@@ -199,21 +199,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class md : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssignsToResourceCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3321)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal md()
+			internal IfcRelAssignsToResourceCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3322)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssignsToResource.Ifc4.Instance();
 			}
@@ -224,21 +224,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass((string)null, Modifiers.Static)]
-		internal sealed class me : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssociatesApprovalCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3324)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal me()
+			internal IfcRelAssociatesApprovalCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3325)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssociatesApproval.Ifc4.Instance();
 			}
@@ -249,21 +249,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class mf : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssociatesClassificationCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3327)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mf()
+			internal IfcRelAssociatesClassificationCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3328)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssociatesClassification.Ifc4.Instance();
 			}
@@ -273,22 +273,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the constraint association relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class mg : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssociatesConstraintCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3330)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mg()
+			internal IfcRelAssociatesConstraintCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3331)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssociatesConstraint.Ifc4.Instance();
 			}
@@ -300,20 +300,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class mh : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssociatesDocumentCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3333)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mh()
+			internal IfcRelAssociatesDocumentCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3334)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssociatesDocument.Ifc4.Instance();
 			}
@@ -323,22 +323,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the library association relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass((string)null, Modifiers.Static)]
-		internal sealed class mi : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssociatesLibraryCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3336)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mi()
+			internal IfcRelAssociatesLibraryCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3337)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssociatesLibrary.Ifc4.Instance();
 			}
@@ -348,22 +348,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the material association relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass((string)null, Modifiers.Static)]
-		internal sealed class mj : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelAssociatesMaterialCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3339)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mj()
+			internal IfcRelAssociatesMaterialCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3340)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelAssociatesMaterial.Ifc4.Instance();
 			}
@@ -376,20 +376,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class mk : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelConnectsElementsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3342)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mk()
+			internal IfcRelConnectsElementsCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3343)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelConnectsElements.Ifc4.Instance();
 			}
@@ -399,22 +399,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the path-element connection relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass((string)null, Modifiers.Static)]
-		internal sealed class ml : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelConnectsPathElementsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3345)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ml()
+			internal IfcRelConnectsPathElementsCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3346)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelConnectsPathElements.Ifc4.Instance();
 			}
@@ -424,22 +424,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the port-to-element connection relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class mm : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelConnectsPortToElementCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3348)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mm()
+			internal IfcRelConnectsPortToElementCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3349)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelConnectsPortToElement.Ifc4.Instance();
 			}
@@ -450,21 +450,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class mn : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelConnectsPortsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3351)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mn()
+			internal IfcRelConnectsPortsCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3352)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelConnectsPorts.Ifc4.Instance();
 			}
@@ -474,22 +474,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the structural activity connection relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class mo : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelConnectsStructuralActivityCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3354)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mo()
+			internal IfcRelConnectsStructuralActivityCreator()
 				: base()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3355)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelConnectsStructuralActivity.Ifc4.Instance();
 			}
@@ -500,21 +500,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class mp : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelConnectsStructuralMemberCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3357)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mp()
+			internal IfcRelConnectsStructuralMemberCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3358)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelConnectsStructuralMember.Ifc4.Instance();
 			}
@@ -524,22 +524,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the connection-with-eccentricity relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass((string)null, Modifiers.Static)]
-		internal sealed class mq : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelConnectsWithEccentricityCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3360)]
-			internal mq()
+			internal IfcRelConnectsWithEccentricityCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3361)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelConnectsWithEccentricity.Ifc4.Instance();
 			}
@@ -549,22 +549,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the connection-with-realizing-elements relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class mr : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelConnectsWithRealizingElementsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3363)]
-			internal mr()
+			internal IfcRelConnectsWithRealizingElementsCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3364)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelConnectsWithRealizingElements.Ifc4.Instance();
 			}
@@ -575,21 +575,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class ms : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelContainedInSpatialStructureCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3366)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ms()
+			internal IfcRelContainedInSpatialStructureCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3367)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelContainedInSpatialStructure.Ifc4.Instance();
 			}
@@ -601,20 +601,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class mt : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelCoversBldgElementsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3369)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mt()
+			internal IfcRelCoversBldgElementsCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3370)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelCoversBldgElements.Ifc4.Instance();
 			}
@@ -626,20 +626,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class mu : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelCoversSpacesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3372)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mu()
+			internal IfcRelCoversSpacesCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3373)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelCoversSpaces.Ifc4.Instance();
 			}
@@ -650,21 +650,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class mv : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelDeclaresCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3375)]
-			internal mv()
+			internal IfcRelDeclaresCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3376)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelDeclares.Ifc4.Instance();
 			}
@@ -676,20 +676,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass((string)null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class mw : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelDefinesByObjectCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3378)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mw()
+			internal IfcRelDefinesByObjectCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3379)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelDefinesByObject.Ifc4.Instance();
 			}
@@ -699,22 +699,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the define-by-properties relationship.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass((string)null, Modifiers.Static)]
-		internal sealed class mx : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelDefinesByPropertiesCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3381)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mx()
+			internal IfcRelDefinesByPropertiesCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3382)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelDefinesByProperties.Ifc4.Instance();
 			}
@@ -725,21 +725,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class my : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelDefinesByTemplateCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3384)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal my()
+			internal IfcRelDefinesByTemplateCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3385)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelDefinesByTemplate.Ifc4.Instance();
 			}
@@ -751,20 +751,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class mz : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelDefinesByTypeCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3387)]
-			internal mz()
+			internal IfcRelDefinesByTypeCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3388)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelDefinesByType.Ifc4.Instance();
 			}
@@ -775,38 +775,38 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[InnerClass((string)null, Modifiers.Static)]
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class mA : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcRelFillsElementCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3390)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mA()
+			internal IfcRelFillsElementCreator()
 				: base()
 			{
 			}
 
 			[LineNumberTable(3391)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcRelFillsElement.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass((string)null, Modifiers.Static)]
-		internal sealed partial class mB : global::java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed partial class IfcRelFlowControlElementsCreator : global::java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// Only the constructor is declared here; the rest of this partial class lives with its
 			// other declaration.
 			[LineNumberTable(3393)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal mB()
+			internal IfcRelFlowControlElementsCreator()
 				: base()
 			{
 			}

@@ -6,25 +6,25 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc4 : java.util.HashMap, com.solnero.step.parser.ObjectFactoryInterface
 	{
 		/// <summary>
-		/// Stateless factory for one schema name: every call to a() builds a new
+		/// Stateless factory for one schema name: every call to create() builds a new
 		/// IfcSanitaryTerminalType instance, so objects read from a file never share state. Being
 		/// static and parameterless, one factory object can serve the whole map.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nh : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSanitaryTerminalTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3468)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nh()
+			internal IfcSanitaryTerminalTypeCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3469)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity kinds return the nested Instance class, while enumerations and measures
 				// return the Ifc4 object itself. Keep that split when adding a factory, because
@@ -39,19 +39,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ni : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSanitaryTerminalTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1749)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ni()
+			internal IfcSanitaryTerminalTypeEnumCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1750)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A new empty object is created for every read, so this must not be changed to
 				// return a cached or shared value.
@@ -65,19 +65,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nj : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSectionModulusMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1752)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nj()
+			internal IfcSectionModulusMeasureCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1753)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSectionModulusMeasure.Ifc4();
 			}
@@ -88,19 +88,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nk : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSectionPropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3471)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nk()
+			internal IfcSectionPropertiesCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3472)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This depends on IfcSectionProperties.Ifc4.Instance keeping an accessible
 				// parameterless constructor. Without one this line no longer compiles.
@@ -113,19 +113,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nl : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSectionReinforcementPropertiesCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3474)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nl()
+			internal IfcSectionReinforcementPropertiesCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3475)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSectionReinforcementProperties.Ifc4.Instance();
 			}
@@ -136,19 +136,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nm : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSectionTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1755)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nm()
+			internal IfcSectionTypeEnumCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1756)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSectionTypeEnum.Ifc4();
 			}
@@ -159,19 +159,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nn : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSectionalAreaIntegralMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1758)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nn()
+			internal IfcSectionalAreaIntegralMeasureCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1759)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSectionalAreaIntegralMeasure.Ifc4();
 			}
@@ -182,19 +182,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class no : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSectionedSpineCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3477)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal no()
+			internal IfcSectionedSpineCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3478)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSectionedSpine.Ifc4.Instance();
 			}
@@ -206,19 +206,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class np : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSensorCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3480)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal np()
+			internal IfcSensorCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3481)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSensor.Ifc4.Instance();
 			}
@@ -229,19 +229,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nq : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSensorTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3483)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nq()
+			internal IfcSensorTypeCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3484)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSensorType.Ifc4.Instance();
 			}
@@ -252,19 +252,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nr : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSensorTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1761)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nr()
+			internal IfcSensorTypeEnumCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1762)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSensorTypeEnum.Ifc4();
 			}
@@ -275,19 +275,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ns : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSequenceEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1764)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ns()
+			internal IfcSequenceEnumCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1765)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSequenceEnum.Ifc4();
 			}
@@ -298,19 +298,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nt : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcShadingDeviceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3486)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nt()
+			internal IfcShadingDeviceCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3487)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcShadingDevice.Ifc4.Instance();
 			}
@@ -321,19 +321,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nu : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcShadingDeviceTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3489)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nu()
+			internal IfcShadingDeviceTypeCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3490)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcShadingDeviceType.Ifc4.Instance();
 			}
@@ -344,19 +344,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nv : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcShadingDeviceTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1767)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nv()
+			internal IfcShadingDeviceTypeEnumCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1768)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcShadingDeviceTypeEnum.Ifc4();
 			}
@@ -367,19 +367,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nw : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcShapeAspectCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3492)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nw()
+			internal IfcShapeAspectCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3493)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcShapeAspect.Ifc4.Instance();
 			}
@@ -390,19 +390,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nx : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcShapeRepresentationCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3495)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nx()
+			internal IfcShapeRepresentationCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3496)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcShapeRepresentation.Ifc4.Instance();
 			}
@@ -413,19 +413,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ny : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcShearModulusMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1770)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ny()
+			internal IfcShearModulusMeasureCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1771)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcShearModulusMeasure.Ifc4();
 			}
@@ -436,19 +436,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nz : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcShellBasedSurfaceModelCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3498)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nz()
+			internal IfcShellBasedSurfaceModelCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3499)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcShellBasedSurfaceModel.Ifc4.Instance();
 			}
@@ -459,19 +459,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nA : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSimplePropertyTemplateCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3501)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nA()
+			internal IfcSimplePropertyTemplateCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3502)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSimplePropertyTemplate.Ifc4.Instance();
 			}
@@ -482,19 +482,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nB : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSimplePropertyTemplateTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1773)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nB()
+			internal IfcSimplePropertyTemplateTypeEnumCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1774)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSimplePropertyTemplateTypeEnum.Ifc4();
 			}
@@ -505,19 +505,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nC : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSiteCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3504)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nC()
+			internal IfcSiteCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3505)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSite.Ifc4.Instance();
 			}
@@ -529,19 +529,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nD : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSlabCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3507)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nD()
+			internal IfcSlabCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3508)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSlab.Ifc4.Instance();
 			}
@@ -552,19 +552,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nE : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSlabElementedCaseCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3510)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nE()
+			internal IfcSlabElementedCaseCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3511)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSlabElementedCase.Ifc4.Instance();
 			}
@@ -575,19 +575,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nF : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSlabStandardCaseCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3513)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nF()
+			internal IfcSlabStandardCaseCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3514)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSlabStandardCase.Ifc4.Instance();
 			}
@@ -598,19 +598,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nG : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSlabTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3516)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nG()
+			internal IfcSlabTypeCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3517)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSlabType.Ifc4.Instance();
 			}
@@ -621,19 +621,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nH : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSlabTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1776)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nH()
+			internal IfcSlabTypeEnumCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1777)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSlabTypeEnum.Ifc4();
 			}
@@ -644,19 +644,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nI : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSlippageConnectionConditionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3519)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nI()
+			internal IfcSlippageConnectionConditionCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3520)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSlippageConnectionCondition.Ifc4.Instance();
 			}
@@ -667,19 +667,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nJ : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSolarDeviceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3522)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nJ()
+			internal IfcSolarDeviceCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3523)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSolarDevice.Ifc4.Instance();
 			}
@@ -690,19 +690,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nK : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSolarDeviceTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(3525)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nK()
+			internal IfcSolarDeviceTypeCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(3526)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSolarDeviceType.Ifc4.Instance();
 			}
@@ -713,19 +713,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nL : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSolarDeviceTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1779)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nL()
+			internal IfcSolarDeviceTypeEnumCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1780)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSolarDeviceTypeEnum.Ifc4();
 			}
@@ -736,19 +736,19 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class nM : java.lang.Object, ObjectFactory_Ifc2x3.c
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSolidAngleMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[global::IKVM.Attributes.LineNumberTable(1782)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal nM()
+			internal IfcSolidAngleMeasureCreator()
 				: base()
 			{
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(1783)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSolidAngleMeasure.Ifc4();
 			}

@@ -11,16 +11,16 @@ namespace com.solnero.ifctoolbox.ifc{
         /// That lets this IFC4 creator sit wherever that contract is expected. InnerClass marks the
         /// type as a static nested class, so it holds no reference to the enclosing factory.
         /// </summary>
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class ot : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralCurveMemberTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             // The constructor takes no arguments and sets no state. This lets the enclosing
             // factory create the creator with no context and reuse it for every request.
             [LineNumberTable(1830)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ot()
+            internal IfcStructuralCurveMemberTypeEnumCreator()
             {
             }
             
@@ -30,30 +30,30 @@ namespace com.solnero.ifctoolbox.ifc{
             // the caller has to cast it to the concrete IFC4 type before filling it in.
             [LineNumberTable(1831)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // This is an enumeration creator. It builds IfcStructuralCurveMemberTypeEnum.Ifc4
                 // itself, not a nested Instance type as the entity creators do. The enum creators
-                // ot, oN, oQ and oX all keep this shape. Writing .Instance() here would not give
+                // ot, oN, oQ and IfcSubContractResourceTypeEnumCreator all keep this shape. Writing .Instance() here would not give
                 // the same type.
                 return new IfcStructuralCurveMemberTypeEnum.Ifc4();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class ou : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralCurveMemberVaryingCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3579)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ou()
+            internal IfcStructuralCurveMemberVaryingCreator()
             {
             }
             
             [LineNumberTable(3580)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Entity creators build the nested Instance type of the IFC4 class, unlike the
                 // enum creators. Each call allocates a separate entity, so two records of the same
@@ -62,115 +62,115 @@ namespace com.solnero.ifctoolbox.ifc{
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class ov : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralCurveReactionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3582)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ov()
+            internal IfcStructuralCurveReactionCreator()
             {
             }
             
             [LineNumberTable(3583)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralCurveReaction.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class ow : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLinearActionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3585)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ow()
+            internal IfcStructuralLinearActionCreator()
             {
             }
             
             [LineNumberTable(3586)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLinearAction.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class ox : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadCaseCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3588)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ox()
+            internal IfcStructuralLoadCaseCreator()
             {
             }
             
             [LineNumberTable(3589)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLoadCase.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oy : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadConfigurationCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3591)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oy()
+            internal IfcStructuralLoadConfigurationCreator()
             {
             }
             
             [LineNumberTable(3592)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLoadConfiguration.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oz : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadGroupCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3594)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oz()
+            internal IfcStructuralLoadGroupCreator()
             {
             }
             
             [LineNumberTable(3595)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLoadGroup.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oA : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadLinearForceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3597)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oA()
+            internal IfcStructuralLoadLinearForceCreator()
             {
             }
             
             [LineNumberTable(3598)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Each load subtype from oA to oG has its own creator, and each one builds exactly
                 // its own IFC4 class. Merging two of them would hand the caller the wrong concrete
@@ -179,248 +179,248 @@ namespace com.solnero.ifctoolbox.ifc{
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oB : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadPlanarForceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3600)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oB()
+            internal IfcStructuralLoadPlanarForceCreator()
             {
             }
             
             [LineNumberTable(3601)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLoadPlanarForce.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oC : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadSingleDisplacementCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3603)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oC()
+            internal IfcStructuralLoadSingleDisplacementCreator()
             {
             }
             
             [LineNumberTable(3604)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLoadSingleDisplacement.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oD : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadSingleDisplacementDistortionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3606)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oD()
+            internal IfcStructuralLoadSingleDisplacementDistortionCreator()
             {
             }
             
             [LineNumberTable(3607)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLoadSingleDisplacementDistortion.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oE : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadSingleForceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3609)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oE()
+            internal IfcStructuralLoadSingleForceCreator()
             {
             }
             
             [LineNumberTable(3610)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLoadSingleForce.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oF : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadSingleForceWarpingCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3612)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oF()
+            internal IfcStructuralLoadSingleForceWarpingCreator()
             {
             }
             
             [LineNumberTable(3613)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLoadSingleForceWarping.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oG : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralLoadTemperatureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3615)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oG()
+            internal IfcStructuralLoadTemperatureCreator()
             {
             }
             
             [LineNumberTable(3616)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralLoadTemperature.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oH : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralPlanarActionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3618)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oH()
+            internal IfcStructuralPlanarActionCreator()
             {
             }
             
             [LineNumberTable(3619)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralPlanarAction.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oI : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralPointActionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3621)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oI()
+            internal IfcStructuralPointActionCreator()
             {
             }
             
             [LineNumberTable(3622)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralPointAction.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oJ : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralPointConnectionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3624)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oJ()
+            internal IfcStructuralPointConnectionCreator()
             {
             }
             
             [LineNumberTable(3625)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralPointConnection.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oK : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralPointReactionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3627)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oK()
+            internal IfcStructuralPointReactionCreator()
             {
             }
             
             [LineNumberTable(3628)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralPointReaction.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oL : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralResultGroupCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3630)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oL()
+            internal IfcStructuralResultGroupCreator()
             {
             }
             
             [LineNumberTable(3631)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralResultGroup.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oM : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralSurfaceActionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3633)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oM()
+            internal IfcStructuralSurfaceActionCreator()
             {
             }
             
             [LineNumberTable(3634)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralSurfaceAction.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oN : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralSurfaceActivityTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1833)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oN()
+            internal IfcStructuralSurfaceActivityTypeEnumCreator()
             {
             }
             
             [LineNumberTable(1834)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Enumeration creator, the same shape as ot: it builds the Ifc4 enum type
                 // directly, with no Instance type.
@@ -428,58 +428,58 @@ namespace com.solnero.ifctoolbox.ifc{
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oO : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralSurfaceConnectionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3636)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oO()
+            internal IfcStructuralSurfaceConnectionCreator()
             {
             }
             
             [LineNumberTable(3637)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralSurfaceConnection.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oP : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralSurfaceMemberCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3639)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oP()
+            internal IfcStructuralSurfaceMemberCreator()
             {
             }
             
             [LineNumberTable(3640)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralSurfaceMember.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oQ : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralSurfaceMemberTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1836)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oQ()
+            internal IfcStructuralSurfaceMemberTypeEnumCreator()
             {
             }
             
             [LineNumberTable(1837)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Enumeration creator. It builds IfcStructuralSurfaceMemberTypeEnum.Ifc4 directly,
                 // as ot and oN do.
@@ -487,58 +487,58 @@ namespace com.solnero.ifctoolbox.ifc{
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oR : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralSurfaceMemberVaryingCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3642)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oR()
+            internal IfcStructuralSurfaceMemberVaryingCreator()
             {
             }
             
             [LineNumberTable(3643)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralSurfaceMemberVarying.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oS : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStructuralSurfaceReactionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3645)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oS()
+            internal IfcStructuralSurfaceReactionCreator()
             {
             }
             
             [LineNumberTable(3646)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStructuralSurfaceReaction.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oT : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStyledItemCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3648)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oT()
+            internal IfcStyledItemCreator()
             {
             }
             
             [LineNumberTable(3649)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Styling entities follow the same entity pattern as the structural ones: a new
                 // Ifc4 Instance on each call, not shared.
@@ -546,80 +546,80 @@ namespace com.solnero.ifctoolbox.ifc{
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oU : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcStyledRepresentationCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3651)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oU()
+            internal IfcStyledRepresentationCreator()
             {
             }
             
             [LineNumberTable(3652)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcStyledRepresentation.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oV : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcSubContractResourceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3654)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oV()
+            internal IfcSubContractResourceCreator()
             {
             }
             
             [LineNumberTable(3655)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
-                // Resource entity creator. The resource (oV), its type object (oW) and its type
-                // enumeration (oX) each get a separate creator, and each returns a different
+                // Resource entity creator. The resource (IfcSubContractResourceCreator), its type object (IfcSubContractResourceTypeCreator) and its type
+                // enumeration (IfcSubContractResourceTypeEnumCreator) each get a separate creator, and each returns a different
                 // concrete class.
                 return new IfcSubContractResource.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oW : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcSubContractResourceTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(3657)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oW()
+            internal IfcSubContractResourceTypeCreator()
             {
             }
             
             [LineNumberTable(3658)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 return new IfcSubContractResourceType.Ifc4.Instance();
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed class oX : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcSubContractResourceTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             [LineNumberTable(1839)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oX()
+            internal IfcSubContractResourceTypeEnumCreator()
             {
             }
             
             [LineNumberTable(1840)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a()
+            public object create()
             {
                 // Enumeration creator for the subcontract resource type. It builds the Ifc4 enum
                 // type directly, as the other enum creators do.
@@ -627,16 +627,16 @@ namespace com.solnero.ifctoolbox.ifc{
             }
         }
         
-        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+        [Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
         [InnerClass(null, Modifiers.Static)]
         [SourceFile("SourceFile")]
-        internal sealed partial class oY : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed partial class IfcSubedgeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             // The constructor takes no arguments and holds no state, like every other creator in
             // this factory.
             [LineNumberTable(3660)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-            internal oY()
+            internal IfcSubedgeCreator()
             {
             }
         }

@@ -8,7 +8,7 @@ namespace com.solnero.ifctoolbox.ifc
 {
 	public partial class ObjectFactory_Ifc4 : HashMap, ObjectFactoryInterface
 	{
-		internal sealed partial class oY : Object, ObjectFactory_Ifc2x3.c
+		internal sealed partial class IfcSubedgeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			/// <summary>
 			/// Each call builds a new object and keeps no reference to it, so two calls never hand
@@ -16,7 +16,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// </summary>
 			[LineNumberTable(3661)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity factories create the nested Ifc4.Instance type rather than the entity
 				// class itself, so the object carries the Ifc4 schema variant of the entity.
@@ -30,21 +30,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// knowing the concrete type.
 		/// </summary>
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class oZ : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceCurveSweptAreaSolidCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The constructor is empty because the factory holds no state; one instance can be
 			// reused for any number of calls.
 			[LineNumberTable(3663)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal oZ()
+			internal IfcSurfaceCurveSweptAreaSolidCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3664)]
-			public object a()
+			public object create()
 			{
 				// This object starts empty; its attributes stay unset until the parser fills them
 				// from the file.
@@ -54,18 +54,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pa : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSurfaceFeatureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3666)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pa()
+			internal IfcSurfaceFeatureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3667)]
-			public object a()
+			public object create()
 			{
 				// The feature entity and its enumeration are separate factories, and the
 				// enumeration uses a different shape of construction, shown below.
@@ -74,13 +74,13 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class pb : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceFeatureTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1842)]
-			internal pb()
+			internal IfcSurfaceFeatureTypeEnumCreator()
 			{
 			}
 
@@ -88,7 +88,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// factories, and a new enumeration has to follow that same pattern.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1843)]
-			public object a()
+			public object create()
 			{
 				// An enumeration is built as the Ifc4 type directly, with no nested Instance,
 				// unlike entity types. Mixing the two shapes up gives the parser an object of the
@@ -99,18 +99,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pc : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSurfaceOfLinearExtrusionCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3669)]
-			internal pc()
+			internal IfcSurfaceOfLinearExtrusionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3670)]
-			public object a()
+			public object create()
 			{
 				// The linear extrusion and revolution surfaces get separate factories because each
 				// needs its own concrete Ifc4 type, even though both are swept surfaces.
@@ -118,39 +118,39 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class pd : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceOfRevolutionCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3672)]
-			internal pd()
+			internal IfcSurfaceOfRevolutionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3673)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceOfRevolution.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class pe : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceReinforcementAreaCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3675)]
-			internal pe()
+			internal IfcSurfaceReinforcementAreaCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3676)]
-			public object a()
+			public object create()
 			{
 				// The factory takes no arguments, so the reinforcement area gets no defaults from
 				// the file at this point; every value comes from the later fill step.
@@ -160,18 +160,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pf : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSurfaceSideCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1845)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pf()
+			internal IfcSurfaceSideCreator()
 			{
 			}
 
 			[LineNumberTable(1846)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Surface side is an enumeration, so it follows the direct Ifc4 construction with
 				// no Instance wrapper.
@@ -180,19 +180,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class pg : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceStyleCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3678)]
-			internal pg()
+			internal IfcSurfaceStyleCreator()
 			{
 			}
 
 			[LineNumberTable(3679)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The surface style factories come in order, from the base style through lighting,
 				// refraction, rendering, shading and textures. Each one returns its own concrete
@@ -202,57 +202,57 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ph : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceStyleLightingCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3681)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ph()
+			internal IfcSurfaceStyleLightingCreator()
 			{
 			}
 
 			[LineNumberTable(3682)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceStyleLighting.Ifc4.Instance();
 			}
 		}
 
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class pi : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceStyleRefractionCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3684)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pi()
+			internal IfcSurfaceStyleRefractionCreator()
 			{
 			}
 
 			[LineNumberTable(3685)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceStyleRefraction.Ifc4.Instance();
 			}
 		}
 
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class pj : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceStyleRenderingCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3687)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pj()
+			internal IfcSurfaceStyleRenderingCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3688)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceStyleRendering.Ifc4.Instance();
 			}
@@ -260,56 +260,56 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pk : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSurfaceStyleShadingCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3690)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pk()
+			internal IfcSurfaceStyleShadingCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3691)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceStyleShading.Ifc4.Instance();
 			}
 		}
 
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
-		internal sealed class pl : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSurfaceStyleWithTexturesCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3693)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pl()
+			internal IfcSurfaceStyleWithTexturesCreator()
 			{
 			}
 
 			[LineNumberTable(3694)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSurfaceStyleWithTextures.Ifc4.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class pm : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSweptDiskSolidCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3696)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pm()
+			internal IfcSweptDiskSolidCreator()
 			{
 			}
 
 			[LineNumberTable(3697)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The polygonal swept disk solid has its own factory below. Returning this plain
 				// variant in its place would drop the polygonal type.
@@ -318,38 +318,38 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class pn : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSweptDiskSolidPolygonalCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3699)]
-			internal pn()
+			internal IfcSweptDiskSolidPolygonalCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3700)]
-			public object a()
+			public object create()
 			{
 				return new IfcSweptDiskSolidPolygonal.Ifc4.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class po : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSwitchingDeviceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3702)]
-			internal po()
+			internal IfcSwitchingDeviceCreator()
 			{
 			}
 
 			[LineNumberTable(3703)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Each device entity, its type object and its type enumeration have three separate
 				// factories, so the parser can create whichever of them the file names.
@@ -359,18 +359,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pp : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSwitchingDeviceTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3705)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pp()
+			internal IfcSwitchingDeviceTypeCreator()
 			{
 			}
 
 			[LineNumberTable(3706)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSwitchingDeviceType.Ifc4.Instance();
 			}
@@ -378,18 +378,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pq : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSwitchingDeviceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1848)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pq()
+			internal IfcSwitchingDeviceTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1849)]
-			public object a()
+			public object create()
 			{
 				// This enumeration has the direct Ifc4 construction like the other enumerations.
 				// Its value is not set here, so the object has no chosen member until it is filled
@@ -398,20 +398,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class pr : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSystemCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3708)]
-			internal pr()
+			internal IfcSystemCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3709)]
-			public object a()
+			public object create()
 			{
 				// The system factory returns only the general system type, and no subtype is
 				// picked here.
@@ -421,18 +421,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class ps : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSystemFurnitureElementCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3711)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ps()
+			internal IfcSystemFurnitureElementCreator()
 			{
 			}
 
 			[LineNumberTable(3712)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcSystemFurnitureElement.Ifc4.Instance();
 			}
@@ -440,18 +440,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pt : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcSystemFurnitureElementTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3714)]
-			internal pt()
+			internal IfcSystemFurnitureElementTypeCreator()
 			{
 			}
 
 			[LineNumberTable(3715)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The furniture element type object and its enumeration are two distinct classes.
 				// Both need registering for the parser to read a type definition and its
@@ -461,19 +461,19 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class pu : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSystemFurnitureElementTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1851)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pu()
+			internal IfcSystemFurnitureElementTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1852)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration factory for furniture element types, with the same direct
 				// construction as the other enumerations.
@@ -483,18 +483,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pv : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTShapeProfileDefCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3717)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pv()
+			internal IfcTShapeProfileDefCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3718)]
-			public object a()
+			public object create()
 			{
 				// The profile definition starts empty, so its dimensions are unset until the
 				// parser assigns them. Nothing here checks that they fall in any range.
@@ -502,20 +502,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class pw : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTableCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3720)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pw()
+			internal IfcTableCreator()
 			{
 			}
 
 			[LineNumberTable(3721)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Table, column and row each get their own factory. The parser links rows and
 				// columns to a table only after all of them have been created.
@@ -525,18 +525,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class px : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTableColumnCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3723)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal px()
+			internal IfcTableColumnCreator()
 			{
 			}
 
 			[LineNumberTable(3724)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcTableColumn.Ifc4.Instance();
 			}
@@ -544,18 +544,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class py : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTableRowCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3726)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal py()
+			internal IfcTableRowCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3727)]
-			public object a()
+			public object create()
 			{
 				return new IfcTableRow.Ifc4.Instance();
 			}
@@ -563,18 +563,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pz : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTankCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3729)]
-			internal pz()
+			internal IfcTankCreator()
 			{
 			}
 
 			[LineNumberTable(3730)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The tank, tank type and tank type enumeration follow the same three-part pattern
 				// as the switching device.
@@ -582,39 +582,39 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class pA : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTankTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(3732)]
-			internal pA()
+			internal IfcTankTypeCreator()
 			{
 			}
 
 			[LineNumberTable(3733)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcTankType.Ifc4.Instance();
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class pB : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTankTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1854)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pB()
+			internal IfcTankTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1855)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Direct Ifc4 enumeration construction. No member is selected when the object is
 				// created.
@@ -622,20 +622,20 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[InnerClass(null, Modifiers.Static)]
 		[SourceFile("SourceFile")]
-		internal sealed class pC : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTaskCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3735)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pC()
+			internal IfcTaskCreator()
 			{
 			}
 
 			[LineNumberTable(3736)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The task entity starts with no attributes set. Any duration value comes from the
 				// separate enumeration object created below.
@@ -645,18 +645,18 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class pD : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcTaskDurationEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1857)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal pD()
+			internal IfcTaskDurationEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1858)]
-			public object a()
+			public object create()
 			{
 				// The task duration enumeration is built directly as its Ifc4 type, like the other
 				// enumerations in this factory.

@@ -8,9 +8,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// matches the kind of name, or the parser gets the wrong object shape.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcUnitaryControlElementTypeCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcUnitaryControlElementTypeCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			// The creator holds no state, so one instance can be reused for every entity this name
 			// yields.
@@ -22,7 +22,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// in a file must not share an instance that the parser then fills twice.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3844)]
-			public System.Object a()
+			public System.Object create()
 			{
 				// The entity form goes through Instance, unlike the enumeration creator below,
 				// which constructs Ifc4 directly.
@@ -35,9 +35,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Instance type.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcUnitaryControlElementTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcUnitaryControlElementTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1947)]
@@ -47,7 +47,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// own object to set.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1948)]
-			public System.Object a()
+			public System.Object create()
 			{
 				// Built empty; the value is assigned afterwards by whatever called this method.
 				return new IfcUnitaryControlElementTypeEnum.Ifc4();
@@ -58,9 +58,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator following the same shape as the unitary control element type creator.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcUnitaryEquipmentCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcUnitaryEquipmentCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3846)]
@@ -68,7 +68,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3847)]
-			public System.Object a()
+			public System.Object create()
 			{
 				// A separate Instance per call keeps attribute values of one equipment entity
 				// apart from every other.
@@ -81,9 +81,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// non-measure creator here does.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcUnitaryEquipmentTypeCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcUnitaryEquipmentTypeCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3849)]
@@ -91,7 +91,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3850)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcUnitaryEquipmentType.Ifc4.Instance();
 			}
@@ -101,9 +101,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Enumeration creator, so it returns Ifc4 itself rather than a nested Instance.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcUnitaryEquipmentTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcUnitaryEquipmentTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1950)]
@@ -111,7 +111,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1951)]
-			public System.Object a()
+			public System.Object create()
 			{
 				// Each call yields an unset holder; nothing is preset, so a missing value stays
 				// unset.
@@ -124,9 +124,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// must be kept separate, because each builds a different class.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcValveCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcValveCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3852)]
@@ -134,7 +134,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3853)]
-			public System.Object a()
+			public System.Object create()
 			{
 				// Fresh per call; returning a shared object here would merge every valve in a file
 				// into one.
@@ -147,9 +147,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// creator below.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcValveTypeCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcValveTypeCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3855)]
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3856)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcValveType.Ifc4.Instance();
 			}
@@ -167,9 +167,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Enumeration creator; the Ifc4 holder is constructed directly.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcValveTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcValveTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1953)]
@@ -177,7 +177,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1954)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcValveTypeEnum.Ifc4();
 			}
@@ -188,9 +188,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Instance, so the same rule applies when adding new measure names.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVaporPermeabilityMeasureCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVaporPermeabilityMeasureCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1956)]
@@ -198,7 +198,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1957)]
-			public System.Object a()
+			public System.Object create()
 			{
 				// Empty measure holder; its numeric value is filled after creation, and a fresh
 				// one per call keeps values apart.
@@ -210,9 +210,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator for a geometric item, built in the Instance form.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVectorCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVectorCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3858)]
@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3859)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVector.Ifc4.Instance();
 			}
@@ -231,9 +231,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// class and must not be merged.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVertexCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVertexCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3861)]
@@ -241,7 +241,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3862)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVertex.Ifc4.Instance();
 			}
@@ -251,9 +251,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator in the Instance form, separate from the plain vertex creator.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVertexLoopCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVertexLoopCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3864)]
@@ -261,7 +261,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3865)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVertexLoop.Ifc4.Instance();
 			}
@@ -271,9 +271,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator in the Instance form, separate from the plain vertex creator.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVertexPointCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVertexPointCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3867)]
@@ -281,7 +281,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3868)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVertexPoint.Ifc4.Instance();
 			}
@@ -291,9 +291,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator. The matching type and enumeration creators follow it directly.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVibrationIsolatorCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVibrationIsolatorCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3870)]
@@ -301,7 +301,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3871)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVibrationIsolator.Ifc4.Instance();
 			}
@@ -311,9 +311,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Type-object creator, returning the nested Instance form.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVibrationIsolatorTypeCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVibrationIsolatorTypeCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3873)]
@@ -321,7 +321,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3874)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVibrationIsolatorType.Ifc4.Instance();
 			}
@@ -331,9 +331,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Enumeration creator, returning Ifc4 directly.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVibrationIsolatorTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVibrationIsolatorTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1959)]
@@ -341,7 +341,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1960)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVibrationIsolatorTypeEnum.Ifc4();
 			}
@@ -351,9 +351,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator in the Instance form.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVirtualElementCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVirtualElementCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3876)]
@@ -361,7 +361,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3877)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVirtualElement.Ifc4.Instance();
 			}
@@ -371,9 +371,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator in the Instance form.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVirtualGridIntersectionCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVirtualGridIntersectionCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3879)]
@@ -381,7 +381,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3880)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVirtualGridIntersection.Ifc4.Instance();
 			}
@@ -392,9 +392,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// for this name here.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVoidingFeatureCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVoidingFeatureCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3882)]
@@ -402,7 +402,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3883)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVoidingFeature.Ifc4.Instance();
 			}
@@ -412,9 +412,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Enumeration creator; it returns the Ifc4 holder itself.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVoidingFeatureTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVoidingFeatureTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1962)]
@@ -422,7 +422,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1963)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVoidingFeatureTypeEnum.Ifc4();
 			}
@@ -432,9 +432,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Measure creator built in the enumeration-like form, with no Instance.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVolumeMeasureCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVolumeMeasureCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1965)]
@@ -442,7 +442,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1966)]
-			public System.Object a()
+			public System.Object create()
 			{
 				// Each call gives a new unset volume measure holder.
 				return new IfcVolumeMeasure.Ifc4();
@@ -453,9 +453,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Measure creator built in the same direct Ifc4 form as the other measures.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcVolumetricFlowRateMeasureCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcVolumetricFlowRateMeasureCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1968)]
@@ -463,7 +463,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1969)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcVolumetricFlowRateMeasure.Ifc4();
 			}
@@ -474,9 +474,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// classes and must stay separate entries.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWallCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWallCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3885)]
@@ -484,7 +484,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3886)]
-			public System.Object a()
+			public System.Object create()
 			{
 				// A fresh wall Instance per call; the parser fills its attributes afterwards.
 				return new IfcWall.Ifc4.Instance();
@@ -495,9 +495,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator for the elemented-case wall, distinct from the plain wall creator.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWallElementedCaseCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWallElementedCaseCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3888)]
@@ -505,7 +505,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3889)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcWallElementedCase.Ifc4.Instance();
 			}
@@ -515,9 +515,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator for the standard-case wall, distinct from the plain wall creator.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWallStandardCaseCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWallStandardCaseCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3891)]
@@ -525,7 +525,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3892)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcWallStandardCase.Ifc4.Instance();
 			}
@@ -535,9 +535,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Type-object creator in the Instance form.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWallTypeCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWallTypeCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3894)]
@@ -545,7 +545,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3895)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcWallType.Ifc4.Instance();
 			}
@@ -555,9 +555,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Enumeration creator, built directly as Ifc4.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWallTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWallTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1971)]
@@ -565,7 +565,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1972)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcWallTypeEnum.Ifc4();
 			}
@@ -575,9 +575,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Measure creator; it has no Instance form, like every measure here.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWarpingConstantMeasureCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWarpingConstantMeasureCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1974)]
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1975)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcWarpingConstantMeasure.Ifc4();
 			}
@@ -595,9 +595,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Measure creator; it has no Instance form, like every measure here.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWarpingMomentMeasureCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWarpingMomentMeasureCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1977)]
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1978)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcWarpingMomentMeasure.Ifc4();
 			}
@@ -615,9 +615,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Entity creator. The type and enumeration creators for the same name follow it.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWasteTerminalCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWasteTerminalCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3897)]
@@ -625,7 +625,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3898)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcWasteTerminal.Ifc4.Instance();
 			}
@@ -635,9 +635,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Type-object creator in the Instance form.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWasteTerminalTypeCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWasteTerminalTypeCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3900)]
@@ -645,7 +645,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(3901)]
-			public System.Object a()
+			public System.Object create()
 			{
 				return new IfcWasteTerminalType.Ifc4.Instance();
 			}
@@ -655,9 +655,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Enumeration creator, the last one in this group; it returns Ifc4 directly.
 		/// </summary>
 		[IKVM.Attributes.InnerClass(((string)(null)), IKVM.Attributes.Modifiers.Static)]
-		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"})]
+		[IKVM.Attributes.Implements(new string[] {"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 		[IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcWasteTerminalTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWasteTerminalTypeEnumCreator : System.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1980)]
@@ -665,7 +665,7 @@ namespace com.solnero.ifctoolbox.ifc
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[IKVM.Attributes.LineNumberTable(1981)]
-			public System.Object a()
+			public System.Object create()
 			{
 				// A new unset holder on every call, matching every other enumeration creator in
 				// this class.

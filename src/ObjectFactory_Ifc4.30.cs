@@ -16,27 +16,27 @@ namespace com.solnero.ifctoolbox.ifc
 	public partial class ObjectFactory_Ifc4 : java.util.HashMap, com.solnero.step.parser.ObjectFactoryInterface
 	{
 		/// <summary>
-		/// Each nested class here is a factory that the parser calls through a() to get a fresh,
+		/// Each nested class here is a factory that the parser calls through create() to get a fresh,
 		/// empty object for one IFC4 type; the object is filled in later from the parsed
-		/// attributes, so a() takes no arguments and keeps no state.
+		/// attributes, so create() takes no arguments and keeps no state.
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class @rw : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class @IfcWindowCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3903)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rw()
+			internal IfcWindowCreator()
 			{
 			}
 
 			[LineNumberTable(3904)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A new instance is returned on every call, so two entities of the same type in
 				// one file never share an object.
@@ -48,19 +48,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class @rx : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class @IfcWindowLiningPropertiesCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3906)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rx()
+			internal IfcWindowLiningPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(3907)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The Instance nested class is what gets built, not the outer
 				// IfcWindowLiningProperties type, which is true of every entity factory in this
@@ -73,19 +73,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class @ry : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class @IfcWindowPanelOperationEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1983)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal ry()
+			internal IfcWindowPanelOperationEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1984)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration values are built from the Ifc4 class directly, with no Instance
 				// step, unlike the entity factories above.
@@ -97,19 +97,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class @rz : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class @IfcWindowPanelPositionEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1986)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rz()
+			internal IfcWindowPanelPositionEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1987)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Like the other enumeration factories, this returns an unset value that the
 				// parser assigns once it has read the literal.
@@ -121,19 +121,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rA : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowPanelPropertiesCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3909)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rA()
+			internal IfcWindowPanelPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(3910)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Same contract as the other entity factories: the caller owns the returned
 				// object, and nothing here keeps a reference to it.
@@ -145,19 +145,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rB : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowStandardCaseCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3912)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rB()
+			internal IfcWindowStandardCaseCreator()
 			{
 			}
 
 			[LineNumberTable(3913)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The standard-case window gets its own factory, so the parser gets this exact
 				// type rather than a plain IfcWindow.
@@ -169,19 +169,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rC : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowStyleCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3915)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rC()
+			internal IfcWindowStyleCreator()
 			{
 			}
 
 			[LineNumberTable(3916)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWindowStyle.Ifc4.Instance();
 			}
@@ -191,19 +191,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rD : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowStyleConstructionEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1989)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rD()
+			internal IfcWindowStyleConstructionEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1990)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The construction, operation and type enumerations below each have their own
 				// factory because each is a separate Ifc4 class.
@@ -215,19 +215,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rE : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowStyleOperationEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1992)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rE()
+			internal IfcWindowStyleOperationEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1993)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWindowStyleOperationEnum.Ifc4();
 			}
@@ -237,19 +237,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rF : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowTypeCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3918)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rF()
+			internal IfcWindowTypeCreator()
 			{
 			}
 
 			[LineNumberTable(3919)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWindowType.Ifc4.Instance();
 			}
@@ -259,19 +259,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rG : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowTypeEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1995)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rG()
+			internal IfcWindowTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1996)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWindowTypeEnum.Ifc4();
 			}
@@ -281,19 +281,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rH : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWindowTypePartitioningEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1998)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rH()
+			internal IfcWindowTypePartitioningEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1999)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWindowTypePartitioningEnum.Ifc4();
 			}
@@ -303,19 +303,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rI : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkCalendarCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3921)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rI()
+			internal IfcWorkCalendarCreator()
 			{
 			}
 
 			[LineNumberTable(3922)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The work-calendar, work-plan, work-schedule and work-time factories follow the
 				// same pattern: an empty IFC4 Instance with a matching TypeEnum factory.
@@ -327,19 +327,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rJ : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkCalendarTypeEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2001)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rJ()
+			internal IfcWorkCalendarTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(2002)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWorkCalendarTypeEnum.Ifc4();
 			}
@@ -349,19 +349,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rK : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkPlanCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3924)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rK()
+			internal IfcWorkPlanCreator()
 			{
 			}
 
 			[LineNumberTable(3925)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWorkPlan.Ifc4.Instance();
 			}
@@ -371,19 +371,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rL : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkPlanTypeEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2004)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rL()
+			internal IfcWorkPlanTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(2005)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWorkPlanTypeEnum.Ifc4();
 			}
@@ -393,19 +393,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rM : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkScheduleCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3927)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rM()
+			internal IfcWorkScheduleCreator()
 			{
 			}
 
 			[LineNumberTable(3928)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWorkSchedule.Ifc4.Instance();
 			}
@@ -415,19 +415,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rN : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkScheduleTypeEnumCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2007)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rN()
+			internal IfcWorkScheduleTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(2008)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWorkScheduleTypeEnum.Ifc4();
 			}
@@ -437,19 +437,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rO : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcWorkTimeCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3930)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rO()
+			internal IfcWorkTimeCreator()
 			{
 			}
 
 			[LineNumberTable(3931)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new com.solnero.ifctoolbox.ifc.IfcWorkTime.Ifc4.Instance();
 			}
@@ -459,19 +459,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rP : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcZShapeProfileDefCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3933)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rP()
+			internal IfcZShapeProfileDefCreator()
 			{
 			}
 
 			[LineNumberTable(3934)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Profile definitions use this same factory contract, so geometry types need no
 				// special handling in the parser.
@@ -483,19 +483,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rQ : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcZoneCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3936)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rQ()
+			internal IfcZoneCreator()
 			{
 			}
 
 			[LineNumberTable(3937)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is the zone factory from the overview: an empty IFC4 IfcZone.Instance for
 				// the parser to fill.
@@ -507,19 +507,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rR : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class LogicalCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3954)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rR()
+			internal LogicalCreator()
 			{
 			}
 
 			[LineNumberTable(3955)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The basic-value factories return step.core types rather than IFC4 classes, since
 				// LOGICAL and STRING are plain STEP values, not schema entities.
@@ -531,19 +531,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[Implements(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class rS : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class StringCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(3951)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal rS()
+			internal StringCreator()
 			{
 			}
 
 			[LineNumberTable(3952)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Gives an empty STRING that the parser fills, just as with LOGICAL above.
 				return new com.solnero.step.core.STRING();

@@ -13,15 +13,15 @@ namespace com.solnero.ifctoolbox.ifc {
         /// would not compile, or would hand back the wrong kind of object.
         /// </summary>
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class am : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBenchmarkEnumCreator : Object, ObjectFactory_Ifc2x3.Creator {
             // The constructor is internal, so only code in this assembly can create creators. It
             // takes no arguments and holds no state. Because the class is static, one creator can
             // be kept and reused for every object it builds.
             [LineNumberTable((ushort)1083)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal am() {
+            internal IfcBenchmarkEnumCreator() {
             }
 
             // Every call returns a fresh object and never a shared one. A reader can therefore
@@ -30,7 +30,7 @@ namespace com.solnero.ifctoolbox.ifc {
             // type they expect.
             [LineNumberTable((ushort)1084)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This builds the enumeration directly, not through Instance, because an
                 // enumeration is a value and not an entity.
                 return new com.solnero.ifctoolbox.ifc.IfcBenchmarkEnum.Ifc4();
@@ -39,17 +39,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class an : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBlobTextureCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2121)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal an() {
+            internal IfcBlobTextureCreator() {
             }
 
             [LineNumberTable((ushort)2122)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This is an entity, so the object is built through the nested Instance type of
                 // the Ifc4 schema class.
                 return new com.solnero.ifctoolbox.ifc.IfcBlobTexture.Ifc4.Instance();
@@ -58,51 +58,51 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class ao : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBlockCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2124)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ao() {
+            internal IfcBlockCreator() {
             }
 
             [LineNumberTable((ushort)2125)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBlock.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class ap : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoilerCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2127)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ap() {
+            internal IfcBoilerCreator() {
             }
 
             [LineNumberTable((ushort)2128)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBoiler.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aq : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoilerTypeCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2130)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aq() {
+            internal IfcBoilerTypeCreator() {
             }
 
             [LineNumberTable((ushort)2131)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This creator builds the type object. The creator above it builds the occurrence
                 // IfcBoiler. The two are separate classes and must stay mapped to separate
                 // creators.
@@ -111,17 +111,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class ar : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoilerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)1086)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ar() {
+            internal IfcBoilerTypeEnumCreator() {
             }
 
             [LineNumberTable((ushort)1087)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This creator builds the enumeration that holds the predefined kinds of boiler
                 // type. It is a value, so it uses the plain Ifc4 constructor, unlike the entity
                 // creators on either side.
@@ -130,17 +130,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class @as : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class @IfcBooleanCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)1089)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal @as() {
+            internal @IfcBooleanCreator() {
             }
 
             [LineNumberTable((ushort)1090)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // IfcBoolean is a defined value type, not an entity, so it is built with the plain
                 // Ifc4 constructor.
                 return new com.solnero.ifctoolbox.ifc.IfcBoolean.Ifc4();
@@ -149,17 +149,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class at : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBooleanClippingResultCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2133)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal at() {
+            internal IfcBooleanClippingResultCreator() {
             }
 
             [LineNumberTable((ushort)2134)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // Entities that are related through the schema still each get their own creator.
                 // Here that covers the clipping result and the general boolean result. A reader is
                 // responsible for setting the fields of whichever class it gets back.
@@ -169,17 +169,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class au : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBooleanOperatorCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)1092)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal au() {
+            internal IfcBooleanOperatorCreator() {
             }
 
             [LineNumberTable((ushort)1093)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This is the operator enumeration used by boolean results. It is a value, so it
                 // uses the plain Ifc4 constructor.
                 return new com.solnero.ifctoolbox.ifc.IfcBooleanOperator.Ifc4();
@@ -188,102 +188,102 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class av : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBooleanResultCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2136)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal av() {
+            internal IfcBooleanResultCreator() {
             }
 
             [LineNumberTable((ushort)2137)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBooleanResult.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aw : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoundaryCurveCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2139)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aw() {
+            internal IfcBoundaryCurveCreator() {
             }
 
             [LineNumberTable((ushort)2140)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBoundaryCurve.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class ax : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoundaryEdgeConditionCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2142)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ax() {
+            internal IfcBoundaryEdgeConditionCreator() {
             }
 
             [LineNumberTable((ushort)2143)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBoundaryEdgeCondition.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class ay : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoundaryFaceConditionCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2145)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal ay() {
+            internal IfcBoundaryFaceConditionCreator() {
             }
 
             [LineNumberTable((ushort)2146)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBoundaryFaceCondition.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class az : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoundaryNodeConditionCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2148)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal az() {
+            internal IfcBoundaryNodeConditionCreator() {
             }
 
             [LineNumberTable((ushort)2149)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBoundaryNodeCondition.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aA : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoundaryNodeConditionWarpingCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2151)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aA() {
+            internal IfcBoundaryNodeConditionWarpingCreator() {
             }
 
             [LineNumberTable((ushort)2152)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // The warping variant is a separate entity from IfcBoundaryNodeCondition. Both
                 // need their own creator, even though one condition type extends the other in the
                 // schema.
@@ -293,17 +293,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aB : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoundingBoxCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2154)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aB() {
+            internal IfcBoundingBoxCreator() {
             }
 
             [LineNumberTable((ushort)2155)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This returns an empty bounding box. Its corner and dimensions stay unset until
                 // the reader fills them in from the file.
                 return new com.solnero.ifctoolbox.ifc.IfcBoundingBox.Ifc4.Instance();
@@ -312,17 +312,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aC : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoxAlignmentCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)1095)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aC() {
+            internal IfcBoxAlignmentCreator() {
             }
 
             [LineNumberTable((ushort)1096)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // IfcBoxAlignment is a value type, so it uses the plain Ifc4 constructor rather
                 // than Instance.
                 return new com.solnero.ifctoolbox.ifc.IfcBoxAlignment.Ifc4();
@@ -331,51 +331,51 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aD : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBoxedHalfSpaceCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2157)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aD() {
+            internal IfcBoxedHalfSpaceCreator() {
             }
 
             [LineNumberTable((ushort)2158)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBoxedHalfSpace.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aE : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2160)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aE() {
+            internal IfcBuildingCreator() {
             }
 
             [LineNumberTable((ushort)2161)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBuilding.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aF : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingElementPartCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2163)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aF() {
+            internal IfcBuildingElementPartCreator() {
             }
 
             [LineNumberTable((ushort)2164)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // IfcBuildingElementPart, its type, and its type enumeration each have their own
                 // creator. The next two creators cover the type and the enumeration.
                 return new com.solnero.ifctoolbox.ifc.IfcBuildingElementPart.Ifc4.Instance();
@@ -384,34 +384,34 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aG : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingElementPartTypeCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2166)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aG() {
+            internal IfcBuildingElementPartTypeCreator() {
             }
 
             [LineNumberTable((ushort)2167)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBuildingElementPartType.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aH : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingElementPartTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)1098)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aH() {
+            internal IfcBuildingElementPartTypeEnumCreator() {
             }
 
             [LineNumberTable((ushort)1099)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This is the enumeration of the part type, so it uses the plain constructor.
                 return new com.solnero.ifctoolbox.ifc.IfcBuildingElementPartTypeEnum.Ifc4();
             }
@@ -419,51 +419,51 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aI : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingElementProxyCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2169)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aI() {
+            internal IfcBuildingElementProxyCreator() {
             }
 
             [LineNumberTable((ushort)2170)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBuildingElementProxy.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aJ : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingElementProxyTypeCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2172)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aJ() {
+            internal IfcBuildingElementProxyTypeCreator() {
             }
 
             [LineNumberTable((ushort)2173)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBuildingElementProxyType.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aK : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingElementProxyTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)1101)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aK() {
+            internal IfcBuildingElementProxyTypeEnumCreator() {
             }
 
             [LineNumberTable((ushort)1102)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This is the proxy type enumeration. It is a value, so it uses the plain Ifc4
                 // constructor.
                 return new com.solnero.ifctoolbox.ifc.IfcBuildingElementProxyTypeEnum.Ifc4();
@@ -472,17 +472,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aL : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingStoreyCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2175)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aL() {
+            internal IfcBuildingStoreyCreator() {
             }
 
             [LineNumberTable((ushort)2176)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This returns an empty storey. Its elevation and its containment relationships
                 // are set later, from the file.
                 return new com.solnero.ifctoolbox.ifc.IfcBuildingStorey.Ifc4.Instance();
@@ -491,34 +491,34 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aM : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingSystemCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2178)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aM() {
+            internal IfcBuildingSystemCreator() {
             }
 
             [LineNumberTable((ushort)2179)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBuildingSystem.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aN : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBuildingSystemTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)1104)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aN() {
+            internal IfcBuildingSystemTypeEnumCreator() {
             }
 
             [LineNumberTable((ushort)1105)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // Only the enumeration for building system types is created in this file.
                 // IfcBuildingSystem itself is the entity built by the creator above.
                 return new com.solnero.ifctoolbox.ifc.IfcBuildingSystemTypeEnum.Ifc4();
@@ -527,51 +527,51 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aO : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBurnerCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2181)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aO() {
+            internal IfcBurnerCreator() {
             }
 
             [LineNumberTable((ushort)2182)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBurner.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aP : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBurnerTypeCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2184)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aP() {
+            internal IfcBurnerTypeCreator() {
             }
 
             [LineNumberTable((ushort)2185)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 return new com.solnero.ifctoolbox.ifc.IfcBurnerType.Ifc4.Instance();
             }
 
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aQ : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcBurnerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)1107)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aQ() {
+            internal IfcBurnerTypeEnumCreator() {
             }
 
             [LineNumberTable((ushort)1108)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This is the burner type enumeration. It is a value, so it uses the plain
                 // constructor.
                 return new com.solnero.ifctoolbox.ifc.IfcBurnerTypeEnum.Ifc4();
@@ -580,17 +580,17 @@ namespace com.solnero.ifctoolbox.ifc {
         }
 
         [InnerClass(null, Modifiers.Static)]
-        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+        [Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
         [SourceFile("SourceFile")]
-        internal sealed class aR : Object, ObjectFactory_Ifc2x3.c {
+        internal sealed class IfcCShapeProfileDefCreator : Object, ObjectFactory_Ifc2x3.Creator {
             [LineNumberTable((ushort)2187)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal aR() {
+            internal IfcCShapeProfileDefCreator() {
             }
 
             [LineNumberTable((ushort)2188)]
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public object a() {
+            public object create() {
                 // This creates an empty C-shaped profile definition. Its dimensions are left unset
                 // here, and the reader sets them afterwards.
                 return new com.solnero.ifctoolbox.ifc.IfcCShapeProfileDef.Ifc4.Instance();

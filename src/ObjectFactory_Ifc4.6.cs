@@ -3,22 +3,22 @@ namespace com.solnero.ifctoolbox.ifc
     public partial class ObjectFactory_Ifc4 : java.util.HashMap, com.solnero.step.parser.ObjectFactoryInterface
     {
         /// <summary>
-        /// Every creator has this shape: an internal constructor with no arguments and an a() that
+        /// Every creator has this shape: an internal constructor with no arguments and an create() that
         /// builds one new object. They hold no state, so one creator kept in the map can serve
         /// every lookup of its entity name. The contract is ObjectFactory_Ifc2x3.c, but every
         /// object made in this file is an Ifc4 form. Entity creators return the nested
         /// Ifc4.Instance type, while enumeration and value-type creators construct Ifc4 directly.
         /// </summary>
-        internal sealed class IfcClassificationCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcClassificationCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             /// <summary>
-            /// There is nothing to set up, because a() reads no fields.
+            /// There is nothing to set up, because create() reads no fields.
             /// </summary>
             internal IfcClassificationCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 // A new object is made on every call and never cached, so two records of the same
                 // entity in one file never share attribute state. The object comes back empty, and
@@ -27,61 +27,61 @@ namespace com.solnero.ifctoolbox.ifc
             }
         }
 
-        internal sealed class IfcClassificationReferenceCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcClassificationReferenceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcClassificationReferenceCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcClassificationReference.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcClosedShellCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcClosedShellCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcClosedShellCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcClosedShell.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCoilCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCoilCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCoilCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCoil.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCoilTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCoilTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCoilTypeCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCoilType.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCoilTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCoilTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCoilTypeEnumCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 // An enumeration is built as a bare Ifc4 rather than an Instance. Each value read
                 // from the file gets its own holder for the parser to set.
@@ -89,13 +89,13 @@ namespace com.solnero.ifctoolbox.ifc
             }
         }
 
-        internal sealed class IfcColourRgbCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcColourRgbCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcColourRgbCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcColourRgb.Ifc4.Instance();
             }
@@ -105,25 +105,25 @@ namespace com.solnero.ifctoolbox.ifc
         /// The list form has its own creator, apart from IfcColourRgb, so each of the two names
         /// yields its own type.
         /// </summary>
-        internal sealed class IfcColourRgbListCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcColourRgbListCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcColourRgbListCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcColourRgbList.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcColumnCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcColumnCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcColumnCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcColumn.Ifc4.Instance();
             }
@@ -133,85 +133,85 @@ namespace com.solnero.ifctoolbox.ifc
         /// The standard-case column has its own creator, separate from IfcColumn. A record naming
         /// it therefore yields this type and not the general column.
         /// </summary>
-        internal sealed class IfcColumnStandardCaseCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcColumnStandardCaseCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcColumnStandardCaseCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcColumnStandardCase.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcColumnTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcColumnTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcColumnTypeCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcColumnType.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcColumnTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcColumnTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcColumnTypeEnumCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcColumnTypeEnum.Ifc4();
             }
         }
 
-        internal sealed class IfcCommunicationsApplianceCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCommunicationsApplianceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCommunicationsApplianceCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCommunicationsAppliance.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCommunicationsApplianceTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCommunicationsApplianceTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCommunicationsApplianceTypeCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCommunicationsApplianceType.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCommunicationsApplianceTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCommunicationsApplianceTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCommunicationsApplianceTypeEnumCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCommunicationsApplianceTypeEnum.Ifc4();
             }
         }
 
-        internal sealed class IfcComplexNumberCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcComplexNumberCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcComplexNumberCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 // This is a value type, not an entity, so it is built as a bare Ifc4, as the
                 // enumerations are.
@@ -219,97 +219,97 @@ namespace com.solnero.ifctoolbox.ifc
             }
         }
 
-        internal sealed class IfcComplexPropertyCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcComplexPropertyCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcComplexPropertyCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcComplexProperty.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcComplexPropertyTemplateCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcComplexPropertyTemplateCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcComplexPropertyTemplateCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcComplexPropertyTemplate.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcComplexPropertyTemplateTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcComplexPropertyTemplateTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcComplexPropertyTemplateTypeEnumCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcComplexPropertyTemplateTypeEnum.Ifc4();
             }
         }
 
-        internal sealed class IfcCompositeCurveCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCompositeCurveCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCompositeCurveCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCompositeCurve.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCompositeCurveOnSurfaceCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCompositeCurveOnSurfaceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCompositeCurveOnSurfaceCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCompositeCurveOnSurface.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCompositeCurveSegmentCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCompositeCurveSegmentCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCompositeCurveSegmentCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCompositeCurveSegment.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCompositeProfileDefCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCompositeProfileDefCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCompositeProfileDefCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCompositeProfileDef.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCompoundPlaneAngleMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCompoundPlaneAngleMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCompoundPlaneAngleMeasureCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 // This takes the same value-type form as IfcComplexNumber: a bare Ifc4 object with
                 // no Instance.
@@ -317,97 +317,97 @@ namespace com.solnero.ifctoolbox.ifc
             }
         }
 
-        internal sealed class IfcCompressorCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCompressorCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCompressorCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCompressor.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCompressorTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCompressorTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCompressorTypeCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCompressorType.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCompressorTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCompressorTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCompressorTypeEnumCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCompressorTypeEnum.Ifc4();
             }
         }
 
-        internal sealed class IfcCondenserCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCondenserCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCondenserCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCondenser.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCondenserTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCondenserTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCondenserTypeCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCondenserType.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcCondenserTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcCondenserTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcCondenserTypeEnumCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcCondenserTypeEnum.Ifc4();
             }
         }
 
-        internal sealed class IfcConnectedFaceSetCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcConnectedFaceSetCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcConnectedFaceSetCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcConnectedFaceSet.Ifc4.Instance();
             }
         }
 
-        internal sealed class IfcConnectionCurveGeometryCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+        internal sealed class IfcConnectionCurveGeometryCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
         {
             internal IfcConnectionCurveGeometryCreator()
             {
             }
 
-            public object a()
+            public object create()
             {
                 return new IfcConnectionCurveGeometry.Ifc4.Instance();
             }

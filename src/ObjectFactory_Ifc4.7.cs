@@ -18,11 +18,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		/// type, so a creator holds no reference to the enclosing map and can be built without one.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConnectionPointEccentricityCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConnectionPointEccentricityCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			// The constructor is internal and empty, so creators can only be made inside this
 			// assembly and making one has no side effects.
 			[LineNumberTable(2334)]
@@ -35,7 +35,7 @@ namespace com.solnero.ifctoolbox.ifc{
 			// stays visible as its own stack frame if constructing the entity fails.
 			[LineNumberTable(2335)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Every call builds a new object and nothing is cached, so two records of the same
 				// entity in one file never share state. Entities are built through the nested
@@ -47,11 +47,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConnectionPointGeometryCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConnectionPointGeometryCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2337)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConnectionPointGeometryCreator()
@@ -60,18 +60,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2338)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConnectionPointGeometry.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConnectionSurfaceGeometryCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConnectionSurfaceGeometryCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2340)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConnectionSurfaceGeometryCreator()
@@ -80,7 +80,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2341)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConnectionSurfaceGeometry.Ifc4.Instance();
 			}
@@ -91,11 +91,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		/// order, not grouped by kind.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConnectionTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConnectionTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1158)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConnectionTypeEnumCreator()
@@ -104,7 +104,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1159)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// There is no nested Instance here. The new enumeration object holds no literal
 				// until the parser fills it in.
@@ -113,11 +113,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConnectionVolumeGeometryCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConnectionVolumeGeometryCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2343)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConnectionVolumeGeometryCreator()
@@ -126,18 +126,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2344)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConnectionVolumeGeometry.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstraintEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstraintEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1161)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstraintEnumCreator()
@@ -146,7 +146,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1162)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstraintEnum.Ifc4();
 			}
@@ -157,11 +157,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		/// type's enumeration. Each name has its own creator; none returns objects for two names.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstructionEquipmentResourceCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstructionEquipmentResourceCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2346)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstructionEquipmentResourceCreator()
@@ -170,18 +170,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2347)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionEquipmentResource.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstructionEquipmentResourceTypeCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstructionEquipmentResourceTypeCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2349)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstructionEquipmentResourceTypeCreator()
@@ -190,7 +190,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2350)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// A type object is separate from the occurrence created above. Each call gives an
 				// unrelated empty object.
@@ -199,11 +199,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstructionEquipmentResourceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstructionEquipmentResourceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1164)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstructionEquipmentResourceTypeEnumCreator()
@@ -212,7 +212,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1165)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The enumeration for the type above is its own name with its own creator, and it
 				// is built in the direct enumeration form.
@@ -221,11 +221,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstructionMaterialResourceCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstructionMaterialResourceCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2352)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstructionMaterialResourceCreator()
@@ -234,18 +234,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2353)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionMaterialResource.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstructionMaterialResourceTypeCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstructionMaterialResourceTypeCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2355)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstructionMaterialResourceTypeCreator()
@@ -254,18 +254,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2356)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionMaterialResourceType.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstructionMaterialResourceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstructionMaterialResourceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1167)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstructionMaterialResourceTypeEnumCreator()
@@ -274,18 +274,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1168)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionMaterialResourceTypeEnum.Ifc4();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstructionProductResourceCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstructionProductResourceCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2358)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstructionProductResourceCreator()
@@ -294,18 +294,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2359)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionProductResource.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstructionProductResourceTypeCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstructionProductResourceTypeCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2361)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstructionProductResourceTypeCreator()
@@ -314,18 +314,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2362)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionProductResourceType.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConstructionProductResourceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConstructionProductResourceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1170)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConstructionProductResourceTypeEnumCreator()
@@ -334,7 +334,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1171)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConstructionProductResourceTypeEnum.Ifc4();
 			}
@@ -345,11 +345,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		/// class rather than through a nested Instance.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcContextDependentMeasureCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcContextDependentMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1173)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcContextDependentMeasureCreator()
@@ -358,7 +358,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1174)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The new measure is empty; the parser supplies its value afterwards.
 				return new IfcContextDependentMeasure.Ifc4();
@@ -366,11 +366,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcContextDependentUnitCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcContextDependentUnitCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2364)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcContextDependentUnitCreator()
@@ -379,18 +379,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2365)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcContextDependentUnit.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcControllerCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcControllerCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2367)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcControllerCreator()
@@ -399,18 +399,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2368)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcController.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcControllerTypeCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcControllerTypeCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2370)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcControllerTypeCreator()
@@ -419,18 +419,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2371)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcControllerType.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcControllerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcControllerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1176)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcControllerTypeEnumCreator()
@@ -439,18 +439,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1177)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcControllerTypeEnum.Ifc4();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConversionBasedUnitCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConversionBasedUnitCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2373)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConversionBasedUnitCreator()
@@ -459,7 +459,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2374)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcConversionBasedUnit.Ifc4.Instance();
 			}
@@ -470,11 +470,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		/// object is only produced when its exact name is looked up, never by the general creator.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcConversionBasedUnitWithOffsetCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcConversionBasedUnitWithOffsetCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2376)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcConversionBasedUnitWithOffsetCreator()
@@ -483,7 +483,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2377)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This returns the offset variant's Instance, not the plain unit's, so the parsed
 				// record gets the fields of the offset variant.
@@ -492,11 +492,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCooledBeamCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCooledBeamCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2379)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCooledBeamCreator()
@@ -505,18 +505,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2380)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCooledBeam.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCooledBeamTypeCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCooledBeamTypeCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2382)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCooledBeamTypeCreator()
@@ -525,18 +525,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2383)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCooledBeamType.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCooledBeamTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCooledBeamTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1179)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCooledBeamTypeEnumCreator()
@@ -545,18 +545,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1180)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCooledBeamTypeEnum.Ifc4();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCoolingTowerCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCoolingTowerCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2385)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCoolingTowerCreator()
@@ -565,18 +565,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2386)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCoolingTower.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCoolingTowerTypeCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCoolingTowerTypeCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2388)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCoolingTowerTypeCreator()
@@ -585,18 +585,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2389)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCoolingTowerType.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCoolingTowerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCoolingTowerTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1182)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCoolingTowerTypeEnumCreator()
@@ -605,7 +605,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1183)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCoolingTowerTypeEnum.Ifc4();
 			}
@@ -616,11 +616,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		/// enumeration further down is built directly.
 		/// </summary>
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCostItemCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCostItemCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2391)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCostItemCreator()
@@ -629,18 +629,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2392)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCostItem.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCostItemTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCostItemTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1185)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCostItemTypeEnumCreator()
@@ -649,7 +649,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1186)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// This is the enumeration for cost items. It is a separate name from IfcCostItem
 				// and gets a separate object.
@@ -658,11 +658,11 @@ namespace com.solnero.ifctoolbox.ifc{
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCostScheduleCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCostScheduleCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(2394)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCostScheduleCreator()
@@ -671,18 +671,18 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(2395)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCostSchedule.Ifc4.Instance();
 			}
 		}
 
 		[Implements(new string[] {
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class IfcCostScheduleTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c{
+		internal sealed class IfcCostScheduleTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator{
 			[LineNumberTable(1188)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			internal IfcCostScheduleTypeEnumCreator()
@@ -691,7 +691,7 @@ namespace com.solnero.ifctoolbox.ifc{
 
 			[LineNumberTable(1189)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCostScheduleTypeEnum.Ifc4();
 			}

@@ -16,8 +16,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCostValueCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCostValueCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2397)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -29,7 +29,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// type read from a file must not share the state they are filled with.
 			[LineNumberTable(2398)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity types are built through their nested Ifc4.Instance class, not through
 				// Ifc4 itself. Keep to this shape when adding a creator for another entity, so the
@@ -45,8 +45,8 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCountMeasureCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCountMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1191)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -56,7 +56,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1192)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Measure, enumeration and date types are built directly from their Ifc4 class,
 				// with no Instance step. This is the second of the two shapes used in this file,
@@ -67,8 +67,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCoveringCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCoveringCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2400)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -78,7 +78,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2401)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The covering entity and its type object below are separate creators. Reading the
 				// type definition must not yield an occurrence object, or the other way round.
@@ -88,8 +88,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCoveringTypeCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCoveringTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2403)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -99,7 +99,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2404)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCoveringType.Ifc4.Instance();
 			}
@@ -107,8 +107,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCoveringTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCoveringTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1194)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -118,7 +118,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1195)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Use the Ifc4 enumeration class here. Mixing in the older version's class would
 				// give a value whose schema differs from the entities around it.
@@ -128,8 +128,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCrewResourceCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCrewResourceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2406)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -139,7 +139,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2407)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// As with the other entities, the object is empty until the reader sets its
 				// attributes. No attribute should be assumed set when this returns.
@@ -149,8 +149,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCrewResourceTypeCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCrewResourceTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2409)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -160,7 +160,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2410)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The resource type gets its own creator, distinct from the resource occurrence
 				// above, even though the two names differ only by "Type".
@@ -170,8 +170,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCrewResourceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCrewResourceTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1197)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -181,7 +181,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1198)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCrewResourceTypeEnum.Ifc4();
 			}
@@ -189,8 +189,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCsgSolidCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCsgSolidCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2412)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -200,7 +200,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2413)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Geometry entities follow the same Instance pattern as building elements. The
 				// factory does not tell the two kinds apart when it creates them.
@@ -210,8 +210,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurrencyRelationshipCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurrencyRelationshipCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2415)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -221,7 +221,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2416)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCurrencyRelationship.Ifc4.Instance();
 			}
@@ -229,8 +229,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurtainWallCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurtainWallCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2418)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -240,7 +240,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2419)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCurtainWall.Ifc4.Instance();
 			}
@@ -248,8 +248,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurtainWallTypeCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurtainWallTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2421)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -259,7 +259,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2422)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCurtainWallType.Ifc4.Instance();
 			}
@@ -267,8 +267,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurtainWallTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurtainWallTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1200)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -278,7 +278,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1201)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCurtainWallTypeEnum.Ifc4();
 			}
@@ -286,8 +286,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurvatureMeasureCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurvatureMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1203)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -297,7 +297,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1204)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Curvature is a measure, so it uses the direct Ifc4 form. Entities such as the
 				// curve-bounded plane below use the Instance form instead.
@@ -307,8 +307,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurveBoundedPlaneCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurveBoundedPlaneCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2424)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -318,7 +318,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2425)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCurveBoundedPlane.Ifc4.Instance();
 			}
@@ -326,8 +326,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurveBoundedSurfaceCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurveBoundedSurfaceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2427)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -337,7 +337,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2428)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCurveBoundedSurface.Ifc4.Instance();
 			}
@@ -345,8 +345,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurveInterpolationEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurveInterpolationEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1206)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -356,7 +356,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1207)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCurveInterpolationEnum.Ifc4();
 			}
@@ -364,8 +364,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurveStyleCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurveStyleCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2430)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -375,7 +375,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2431)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCurveStyle.Ifc4.Instance();
 			}
@@ -383,8 +383,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurveStyleFontAndScalingCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurveStyleFontAndScalingCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2436)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -394,7 +394,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2437)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The creator for the font-and-scaling entity is listed before the one for the
 				// plain font entity. The order of these classes has no effect, because each
@@ -405,8 +405,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurveStyleFontCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurveStyleFontCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2433)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -416,7 +416,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2434)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCurveStyleFont.Ifc4.Instance();
 			}
@@ -424,8 +424,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCurveStyleFontPatternCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCurveStyleFontPatternCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2439)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -435,7 +435,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2440)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The pattern entity is distinct from the font entity, and each needs its own
 				// creator for the reader to produce the right type.
@@ -445,8 +445,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcCylindricalSurfaceCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcCylindricalSurfaceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2442)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -456,7 +456,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2443)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcCylindricalSurface.Ifc4.Instance();
 			}
@@ -464,8 +464,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDamperCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDamperCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2445)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -475,7 +475,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2446)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDamper.Ifc4.Instance();
 			}
@@ -483,8 +483,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDamperTypeCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDamperTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2448)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -494,7 +494,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2449)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDamperType.Ifc4.Instance();
 			}
@@ -502,8 +502,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDamperTypeEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDamperTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1209)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -513,7 +513,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1210)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDamperTypeEnum.Ifc4();
 			}
@@ -521,8 +521,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDataOriginEnumCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDataOriginEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1212)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -532,7 +532,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1213)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Data-origin values are enumeration objects and follow the direct Ifc4 form. They
 				// are still created empty, like every other type here.
@@ -542,8 +542,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDateCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDateCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1215)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -553,7 +553,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1216)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Date and date-time are simple value types here, not entities. Because of that
 				// they use the direct Ifc4 form, not the Instance form.
@@ -563,8 +563,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDateTimeCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDateTimeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1218)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -574,7 +574,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1219)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDateTime.Ifc4();
 			}
@@ -582,8 +582,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDayInMonthNumberCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDayInMonthNumberCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1221)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -593,7 +593,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1222)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Day numbers are value types too. This creator does not check any range; it only
 				// returns an empty value for the reader to fill.
@@ -603,8 +603,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDayInWeekNumberCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDayInWeekNumberCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1224)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -614,7 +614,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(1225)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDayInWeekNumber.Ifc4();
 			}
@@ -622,8 +622,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDerivedProfileDefCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDerivedProfileDefCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2451)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -633,7 +633,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2452)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDerivedProfileDef.Ifc4.Instance();
 			}
@@ -641,8 +641,8 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
-		internal sealed class IfcDerivedUnitCreator : Object, ObjectFactory_Ifc2x3.c
+		[Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
+		internal sealed class IfcDerivedUnitCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2454)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -652,7 +652,7 @@ namespace com.solnero.ifctoolbox.ifc
 
 			[LineNumberTable(2455)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Derived units are entities, so they take the Instance form, which is why this
 				// differs from the measure creators above.

@@ -18,15 +18,15 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dq : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDerivedUnitElementCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2457)]
-			internal dq()
+			internal IfcDerivedUnitElementCreator()
 			{
 			}
 
@@ -36,7 +36,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// directly.
 			[LineNumberTable(2458)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDerivedUnitElement.Ifc4.Instance();
 			}
@@ -48,22 +48,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dr : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDerivedUnitEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1227)]
-			internal dr()
+			internal IfcDerivedUnitEnumCreator()
 			{
 			}
 
 			// The result starts with no member chosen; the reader sets the value after creation.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1228)]
-			public object a()
+			public object create()
 			{
 				return new IfcDerivedUnitEnum.Ifc4();
 			}
@@ -74,21 +74,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class ds : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDescriptiveMeasureCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1230)]
-			internal ds()
+			internal IfcDescriptiveMeasureCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1231)]
-			public object a()
+			public object create()
 			{
 				return new IfcDescriptiveMeasure.Ifc4();
 			}
@@ -99,22 +99,22 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dt : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDimensionCountCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1233)]
-			internal dt()
+			internal IfcDimensionCountCreator()
 			{
 			}
 
 			// The object returned carries no count until the reader stores one.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1234)]
-			public object a()
+			public object create()
 			{
 				return new IfcDimensionCount.Ifc4();
 			}
@@ -126,21 +126,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class du : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDimensionalExponentsCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2460)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal du()
+			internal IfcDimensionalExponentsCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2461)]
-			public object a()
+			public object create()
 			{
 				return new IfcDimensionalExponents.Ifc4.Instance();
 			}
@@ -148,21 +148,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dv : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDirectionCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2463)]
-			internal dv()
+			internal IfcDirectionCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2464)]
-			public object a()
+			public object create()
 			{
 				// Entity kind, built through its nested Instance type.
 				return new IfcDirection.Ifc4.Instance();
@@ -175,21 +175,21 @@ namespace com.solnero.ifctoolbox.ifc
 		/// </summary>
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dw : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDirectionSenseEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1236)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dw()
+			internal IfcDirectionSenseEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1237)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDirectionSenseEnum.Ifc4();
 			}
@@ -197,21 +197,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dx : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDiscreteAccessoryCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2466)]
-			internal dx()
+			internal IfcDiscreteAccessoryCreator()
 			{
 			}
 
 			[LineNumberTable(2467)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Accessory and its type object are separate records with separate creators.
 				// Swapping them would build the wrong kind for a name.
@@ -221,21 +221,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dy : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDiscreteAccessoryTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2469)]
-			internal dy()
+			internal IfcDiscreteAccessoryTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2470)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDiscreteAccessoryType.Ifc4.Instance();
 			}
@@ -243,21 +243,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dz : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDiscreteAccessoryTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1239)]
-			internal dz()
+			internal IfcDiscreteAccessoryTypeEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1240)]
-			public object a()
+			public object create()
 			{
 				// Predefined type values for the accessory type. This is a plain enumeration, so
 				// it has no Instance.
@@ -267,21 +267,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dA : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionChamberElementCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2472)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dA()
+			internal IfcDistributionChamberElementCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2473)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionChamberElement.Ifc4.Instance();
 			}
@@ -289,21 +289,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dB : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionChamberElementTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2475)]
-			internal dB()
+			internal IfcDistributionChamberElementTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2476)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The element type record has its own creator. It is distinct from the element one
 				// just above.
@@ -313,21 +313,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dC : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionChamberElementTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1242)]
-			internal dC()
+			internal IfcDistributionChamberElementTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1243)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration that goes with the chamber element type. It is built directly from
 				// Ifc4.
@@ -338,20 +338,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class dD : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionCircuitCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2478)]
-			internal dD()
+			internal IfcDistributionCircuitCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2479)]
-			public object a()
+			public object create()
 			{
 				// Circuit and system each get their own creator, even though both return entity
 				// objects.
@@ -361,21 +361,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dE : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionControlElementCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2481)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dE()
+			internal IfcDistributionControlElementCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2482)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionControlElement.Ifc4.Instance();
 			}
@@ -383,21 +383,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dF : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionElementCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2484)]
-			internal dF()
+			internal IfcDistributionElementCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2485)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionElement.Ifc4.Instance();
 			}
@@ -405,21 +405,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dG : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionElementTypeCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2487)]
-			internal dG()
+			internal IfcDistributionElementTypeCreator()
 			{
 			}
 
 			[LineNumberTable(2488)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Entity creator. The type object for distribution elements is separate from the
 				// element itself.
@@ -429,21 +429,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dH : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionFlowElementCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2490)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dH()
+			internal IfcDistributionFlowElementCreator()
 			{
 			}
 
 			[LineNumberTable(2491)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionFlowElement.Ifc4.Instance();
 			}
@@ -452,20 +452,20 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
-		internal sealed class dI : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionPortCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2493)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dI()
+			internal IfcDistributionPortCreator()
 			{
 			}
 
 			[LineNumberTable(2494)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionPort.Ifc4.Instance();
 			}
@@ -473,21 +473,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dJ : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionPortTypeEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1245)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dJ()
+			internal IfcDistributionPortTypeEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1246)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Enumeration for the port. There is no Instance layer on this kind.
 				return new IfcDistributionPortTypeEnum.Ifc4();
@@ -496,21 +496,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dK : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionSystemCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2496)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dK()
+			internal IfcDistributionSystemCreator()
 			{
 			}
 
 			[LineNumberTable(2497)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDistributionSystem.Ifc4.Instance();
 			}
@@ -518,21 +518,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dL : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDistributionSystemEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1248)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dL()
+			internal IfcDistributionSystemEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1249)]
-			public object a()
+			public object create()
 			{
 				// Enumeration named after the system. It is built directly, unlike the system
 				// entity above it.
@@ -544,19 +544,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dM : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDocumentConfidentialityEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1251)]
-			internal dM()
+			internal IfcDocumentConfidentialityEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1252)]
-			public object a()
+			public object create()
 			{
 				// Enumeration creators return an object whose value is set later by the reader.
 				// Nothing is chosen here.
@@ -568,19 +568,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dN : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDocumentInformationCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2499)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dN()
+			internal IfcDocumentInformationCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2500)]
-			public object a()
+			public object create()
 			{
 				// Document records: information, relationship and reference each have their own
 				// creator, one per type name.
@@ -592,19 +592,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dO : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDocumentInformationRelationshipCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2502)]
-			internal dO()
+			internal IfcDocumentInformationRelationshipCreator()
 			{
 			}
 
 			[LineNumberTable(2503)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				return new IfcDocumentInformationRelationship.Ifc4.Instance();
 			}
@@ -612,21 +612,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dP : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDocumentReferenceCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2505)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dP()
+			internal IfcDocumentReferenceCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2506)]
-			public object a()
+			public object create()
 			{
 				return new IfcDocumentReference.Ifc4.Instance();
 			}
@@ -636,19 +636,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[SourceFile("SourceFile")]
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dQ : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDocumentStatusEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1254)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dQ()
+			internal IfcDocumentStatusEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1255)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Status enumeration for documents, built directly from Ifc4.
 				return new IfcDocumentStatusEnum.Ifc4();
@@ -657,21 +657,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dR : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDoorCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2508)]
-			internal dR()
+			internal IfcDoorCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2509)]
-			public object a()
+			public object create()
 			{
 				// Entity creator for the door. It uses the nested Instance type, like the other
 				// entities.
@@ -683,19 +683,19 @@ namespace com.solnero.ifctoolbox.ifc
 		[InnerClass(null, Modifiers.Static)]
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
-		internal sealed class dS : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDoorLiningPropertiesCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(2511)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dS()
+			internal IfcDoorLiningPropertiesCreator()
 			{
 			}
 
 			[LineNumberTable(2512)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// Lining properties form an entity record, so this creator builds it through
 				// Instance.
@@ -705,21 +705,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dT : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDoorPanelOperationEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1257)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dT()
+			internal IfcDoorPanelOperationEnumCreator()
 			{
 			}
 
 			[LineNumberTable(1258)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public object a()
+			public object create()
 			{
 				// The door panel enumerations for operation and position are separate kinds, each
 				// with its own creator.
@@ -729,21 +729,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dU : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDoorPanelPositionEnumCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[LineNumberTable(1260)]
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			internal dU()
+			internal IfcDoorPanelPositionEnumCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(1261)]
-			public object a()
+			public object create()
 			{
 				return new IfcDoorPanelPositionEnum.Ifc4();
 			}
@@ -751,21 +751,21 @@ namespace com.solnero.ifctoolbox.ifc
 
 		[ImplementsAttribute(new string[]
 		{
-			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c"
+			"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"
 		})]
 		[SourceFile("SourceFile")]
 		[InnerClass(null, Modifiers.Static)]
-		internal sealed class dV : Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcDoorPanelPropertiesCreator : Object, ObjectFactory_Ifc2x3.Creator
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2514)]
-			internal dV()
+			internal IfcDoorPanelPropertiesCreator()
 			{
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[LineNumberTable(2515)]
-			public object a()
+			public object create()
 			{
 				// Panel properties form an entity record, built through Instance. The object is
 				// new on every call.

@@ -7,7 +7,7 @@ namespace com.solnero.ifctoolbox.ifc
 	[global::System.Serializable]
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
 		"com.solnero.step.parser.ObjectFactoryInterface"})]
-	[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashMap<Ljava/lang/String;Lcom/solnero/ifctoolbox/ifc/ObjectFactory_Ifc2x3$c;>;Lcom" +
+	[global::IKVM.Attributes.SignatureAttribute("Ljava/util/HashMap<Ljava/lang/String;Lcom/solnero/ifctoolbox/ifc/ObjectFactory_Ifc2x3$Creator;>;Lcom" +
 		"/solnero/step/parser/ObjectFactoryInterface;")]
 	[global::IKVM.Attributes.SourceFileAttribute("SourceFile")]
 	public partial class ObjectFactory_Ifc4 : global::java.util.HashMap, global::com.solnero.step.parser.ObjectFactoryInterface
@@ -17,15 +17,15 @@ namespace com.solnero.ifctoolbox.ifc
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 165, 109, 99, 127, 1 })]
 		public virtual object createInstance(string str)
 		{
-			com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c creator;
+			com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator creator;
 			// The lookup is by exact string key, so a name differing only in case has no entry.
-			if ((creator = (com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c)this.get(str)) == null)
+			if ((creator = (com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator)this.get(str)) == null)
 			{
 				string sn = new java.lang.StringBuilder("Cannot create instance of: ").append(str).toString();
 				throw new java.lang.RuntimeException(sn);
 			}
 			// Each call asks the stored creator again.
-			return creator.a();
+			return creator.create();
 		}
 	}
 }

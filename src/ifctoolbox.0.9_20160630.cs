@@ -4,11 +4,11 @@ namespace com.solnero.ifctoolbox.ifc
 	{
 
 		/// <summary>
-		/// Each creator in this file holds no state, and a() always builds a fresh object. One
+		/// Each creator in this file holds no state, and create() always builds a fresh object. One
 		/// creator can therefore be shared for every record of its type, and no two records ever
 		/// share the object it returns.
 		/// </summary>
-		internal sealed class IfcSoundPowerLevelMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSoundPowerLevelMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSoundPowerLevelMeasureCreator()
 			{
@@ -18,7 +18,7 @@ namespace com.solnero.ifctoolbox.ifc
 			/// Returns a new, empty measure every time. The parser fills in its value afterwards,
 			/// so nothing should be set here.
 			/// </summary>
-			public object a()
+			public object create()
 			{
 				// Measures and enumerations are built with the nested Ifc4 type itself. Entities
 				// such as spaces go through Ifc4.Instance instead. Keep to the same form as the
@@ -27,37 +27,37 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		internal sealed class IfcSoundPowerMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSoundPowerMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSoundPowerMeasureCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSoundPowerMeasure.Ifc4();
 			}
 		}
 
-		internal sealed class IfcSoundPressureLevelMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSoundPressureLevelMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSoundPressureLevelMeasureCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSoundPressureLevelMeasure.Ifc4();
 			}
 		}
 
-		internal sealed class IfcSoundPressureMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSoundPressureMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSoundPressureMeasureCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSoundPressureMeasure.Ifc4();
 			}
@@ -67,13 +67,13 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creators for entities follow the same pattern as those for measures. The only difference
 		/// is that they construct the nested Instance class.
 		/// </summary>
-		internal sealed class IfcSpaceCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpaceCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpaceCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// Instance is the concrete class that the parser can populate. Creating the Ifc4
 				// type of an entity directly would not give that object.
@@ -81,25 +81,25 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		internal sealed class IfcSpaceHeaterCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpaceHeaterCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpaceHeaterCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpaceHeater.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcSpaceHeaterTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpaceHeaterTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpaceHeaterTypeCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpaceHeaterType.Ifc4.Instance();
 			}
@@ -110,13 +110,13 @@ namespace com.solnero.ifctoolbox.ifc
 		/// record that holds only the enumeration value gets its own empty object, not a heater
 		/// type.
 		/// </summary>
-		internal sealed class IfcSpaceHeaterTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpaceHeaterTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpaceHeaterTypeEnumCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				// The enumeration is created without a chosen value. The parser sets that value
 				// once it has read the record.
@@ -124,25 +124,25 @@ namespace com.solnero.ifctoolbox.ifc
 			}
 		}
 
-		internal sealed class IfcSpaceTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpaceTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpaceTypeCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpaceType.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcSpaceTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpaceTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpaceTypeEnumCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpaceTypeEnum.Ifc4();
 			}
@@ -152,157 +152,157 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creators are paired with type names outside these classes. Renaming one of them changes
 		/// no lookup unless that pairing is changed to match.
 		/// </summary>
-		internal sealed class IfcSpatialZoneCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpatialZoneCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpatialZoneCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpatialZone.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcSpatialZoneTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpatialZoneTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpatialZoneTypeCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpatialZoneType.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcSpatialZoneTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpatialZoneTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpatialZoneTypeEnumCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpatialZoneTypeEnum.Ifc4();
 			}
 		}
 
-		internal sealed class IfcSpecificHeatCapacityMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpecificHeatCapacityMeasureCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpecificHeatCapacityMeasureCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpecificHeatCapacityMeasure.Ifc4();
 			}
 		}
 
-		internal sealed class IfcSpecularExponentCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpecularExponentCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpecularExponentCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpecularExponent.Ifc4();
 			}
 		}
 
-		internal sealed class IfcSpecularRoughnessCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSpecularRoughnessCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSpecularRoughnessCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSpecularRoughness.Ifc4();
 			}
 		}
 
-		internal sealed class IfcSphereCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcSphereCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcSphereCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcSphere.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcStackTerminalCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStackTerminalCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStackTerminalCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStackTerminal.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcStackTerminalTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStackTerminalTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStackTerminalTypeCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStackTerminalType.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcStackTerminalTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStackTerminalTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStackTerminalTypeEnumCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStackTerminalTypeEnum.Ifc4();
 			}
 		}
 
-		internal sealed class IfcStairCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStairCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStairCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStair.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcStairFlightCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStairFlightCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStairFlightCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStairFlight.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcStairFlightTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStairFlightTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStairFlightTypeCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStairFlightType.Ifc4.Instance();
 			}
@@ -312,49 +312,49 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Every enumeration creator returns a new object on each call. A value set on one record
 		/// therefore never reaches another record of the same type.
 		/// </summary>
-		internal sealed class IfcStairFlightTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStairFlightTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStairFlightTypeEnumCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStairFlightTypeEnum.Ifc4();
 			}
 		}
 
-		internal sealed class IfcStairTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStairTypeCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStairTypeCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStairType.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcStairTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStairTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStairTypeEnumCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStairTypeEnum.Ifc4();
 			}
 		}
 
-		internal sealed class IfcStateEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStateEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStateEnumCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStateEnum.Ifc4();
 			}
@@ -365,49 +365,49 @@ namespace com.solnero.ifctoolbox.ifc
 		/// They do not use the ObjectFactory_Ifc2x3 types, even though they carry the interface
 		/// declared there.
 		/// </summary>
-		internal sealed class IfcStructuralAnalysisModelCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStructuralAnalysisModelCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStructuralAnalysisModelCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralAnalysisModel.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcStructuralCurveActionCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStructuralCurveActionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStructuralCurveActionCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralCurveAction.Ifc4.Instance();
 			}
 		}
 
-		internal sealed class IfcStructuralCurveActivityTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStructuralCurveActivityTypeEnumCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStructuralCurveActivityTypeEnumCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralCurveActivityTypeEnum.Ifc4();
 			}
 		}
 
-		internal sealed class IfcStructuralCurveConnectionCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStructuralCurveConnectionCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStructuralCurveConnectionCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralCurveConnection.Ifc4.Instance();
 			}
@@ -417,13 +417,13 @@ namespace com.solnero.ifctoolbox.ifc
 		/// The creators for curve members, connections and actions are separate classes. Each call
 		/// builds only its own type, so one creator cannot stand in for another.
 		/// </summary>
-		internal sealed class IfcStructuralCurveMemberCreator : java.lang.Object, ObjectFactory_Ifc2x3.c
+		internal sealed class IfcStructuralCurveMemberCreator : java.lang.Object, ObjectFactory_Ifc2x3.Creator
 		{
 			internal IfcStructuralCurveMemberCreator()
 			{
 			}
 
-			public object a()
+			public object create()
 			{
 				return new IfcStructuralCurveMember.Ifc4.Instance();
 			}

@@ -9,9 +9,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// stored and called through the same type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTaskTimeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTaskTimeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			// The empty constructor is internal, so only code in this assembly can create the
 			// creator. It holds no fields, so creating several of them does no harm.
@@ -28,7 +28,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// directly.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3739)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTaskTime.Ifc4.Instance();
 			}
@@ -39,9 +39,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// recurring time is built as its own type rather than as its parent.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTaskTimeRecurringCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTaskTimeRecurringCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3741)]
@@ -53,7 +53,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// until the parser fills them.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3742)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTaskTimeRecurring.Ifc4.Instance();
 			}
@@ -63,9 +63,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTaskType entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTaskTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTaskTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3744)]
@@ -77,7 +77,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// other entity creators.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3745)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTaskType.Ifc4.Instance();
 			}
@@ -89,9 +89,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// pattern.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTaskTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTaskTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1860)]
@@ -103,7 +103,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// value afterward, so the returned object must not be read before that.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1861)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTaskTypeEnum.Ifc4();
 			}
@@ -113,9 +113,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTelecomAddress entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTelecomAddressCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTelecomAddressCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3747)]
@@ -126,7 +126,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTelecomAddress on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3748)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTelecomAddress.Ifc4.Instance();
 			}
@@ -137,9 +137,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// this creator uses the direct Ifc4 constructor.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTemperatureGradientMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTemperatureGradientMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1863)]
@@ -151,7 +151,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// number after construction.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1864)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTemperatureGradientMeasure.Ifc4();
 			}
@@ -161,9 +161,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTemperatureRateOfChangeMeasure value type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTemperatureRateOfChangeMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTemperatureRateOfChangeMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1866)]
@@ -174,7 +174,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty rate-of-change measure on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1867)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTemperatureRateOfChangeMeasure.Ifc4();
 			}
@@ -184,9 +184,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTendonAnchor entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTendonAnchorCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTendonAnchorCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3753)]
@@ -197,7 +197,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new IfcTendonAnchor through its nested Instance class.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3754)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTendonAnchor.Ifc4.Instance();
 			}
@@ -207,9 +207,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTendonAnchorType entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTendonAnchorTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTendonAnchorTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3756)]
@@ -220,7 +220,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new IfcTendonAnchorType on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3757)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTendonAnchorType.Ifc4.Instance();
 			}
@@ -231,9 +231,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// a direct Ifc4 constructor with no Instance class.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTendonAnchorTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTendonAnchorTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1869)]
@@ -244,7 +244,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new enumeration holder that has no value set yet.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1870)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTendonAnchorTypeEnum.Ifc4();
 			}
@@ -256,9 +256,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// self-contained.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTendonCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTendonCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3750)]
@@ -269,7 +269,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTendon on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3751)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTendon.Ifc4.Instance();
 			}
@@ -279,9 +279,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTendonType entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTendonTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTendonTypeCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3759)]
@@ -292,7 +292,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new IfcTendonType through its nested Instance class.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3760)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTendonType.Ifc4.Instance();
 			}
@@ -302,9 +302,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTendonTypeEnum value.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTendonTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTendonTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1872)]
@@ -315,7 +315,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new enumeration holder that has no value set yet.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1873)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTendonTypeEnum.Ifc4();
 			}
@@ -326,9 +326,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// constructor, like the other simple values.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextAlignmentCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextAlignmentCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1878)]
@@ -339,7 +339,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextAlignment value.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1879)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextAlignment.Ifc4();
 			}
@@ -349,9 +349,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcText value type, a plain text value and not an entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1875)]
@@ -362,7 +362,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new IfcText holding no string yet. The parser sets the string later.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1876)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcText.Ifc4();
 			}
@@ -372,9 +372,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextDecoration value type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextDecorationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextDecorationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1881)]
@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextDecoration value.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1882)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextDecoration.Ifc4();
 			}
@@ -395,9 +395,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextFontName value type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextFontNameCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextFontNameCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1884)]
@@ -408,7 +408,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextFontName value.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1885)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextFontName.Ifc4();
 			}
@@ -418,9 +418,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextLiteral entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextLiteralCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextLiteralCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3762)]
@@ -431,7 +431,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new IfcTextLiteral through its nested Instance class.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3763)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextLiteral.Ifc4.Instance();
 			}
@@ -442,9 +442,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// so that the type with an extent is built as its own type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextLiteralWithExtentCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextLiteralWithExtentCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3765)]
@@ -455,7 +455,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextLiteralWithExtent on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3766)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextLiteralWithExtent.Ifc4.Instance();
 			}
@@ -465,9 +465,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextPath value type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextPathCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextPathCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1887)]
@@ -478,7 +478,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new IfcTextPath holder that has no value set yet.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1888)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextPath.Ifc4();
 			}
@@ -488,9 +488,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextStyle entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextStyleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextStyleCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3768)]
@@ -501,7 +501,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextStyle on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3769)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextStyle.Ifc4.Instance();
 			}
@@ -511,9 +511,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextStyleFontModel entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextStyleFontModelCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextStyleFontModelCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3771)]
@@ -524,7 +524,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new IfcTextStyleFontModel through its nested Instance class.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3772)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextStyleFontModel.Ifc4.Instance();
 			}
@@ -534,9 +534,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextStyleForDefinedFont entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextStyleForDefinedFontCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextStyleForDefinedFontCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3774)]
@@ -547,7 +547,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextStyleForDefinedFont on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3775)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextStyleForDefinedFont.Ifc4.Instance();
 			}
@@ -557,9 +557,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextStyleTextModel entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextStyleTextModelCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextStyleTextModelCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3777)]
@@ -570,7 +570,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextStyleTextModel on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3778)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextStyleTextModel.Ifc4.Instance();
 			}
@@ -581,9 +581,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// constructor.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextTransformationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextTransformationCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1890)]
@@ -594,7 +594,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextTransformation value.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1891)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextTransformation.Ifc4();
 			}
@@ -604,9 +604,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextureCoordinateGenerator entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextureCoordinateGeneratorCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextureCoordinateGeneratorCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3780)]
@@ -617,7 +617,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new IfcTextureCoordinateGenerator through its nested Instance class.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3781)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextureCoordinateGenerator.Ifc4.Instance();
 			}
@@ -627,9 +627,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextureMap entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextureMapCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextureMapCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3783)]
@@ -640,7 +640,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextureMap on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3784)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextureMap.Ifc4.Instance();
 			}
@@ -650,9 +650,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcTextureVertex entity.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextureVertexCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextureVertexCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3786)]
@@ -663,7 +663,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcTextureVertex on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3787)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextureVertex.Ifc4.Instance();
 			}
@@ -674,9 +674,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// creator, so a list is built as its own type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcTextureVertexListCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcTextureVertexListCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3789)]
@@ -687,7 +687,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new IfcTextureVertexList with no coordinates filled in yet.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(3790)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcTextureVertexList.Ifc4.Instance();
 			}
@@ -697,9 +697,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcThermalAdmittanceMeasure value type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcThermalAdmittanceMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcThermalAdmittanceMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1893)]
@@ -710,7 +710,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new measure object with no number stored yet.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1894)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcThermalAdmittanceMeasure.Ifc4();
 			}
@@ -720,9 +720,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcThermalConductivityMeasure value type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcThermalConductivityMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcThermalConductivityMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1896)]
@@ -733,7 +733,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// Returns a new, empty IfcThermalConductivityMeasure on every call.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1897)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcThermalConductivityMeasure.Ifc4();
 			}
@@ -743,9 +743,9 @@ namespace com.solnero.ifctoolbox.ifc
 		/// Creator for the IfcThermalExpansionCoefficientMeasure value type.
 		/// </summary>
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
-		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$c" })]
+		[global::IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" })]
 		[global::IKVM.Attributes.SourceFile("SourceFile")]
-		internal sealed class IfcThermalExpansionCoefficientMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.c
+		internal sealed class IfcThermalExpansionCoefficientMeasureCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1899)]
@@ -757,7 +757,7 @@ namespace com.solnero.ifctoolbox.ifc
 			// here, each call produces a separate object.
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[global::IKVM.Attributes.LineNumberTable(1900)]
-			public object a()
+			public object create()
 			{
 				return new global::com.solnero.ifctoolbox.ifc.IfcThermalExpansionCoefficientMeasure.Ifc4();
 			}
