@@ -116,7 +116,7 @@ internal IfcFaceOuterBoundCreator()
 [global::IKVM.Attributes.LineNumberTable(2302)]
 public object create()
 {
-// Creates the outer-bound type, kept distinct from the plain IfcFaceBound made by eC.
+// Creates the outer-bound type, kept distinct from the plain IfcFaceBound made by IfcFaceBoundCreator.
 return new IfcFaceOuterBound.Ifc2x3.Instance();
 }
 }
@@ -207,7 +207,7 @@ internal IfcFanTypeCreator()
 [global::IKVM.Attributes.LineNumberTable(2317)]
 public object create()
 {
-// Creates the fan type entity. Its enumeration value is made separately by eK.
+// Creates the fan type entity. Its enumeration value is made separately by IfcFanTypeEnumCreator.
 return new IfcFanType.Ifc2x3.Instance();
 }
 }
@@ -216,7 +216,7 @@ return new IfcFanType.Ifc2x3.Instance();
 [global::IKVM.Attributes.Implements(new string[]{"com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator"})]
 internal sealed class IfcFanTypeEnumCreator : global::java.lang.Object, global::com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator 
 {
-// eK builds an enumeration, not an entity, so its registered name is the enumeration's name.
+// IfcFanTypeEnumCreator builds an enumeration, not an entity, so its registered name is the enumeration's name.
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 [global::IKVM.Attributes.LineNumberTable(1149)]
 internal IfcFanTypeEnumCreator() 
@@ -355,7 +355,7 @@ internal IfcFilterTypeCreator()
 [global::IKVM.Attributes.LineNumberTable(2338)]
 public object create()
 {
-// Creates the filter type entity. Its enumeration comes from eS.
+// Creates the filter type entity. Its enumeration comes from IfcFilterTypeEnumCreator.
 return new IfcFilterType.Ifc2x3.Instance();
 }
 }
@@ -373,7 +373,7 @@ internal IfcFilterTypeEnumCreator()
 [global::IKVM.Attributes.LineNumberTable(1153)]
 public object create()
 {
-// Enumeration creator with the same shape as eK: the Ifc2x3 class is built directly.
+// Enumeration creator with the same shape as IfcFanTypeEnumCreator: the Ifc2x3 class is built directly.
 return new IfcFilterTypeEnum.Ifc2x3();
 }
 }
@@ -391,7 +391,7 @@ internal IfcFireSuppressionTerminalTypeCreator()
 [global::IKVM.Attributes.LineNumberTable(2341)]
 public object create()
 {
-// Creates the fire suppression terminal type entity. eU makes its enumeration.
+// Creates the fire suppression terminal type entity. IfcFireSuppressionTerminalTypeEnumCreator makes its enumeration.
 return new IfcFireSuppressionTerminalType.Ifc2x3.Instance();
 }
 }
@@ -483,7 +483,7 @@ internal IfcFlowInstrumentTypeCreator()
 [global::IKVM.Attributes.LineNumberTable(2350)]
 public object create()
 {
-// Creates the flow instrument type entity. eZ makes its enumeration.
+// Creates the flow instrument type entity. IfcFlowInstrumentTypeEnumCreator makes its enumeration.
 return new IfcFlowInstrumentType.Ifc2x3.Instance();
 }
 }
@@ -519,7 +519,7 @@ internal IfcFlowMeterTypeCreator()
 [global::IKVM.Attributes.LineNumberTable(2353)]
 public object create()
 {
-// Creates the flow meter type entity. fb makes its enumeration.
+// Creates the flow meter type entity. IfcFlowMeterTypeEnumCreator makes its enumeration.
 return new IfcFlowMeterType.Ifc2x3.Instance();
 }
 }

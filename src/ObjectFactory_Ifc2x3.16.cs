@@ -385,7 +385,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(2605)]
 			public object create()
 			{
-				// Outlet type entity. Its enumeration counterpart is created by hX through the
+				// Outlet type entity. Its enumeration counterpart is created by IfcOutletTypeEnumCreator through the
 				// direct Ifc2x3 form.
 				return new IfcOutletType.Ifc2x3.Instance();
 			}

@@ -41,7 +41,7 @@ namespace com.solnero.ifctoolbox.ifc
 		}
 
 		/// <summary>
-		/// This class has the same shape as mw and differs only in the created type. Each factory
+		/// This class has the same shape as IfcStructuralLoadGroupCreator and differs only in the created type. Each factory
 		/// class in this file creates exactly one type.
 		/// </summary>
 		[ImplementsAttribute(new string[]
@@ -98,7 +98,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public object create()
 			{
 				// IfcStructuralLoadSingleDisplacement and
-				// IfcStructuralLoadSingleDisplacementDistortion (mA) have separate factories.
+				// IfcStructuralLoadSingleDisplacementDistortion (IfcStructuralLoadSingleDisplacementDistortionCreator) have separate factories.
 				// Asking for the shorter name never yields the Distortion type.
 				return new IfcStructuralLoadSingleDisplacement.Ifc2x3.Instance();
 			}
@@ -157,7 +157,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(3118)]
 			public object create()
 			{
-				// As with mz and mA, the Warping variant is its own class. mB's factory never
+				// As with IfcStructuralLoadSingleDisplacementCreator and IfcStructuralLoadSingleDisplacementDistortionCreator, the Warping variant is its own class. IfcStructuralLoadSingleForceCreator's factory never
 				// returns it, so the exact name decides which type is built.
 				return new IfcStructuralLoadSingleForceWarping.Ifc2x3.Instance();
 			}
@@ -216,7 +216,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(3127)]
 			public object create()
 			{
-				// The Varying type gets a factory separate from mE. Choosing between the plain and
+				// The Varying type gets a factory separate from IfcStructuralPlanarActionCreator. Choosing between the plain and
 				// Varying forms rests entirely on which factory is picked.
 				return new IfcStructuralPlanarActionVarying.Ifc2x3.Instance();
 			}
@@ -332,7 +332,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(3145)]
 			public object create()
 			{
-				// The steel profile type is built only here, not by mJ's
+				// The steel profile type is built only here, not by IfcStructuralProfilePropertiesCreator's
 				// IfcStructuralProfileProperties factory. Each name maps to one concrete class.
 				return new IfcStructuralSteelProfileProperties.Ifc2x3.Instance();
 			}
@@ -391,8 +391,8 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(3154)]
 			public object create()
 			{
-				// This mirrors the mE/mF split: the Varying surface member gets its own factory,
-				// apart from mN.
+				// This mirrors the IfcStructuralPlanarActionCreator/IfcStructuralPlanarActionVaryingCreator split: the Varying surface member gets its own factory,
+				// apart from IfcStructuralSurfaceMemberCreator.
 				return new IfcStructuralSurfaceMemberVarying.Ifc2x3.Instance();
 			}
 		}
@@ -589,7 +589,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(1579)]
 			public object create()
 			{
-				// This is the same exception as mP: create() returns IfcSurfaceSide.Ifc2x3 directly.
+				// This is the same exception as IfcStructuralSurfaceTypeEnumCreator: create() returns IfcSurfaceSide.Ifc2x3 directly.
 				// Code that casts results of create() must not assume every factory yields an Instance
 				// type.
 				return new IfcSurfaceSide.Ifc2x3();

@@ -207,7 +207,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public object create()
 			{
 				// Returns a new system entity. It is a distinct object from the furniture system
-				// type built in nl.
+				// type built in IfcSystemFurnitureElementTypeCreator.
 				return new IfcSystem.Ifc2x3.Instance();
 			}
 		}
@@ -593,7 +593,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public object create()
 			{
 				// Returns a new text literal with extent, which is separate from the plain literal
-				// in nC.
+				// in IfcTextLiteralCreator.
 				return new IfcTextLiteralWithExtent.Ifc2x3.Instance();
 			}
 		}

@@ -21,7 +21,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public object create()
 			{
 				// Enumeration and measure types are created with the bare Ifc2x3 type. Entity
-				// types, such as those in dq, use the nested Instance type instead. Keep that
+				// types, such as those in IfcDraughtingCalloutCreator, use the nested Instance type instead. Keep that
 				// split when adding entries, or the parser gets the wrong kind of object.
 				return new IfcDoorStyleOperationEnum.Ifc2x3();
 			}
@@ -89,7 +89,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(2182)]
 			public object create()
 			{
-				// Like dq, this entity type goes through Instance. Using the bare Ifc2x3 type here
+				// Like IfcDraughtingCalloutCreator, this entity type goes through Instance. Using the bare Ifc2x3 type here
 				// would give a different object.
 				return new IfcDraughtingCalloutRelationship.Ifc2x3.Instance();
 			}
@@ -167,7 +167,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public object create()
 			{
-				// This type object and the matching enumeration in dw are separate creators. A
+				// This type object and the matching enumeration in IfcDuctFittingTypeEnumCreator are separate creators. A
 				// type line and its predefined-type value each need their own entry.
 				return new IfcDuctFittingType.Ifc2x3.Instance();
 			}
@@ -209,7 +209,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public object create()
 			{
-				// This follows the same pairing as dv and dw. dy creates the enumeration that goes
+				// This follows the same pairing as IfcDuctFittingTypeCreator and IfcDuctFittingTypeEnumCreator. IfcDuctSegmentTypeEnumCreator creates the enumeration that goes
 				// with this type.
 				return new IfcDuctSegmentType.Ifc2x3.Instance();
 			}
@@ -249,7 +249,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public object create()
 			{
-				// The silencer type is paired with the enumeration created in dA.
+				// The silencer type is paired with the enumeration created in IfcDuctSilencerTypeEnumCreator.
 				return new IfcDuctSilencerType.Ifc2x3.Instance();
 			}
 		}
@@ -368,7 +368,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public object create()
 			{
 				// Each electric type entity in this group has a sibling creator for its
-				// enumeration. dF goes with dG, dO with dP, dQ with dR, and dS with dT.
+				// enumeration. IfcElectricApplianceTypeCreator goes with IfcElectricApplianceTypeEnumCreator, IfcElectricFlowStorageDeviceTypeCreator with IfcElectricFlowStorageDeviceTypeEnumCreator, IfcElectricGeneratorTypeCreator with IfcElectricGeneratorTypeEnumCreator, and IfcElectricHeaterTypeCreator with IfcElectricHeaterTypeEnumCreator.
 				return new IfcElectricApplianceType.Ifc2x3.Instance();
 			}
 		}
@@ -407,7 +407,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public object create()
 			{
-				// The electrical measures from here to dL are all value holders built without
+				// The electrical measures from here to IfcElectricCurrentMeasureCreator are all value holders built without
 				// Instance.
 				return new IfcElectricCapacitanceMeasure.Ifc2x3();
 			}
@@ -507,7 +507,7 @@ namespace com.solnero.ifctoolbox.ifc
 			public object create()
 			{
 				// This distribution point is an entity, so it uses Instance. Its function
-				// enumeration is created separately in dN.
+				// enumeration is created separately in IfcElectricDistributionPointFunctionEnumCreator.
 				return new IfcElectricDistributionPoint.Ifc2x3.Instance();
 			}
 		}
@@ -546,7 +546,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public object create()
 			{
-				// The storage device type uses Instance. Its enumeration comes from dP.
+				// The storage device type uses Instance. Its enumeration comes from IfcElectricFlowStorageDeviceTypeEnumCreator.
 				return new IfcElectricFlowStorageDeviceType.Ifc2x3.Instance();
 			}
 		}
@@ -585,7 +585,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(2221)]
 			public object create()
 			{
-				// The generator type uses Instance. Its enumeration comes from dR.
+				// The generator type uses Instance. Its enumeration comes from IfcElectricGeneratorTypeEnumCreator.
 				return new IfcElectricGeneratorType.Ifc2x3.Instance();
 			}
 		}
@@ -624,7 +624,7 @@ namespace com.solnero.ifctoolbox.ifc
 			[LineNumberTable(2224)]
 			public object create()
 			{
-				// The heater type uses Instance. Its enumeration comes from dT.
+				// The heater type uses Instance. Its enumeration comes from IfcElectricHeaterTypeEnumCreator.
 				return new IfcElectricHeaterType.Ifc2x3.Instance();
 			}
 		}

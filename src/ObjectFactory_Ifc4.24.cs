@@ -2,7 +2,7 @@ namespace com.solnero.ifctoolbox.ifc {
 	public partial class ObjectFactory_Ifc4 : java.util.HashMap, com.solnero.step.parser.ObjectFactoryInterface {
 		[IKVM.Attributes.SourceFile("SourceFile"), IKVM.Attributes.Implements(new string[] { "com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3$Creator" }), IKVM.Attributes.InnerClass((string)null, (IKVM.Attributes.Modifiers)(8))]
 		internal sealed partial class IfcRelFlowControlElementsCreator : java.lang.Object, com.solnero.ifctoolbox.ifc.ObjectFactory_Ifc2x3.Creator {
-			// mB has no constructor in this file; it is a partial class, so construct it only
+			// IfcRelFlowControlElementsCreator has no constructor in this file; it is a partial class, so construct it only
 			// through whatever the rest of the class declares.
 			[IKVM.Attributes.LineNumberTable(3394), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public object create() {
@@ -131,7 +131,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			[IKVM.Attributes.LineNumberTable(3415), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public object create() {
 				// This factory creates the general IfcRelSpaceBoundary. The 1st and 2nd level
-				// variants come from mI and mJ.
+				// variants come from IfcRelSpaceBoundary1stLevelCreator and IfcRelSpaceBoundary2ndLevelCreator.
 				return new IfcRelSpaceBoundary.Ifc4.Instance();
 			}
 		}
@@ -229,7 +229,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[IKVM.Attributes.LineNumberTable(3445), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public object create() {
-				// The tapered form has its own factory apart from IfcRevolvedAreaSolid in mR, so
+				// The tapered form has its own factory apart from IfcRevolvedAreaSolid in IfcRevolvedAreaSolidCreator, so
 				// each name resolves to its exact class.
 				return new IfcRevolvedAreaSolidTapered.Ifc4.Instance();
 			}
@@ -282,7 +282,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[IKVM.Attributes.LineNumberTable(3454), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public object create() {
-				// Returns the roof entity; its type object comes from mX.
+				// Returns the roof entity; its type object comes from IfcRoofTypeCreator.
 				return new IfcRoof.Ifc4.Instance();
 			}
 		}
@@ -295,7 +295,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			[IKVM.Attributes.LineNumberTable(3457), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public object create() {
 				// IfcRoofType is an entity, so it is created through Instance, unlike
-				// IfcRoofTypeEnum in mY.
+				// IfcRoofTypeEnum in IfcRoofTypeEnumCreator.
 				return new IfcRoofType.Ifc4.Instance();
 			}
 		}
@@ -307,7 +307,7 @@ namespace com.solnero.ifctoolbox.ifc {
 			
 			[IKVM.Attributes.LineNumberTable(1732), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			public object create() {
-				// IfcRoofTypeEnum is a value type, created directly, while IfcRoofType in mX is an
+				// IfcRoofTypeEnum is a value type, created directly, while IfcRoofType in IfcRoofTypeCreator is an
 				// entity created through Instance. The names are close, so check which one a new
 				// mapping needs.
 				return new IfcRoofTypeEnum.Ifc4();

@@ -34,7 +34,7 @@ namespace com.solnero.ifctoolbox.ifc{
             {
                 // This is an enumeration creator. It builds IfcStructuralCurveMemberTypeEnum.Ifc4
                 // itself, not a nested Instance type as the entity creators do. The enum creators
-                // ot, oN, oQ and IfcSubContractResourceTypeEnumCreator all keep this shape. Writing .Instance() here would not give
+                // ot, IfcStructuralSurfaceActivityTypeEnumCreator, IfcStructuralSurfaceMemberTypeEnumCreator and IfcSubContractResourceTypeEnumCreator all keep this shape. Writing .Instance() here would not give
                 // the same type.
                 return new IfcStructuralCurveMemberTypeEnum.Ifc4();
             }
@@ -172,7 +172,7 @@ namespace com.solnero.ifctoolbox.ifc{
         [MethodImpl(MethodImplOptions.NoInlining)]
             public object create()
             {
-                // Each load subtype from oA to oG has its own creator, and each one builds exactly
+                // Each load subtype from IfcStructuralLoadLinearForceCreator to IfcStructuralLoadTemperatureCreator has its own creator, and each one builds exactly
                 // its own IFC4 class. Merging two of them would hand the caller the wrong concrete
                 // type.
                 return new IfcStructuralLoadLinearForce.Ifc4.Instance();
@@ -482,7 +482,7 @@ namespace com.solnero.ifctoolbox.ifc{
             public object create()
             {
                 // Enumeration creator. It builds IfcStructuralSurfaceMemberTypeEnum.Ifc4 directly,
-                // as ot and oN do.
+                // as ot and IfcStructuralSurfaceActivityTypeEnumCreator do.
                 return new IfcStructuralSurfaceMemberTypeEnum.Ifc4();
             }
         }
